@@ -1,0 +1,33 @@
+namespace BRARITOR.Model
+{
+    /// <summary>
+    /// 描述检验项目分类枚举
+    /// </summary>
+    public enum CheckClassifyEnum
+    {
+        /// <summary>
+        /// 未知
+        /// </summary>
+        Unkonw = -1,
+
+        /// <summary>
+        /// 本地开发
+        /// </summary>
+        Develop = 0,
+
+        /// <summary>
+        /// 附加说明
+        /// </summary>
+        Attachment = 1,
+
+        /// <summary>
+        /// 模板导出
+        /// </summary>
+        Template = 2,
+
+        /// <summary>
+        /// 脚本执行
+        /// </summary>
+        Excel = 3
+    }
+}

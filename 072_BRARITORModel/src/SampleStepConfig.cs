@@ -1,0 +1,11 @@
+using System;
+
+namespace BRARITOR.Model
+{
+    [Serializable]
+    public class SampleStepConfig
+    {
+        public string[] AllStep { get; set; }
+        public string NextAgeDayFirstStep { get; set; }
+    }
+}

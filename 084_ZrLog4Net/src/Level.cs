@@ -1,0 +1,10 @@
+namespace ZrLog4Net
+{
+    /// <summary>
+    /// Severity choice for the WriteLine overloads that take a level.
+    /// </summary>
+    public enum Level
+    {
+        Info, Debug, Warn, Error, Fatal
+    }
+}
