@@ -2,7 +2,7 @@ using prireRen.OfficeToPdf;
 
 namespace prireRen
 {
-    public class CrackedAspose17ToPdf:BaseOfficeToPdf
+    public class CrackedAspose17ToPdf:BaseOfficeToPdf, IOfficeToPdf
     {
         #region IOfficeToPdf 成员
 

@@ -19,7 +19,7 @@ namespace CHK_BetonRate
             this.txb砂3占比56d.ZrIsNotNull = false;
             this.txb砂3占比56d.ZrIsReadOnly = false;
             this.txb砂3占比56d.ZrShowLabelName = null;
-            this.txb砂3占比56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb砂3占比56d.ZrShowMode = 0;
             this.txb砂3占比56d.ZrTable = "T_CHK_BetonRate";
             this.txb砂3占比56d.ZrVerify = "";
 
@@ -40,7 +40,7 @@ namespace CHK_BetonRate
             this.txb砂4占比56d.ZrIsNotNull = false;
             this.txb砂4占比56d.ZrIsReadOnly = false;
             this.txb砂4占比56d.ZrShowLabelName = null;
-            this.txb砂4占比56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb砂4占比56d.ZrShowMode = 0;
             this.txb砂4占比56d.ZrTable = "T_CHK_BetonRate";
             this.txb砂4占比56d.ZrVerify = "";
 
@@ -61,7 +61,7 @@ namespace CHK_BetonRate
             this.txb石1占比56d.ZrIsNotNull = false;
             this.txb石1占比56d.ZrIsReadOnly = false;
             this.txb石1占比56d.ZrShowLabelName = null;
-            this.txb石1占比56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb石1占比56d.ZrShowMode = 0;
             this.txb石1占比56d.ZrTable = "T_CHK_BetonRate";
             this.txb石1占比56d.ZrVerify = "";
 
@@ -82,7 +82,7 @@ namespace CHK_BetonRate
             this.txb石2占比56d.ZrIsNotNull = false;
             this.txb石2占比56d.ZrIsReadOnly = false;
             this.txb石2占比56d.ZrShowLabelName = null;
-            this.txb石2占比56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb石2占比56d.ZrShowMode = 0;
             this.txb石2占比56d.ZrTable = "T_CHK_BetonRate";
             this.txb石2占比56d.ZrVerify = "";
 
@@ -103,7 +103,7 @@ namespace CHK_BetonRate
             this.txb石3占比56d.ZrIsNotNull = false;
             this.txb石3占比56d.ZrIsReadOnly = false;
             this.txb石3占比56d.ZrShowLabelName = null;
-            this.txb石3占比56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb石3占比56d.ZrShowMode = 0;
             this.txb石3占比56d.ZrTable = "T_CHK_BetonRate";
             this.txb石3占比56d.ZrVerify = "";
 
@@ -124,7 +124,7 @@ namespace CHK_BetonRate
             this.txb石4占比56d.ZrIsNotNull = false;
             this.txb石4占比56d.ZrIsReadOnly = false;
             this.txb石4占比56d.ZrShowLabelName = null;
-            this.txb石4占比56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb石4占比56d.ZrShowMode = 0;
             this.txb石4占比56d.ZrTable = "T_CHK_BetonRate";
             this.txb石4占比56d.ZrVerify = "";
 
@@ -176,7 +176,7 @@ namespace CHK_BetonRate
             this.txb判定结果56d.ZrIsNotNull = false;
             this.txb判定结果56d.ZrIsReadOnly = false;
             this.txb判定结果56d.ZrShowLabelName = null;
-            this.txb判定结果56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb判定结果56d.ZrShowMode = 0;
             this.txb判定结果56d.ZrTable = "T_CHK_BetonRate";
             this.txb判定结果56d.ZrVerify = "";
 
@@ -252,7 +252,7 @@ namespace CHK_BetonRate
             this.txb调整水胶比56d.ZrIsNotNull = false;
             this.txb调整水胶比56d.ZrIsReadOnly = false;
             this.txb调整水胶比56d.ZrShowLabelName = null;
-            this.txb调整水胶比56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb调整水胶比56d.ZrShowMode = 0;
             this.txb调整水胶比56d.ZrTable = "T_CHK_BetonRate";
             this.txb调整水胶比56d.ZrVerify = "";
 
@@ -284,7 +284,7 @@ namespace CHK_BetonRate
             this.txb调整砂率56d.ZrIsNotNull = false;
             this.txb调整砂率56d.ZrIsReadOnly = false;
             this.txb调整砂率56d.ZrShowLabelName = null;
-            this.txb调整砂率56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb调整砂率56d.ZrShowMode = 0;
             this.txb调整砂率56d.ZrTable = "T_CHK_BetonRate";
             this.txb调整砂率56d.ZrVerify = "";
 
@@ -316,7 +316,7 @@ namespace CHK_BetonRate
             this.txb调整胶凝材料56d.ZrIsNotNull = false;
             this.txb调整胶凝材料56d.ZrIsReadOnly = false;
             this.txb调整胶凝材料56d.ZrShowLabelName = null;
-            this.txb调整胶凝材料56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb调整胶凝材料56d.ZrShowMode = 0;
             this.txb调整胶凝材料56d.ZrTable = "T_CHK_BetonRate";
             this.txb调整胶凝材料56d.ZrVerify = "";
 
@@ -348,7 +348,7 @@ namespace CHK_BetonRate
             this.txb表观密度计算值56d.ZrIsNotNull = false;
             this.txb表观密度计算值56d.ZrIsReadOnly = false;
             this.txb表观密度计算值56d.ZrShowLabelName = null;
-            this.txb表观密度计算值56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb表观密度计算值56d.ZrShowMode = 0;
             this.txb表观密度计算值56d.ZrTable = "T_CHK_BetonRate";
             this.txb表观密度计算值56d.ZrVerify = "";
 
@@ -380,7 +380,7 @@ namespace CHK_BetonRate
             this.txb校正系数56d.ZrIsNotNull = false;
             this.txb校正系数56d.ZrIsReadOnly = false;
             this.txb校正系数56d.ZrShowLabelName = null;
-            this.txb校正系数56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb校正系数56d.ZrShowMode = 0;
             this.txb校正系数56d.ZrTable = "T_CHK_BetonRate";
             this.txb校正系数56d.ZrVerify = "";
 
@@ -412,7 +412,7 @@ namespace CHK_BetonRate
             this.txb表观密度实测值56d.ZrIsNotNull = false;
             this.txb表观密度实测值56d.ZrIsReadOnly = false;
             this.txb表观密度实测值56d.ZrShowLabelName = null;
-            this.txb表观密度实测值56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb表观密度实测值56d.ZrShowMode = 0;
             this.txb表观密度实测值56d.ZrTable = "T_CHK_BetonRate";
             this.txb表观密度实测值56d.ZrVerify = "";
 
@@ -578,7 +578,7 @@ namespace CHK_BetonRate
             this.txb调整水泥用量56d.ZrIsNotNull = false;
             this.txb调整水泥用量56d.ZrIsReadOnly = false;
             this.txb调整水泥用量56d.ZrShowLabelName = null;
-            this.txb调整水泥用量56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb调整水泥用量56d.ZrShowMode = 0;
             this.txb调整水泥用量56d.ZrTable = "T_CHK_BetonRate";
             this.txb调整水泥用量56d.ZrVerify = "";
 
@@ -599,7 +599,7 @@ namespace CHK_BetonRate
             this.txb调整砂用量56d.ZrIsNotNull = false;
             this.txb调整砂用量56d.ZrIsReadOnly = false;
             this.txb调整砂用量56d.ZrShowLabelName = null;
-            this.txb调整砂用量56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb调整砂用量56d.ZrShowMode = 0;
             this.txb调整砂用量56d.ZrTable = "T_CHK_BetonRate";
             this.txb调整砂用量56d.ZrVerify = "";
 
@@ -620,7 +620,7 @@ namespace CHK_BetonRate
             this.txb调整石用量56d.ZrIsNotNull = false;
             this.txb调整石用量56d.ZrIsReadOnly = false;
             this.txb调整石用量56d.ZrShowLabelName = null;
-            this.txb调整石用量56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb调整石用量56d.ZrShowMode = 0;
             this.txb调整石用量56d.ZrTable = "T_CHK_BetonRate";
             this.txb调整石用量56d.ZrVerify = "";
 
@@ -641,7 +641,7 @@ namespace CHK_BetonRate
             this.txb调整外加剂1用量56d.ZrIsNotNull = false;
             this.txb调整外加剂1用量56d.ZrIsReadOnly = false;
             this.txb调整外加剂1用量56d.ZrShowLabelName = null;
-            this.txb调整外加剂1用量56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb调整外加剂1用量56d.ZrShowMode = 0;
             this.txb调整外加剂1用量56d.ZrTable = "T_CHK_BetonRate";
             this.txb调整外加剂1用量56d.ZrVerify = "";
 
@@ -662,7 +662,7 @@ namespace CHK_BetonRate
             this.txb调整外加剂2用量56d.ZrIsNotNull = false;
             this.txb调整外加剂2用量56d.ZrIsReadOnly = false;
             this.txb调整外加剂2用量56d.ZrShowLabelName = null;
-            this.txb调整外加剂2用量56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb调整外加剂2用量56d.ZrShowMode = 0;
             this.txb调整外加剂2用量56d.ZrTable = "T_CHK_BetonRate";
             this.txb调整外加剂2用量56d.ZrVerify = "";
 
@@ -683,7 +683,7 @@ namespace CHK_BetonRate
             this.txb调整外加剂3用量56d.ZrIsNotNull = false;
             this.txb调整外加剂3用量56d.ZrIsReadOnly = false;
             this.txb调整外加剂3用量56d.ZrShowLabelName = null;
-            this.txb调整外加剂3用量56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb调整外加剂3用量56d.ZrShowMode = 0;
             this.txb调整外加剂3用量56d.ZrTable = "T_CHK_BetonRate";
             this.txb调整外加剂3用量56d.ZrVerify = "";
 
@@ -704,7 +704,7 @@ namespace CHK_BetonRate
             this.txb调整掺合料1用量56d.ZrIsNotNull = false;
             this.txb调整掺合料1用量56d.ZrIsReadOnly = false;
             this.txb调整掺合料1用量56d.ZrShowLabelName = null;
-            this.txb调整掺合料1用量56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb调整掺合料1用量56d.ZrShowMode = 0;
             this.txb调整掺合料1用量56d.ZrTable = "T_CHK_BetonRate";
             this.txb调整掺合料1用量56d.ZrVerify = "";
 
@@ -725,7 +725,7 @@ namespace CHK_BetonRate
             this.txb调整掺合料2用量56d.ZrIsNotNull = false;
             this.txb调整掺合料2用量56d.ZrIsReadOnly = false;
             this.txb调整掺合料2用量56d.ZrShowLabelName = null;
-            this.txb调整掺合料2用量56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb调整掺合料2用量56d.ZrShowMode = 0;
             this.txb调整掺合料2用量56d.ZrTable = "T_CHK_BetonRate";
             this.txb调整掺合料2用量56d.ZrVerify = "";
 
@@ -746,7 +746,7 @@ namespace CHK_BetonRate
             this.txb调整掺合料3用量56d.ZrIsNotNull = false;
             this.txb调整掺合料3用量56d.ZrIsReadOnly = false;
             this.txb调整掺合料3用量56d.ZrShowLabelName = null;
-            this.txb调整掺合料3用量56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb调整掺合料3用量56d.ZrShowMode = 0;
             this.txb调整掺合料3用量56d.ZrTable = "T_CHK_BetonRate";
             this.txb调整掺合料3用量56d.ZrVerify = "";
 
@@ -778,7 +778,7 @@ namespace CHK_BetonRate
             this.txb砂_含水率56d.ZrIsNotNull = false;
             this.txb砂_含水率56d.ZrIsReadOnly = false;
             this.txb砂_含水率56d.ZrShowLabelName = null;
-            this.txb砂_含水率56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb砂_含水率56d.ZrShowMode = 0;
             this.txb砂_含水率56d.ZrTable = "T_CHK_BetonRate";
             this.txb砂_含水率56d.ZrVerify = "小数";
 
@@ -799,7 +799,7 @@ namespace CHK_BetonRate
             this.txb石_含水率56d.ZrIsNotNull = false;
             this.txb石_含水率56d.ZrIsReadOnly = false;
             this.txb石_含水率56d.ZrShowLabelName = null;
-            this.txb石_含水率56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb石_含水率56d.ZrShowMode = 0;
             this.txb石_含水率56d.ZrTable = "T_CHK_BetonRate";
             this.txb石_含水率56d.ZrVerify = "小数";
 
@@ -820,7 +820,7 @@ namespace CHK_BetonRate
             this.txb外加剂1_含水率56d.ZrIsNotNull = false;
             this.txb外加剂1_含水率56d.ZrIsReadOnly = false;
             this.txb外加剂1_含水率56d.ZrShowLabelName = null;
-            this.txb外加剂1_含水率56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb外加剂1_含水率56d.ZrShowMode = 0;
             this.txb外加剂1_含水率56d.ZrTable = "T_CHK_BetonRate";
             this.txb外加剂1_含水率56d.ZrVerify = "小数";
 
@@ -841,7 +841,7 @@ namespace CHK_BetonRate
             this.txb外加剂2_含水率56d.ZrIsNotNull = false;
             this.txb外加剂2_含水率56d.ZrIsReadOnly = false;
             this.txb外加剂2_含水率56d.ZrShowLabelName = null;
-            this.txb外加剂2_含水率56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb外加剂2_含水率56d.ZrShowMode = 0;
             this.txb外加剂2_含水率56d.ZrTable = "T_CHK_BetonRate";
             this.txb外加剂2_含水率56d.ZrVerify = "小数";
 
@@ -862,7 +862,7 @@ namespace CHK_BetonRate
             this.txb外加剂3_含水率56d.ZrIsNotNull = false;
             this.txb外加剂3_含水率56d.ZrIsReadOnly = false;
             this.txb外加剂3_含水率56d.ZrShowLabelName = null;
-            this.txb外加剂3_含水率56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb外加剂3_含水率56d.ZrShowMode = 0;
             this.txb外加剂3_含水率56d.ZrTable = "T_CHK_BetonRate";
             this.txb外加剂3_含水率56d.ZrVerify = "小数";
 
@@ -894,7 +894,7 @@ namespace CHK_BetonRate
             this.txb终用水量56d.ZrIsNotNull = false;
             this.txb终用水量56d.ZrIsReadOnly = false;
             this.txb终用水量56d.ZrShowLabelName = null;
-            this.txb终用水量56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb终用水量56d.ZrShowMode = 0;
             this.txb终用水量56d.ZrTable = "T_CHK_BetonRate";
             this.txb终用水量56d.ZrVerify = "";
 
@@ -915,7 +915,7 @@ namespace CHK_BetonRate
             this.txb终水泥用量56d.ZrIsNotNull = false;
             this.txb终水泥用量56d.ZrIsReadOnly = false;
             this.txb终水泥用量56d.ZrShowLabelName = null;
-            this.txb终水泥用量56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb终水泥用量56d.ZrShowMode = 0;
             this.txb终水泥用量56d.ZrTable = "T_CHK_BetonRate";
             this.txb终水泥用量56d.ZrVerify = "";
 
@@ -936,7 +936,7 @@ namespace CHK_BetonRate
             this.txb终砂用量56d.ZrIsNotNull = false;
             this.txb终砂用量56d.ZrIsReadOnly = false;
             this.txb终砂用量56d.ZrShowLabelName = null;
-            this.txb终砂用量56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb终砂用量56d.ZrShowMode = 0;
             this.txb终砂用量56d.ZrTable = "T_CHK_BetonRate";
             this.txb终砂用量56d.ZrVerify = "";
 
@@ -957,7 +957,7 @@ namespace CHK_BetonRate
             this.txb终石用量56d.ZrIsNotNull = false;
             this.txb终石用量56d.ZrIsReadOnly = false;
             this.txb终石用量56d.ZrShowLabelName = null;
-            this.txb终石用量56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb终石用量56d.ZrShowMode = 0;
             this.txb终石用量56d.ZrTable = "T_CHK_BetonRate";
             this.txb终石用量56d.ZrVerify = "";
 
@@ -978,7 +978,7 @@ namespace CHK_BetonRate
             this.txb终外加剂1用量56d.ZrIsNotNull = false;
             this.txb终外加剂1用量56d.ZrIsReadOnly = false;
             this.txb终外加剂1用量56d.ZrShowLabelName = null;
-            this.txb终外加剂1用量56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb终外加剂1用量56d.ZrShowMode = 0;
             this.txb终外加剂1用量56d.ZrTable = "T_CHK_BetonRate";
             this.txb终外加剂1用量56d.ZrVerify = "";
 
@@ -999,7 +999,7 @@ namespace CHK_BetonRate
             this.txb终外加剂2用量56d.ZrIsNotNull = false;
             this.txb终外加剂2用量56d.ZrIsReadOnly = false;
             this.txb终外加剂2用量56d.ZrShowLabelName = null;
-            this.txb终外加剂2用量56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb终外加剂2用量56d.ZrShowMode = 0;
             this.txb终外加剂2用量56d.ZrTable = "T_CHK_BetonRate";
             this.txb终外加剂2用量56d.ZrVerify = "";
 
@@ -1020,7 +1020,7 @@ namespace CHK_BetonRate
             this.txb终外加剂3用量56d.ZrIsNotNull = false;
             this.txb终外加剂3用量56d.ZrIsReadOnly = false;
             this.txb终外加剂3用量56d.ZrShowLabelName = null;
-            this.txb终外加剂3用量56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb终外加剂3用量56d.ZrShowMode = 0;
             this.txb终外加剂3用量56d.ZrTable = "T_CHK_BetonRate";
             this.txb终外加剂3用量56d.ZrVerify = "";
 
@@ -1041,7 +1041,7 @@ namespace CHK_BetonRate
             this.txb终掺合料1用量56d.ZrIsNotNull = false;
             this.txb终掺合料1用量56d.ZrIsReadOnly = false;
             this.txb终掺合料1用量56d.ZrShowLabelName = null;
-            this.txb终掺合料1用量56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb终掺合料1用量56d.ZrShowMode = 0;
             this.txb终掺合料1用量56d.ZrTable = "T_CHK_BetonRate";
             this.txb终掺合料1用量56d.ZrVerify = "";
 
@@ -1062,7 +1062,7 @@ namespace CHK_BetonRate
             this.txb终掺合料2用量56d.ZrIsNotNull = false;
             this.txb终掺合料2用量56d.ZrIsReadOnly = false;
             this.txb终掺合料2用量56d.ZrShowLabelName = null;
-            this.txb终掺合料2用量56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb终掺合料2用量56d.ZrShowMode = 0;
             this.txb终掺合料2用量56d.ZrTable = "T_CHK_BetonRate";
             this.txb终掺合料2用量56d.ZrVerify = "";
 
@@ -1083,7 +1083,7 @@ namespace CHK_BetonRate
             this.txb终掺合料3用量56d.ZrIsNotNull = false;
             this.txb终掺合料3用量56d.ZrIsReadOnly = false;
             this.txb终掺合料3用量56d.ZrShowLabelName = null;
-            this.txb终掺合料3用量56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb终掺合料3用量56d.ZrShowMode = 0;
             this.txb终掺合料3用量56d.ZrTable = "T_CHK_BetonRate";
             this.txb终掺合料3用量56d.ZrVerify = "";
 
@@ -1115,7 +1115,7 @@ namespace CHK_BetonRate
             this.txb终水胶比56d.ZrIsNotNull = false;
             this.txb终水胶比56d.ZrIsReadOnly = false;
             this.txb终水胶比56d.ZrShowLabelName = null;
-            this.txb终水胶比56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb终水胶比56d.ZrShowMode = 0;
             this.txb终水胶比56d.ZrTable = "T_CHK_BetonRate";
             this.txb终水胶比56d.ZrVerify = "";
 
@@ -1136,7 +1136,7 @@ namespace CHK_BetonRate
             this.txb终水泥胶比56d.ZrIsNotNull = false;
             this.txb终水泥胶比56d.ZrIsReadOnly = false;
             this.txb终水泥胶比56d.ZrShowLabelName = null;
-            this.txb终水泥胶比56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb终水泥胶比56d.ZrShowMode = 0;
             this.txb终水泥胶比56d.ZrTable = "T_CHK_BetonRate";
             this.txb终水泥胶比56d.ZrVerify = "";
 
@@ -1157,7 +1157,7 @@ namespace CHK_BetonRate
             this.txb终砂胶比56d.ZrIsNotNull = false;
             this.txb终砂胶比56d.ZrIsReadOnly = false;
             this.txb终砂胶比56d.ZrShowLabelName = null;
-            this.txb终砂胶比56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb终砂胶比56d.ZrShowMode = 0;
             this.txb终砂胶比56d.ZrTable = "T_CHK_BetonRate";
             this.txb终砂胶比56d.ZrVerify = "";
 
@@ -1178,7 +1178,7 @@ namespace CHK_BetonRate
             this.txb终石胶比56d.ZrIsNotNull = false;
             this.txb终石胶比56d.ZrIsReadOnly = false;
             this.txb终石胶比56d.ZrShowLabelName = null;
-            this.txb终石胶比56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb终石胶比56d.ZrShowMode = 0;
             this.txb终石胶比56d.ZrTable = "T_CHK_BetonRate";
             this.txb终石胶比56d.ZrVerify = "";
 
@@ -1199,7 +1199,7 @@ namespace CHK_BetonRate
             this.txb终外加剂1胶比56d.ZrIsNotNull = false;
             this.txb终外加剂1胶比56d.ZrIsReadOnly = false;
             this.txb终外加剂1胶比56d.ZrShowLabelName = null;
-            this.txb终外加剂1胶比56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb终外加剂1胶比56d.ZrShowMode = 0;
             this.txb终外加剂1胶比56d.ZrTable = "T_CHK_BetonRate";
             this.txb终外加剂1胶比56d.ZrVerify = "";
 
@@ -1220,7 +1220,7 @@ namespace CHK_BetonRate
             this.txb终外加剂2胶比56d.ZrIsNotNull = false;
             this.txb终外加剂2胶比56d.ZrIsReadOnly = false;
             this.txb终外加剂2胶比56d.ZrShowLabelName = null;
-            this.txb终外加剂2胶比56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb终外加剂2胶比56d.ZrShowMode = 0;
             this.txb终外加剂2胶比56d.ZrTable = "T_CHK_BetonRate";
             this.txb终外加剂2胶比56d.ZrVerify = "";
 
@@ -1241,7 +1241,7 @@ namespace CHK_BetonRate
             this.txb终外加剂3胶比56d.ZrIsNotNull = false;
             this.txb终外加剂3胶比56d.ZrIsReadOnly = false;
             this.txb终外加剂3胶比56d.ZrShowLabelName = null;
-            this.txb终外加剂3胶比56d.ZrShowMode = ZrControl.Base.ZrPageShowMode.显示;
+            this.txb终外加剂3胶比56d.ZrShowMode = 0;
             this.txb终外加剂3胶比56d.ZrTable = "T_CHK_BetonRate";
             this.txb终外加剂3胶比56d.ZrVerify = "";
 

@@ -38,7 +38,7 @@ namespace CHK_BetonRate
             this.txb终掺合料1胶比56d.ZrIsNotNull = false;
             this.txb终掺合料1胶比56d.ZrIsReadOnly = false;
             this.txb终掺合料1胶比56d.ZrShowLabelName = null;
-            this.txb终掺合料1胶比56d.ZrShowMode = CZR_ShowNullModeEnum.CZR_Normal;
+            this.txb终掺合料1胶比56d.ZrShowMode = 0;
             this.txb终掺合料1胶比56d.ZrTable = "T_CHK_BetonRate";
             this.txb终掺合料1胶比56d.ZrVerify = "";
 
@@ -56,7 +56,7 @@ namespace CHK_BetonRate
             this.txb终掺合料2胶比56d.ZrIsNotNull = false;
             this.txb终掺合料2胶比56d.ZrIsReadOnly = false;
             this.txb终掺合料2胶比56d.ZrShowLabelName = null;
-            this.txb终掺合料2胶比56d.ZrShowMode = CZR_ShowNullModeEnum.CZR_Normal;
+            this.txb终掺合料2胶比56d.ZrShowMode = 0;
             this.txb终掺合料2胶比56d.ZrTable = "T_CHK_BetonRate";
             this.txb终掺合料2胶比56d.ZrVerify = "";
 
@@ -74,7 +74,7 @@ namespace CHK_BetonRate
             this.txb终掺合料3胶比56d.ZrIsNotNull = false;
             this.txb终掺合料3胶比56d.ZrIsReadOnly = false;
             this.txb终掺合料3胶比56d.ZrShowLabelName = null;
-            this.txb终掺合料3胶比56d.ZrShowMode = CZR_ShowNullModeEnum.CZR_Normal;
+            this.txb终掺合料3胶比56d.ZrShowMode = 0;
             this.txb终掺合料3胶比56d.ZrTable = "T_CHK_BetonRate";
             this.txb终掺合料3胶比56d.ZrVerify = "";
 
@@ -166,7 +166,7 @@ namespace CHK_BetonRate
             this.txb砂1用量56d.ZrIsNotNull = false;
             this.txb砂1用量56d.ZrIsReadOnly = false;
             this.txb砂1用量56d.ZrShowLabelName = null;
-            this.txb砂1用量56d.ZrShowMode = CZR_ShowNullModeEnum.CZR_Normal;
+            this.txb砂1用量56d.ZrShowMode = 0;
             this.txb砂1用量56d.ZrTable = "T_CHK_BetonRate";
             this.txb砂1用量56d.ZrVerify = "";
             //
@@ -186,7 +186,7 @@ namespace CHK_BetonRate
             this.txb砂2用量56d.ZrIsNotNull = false;
             this.txb砂2用量56d.ZrIsReadOnly = false;
             this.txb砂2用量56d.ZrShowLabelName = null;
-            this.txb砂2用量56d.ZrShowMode = CZR_ShowNullModeEnum.CZR_Normal;
+            this.txb砂2用量56d.ZrShowMode = 0;
             this.txb砂2用量56d.ZrTable = "T_CHK_BetonRate";
             this.txb砂2用量56d.ZrVerify = "";
             //
@@ -206,7 +206,7 @@ namespace CHK_BetonRate
             this.txb砂3用量56d.ZrIsNotNull = false;
             this.txb砂3用量56d.ZrIsReadOnly = false;
             this.txb砂3用量56d.ZrShowLabelName = null;
-            this.txb砂3用量56d.ZrShowMode = CZR_ShowNullModeEnum.CZR_Normal;
+            this.txb砂3用量56d.ZrShowMode = 0;
             this.txb砂3用量56d.ZrTable = "T_CHK_BetonRate";
             this.txb砂3用量56d.ZrVerify = "";
             //
@@ -226,7 +226,7 @@ namespace CHK_BetonRate
             this.txb砂4用量56d.ZrIsNotNull = false;
             this.txb砂4用量56d.ZrIsReadOnly = false;
             this.txb砂4用量56d.ZrShowLabelName = null;
-            this.txb砂4用量56d.ZrShowMode = CZR_ShowNullModeEnum.CZR_Normal;
+            this.txb砂4用量56d.ZrShowMode = 0;
             this.txb砂4用量56d.ZrTable = "T_CHK_BetonRate";
             this.txb砂4用量56d.ZrVerify = "";
             //
@@ -282,7 +282,7 @@ namespace CHK_BetonRate
             this.txb石1用量56d.ZrIsNotNull = false;
             this.txb石1用量56d.ZrIsReadOnly = false;
             this.txb石1用量56d.ZrShowLabelName = null;
-            this.txb石1用量56d.ZrShowMode = CZR_ShowNullModeEnum.CZR_Normal;
+            this.txb石1用量56d.ZrShowMode = 0;
             this.txb石1用量56d.ZrTable = "T_CHK_BetonRate";
             this.txb石1用量56d.ZrVerify = "";
             //
@@ -302,7 +302,7 @@ namespace CHK_BetonRate
             this.txb石2用量56d.ZrIsNotNull = false;
             this.txb石2用量56d.ZrIsReadOnly = false;
             this.txb石2用量56d.ZrShowLabelName = null;
-            this.txb石2用量56d.ZrShowMode = CZR_ShowNullModeEnum.CZR_Normal;
+            this.txb石2用量56d.ZrShowMode = 0;
             this.txb石2用量56d.ZrTable = "T_CHK_BetonRate";
             this.txb石2用量56d.ZrVerify = "";
             //
@@ -322,7 +322,7 @@ namespace CHK_BetonRate
             this.txb石3用量56d.ZrIsNotNull = false;
             this.txb石3用量56d.ZrIsReadOnly = false;
             this.txb石3用量56d.ZrShowLabelName = null;
-            this.txb石3用量56d.ZrShowMode = CZR_ShowNullModeEnum.CZR_Normal;
+            this.txb石3用量56d.ZrShowMode = 0;
             this.txb石3用量56d.ZrTable = "T_CHK_BetonRate";
             this.txb石3用量56d.ZrVerify = "";
             //
@@ -342,7 +342,7 @@ namespace CHK_BetonRate
             this.txb石4用量56d.ZrIsNotNull = false;
             this.txb石4用量56d.ZrIsReadOnly = false;
             this.txb石4用量56d.ZrShowLabelName = null;
-            this.txb石4用量56d.ZrShowMode = CZR_ShowNullModeEnum.CZR_Normal;
+            this.txb石4用量56d.ZrShowMode = 0;
             this.txb石4用量56d.ZrTable = "T_CHK_BetonRate";
             this.txb石4用量56d.ZrVerify = "";
             //
@@ -392,7 +392,7 @@ namespace CHK_BetonRate
             this.txb调整用水量56d.ZrIsNotNull = false;
             this.txb调整用水量56d.ZrIsReadOnly = false;
             this.txb调整用水量56d.ZrShowLabelName = null;
-            this.txb调整用水量56d.ZrShowMode = CZR_ShowNullModeEnum.CZR_Normal;
+            this.txb调整用水量56d.ZrShowMode = 0;
             this.txb调整用水量56d.ZrTable = "T_CHK_BetonRate";
             this.txb调整用水量56d.ZrVerify = "";
             //
@@ -682,7 +682,7 @@ namespace CHK_BetonRate
             this.txb调整用水量60d2.ZrIsNotNull = false;
             this.txb调整用水量60d2.ZrIsReadOnly = false;
             this.txb调整用水量60d2.ZrShowLabelName = null;
-            this.txb调整用水量60d2.ZrShowMode = CZR_ShowNullModeEnum.CZR_Normal;
+            this.txb调整用水量60d2.ZrShowMode = 0;
             this.txb调整用水量60d2.ZrTable = "T_CHK_BetonRate1";
             this.txb调整用水量60d2.ZrVerify = "";
             //
@@ -744,7 +744,7 @@ namespace CHK_BetonRate
             this.txb砂1占比60d.ZrIsNotNull = false;
             this.txb砂1占比60d.ZrIsReadOnly = false;
             this.txb砂1占比60d.ZrShowLabelName = null;
-            this.txb砂1占比60d.ZrShowMode = CZR_ShowNullModeEnum.CZR_Normal;
+            this.txb砂1占比60d.ZrShowMode = 0;
             this.txb砂1占比60d.ZrTable = "T_CHK_BetonRate1";
             this.txb砂1占比60d.ZrVerify = "";
             //
@@ -764,7 +764,7 @@ namespace CHK_BetonRate
             this.txb砂2占比60d.ZrIsNotNull = false;
             this.txb砂2占比60d.ZrIsReadOnly = false;
             this.txb砂2占比60d.ZrShowLabelName = null;
-            this.txb砂2占比60d.ZrShowMode = CZR_ShowNullModeEnum.CZR_Normal;
+            this.txb砂2占比60d.ZrShowMode = 0;
             this.txb砂2占比60d.ZrTable = "T_CHK_BetonRate1";
             this.txb砂2占比60d.ZrVerify = "";
             //
@@ -784,7 +784,7 @@ namespace CHK_BetonRate
             this.txb砂3占比60d.ZrIsNotNull = false;
             this.txb砂3占比60d.ZrIsReadOnly = false;
             this.txb砂3占比60d.ZrShowLabelName = null;
-            this.txb砂3占比60d.ZrShowMode = CZR_ShowNullModeEnum.CZR_Normal;
+            this.txb砂3占比60d.ZrShowMode = 0;
             this.txb砂3占比60d.ZrTable = "T_CHK_BetonRate1";
             this.txb砂3占比60d.ZrVerify = "";
             //
@@ -804,7 +804,7 @@ namespace CHK_BetonRate
             this.txb砂4占比60d.ZrIsNotNull = false;
             this.txb砂4占比60d.ZrIsReadOnly = false;
             this.txb砂4占比60d.ZrShowLabelName = null;
-            this.txb砂4占比60d.ZrShowMode = CZR_ShowNullModeEnum.CZR_Normal;
+            this.txb砂4占比60d.ZrShowMode = 0;
             this.txb砂4占比60d.ZrTable = "T_CHK_BetonRate1";
             this.txb砂4占比60d.ZrVerify = "";
             //
@@ -824,7 +824,7 @@ namespace CHK_BetonRate
             this.txb石1占比60d.ZrIsNotNull = false;
             this.txb石1占比60d.ZrIsReadOnly = false;
             this.txb石1占比60d.ZrShowLabelName = null;
-            this.txb石1占比60d.ZrShowMode = CZR_ShowNullModeEnum.CZR_Normal;
+            this.txb石1占比60d.ZrShowMode = 0;
             this.txb石1占比60d.ZrTable = "T_CHK_BetonRate1";
             this.txb石1占比60d.ZrVerify = "";
             //
@@ -844,7 +844,7 @@ namespace CHK_BetonRate
             this.txb石2占比60d.ZrIsNotNull = false;
             this.txb石2占比60d.ZrIsReadOnly = false;
             this.txb石2占比60d.ZrShowLabelName = null;
-            this.txb石2占比60d.ZrShowMode = CZR_ShowNullModeEnum.CZR_Normal;
+            this.txb石2占比60d.ZrShowMode = 0;
             this.txb石2占比60d.ZrTable = "T_CHK_BetonRate1";
             this.txb石2占比60d.ZrVerify = "";
             //
@@ -864,7 +864,7 @@ namespace CHK_BetonRate
             this.txb石3占比60d.ZrIsNotNull = false;
             this.txb石3占比60d.ZrIsReadOnly = false;
             this.txb石3占比60d.ZrShowLabelName = null;
-            this.txb石3占比60d.ZrShowMode = CZR_ShowNullModeEnum.CZR_Normal;
+            this.txb石3占比60d.ZrShowMode = 0;
             this.txb石3占比60d.ZrTable = "T_CHK_BetonRate1";
             this.txb石3占比60d.ZrVerify = "";
             //
@@ -884,7 +884,7 @@ namespace CHK_BetonRate
             this.txb石4占比60d.ZrIsNotNull = false;
             this.txb石4占比60d.ZrIsReadOnly = false;
             this.txb石4占比60d.ZrShowLabelName = null;
-            this.txb石4占比60d.ZrShowMode = CZR_ShowNullModeEnum.CZR_Normal;
+            this.txb石4占比60d.ZrShowMode = 0;
             this.txb石4占比60d.ZrTable = "T_CHK_BetonRate1";
             this.txb石4占比60d.ZrVerify = "";
             //
@@ -932,7 +932,7 @@ namespace CHK_BetonRate
             this.txb判定结果60d.ZrIsNotNull = false;
             this.txb判定结果60d.ZrIsReadOnly = false;
             this.txb判定结果60d.ZrShowLabelName = null;
-            this.txb判定结果60d.ZrShowMode = CZR_ShowNullModeEnum.CZR_Normal;
+            this.txb判定结果60d.ZrShowMode = 0;
             this.txb判定结果60d.ZrTable = "T_CHK_BetonRate1";
             this.txb判定结果60d.ZrVerify = "";
             //
@@ -1002,7 +1002,7 @@ namespace CHK_BetonRate
             this.txb调整水胶比60d.ZrIsNotNull = false;
             this.txb调整水胶比60d.ZrIsReadOnly = false;
             this.txb调整水胶比60d.ZrShowLabelName = null;
-            this.txb调整水胶比60d.ZrShowMode = CZR_ShowNullModeEnum.CZR_Normal;
+            this.txb调整水胶比60d.ZrShowMode = 0;
             this.txb调整水胶比60d.ZrTable = "T_CHK_BetonRate1";
             this.txb调整水胶比60d.ZrVerify = "";
             //
@@ -1032,7 +1032,7 @@ namespace CHK_BetonRate
             this.txb调整砂率60d.ZrIsNotNull = false;
             this.txb调整砂率60d.ZrIsReadOnly = false;
             this.txb调整砂率60d.ZrShowLabelName = null;
-            this.txb调整砂率60d.ZrShowMode = CZR_ShowNullModeEnum.CZR_Normal;
+            this.txb调整砂率60d.ZrShowMode = 0;
             this.txb调整砂率60d.ZrTable = "T_CHK_BetonRate1";
             this.txb调整砂率60d.ZrVerify = "";
             //
@@ -1062,7 +1062,7 @@ namespace CHK_BetonRate
             this.txb调整胶凝材料60d.ZrIsNotNull = false;
             this.txb调整胶凝材料60d.ZrIsReadOnly = false;
             this.txb调整胶凝材料60d.ZrShowLabelName = null;
-            this.txb调整胶凝材料60d.ZrShowMode = CZR_ShowNullModeEnum.CZR_Normal;
+            this.txb调整胶凝材料60d.ZrShowMode = 0;
             this.txb调整胶凝材料60d.ZrTable = "T_CHK_BetonRate1";
             this.txb调整胶凝材料60d.ZrVerify = "";
             //
@@ -1092,7 +1092,7 @@ namespace CHK_BetonRate
             this.txb表观密度计算值60d.ZrIsNotNull = false;
             this.txb表观密度计算值60d.ZrIsReadOnly = false;
             this.txb表观密度计算值60d.ZrShowLabelName = null;
-            this.txb表观密度计算值60d.ZrShowMode = CZR_ShowNullModeEnum.CZR_Normal;
+            this.txb表观密度计算值60d.ZrShowMode = 0;
             this.txb表观密度计算值60d.ZrTable = "T_CHK_BetonRate1";
             this.txb表观密度计算值60d.ZrVerify = "";
             //
@@ -1122,7 +1122,7 @@ namespace CHK_BetonRate
             this.txb校正系数60d.ZrIsNotNull = false;
             this.txb校正系数60d.ZrIsReadOnly = false;
             this.txb校正系数60d.ZrShowLabelName = null;
-            this.txb校正系数60d.ZrShowMode = CZR_ShowNullModeEnum.CZR_Normal;
+            this.txb校正系数60d.ZrShowMode = 0;
             this.txb校正系数60d.ZrTable = "T_CHK_BetonRate1";
             this.txb校正系数60d.ZrVerify = "";
             //
@@ -1152,7 +1152,7 @@ namespace CHK_BetonRate
             this.txb表观密度实测值60d.ZrIsNotNull = false;
             this.txb表观密度实测值60d.ZrIsReadOnly = false;
             this.txb表观密度实测值60d.ZrShowLabelName = null;
-            this.txb表观密度实测值60d.ZrShowMode = CZR_ShowNullModeEnum.CZR_Normal;
+            this.txb表观密度实测值60d.ZrShowMode = 0;
             this.txb表观密度实测值60d.ZrTable = "T_CHK_BetonRate1";
             this.txb表观密度实测值60d.ZrVerify = "";
             //

@@ -32,7 +32,7 @@ namespace CHK_BetonRate
             this.txb试配拌合物坍落度.ZrIsNotNull = false;
             this.txb试配拌合物坍落度.ZrIsReadOnly = false;
             this.txb试配拌合物坍落度.ZrShowLabelName = null;
-            this.txb试配拌合物坍落度.ZrShowMode = ZrInputDelFault.InputMode.兼容模式;
+            this.txb试配拌合物坍落度.ZrShowMode = 0;
             this.txb试配拌合物坍落度.ZrTable = "T_CHK_BetonRate";
             this.txb试配拌合物坍落度.ZrVerify = "";
             // 
@@ -52,7 +52,7 @@ namespace CHK_BetonRate
             this.txb试配筒体积.ZrIsNotNull = false;
             this.txb试配筒体积.ZrIsReadOnly = false;
             this.txb试配筒体积.ZrShowLabelName = null;
-            this.txb试配筒体积.ZrShowMode = ZrInputDelFault.InputMode.兼容模式;
+            this.txb试配筒体积.ZrShowMode = 0;
             this.txb试配筒体积.ZrTable = "T_CHK_BetonRate";
             this.txb试配筒体积.ZrVerify = "";
             // 
@@ -117,7 +117,7 @@ namespace CHK_BetonRate
             this.txb试配维勃稠度.ZrIsNotNull = false;
             this.txb试配维勃稠度.ZrIsReadOnly = false;
             this.txb试配维勃稠度.ZrShowLabelName = null;
-            this.txb试配维勃稠度.ZrShowMode = ZrInputDelFault.InputMode.兼容模式;
+            this.txb试配维勃稠度.ZrShowMode = 0;
             this.txb试配维勃稠度.ZrTable = "T_CHK_BetonRate";
             this.txb试配维勃稠度.ZrVerify = "";
             // 
@@ -137,7 +137,7 @@ namespace CHK_BetonRate
             this.txb试配筒质量.ZrIsNotNull = false;
             this.txb试配筒质量.ZrIsReadOnly = false;
             this.txb试配筒质量.ZrShowLabelName = null;
-            this.txb试配筒质量.ZrShowMode = ZrInputDelFault.InputMode.兼容模式;
+            this.txb试配筒质量.ZrShowMode = 0;
             this.txb试配筒质量.ZrTable = "T_CHK_BetonRate";
             this.txb试配筒质量.ZrVerify = "";
             // 
@@ -202,7 +202,7 @@ namespace CHK_BetonRate
             this.txb试配筒与混凝土质量.ZrIsNotNull = false;
             this.txb试配筒与混凝土质量.ZrIsReadOnly = false;
             this.txb试配筒与混凝土质量.ZrShowLabelName = null;
-            this.txb试配筒与混凝土质量.ZrShowMode = ZrInputDelFault.InputMode.兼容模式;
+            this.txb试配筒与混凝土质量.ZrShowMode = 0;
             this.txb试配筒与混凝土质量.ZrTable = "T_CHK_BetonRate";
             this.txb试配筒与混凝土质量.ZrVerify = "";
             // 
@@ -230,7 +230,7 @@ namespace CHK_BetonRate
             this.txb试配表观密度.ZrIsNotNull = false;
             this.txb试配表观密度.ZrIsReadOnly = false;
             this.txb试配表观密度.ZrShowLabelName = null;
-            this.txb试配表观密度.ZrShowMode = ZrInputDelFault.InputMode.兼容模式;
+            this.txb试配表观密度.ZrShowMode = 0;
             this.txb试配表观密度.ZrTable = "T_CHK_BetonRate";
             this.txb试配表观密度.ZrVerify = "";
             // 
@@ -591,7 +591,7 @@ namespace CHK_BetonRate
             this.txbA_不平整度1d1.ZrIsNotNull = false;
             this.txbA_不平整度1d1.ZrIsReadOnly = false;
             this.txbA_不平整度1d1.ZrShowLabelName = null;
-            this.txbA_不平整度1d1.ZrShowMode = ZrInputDelFault.InputMode.兼容模式;
+            this.txbA_不平整度1d1.ZrShowMode = 0;
             this.txbA_不平整度1d1.ZrTable = "T_CHK_BetonRate1";
             this.txbA_不平整度1d1.ZrVerify = "";
             // 
@@ -611,7 +611,7 @@ namespace CHK_BetonRate
             this.txbA_垂直度1d1.ZrIsNotNull = false;
             this.txbA_垂直度1d1.ZrIsReadOnly = false;
             this.txbA_垂直度1d1.ZrShowLabelName = null;
-            this.txbA_垂直度1d1.ZrShowMode = ZrInputDelFault.InputMode.兼容模式;
+            this.txbA_垂直度1d1.ZrShowMode = 0;
             this.txbA_垂直度1d1.ZrTable = "T_CHK_BetonRate1";
             this.txbA_垂直度1d1.ZrVerify = "";
             // 
@@ -631,7 +631,7 @@ namespace CHK_BetonRate
             this.txbA_长度1d1.ZrIsNotNull = false;
             this.txbA_长度1d1.ZrIsReadOnly = false;
             this.txbA_长度1d1.ZrShowLabelName = null;
-            this.txbA_长度1d1.ZrShowMode = ZrInputDelFault.InputMode.兼容模式;
+            this.txbA_长度1d1.ZrShowMode = 0;
             this.txbA_长度1d1.ZrTable = "T_CHK_BetonRate1";
             this.txbA_长度1d1.ZrVerify = "";
             // 
@@ -651,7 +651,7 @@ namespace CHK_BetonRate
             this.txbA_宽度1d1.ZrIsNotNull = false;
             this.txbA_宽度1d1.ZrIsReadOnly = false;
             this.txbA_宽度1d1.ZrShowLabelName = null;
-            this.txbA_宽度1d1.ZrShowMode = ZrInputDelFault.InputMode.兼容模式;
+            this.txbA_宽度1d1.ZrShowMode = 0;
             this.txbA_宽度1d1.ZrTable = "T_CHK_BetonRate1";
             this.txbA_宽度1d1.ZrVerify = "";
             // 
@@ -671,7 +671,7 @@ namespace CHK_BetonRate
             this.txbA_荷载1d1.ZrIsNotNull = false;
             this.txbA_荷载1d1.ZrIsReadOnly = false;
             this.txbA_荷载1d1.ZrShowLabelName = null;
-            this.txbA_荷载1d1.ZrShowMode = ZrInputDelFault.InputMode.兼容模式;
+            this.txbA_荷载1d1.ZrShowMode = 0;
             this.txbA_荷载1d1.ZrTable = "T_CHK_BetonRate1";
             this.txbA_荷载1d1.ZrVerify = "";
             // 
@@ -691,7 +691,7 @@ namespace CHK_BetonRate
             this.txbA_抗压强度1d1.ZrIsNotNull = false;
             this.txbA_抗压强度1d1.ZrIsReadOnly = false;
             this.txbA_抗压强度1d1.ZrShowLabelName = null;
-            this.txbA_抗压强度1d1.ZrShowMode = ZrInputDelFault.InputMode.兼容模式;
+            this.txbA_抗压强度1d1.ZrShowMode = 0;
             this.txbA_抗压强度1d1.ZrTable = "T_CHK_BetonRate1";
             this.txbA_抗压强度1d1.ZrVerify = "";
             // 
@@ -711,7 +711,7 @@ namespace CHK_BetonRate
             this.txbA_代表值1d.ZrIsNotNull = false;
             this.txbA_代表值1d.ZrIsReadOnly = false;
             this.txbA_代表值1d.ZrShowLabelName = null;
-            this.txbA_代表值1d.ZrShowMode = ZrInputDelFault.InputMode.兼容模式;
+            this.txbA_代表值1d.ZrShowMode = 0;
             this.txbA_代表值1d.ZrTable = "T_CHK_BetonRate1";
             this.txbA_代表值1d.ZrVerify = "";
             // 
@@ -749,7 +749,7 @@ namespace CHK_BetonRate
             this.txbA_不平整度1d2.ZrIsNotNull = false;
             this.txbA_不平整度1d2.ZrIsReadOnly = false;
             this.txbA_不平整度1d2.ZrShowLabelName = null;
-            this.txbA_不平整度1d2.ZrShowMode = ZrInputDelFault.InputMode.兼容模式;
+            this.txbA_不平整度1d2.ZrShowMode = 0;
             this.txbA_不平整度1d2.ZrTable = "T_CHK_BetonRate1";
             this.txbA_不平整度1d2.ZrVerify = "";
             // 
@@ -769,7 +769,7 @@ namespace CHK_BetonRate
             this.txbA_垂直度1d2.ZrIsNotNull = false;
             this.txbA_垂直度1d2.ZrIsReadOnly = false;
             this.txbA_垂直度1d2.ZrShowLabelName = null;
-            this.txbA_垂直度1d2.ZrShowMode = ZrInputDelFault.InputMode.兼容模式;
+            this.txbA_垂直度1d2.ZrShowMode = 0;
             this.txbA_垂直度1d2.ZrTable = "T_CHK_BetonRate1";
             this.txbA_垂直度1d2.ZrVerify = "";
             // 
@@ -789,7 +789,7 @@ namespace CHK_BetonRate
             this.txbA_长度1d2.ZrIsNotNull = false;
             this.txbA_长度1d2.ZrIsReadOnly = false;
             this.txbA_长度1d2.ZrShowLabelName = null;
-            this.txbA_长度1d2.ZrShowMode = ZrInputDelFault.InputMode.兼容模式;
+            this.txbA_长度1d2.ZrShowMode = 0;
             this.txbA_长度1d2.ZrTable = "T_CHK_BetonRate1";
             this.txbA_长度1d2.ZrVerify = "";
             // 
@@ -809,7 +809,7 @@ namespace CHK_BetonRate
             this.txbA_宽度1d2.ZrIsNotNull = false;
             this.txbA_宽度1d2.ZrIsReadOnly = false;
             this.txbA_宽度1d2.ZrShowLabelName = null;
-            this.txbA_宽度1d2.ZrShowMode = ZrInputDelFault.InputMode.兼容模式;
+            this.txbA_宽度1d2.ZrShowMode = 0;
             this.txbA_宽度1d2.ZrTable = "T_CHK_BetonRate1";
             this.txbA_宽度1d2.ZrVerify = "";
             // 
@@ -829,7 +829,7 @@ namespace CHK_BetonRate
             this.txbA_荷载1d2.ZrIsNotNull = false;
             this.txbA_荷载1d2.ZrIsReadOnly = false;
             this.txbA_荷载1d2.ZrShowLabelName = null;
-            this.txbA_荷载1d2.ZrShowMode = ZrInputDelFault.InputMode.兼容模式;
+            this.txbA_荷载1d2.ZrShowMode = 0;
             this.txbA_荷载1d2.ZrTable = "T_CHK_BetonRate1";
             this.txbA_荷载1d2.ZrVerify = "";
             // 
@@ -849,7 +849,7 @@ namespace CHK_BetonRate
             this.txbA_抗压强度1d2.ZrIsNotNull = false;
             this.txbA_抗压强度1d2.ZrIsReadOnly = false;
             this.txbA_抗压强度1d2.ZrShowLabelName = null;
-            this.txbA_抗压强度1d2.ZrShowMode = ZrInputDelFault.InputMode.兼容模式;
+            this.txbA_抗压强度1d2.ZrShowMode = 0;
             this.txbA_抗压强度1d2.ZrTable = "T_CHK_BetonRate1";
             this.txbA_抗压强度1d2.ZrVerify = "";
             // 
@@ -873,7 +873,7 @@ namespace CHK_BetonRate
             this.dtpA_破型日期1d.TabIndex = 127;
             this.dtpA_破型日期1d.ZrAlreadySet = false;
             this.dtpA_破型日期1d.ZrDescription = "A_破型日期1d";
-            this.dtpA_破型日期1d.ZrDisplayModeOfEmpty = AdvEntity.DisplayModeOfEmpty.NoIndecate;
+            this.dtpA_破型日期1d.ZrDisplayModeOfEmpty = 0;
             this.dtpA_破型日期1d.ZrEnumType = 0;
             this.dtpA_破型日期1d.ZrExplain = null;
             this.dtpA_破型日期1d.ZrField = "A_破型日期1d";
@@ -918,7 +918,7 @@ namespace CHK_BetonRate
             this.txbA_不平整度1d3.ZrIsNotNull = false;
             this.txbA_不平整度1d3.ZrIsReadOnly = false;
             this.txbA_不平整度1d3.ZrShowLabelName = null;
-            this.txbA_不平整度1d3.ZrShowMode = ZrInputDelFault.InputMode.兼容模式;
+            this.txbA_不平整度1d3.ZrShowMode = 0;
             this.txbA_不平整度1d3.ZrTable = "T_CHK_BetonRate1";
             this.txbA_不平整度1d3.ZrVerify = "";
             // 
@@ -938,7 +938,7 @@ namespace CHK_BetonRate
             this.txbA_垂直度1d3.ZrIsNotNull = false;
             this.txbA_垂直度1d3.ZrIsReadOnly = false;
             this.txbA_垂直度1d3.ZrShowLabelName = null;
-            this.txbA_垂直度1d3.ZrShowMode = ZrInputDelFault.InputMode.兼容模式;
+            this.txbA_垂直度1d3.ZrShowMode = 0;
             this.txbA_垂直度1d3.ZrTable = "T_CHK_BetonRate1";
             this.txbA_垂直度1d3.ZrVerify = "";
             // 
@@ -958,7 +958,7 @@ namespace CHK_BetonRate
             this.txbA_长度1d3.ZrIsNotNull = false;
             this.txbA_长度1d3.ZrIsReadOnly = false;
             this.txbA_长度1d3.ZrShowLabelName = null;
-            this.txbA_长度1d3.ZrShowMode = ZrInputDelFault.InputMode.兼容模式;
+            this.txbA_长度1d3.ZrShowMode = 0;
             this.txbA_长度1d3.ZrTable = "T_CHK_BetonRate1";
             this.txbA_长度1d3.ZrVerify = "";
             // 
@@ -978,7 +978,7 @@ namespace CHK_BetonRate
             this.txbA_宽度1d3.ZrIsNotNull = false;
             this.txbA_宽度1d3.ZrIsReadOnly = false;
             this.txbA_宽度1d3.ZrShowLabelName = null;
-            this.txbA_宽度1d3.ZrShowMode = ZrInputDelFault.InputMode.兼容模式;
+            this.txbA_宽度1d3.ZrShowMode = 0;
             this.txbA_宽度1d3.ZrTable = "T_CHK_BetonRate1";
             this.txbA_宽度1d3.ZrVerify = "";
             // 
@@ -998,7 +998,7 @@ namespace CHK_BetonRate
             this.txbA_荷载1d3.ZrIsNotNull = false;
             this.txbA_荷载1d3.ZrIsReadOnly = false;
             this.txbA_荷载1d3.ZrShowLabelName = null;
-            this.txbA_荷载1d3.ZrShowMode = ZrInputDelFault.InputMode.兼容模式;
+            this.txbA_荷载1d3.ZrShowMode = 0;
             this.txbA_荷载1d3.ZrTable = "T_CHK_BetonRate1";
             this.txbA_荷载1d3.ZrVerify = "";
             // 
@@ -1018,7 +1018,7 @@ namespace CHK_BetonRate
             this.txbA_抗压强度1d3.ZrIsNotNull = false;
             this.txbA_抗压强度1d3.ZrIsReadOnly = false;
             this.txbA_抗压强度1d3.ZrShowLabelName = null;
-            this.txbA_抗压强度1d3.ZrShowMode = ZrInputDelFault.InputMode.兼容模式;
+            this.txbA_抗压强度1d3.ZrShowMode = 0;
             this.txbA_抗压强度1d3.ZrTable = "T_CHK_BetonRate1";
             this.txbA_抗压强度1d3.ZrVerify = "";
             // 
@@ -1168,7 +1168,7 @@ namespace CHK_BetonRate
             this.txbA_不平整度3d1.ZrIsNotNull = false;
             this.txbA_不平整度3d1.ZrIsReadOnly = false;
             this.txbA_不平整度3d1.ZrShowLabelName = null;
-            this.txbA_不平整度3d1.ZrShowMode = ZrInputDelFault.InputMode.兼容模式;
+            this.txbA_不平整度3d1.ZrShowMode = 0;
             this.txbA_不平整度3d1.ZrTable = "T_CHK_BetonRate";
             this.txbA_不平整度3d1.ZrVerify = "";
             // 

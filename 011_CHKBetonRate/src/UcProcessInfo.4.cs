@@ -76,7 +76,7 @@ namespace CHK_BetonRate
             this.txbA_外加剂3用量.ZrIsNotNull = false;
             this.txbA_外加剂3用量.ZrIsReadOnly = false;
             this.txbA_外加剂3用量.ZrShowLabelName = null;
-            this.txbA_外加剂3用量.ZrShowMode = ZR_ClassLibrary.ShowMode.新增显示和修改显示;
+            this.txbA_外加剂3用量.ZrShowMode = 0;
             this.txbA_外加剂3用量.ZrTable = "T_CHK_BetonRate";
             this.txbA_外加剂3用量.ZrVerify = "";
             // 
@@ -106,7 +106,7 @@ namespace CHK_BetonRate
             this.txbA_外加剂2用量.ZrIsNotNull = false;
             this.txbA_外加剂2用量.ZrIsReadOnly = false;
             this.txbA_外加剂2用量.ZrShowLabelName = null;
-            this.txbA_外加剂2用量.ZrShowMode = ZR_ClassLibrary.ShowMode.新增显示和修改显示;
+            this.txbA_外加剂2用量.ZrShowMode = 0;
             this.txbA_外加剂2用量.ZrTable = "T_CHK_BetonRate";
             this.txbA_外加剂2用量.ZrVerify = "";
             // 
@@ -136,7 +136,7 @@ namespace CHK_BetonRate
             this.txbA_外加剂1用量.ZrIsNotNull = false;
             this.txbA_外加剂1用量.ZrIsReadOnly = false;
             this.txbA_外加剂1用量.ZrShowLabelName = null;
-            this.txbA_外加剂1用量.ZrShowMode = ZR_ClassLibrary.ShowMode.新增显示和修改显示;
+            this.txbA_外加剂1用量.ZrShowMode = 0;
             this.txbA_外加剂1用量.ZrTable = "T_CHK_BetonRate";
             this.txbA_外加剂1用量.ZrVerify = "";
             // 
@@ -166,7 +166,7 @@ namespace CHK_BetonRate
             this.txbA_用砂量.ZrIsNotNull = false;
             this.txbA_用砂量.ZrIsReadOnly = false;
             this.txbA_用砂量.ZrShowLabelName = null;
-            this.txbA_用砂量.ZrShowMode = ZR_ClassLibrary.ShowMode.新增显示和修改显示;
+            this.txbA_用砂量.ZrShowMode = 0;
             this.txbA_用砂量.ZrTable = "T_CHK_BetonRate";
             this.txbA_用砂量.ZrVerify = "";
             // 
@@ -196,7 +196,7 @@ namespace CHK_BetonRate
             this.txbA_水胶比.ZrIsNotNull = false;
             this.txbA_水胶比.ZrIsReadOnly = false;
             this.txbA_水胶比.ZrShowLabelName = null;
-            this.txbA_水胶比.ZrShowMode = ZR_ClassLibrary.ShowMode.新增显示和修改显示;
+            this.txbA_水胶比.ZrShowMode = 0;
             this.txbA_水胶比.ZrTable = "T_CHK_BetonRate";
             this.txbA_水胶比.ZrVerify = "";
             // 
@@ -216,7 +216,7 @@ namespace CHK_BetonRate
             this.txbA_水泥用量.ZrIsNotNull = false;
             this.txbA_水泥用量.ZrIsReadOnly = false;
             this.txbA_水泥用量.ZrShowLabelName = null;
-            this.txbA_水泥用量.ZrShowMode = ZR_ClassLibrary.ShowMode.新增显示和修改显示;
+            this.txbA_水泥用量.ZrShowMode = 0;
             this.txbA_水泥用量.ZrTable = "T_CHK_BetonRate";
             this.txbA_水泥用量.ZrVerify = "";
             // 
@@ -256,7 +256,7 @@ namespace CHK_BetonRate
             this.txbA_用水量.ZrIsNotNull = false;
             this.txbA_用水量.ZrIsReadOnly = false;
             this.txbA_用水量.ZrShowLabelName = null;
-            this.txbA_用水量.ZrShowMode = ZR_ClassLibrary.ShowMode.新增显示和修改显示;
+            this.txbA_用水量.ZrShowMode = 0;
             this.txbA_用水量.ZrTable = "T_CHK_BetonRate";
             this.txbA_用水量.ZrVerify = "";
             // 
@@ -276,7 +276,7 @@ namespace CHK_BetonRate
             this.txbA_砂率.ZrIsNotNull = false;
             this.txbA_砂率.ZrIsReadOnly = false;
             this.txbA_砂率.ZrShowLabelName = null;
-            this.txbA_砂率.ZrShowMode = ZR_ClassLibrary.ShowMode.新增显示和修改显示;
+            this.txbA_砂率.ZrShowMode = 0;
             this.txbA_砂率.ZrTable = "T_CHK_BetonRate";
             this.txbA_砂率.ZrVerify = "";
             // 
@@ -316,7 +316,7 @@ namespace CHK_BetonRate
             this.txbA_用石量.ZrIsNotNull = false;
             this.txbA_用石量.ZrIsReadOnly = false;
             this.txbA_用石量.ZrShowLabelName = null;
-            this.txbA_用石量.ZrShowMode = ZR_ClassLibrary.ShowMode.新增显示和修改显示;
+            this.txbA_用石量.ZrShowMode = 0;
             this.txbA_用石量.ZrTable = "T_CHK_BetonRate";
             this.txbA_用石量.ZrVerify = "";
             // 
@@ -336,7 +336,7 @@ namespace CHK_BetonRate
             this.txbA_掺合料3用量.ZrIsNotNull = false;
             this.txbA_掺合料3用量.ZrIsReadOnly = false;
             this.txbA_掺合料3用量.ZrShowLabelName = null;
-            this.txbA_掺合料3用量.ZrShowMode = ZR_ClassLibrary.ShowMode.新增显示和修改显示;
+            this.txbA_掺合料3用量.ZrShowMode = 0;
             this.txbA_掺合料3用量.ZrTable = "T_CHK_BetonRate";
             this.txbA_掺合料3用量.ZrVerify = "";
             // 
@@ -376,7 +376,7 @@ namespace CHK_BetonRate
             this.txbA_掺合料1用量.ZrIsNotNull = false;
             this.txbA_掺合料1用量.ZrIsReadOnly = false;
             this.txbA_掺合料1用量.ZrShowLabelName = null;
-            this.txbA_掺合料1用量.ZrShowMode = ZR_ClassLibrary.ShowMode.新增显示和修改显示;
+            this.txbA_掺合料1用量.ZrShowMode = 0;
             this.txbA_掺合料1用量.ZrTable = "T_CHK_BetonRate";
             this.txbA_掺合料1用量.ZrVerify = "";
             // 
@@ -396,7 +396,7 @@ namespace CHK_BetonRate
             this.txbA_掺合料2用量.ZrIsNotNull = false;
             this.txbA_掺合料2用量.ZrIsReadOnly = false;
             this.txbA_掺合料2用量.ZrShowLabelName = null;
-            this.txbA_掺合料2用量.ZrShowMode = ZR_ClassLibrary.ShowMode.新增显示和修改显示;
+            this.txbA_掺合料2用量.ZrShowMode = 0;
             this.txbA_掺合料2用量.ZrTable = "T_CHK_BetonRate";
             this.txbA_掺合料2用量.ZrVerify = "";
             // 
@@ -467,7 +467,7 @@ namespace CHK_BetonRate
             this.txbA_外加剂3试配量.ZrIsNotNull = false;
             this.txbA_外加剂3试配量.ZrIsReadOnly = false;
             this.txbA_外加剂3试配量.ZrShowLabelName = null;
-            this.txbA_外加剂3试配量.ZrShowMode = ZR_ClassLibrary.ShowMode.新增显示和修改显示;
+            this.txbA_外加剂3试配量.ZrShowMode = 0;
             this.txbA_外加剂3试配量.ZrTable = "T_CHK_BetonRate";
             this.txbA_外加剂3试配量.ZrVerify = "";
             // 
@@ -497,7 +497,7 @@ namespace CHK_BetonRate
             this.txbA_外加剂2试配量.ZrIsNotNull = false;
             this.txbA_外加剂2试配量.ZrIsReadOnly = false;
             this.txbA_外加剂2试配量.ZrShowLabelName = null;
-            this.txbA_外加剂2试配量.ZrShowMode = ZR_ClassLibrary.ShowMode.新增显示和修改显示;
+            this.txbA_外加剂2试配量.ZrShowMode = 0;
             this.txbA_外加剂2试配量.ZrTable = "T_CHK_BetonRate";
             this.txbA_外加剂2试配量.ZrVerify = "";
             // 
@@ -527,7 +527,7 @@ namespace CHK_BetonRate
             this.txbA_外加剂1试配量.ZrIsNotNull = false;
             this.txbA_外加剂1试配量.ZrIsReadOnly = false;
             this.txbA_外加剂1试配量.ZrShowLabelName = null;
-            this.txbA_外加剂1试配量.ZrShowMode = ZR_ClassLibrary.ShowMode.新增显示和修改显示;
+            this.txbA_外加剂1试配量.ZrShowMode = 0;
             this.txbA_外加剂1试配量.ZrTable = "T_CHK_BetonRate";
             this.txbA_外加剂1试配量.ZrVerify = "";
             // 
@@ -557,7 +557,7 @@ namespace CHK_BetonRate
             this.txbA_石配量.ZrIsNotNull = false;
             this.txbA_石配量.ZrIsReadOnly = false;
             this.txbA_石配量.ZrShowLabelName = null;
-            this.txbA_石配量.ZrShowMode = ZR_ClassLibrary.ShowMode.新增显示和修改显示;
+            this.txbA_石配量.ZrShowMode = 0;
             this.txbA_石配量.ZrTable = "T_CHK_BetonRate";
             this.txbA_石配量.ZrVerify = "";
             // 
@@ -587,7 +587,7 @@ namespace CHK_BetonRate
             this.txbA_砂配量.ZrIsNotNull = false;
             this.txbA_砂配量.ZrIsReadOnly = false;
             this.txbA_砂配量.ZrShowLabelName = null;
-            this.txbA_砂配量.ZrShowMode = ZR_ClassLibrary.ShowMode.新增显示和修改显示;
+            this.txbA_砂配量.ZrShowMode = 0;
             this.txbA_砂配量.ZrTable = "T_CHK_BetonRate";
             this.txbA_砂配量.ZrVerify = "";
             // 
@@ -617,7 +617,7 @@ namespace CHK_BetonRate
             this.txbA_掺合料3试配量.ZrIsNotNull = false;
             this.txbA_掺合料3试配量.ZrIsReadOnly = false;
             this.txbA_掺合料3试配量.ZrShowLabelName = null;
-            this.txbA_掺合料3试配量.ZrShowMode = ZR_ClassLibrary.ShowMode.新增显示和修改显示;
+            this.txbA_掺合料3试配量.ZrShowMode = 0;
             this.txbA_掺合料3试配量.ZrTable = "T_CHK_BetonRate";
             this.txbA_掺合料3试配量.ZrVerify = "";
             // 
@@ -665,7 +665,7 @@ namespace CHK_BetonRate
             this.txbA_掺合料2试配量.ZrIsNotNull = false;
             this.txbA_掺合料2试配量.ZrIsReadOnly = false;
             this.txbA_掺合料2试配量.ZrShowLabelName = null;
-            this.txbA_掺合料2试配量.ZrShowMode = ZR_ClassLibrary.ShowMode.新增显示和修改显示;
+            this.txbA_掺合料2试配量.ZrShowMode = 0;
             this.txbA_掺合料2试配量.ZrTable = "T_CHK_BetonRate";
             this.txbA_掺合料2试配量.ZrVerify = "";
             // 
@@ -705,7 +705,7 @@ namespace CHK_BetonRate
             this.txbA_水试配量.ZrIsNotNull = false;
             this.txbA_水试配量.ZrIsReadOnly = false;
             this.txbA_水试配量.ZrShowLabelName = null;
-            this.txbA_水试配量.ZrShowMode = ZR_ClassLibrary.ShowMode.新增显示和修改显示;
+            this.txbA_水试配量.ZrShowMode = 0;
             this.txbA_水试配量.ZrTable = "T_CHK_BetonRate";
             this.txbA_水试配量.ZrVerify = "";
             // 
@@ -725,7 +725,7 @@ namespace CHK_BetonRate
             this.txbA_掺合料1试配量.ZrIsNotNull = false;
             this.txbA_掺合料1试配量.ZrIsReadOnly = false;
             this.txbA_掺合料1试配量.ZrShowLabelName = null;
-            this.txbA_掺合料1试配量.ZrShowMode = ZR_ClassLibrary.ShowMode.新增显示和修改显示;
+            this.txbA_掺合料1试配量.ZrShowMode = 0;
             this.txbA_掺合料1试配量.ZrTable = "T_CHK_BetonRate";
             this.txbA_掺合料1试配量.ZrVerify = "";
             // 
@@ -765,7 +765,7 @@ namespace CHK_BetonRate
             this.txbA_水泥试配量.ZrIsNotNull = false;
             this.txbA_水泥试配量.ZrIsReadOnly = false;
             this.txbA_水泥试配量.ZrShowLabelName = null;
-            this.txbA_水泥试配量.ZrShowMode = ZR_ClassLibrary.ShowMode.新增显示和修改显示;
+            this.txbA_水泥试配量.ZrShowMode = 0;
             this.txbA_水泥试配量.ZrTable = "T_CHK_BetonRate";
             this.txbA_水泥试配量.ZrVerify = "";
             // 
@@ -810,7 +810,7 @@ namespace CHK_BetonRate
             this.txbA_坍落度.ZrIsNotNull = false;
             this.txbA_坍落度.ZrIsReadOnly = false;
             this.txbA_坍落度.ZrShowLabelName = null;
-            this.txbA_坍落度.ZrShowMode = ZR_ClassLibrary.ShowMode.新增显示和修改显示;
+            this.txbA_坍落度.ZrShowMode = 0;
             this.txbA_坍落度.ZrTable = "T_CHK_BetonRate";
             this.txbA_坍落度.ZrVerify = "";
             // 
@@ -830,7 +830,7 @@ namespace CHK_BetonRate
             this.txbA_表观密度.ZrIsNotNull = false;
             this.txbA_表观密度.ZrIsReadOnly = false;
             this.txbA_表观密度.ZrShowLabelName = null;
-            this.txbA_表观密度.ZrShowMode = ZR_ClassLibrary.ShowMode.新增显示和修改显示;
+            this.txbA_表观密度.ZrShowMode = 0;
             this.txbA_表观密度.ZrTable = "T_CHK_BetonRate";
             this.txbA_表观密度.ZrVerify = "";
             // 
@@ -860,7 +860,7 @@ namespace CHK_BetonRate
             this.txbA_筒与混凝土质量.ZrIsNotNull = false;
             this.txbA_筒与混凝土质量.ZrIsReadOnly = false;
             this.txbA_筒与混凝土质量.ZrShowLabelName = null;
-            this.txbA_筒与混凝土质量.ZrShowMode = ZR_ClassLibrary.ShowMode.新增显示和修改显示;
+            this.txbA_筒与混凝土质量.ZrShowMode = 0;
             this.txbA_筒与混凝土质量.ZrTable = "T_CHK_BetonRate";
             this.txbA_筒与混凝土质量.ZrVerify = "";
             // 
@@ -890,7 +890,7 @@ namespace CHK_BetonRate
             this.txbA_筒质量.ZrIsNotNull = false;
             this.txbA_筒质量.ZrIsReadOnly = false;
             this.txbA_筒质量.ZrShowLabelName = null;
-            this.txbA_筒质量.ZrShowMode = ZR_ClassLibrary.ShowMode.新增显示和修改显示;
+            this.txbA_筒质量.ZrShowMode = 0;
             this.txbA_筒质量.ZrTable = "T_CHK_BetonRate";
             this.txbA_筒质量.ZrVerify = "";
             // 
@@ -920,7 +920,7 @@ namespace CHK_BetonRate
             this.txbA_筒体积.ZrIsNotNull = false;
             this.txbA_筒体积.ZrIsReadOnly = false;
             this.txbA_筒体积.ZrShowLabelName = null;
-            this.txbA_筒体积.ZrShowMode = ZR_ClassLibrary.ShowMode.新增显示和修改显示;
+            this.txbA_筒体积.ZrShowMode = 0;
             this.txbA_筒体积.ZrTable = "T_CHK_BetonRate";
             this.txbA_筒体积.ZrVerify = "";
             // 
@@ -1006,7 +1006,7 @@ namespace CHK_BetonRate
             this.txbA_维勃稠度.ZrIsNotNull = false;
             this.txbA_维勃稠度.ZrIsReadOnly = false;
             this.txbA_维勃稠度.ZrShowLabelName = null;
-            this.txbA_维勃稠度.ZrShowMode = ZR_ClassLibrary.ShowMode.新增显示和修改显示;
+            this.txbA_维勃稠度.ZrShowMode = 0;
             this.txbA_维勃稠度.ZrTable = "T_CHK_BetonRate";
             this.txbA_维勃稠度.ZrVerify = "";
             // 

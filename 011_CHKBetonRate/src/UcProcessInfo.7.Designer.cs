@@ -360,8 +360,8 @@ namespace CHK_BetonRate {
             this.dtpA_破型日期60d.TabIndex = 235;
             this.dtpA_破型日期60d.ZrAlreadySet = false;
             this.dtpA_破型日期60d.ZrDescription = "A_破型日期60d";
-            this.dtpA_破型日期60d.ZrDisplayModeOfEmpty = ZrControl.Controls.ZrDateTime.ZrDT_DisplayMode.Empty;
-            this.dtpA_破型日期60d.ZrEnumType = ZrControl.Controls.ZrDateTime.ZrDT_EnumType.birthday;
+            this.dtpA_破型日期60d.ZrDisplayModeOfEmpty = 0;
+            this.dtpA_破型日期60d.ZrEnumType = 0;
             this.dtpA_破型日期60d.ZrExplain = null;
             this.dtpA_破型日期60d.ZrField = "A_破型日期60d";
             this.dtpA_破型日期60d.ZrFieldLength = 0;
@@ -939,8 +939,8 @@ namespace CHK_BetonRate {
             this.dtpA_破型日期90d.TabIndex = 127;
             this.dtpA_破型日期90d.ZrAlreadySet = false;
             this.dtpA_破型日期90d.ZrDescription = "A_破型日期90d";
-            this.dtpA_破型日期90d.ZrDisplayModeOfEmpty = ZrControl.Controls.ZrDateTime.ZrDT_DisplayMode.Empty;
-            this.dtpA_破型日期90d.ZrEnumType = ZrControl.Controls.ZrDateTime.ZrDT_EnumType.birthday;
+            this.dtpA_破型日期90d.ZrDisplayModeOfEmpty = 0;
+            this.dtpA_破型日期90d.ZrEnumType = 0;
             this.dtpA_破型日期90d.ZrExplain = null;
             this.dtpA_破型日期90d.ZrField = "A_破型日期90d";
             this.dtpA_破型日期90d.ZrFieldLength = 0;

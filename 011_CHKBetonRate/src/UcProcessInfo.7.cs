@@ -41,7 +41,7 @@ namespace CHK_BetonRate
             this.txbB_外加剂3试配量.ZrIsNotNull = false;
             this.txbB_外加剂3试配量.ZrIsReadOnly = false;
             this.txbB_外加剂3试配量.ZrShowLabelName = null;
-            this.txbB_外加剂3试配量.ZrShowMode = BRARITOR.UpdateType.None;
+            this.txbB_外加剂3试配量.ZrShowMode = 0;
             this.txbB_外加剂3试配量.ZrTable = "T_CHK_BetonRate";
             this.txbB_外加剂3试配量.ZrVerify = "";
             // 
@@ -71,7 +71,7 @@ namespace CHK_BetonRate
             this.txbB_外加剂2试配量.ZrIsNotNull = false;
             this.txbB_外加剂2试配量.ZrIsReadOnly = false;
             this.txbB_外加剂2试配量.ZrShowLabelName = null;
-            this.txbB_外加剂2试配量.ZrShowMode = BRARITOR.UpdateType.None;
+            this.txbB_外加剂2试配量.ZrShowMode = 0;
             this.txbB_外加剂2试配量.ZrTable = "T_CHK_BetonRate";
             this.txbB_外加剂2试配量.ZrVerify = "";
             // 
@@ -101,7 +101,7 @@ namespace CHK_BetonRate
             this.txbB_外加剂1试配量.ZrIsNotNull = false;
             this.txbB_外加剂1试配量.ZrIsReadOnly = false;
             this.txbB_外加剂1试配量.ZrShowLabelName = null;
-            this.txbB_外加剂1试配量.ZrShowMode = BRARITOR.UpdateType.None;
+            this.txbB_外加剂1试配量.ZrShowMode = 0;
             this.txbB_外加剂1试配量.ZrTable = "T_CHK_BetonRate";
             this.txbB_外加剂1试配量.ZrVerify = "";
             // 
@@ -131,7 +131,7 @@ namespace CHK_BetonRate
             this.txbB_石配量.ZrIsNotNull = false;
             this.txbB_石配量.ZrIsReadOnly = false;
             this.txbB_石配量.ZrShowLabelName = null;
-            this.txbB_石配量.ZrShowMode = BRARITOR.UpdateType.None;
+            this.txbB_石配量.ZrShowMode = 0;
             this.txbB_石配量.ZrTable = "T_CHK_BetonRate";
             this.txbB_石配量.ZrVerify = "";
             // 
@@ -161,7 +161,7 @@ namespace CHK_BetonRate
             this.txbB_砂配量.ZrIsNotNull = false;
             this.txbB_砂配量.ZrIsReadOnly = false;
             this.txbB_砂配量.ZrShowLabelName = null;
-            this.txbB_砂配量.ZrShowMode = BRARITOR.UpdateType.None;
+            this.txbB_砂配量.ZrShowMode = 0;
             this.txbB_砂配量.ZrTable = "T_CHK_BetonRate";
             this.txbB_砂配量.ZrVerify = "";
             // 
@@ -191,7 +191,7 @@ namespace CHK_BetonRate
             this.txbB_掺合料3试配量.ZrIsNotNull = false;
             this.txbB_掺合料3试配量.ZrIsReadOnly = false;
             this.txbB_掺合料3试配量.ZrShowLabelName = null;
-            this.txbB_掺合料3试配量.ZrShowMode = BRARITOR.UpdateType.None;
+            this.txbB_掺合料3试配量.ZrShowMode = 0;
             this.txbB_掺合料3试配量.ZrTable = "T_CHK_BetonRate";
             this.txbB_掺合料3试配量.ZrVerify = "";
             // 
@@ -239,7 +239,7 @@ namespace CHK_BetonRate
             this.txbB_掺合料2试配量.ZrIsNotNull = false;
             this.txbB_掺合料2试配量.ZrIsReadOnly = false;
             this.txbB_掺合料2试配量.ZrShowLabelName = null;
-            this.txbB_掺合料2试配量.ZrShowMode = BRARITOR.UpdateType.None;
+            this.txbB_掺合料2试配量.ZrShowMode = 0;
             this.txbB_掺合料2试配量.ZrTable = "T_CHK_BetonRate";
             this.txbB_掺合料2试配量.ZrVerify = "";
             // 
@@ -279,7 +279,7 @@ namespace CHK_BetonRate
             this.txbB_水试配量.ZrIsNotNull = false;
             this.txbB_水试配量.ZrIsReadOnly = false;
             this.txbB_水试配量.ZrShowLabelName = null;
-            this.txbB_水试配量.ZrShowMode = BRARITOR.UpdateType.None;
+            this.txbB_水试配量.ZrShowMode = 0;
             this.txbB_水试配量.ZrTable = "T_CHK_BetonRate";
             this.txbB_水试配量.ZrVerify = "";
             // 
@@ -299,7 +299,7 @@ namespace CHK_BetonRate
             this.txbB_掺合料1试配量.ZrIsNotNull = false;
             this.txbB_掺合料1试配量.ZrIsReadOnly = false;
             this.txbB_掺合料1试配量.ZrShowLabelName = null;
-            this.txbB_掺合料1试配量.ZrShowMode = BRARITOR.UpdateType.None;
+            this.txbB_掺合料1试配量.ZrShowMode = 0;
             this.txbB_掺合料1试配量.ZrTable = "T_CHK_BetonRate";
             this.txbB_掺合料1试配量.ZrVerify = "";
             // 
@@ -339,7 +339,7 @@ namespace CHK_BetonRate
             this.txbB_水泥试配量.ZrIsNotNull = false;
             this.txbB_水泥试配量.ZrIsReadOnly = false;
             this.txbB_水泥试配量.ZrShowLabelName = null;
-            this.txbB_水泥试配量.ZrShowMode = BRARITOR.UpdateType.None;
+            this.txbB_水泥试配量.ZrShowMode = 0;
             this.txbB_水泥试配量.ZrTable = "T_CHK_BetonRate";
             this.txbB_水泥试配量.ZrVerify = "";
             // 
@@ -394,7 +394,7 @@ namespace CHK_BetonRate
             this.txbB_表观密度.ZrIsNotNull = false;
             this.txbB_表观密度.ZrIsReadOnly = false;
             this.txbB_表观密度.ZrShowLabelName = null;
-            this.txbB_表观密度.ZrShowMode = BRARITOR.UpdateType.None;
+            this.txbB_表观密度.ZrShowMode = 0;
             this.txbB_表观密度.ZrTable = "T_CHK_BetonRate";
             this.txbB_表观密度.ZrVerify = "";
             // 
@@ -424,7 +424,7 @@ namespace CHK_BetonRate
             this.txbB_筒与混凝土质量.ZrIsNotNull = false;
             this.txbB_筒与混凝土质量.ZrIsReadOnly = false;
             this.txbB_筒与混凝土质量.ZrShowLabelName = null;
-            this.txbB_筒与混凝土质量.ZrShowMode = BRARITOR.UpdateType.None;
+            this.txbB_筒与混凝土质量.ZrShowMode = 0;
             this.txbB_筒与混凝土质量.ZrTable = "T_CHK_BetonRate";
             this.txbB_筒与混凝土质量.ZrVerify = "";
             // 
@@ -454,7 +454,7 @@ namespace CHK_BetonRate
             this.txbB_筒质量.ZrIsNotNull = false;
             this.txbB_筒质量.ZrIsReadOnly = false;
             this.txbB_筒质量.ZrShowLabelName = null;
-            this.txbB_筒质量.ZrShowMode = BRARITOR.UpdateType.None;
+            this.txbB_筒质量.ZrShowMode = 0;
             this.txbB_筒质量.ZrTable = "T_CHK_BetonRate";
             this.txbB_筒质量.ZrVerify = "";
             // 
@@ -484,7 +484,7 @@ namespace CHK_BetonRate
             this.txbB_筒体积.ZrIsNotNull = false;
             this.txbB_筒体积.ZrIsReadOnly = false;
             this.txbB_筒体积.ZrShowLabelName = null;
-            this.txbB_筒体积.ZrShowMode = BRARITOR.UpdateType.None;
+            this.txbB_筒体积.ZrShowMode = 0;
             this.txbB_筒体积.ZrTable = "T_CHK_BetonRate";
             this.txbB_筒体积.ZrVerify = "";
             // 
@@ -570,7 +570,7 @@ namespace CHK_BetonRate
             this.txbB_维勃稠度.ZrIsNotNull = false;
             this.txbB_维勃稠度.ZrIsReadOnly = false;
             this.txbB_维勃稠度.ZrShowLabelName = null;
-            this.txbB_维勃稠度.ZrShowMode = BRARITOR.UpdateType.None;
+            this.txbB_维勃稠度.ZrShowMode = 0;
             this.txbB_维勃稠度.ZrTable = "T_CHK_BetonRate";
             this.txbB_维勃稠度.ZrVerify = "";
             // 
@@ -600,7 +600,7 @@ namespace CHK_BetonRate
             this.txbB_坍落度.ZrIsNotNull = false;
             this.txbB_坍落度.ZrIsReadOnly = false;
             this.txbB_坍落度.ZrShowLabelName = null;
-            this.txbB_坍落度.ZrShowMode = BRARITOR.UpdateType.None;
+            this.txbB_坍落度.ZrShowMode = 0;
             this.txbB_坍落度.ZrTable = "T_CHK_BetonRate";
             this.txbB_坍落度.ZrVerify = "";
             // 
@@ -953,7 +953,7 @@ namespace CHK_BetonRate
             this.txbC_不平整度1d1.ZrIsNotNull = false;
             this.txbC_不平整度1d1.ZrIsReadOnly = false;
             this.txbC_不平整度1d1.ZrShowLabelName = null;
-            this.txbC_不平整度1d1.ZrShowMode = BRARITOR.UpdateType.None;
+            this.txbC_不平整度1d1.ZrShowMode = 0;
             this.txbC_不平整度1d1.ZrTable = "T_CHK_BetonRate1";
             this.txbC_不平整度1d1.ZrVerify = "";
             // 
@@ -973,7 +973,7 @@ namespace CHK_BetonRate
             this.txbC_垂直度1d1.ZrIsNotNull = false;
             this.txbC_垂直度1d1.ZrIsReadOnly = false;
             this.txbC_垂直度1d1.ZrShowLabelName = null;
-            this.txbC_垂直度1d1.ZrShowMode = BRARITOR.UpdateType.None;
+            this.txbC_垂直度1d1.ZrShowMode = 0;
             this.txbC_垂直度1d1.ZrTable = "T_CHK_BetonRate1";
             this.txbC_垂直度1d1.ZrVerify = "";
             // 
@@ -993,7 +993,7 @@ namespace CHK_BetonRate
             this.txbC_长度1d1.ZrIsNotNull = false;
             this.txbC_长度1d1.ZrIsReadOnly = false;
             this.txbC_长度1d1.ZrShowLabelName = null;
-            this.txbC_长度1d1.ZrShowMode = BRARITOR.UpdateType.None;
+            this.txbC_长度1d1.ZrShowMode = 0;
             this.txbC_长度1d1.ZrTable = "T_CHK_BetonRate1";
             this.txbC_长度1d1.ZrVerify = "";
             // 
@@ -1013,7 +1013,7 @@ namespace CHK_BetonRate
             this.txbC_宽度1d1.ZrIsNotNull = false;
             this.txbC_宽度1d1.ZrIsReadOnly = false;
             this.txbC_宽度1d1.ZrShowLabelName = null;
-            this.txbC_宽度1d1.ZrShowMode = BRARITOR.UpdateType.None;
+            this.txbC_宽度1d1.ZrShowMode = 0;
             this.txbC_宽度1d1.ZrTable = "T_CHK_BetonRate1";
             this.txbC_宽度1d1.ZrVerify = "";
             // 
@@ -1033,7 +1033,7 @@ namespace CHK_BetonRate
             this.txbC_荷载1d1.ZrIsNotNull = false;
             this.txbC_荷载1d1.ZrIsReadOnly = false;
             this.txbC_荷载1d1.ZrShowLabelName = null;
-            this.txbC_荷载1d1.ZrShowMode = BRARITOR.UpdateType.None;
+            this.txbC_荷载1d1.ZrShowMode = 0;
             this.txbC_荷载1d1.ZrTable = "T_CHK_BetonRate1";
             this.txbC_荷载1d1.ZrVerify = "";
             // 
@@ -1053,7 +1053,7 @@ namespace CHK_BetonRate
             this.txbC_抗压强度1d1.ZrIsNotNull = false;
             this.txbC_抗压强度1d1.ZrIsReadOnly = false;
             this.txbC_抗压强度1d1.ZrShowLabelName = null;
-            this.txbC_抗压强度1d1.ZrShowMode = BRARITOR.UpdateType.None;
+            this.txbC_抗压强度1d1.ZrShowMode = 0;
             this.txbC_抗压强度1d1.ZrTable = "T_CHK_BetonRate1";
             this.txbC_抗压强度1d1.ZrVerify = "";
             // 
@@ -1073,7 +1073,7 @@ namespace CHK_BetonRate
             this.txbC_代表值1d.ZrIsNotNull = false;
             this.txbC_代表值1d.ZrIsReadOnly = false;
             this.txbC_代表值1d.ZrShowLabelName = null;
-            this.txbC_代表值1d.ZrShowMode = BRARITOR.UpdateType.None;
+            this.txbC_代表值1d.ZrShowMode = 0;
             this.txbC_代表值1d.ZrTable = "T_CHK_BetonRate1";
             this.txbC_代表值1d.ZrVerify = "";
             // 
@@ -1111,7 +1111,7 @@ namespace CHK_BetonRate
             this.txbC_不平整度1d2.ZrIsNotNull = false;
             this.txbC_不平整度1d2.ZrIsReadOnly = false;
             this.txbC_不平整度1d2.ZrShowLabelName = null;
-            this.txbC_不平整度1d2.ZrShowMode = BRARITOR.UpdateType.None;
+            this.txbC_不平整度1d2.ZrShowMode = 0;
             this.txbC_不平整度1d2.ZrTable = "T_CHK_BetonRate1";
             this.txbC_不平整度1d2.ZrVerify = "";
             // 
@@ -1131,7 +1131,7 @@ namespace CHK_BetonRate
             this.txbC_垂直度1d2.ZrIsNotNull = false;
             this.txbC_垂直度1d2.ZrIsReadOnly = false;
             this.txbC_垂直度1d2.ZrShowLabelName = null;
-            this.txbC_垂直度1d2.ZrShowMode = BRARITOR.UpdateType.None;
+            this.txbC_垂直度1d2.ZrShowMode = 0;
             this.txbC_垂直度1d2.ZrTable = "T_CHK_BetonRate1";
             this.txbC_垂直度1d2.ZrVerify = "";
             // 
@@ -1151,7 +1151,7 @@ namespace CHK_BetonRate
             this.txbC_长度1d2.ZrIsNotNull = false;
             this.txbC_长度1d2.ZrIsReadOnly = false;
             this.txbC_长度1d2.ZrShowLabelName = null;
-            this.txbC_长度1d2.ZrShowMode = BRARITOR.UpdateType.None;
+            this.txbC_长度1d2.ZrShowMode = 0;
             this.txbC_长度1d2.ZrTable = "T_CHK_BetonRate1";
             this.txbC_长度1d2.ZrVerify = "";
             // 
@@ -1171,7 +1171,7 @@ namespace CHK_BetonRate
             this.txbC_宽度1d2.ZrIsNotNull = false;
             this.txbC_宽度1d2.ZrIsReadOnly = false;
             this.txbC_宽度1d2.ZrShowLabelName = null;
-            this.txbC_宽度1d2.ZrShowMode = BRARITOR.UpdateType.None;
+            this.txbC_宽度1d2.ZrShowMode = 0;
             this.txbC_宽度1d2.ZrTable = "T_CHK_BetonRate1";
             this.txbC_宽度1d2.ZrVerify = "";
             // 
@@ -1191,7 +1191,7 @@ namespace CHK_BetonRate
             this.txbC_荷载1d2.ZrIsNotNull = false;
             this.txbC_荷载1d2.ZrIsReadOnly = false;
             this.txbC_荷载1d2.ZrShowLabelName = null;
-            this.txbC_荷载1d2.ZrShowMode = BRARITOR.UpdateType.None;
+            this.txbC_荷载1d2.ZrShowMode = 0;
             this.txbC_荷载1d2.ZrTable = "T_CHK_BetonRate1";
             this.txbC_荷载1d2.ZrVerify = "";
             // 

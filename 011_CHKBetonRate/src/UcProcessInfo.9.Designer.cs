@@ -516,8 +516,8 @@ namespace CHK_BetonRate
             this.dtpB_破型日期90d.TabIndex = 141;
             this.dtpB_破型日期90d.ZrAlreadySet = false;
             this.dtpB_破型日期90d.ZrDescription = "B_破型日期90d";
-            this.dtpB_破型日期90d.ZrDisplayModeOfEmpty = ZrControl.DisplayModeOfEmptyDate.Empty;
-            this.dtpB_破型日期90d.ZrEnumType = ZRForms.EnumEditType.ET_NULL;
+            this.dtpB_破型日期90d.ZrDisplayModeOfEmpty = 0;
+            this.dtpB_破型日期90d.ZrEnumType = -1;
             this.dtpB_破型日期90d.ZrExplain = null;
             this.dtpB_破型日期90d.ZrField = "B_破型日期90d";
             this.dtpB_破型日期90d.ZrFieldLength = 0;

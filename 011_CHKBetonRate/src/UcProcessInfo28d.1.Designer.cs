@@ -134,7 +134,7 @@ namespace CHK_BetonRate
             this.txb调整水泥用量60d.ZrIsNotNull = false;
             this.txb调整水泥用量60d.ZrIsReadOnly = false;
             this.txb调整水泥用量60d.ZrShowLabelName = null;
-            this.txb调整水泥用量60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb调整水泥用量60d.ZrShowMode = 0;
             this.txb调整水泥用量60d.ZrTable = "T_CHK_BetonRate1";
             this.txb调整水泥用量60d.ZrVerify = "";
             // 
@@ -154,7 +154,7 @@ namespace CHK_BetonRate
             this.txb调整砂用量60d.ZrIsNotNull = false;
             this.txb调整砂用量60d.ZrIsReadOnly = false;
             this.txb调整砂用量60d.ZrShowLabelName = null;
-            this.txb调整砂用量60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb调整砂用量60d.ZrShowMode = 0;
             this.txb调整砂用量60d.ZrTable = "T_CHK_BetonRate1";
             this.txb调整砂用量60d.ZrVerify = "";
             // 
@@ -174,7 +174,7 @@ namespace CHK_BetonRate
             this.txb调整石用量60d.ZrIsNotNull = false;
             this.txb调整石用量60d.ZrIsReadOnly = false;
             this.txb调整石用量60d.ZrShowLabelName = null;
-            this.txb调整石用量60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb调整石用量60d.ZrShowMode = 0;
             this.txb调整石用量60d.ZrTable = "T_CHK_BetonRate1";
             this.txb调整石用量60d.ZrVerify = "";
             // 
@@ -194,7 +194,7 @@ namespace CHK_BetonRate
             this.txb调整外加剂1用量60d.ZrIsNotNull = false;
             this.txb调整外加剂1用量60d.ZrIsReadOnly = false;
             this.txb调整外加剂1用量60d.ZrShowLabelName = null;
-            this.txb调整外加剂1用量60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb调整外加剂1用量60d.ZrShowMode = 0;
             this.txb调整外加剂1用量60d.ZrTable = "T_CHK_BetonRate1";
             this.txb调整外加剂1用量60d.ZrVerify = "";
             // 
@@ -214,7 +214,7 @@ namespace CHK_BetonRate
             this.txb调整外加剂2用量60d.ZrIsNotNull = false;
             this.txb调整外加剂2用量60d.ZrIsReadOnly = false;
             this.txb调整外加剂2用量60d.ZrShowLabelName = null;
-            this.txb调整外加剂2用量60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb调整外加剂2用量60d.ZrShowMode = 0;
             this.txb调整外加剂2用量60d.ZrTable = "T_CHK_BetonRate1";
             this.txb调整外加剂2用量60d.ZrVerify = "";
             // 
@@ -234,7 +234,7 @@ namespace CHK_BetonRate
             this.txb调整外加剂3用量60d.ZrIsNotNull = false;
             this.txb调整外加剂3用量60d.ZrIsReadOnly = false;
             this.txb调整外加剂3用量60d.ZrShowLabelName = null;
-            this.txb调整外加剂3用量60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb调整外加剂3用量60d.ZrShowMode = 0;
             this.txb调整外加剂3用量60d.ZrTable = "T_CHK_BetonRate1";
             this.txb调整外加剂3用量60d.ZrVerify = "";
             // 
@@ -254,7 +254,7 @@ namespace CHK_BetonRate
             this.txb调整掺合料1用量60d.ZrIsNotNull = false;
             this.txb调整掺合料1用量60d.ZrIsReadOnly = false;
             this.txb调整掺合料1用量60d.ZrShowLabelName = null;
-            this.txb调整掺合料1用量60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb调整掺合料1用量60d.ZrShowMode = 0;
             this.txb调整掺合料1用量60d.ZrTable = "T_CHK_BetonRate1";
             this.txb调整掺合料1用量60d.ZrVerify = "";
             // 
@@ -274,7 +274,7 @@ namespace CHK_BetonRate
             this.txb调整掺合料2用量60d.ZrIsNotNull = false;
             this.txb调整掺合料2用量60d.ZrIsReadOnly = false;
             this.txb调整掺合料2用量60d.ZrShowLabelName = null;
-            this.txb调整掺合料2用量60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb调整掺合料2用量60d.ZrShowMode = 0;
             this.txb调整掺合料2用量60d.ZrTable = "T_CHK_BetonRate1";
             this.txb调整掺合料2用量60d.ZrVerify = "";
             // 
@@ -294,7 +294,7 @@ namespace CHK_BetonRate
             this.txb调整掺合料3用量60d.ZrIsNotNull = false;
             this.txb调整掺合料3用量60d.ZrIsReadOnly = false;
             this.txb调整掺合料3用量60d.ZrShowLabelName = null;
-            this.txb调整掺合料3用量60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb调整掺合料3用量60d.ZrShowMode = 0;
             this.txb调整掺合料3用量60d.ZrTable = "T_CHK_BetonRate1";
             this.txb调整掺合料3用量60d.ZrVerify = "";
             // 
@@ -324,7 +324,7 @@ namespace CHK_BetonRate
             this.txb砂_含水率60d.ZrIsNotNull = false;
             this.txb砂_含水率60d.ZrIsReadOnly = false;
             this.txb砂_含水率60d.ZrShowLabelName = null;
-            this.txb砂_含水率60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb砂_含水率60d.ZrShowMode = 0;
             this.txb砂_含水率60d.ZrTable = "T_CHK_BetonRate1";
             this.txb砂_含水率60d.ZrVerify = "小数";
             // 
@@ -344,7 +344,7 @@ namespace CHK_BetonRate
             this.txb石_含水率60d.ZrIsNotNull = false;
             this.txb石_含水率60d.ZrIsReadOnly = false;
             this.txb石_含水率60d.ZrShowLabelName = null;
-            this.txb石_含水率60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb石_含水率60d.ZrShowMode = 0;
             this.txb石_含水率60d.ZrTable = "T_CHK_BetonRate1";
             this.txb石_含水率60d.ZrVerify = "小数";
             // 
@@ -364,7 +364,7 @@ namespace CHK_BetonRate
             this.txb外加剂1_含水率60d.ZrIsNotNull = false;
             this.txb外加剂1_含水率60d.ZrIsReadOnly = false;
             this.txb外加剂1_含水率60d.ZrShowLabelName = null;
-            this.txb外加剂1_含水率60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb外加剂1_含水率60d.ZrShowMode = 0;
             this.txb外加剂1_含水率60d.ZrTable = "T_CHK_BetonRate1";
             this.txb外加剂1_含水率60d.ZrVerify = "小数";
             // 
@@ -384,7 +384,7 @@ namespace CHK_BetonRate
             this.txb外加剂2_含水率60d.ZrIsNotNull = false;
             this.txb外加剂2_含水率60d.ZrIsReadOnly = false;
             this.txb外加剂2_含水率60d.ZrShowLabelName = null;
-            this.txb外加剂2_含水率60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb外加剂2_含水率60d.ZrShowMode = 0;
             this.txb外加剂2_含水率60d.ZrTable = "T_CHK_BetonRate1";
             this.txb外加剂2_含水率60d.ZrVerify = "小数";
             // 
@@ -404,7 +404,7 @@ namespace CHK_BetonRate
             this.txb外加剂3_含水率60d.ZrIsNotNull = false;
             this.txb外加剂3_含水率60d.ZrIsReadOnly = false;
             this.txb外加剂3_含水率60d.ZrShowLabelName = null;
-            this.txb外加剂3_含水率60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb外加剂3_含水率60d.ZrShowMode = 0;
             this.txb外加剂3_含水率60d.ZrTable = "T_CHK_BetonRate1";
             this.txb外加剂3_含水率60d.ZrVerify = "小数";
             // 
@@ -434,7 +434,7 @@ namespace CHK_BetonRate
             this.txb终用水量60d.ZrIsNotNull = false;
             this.txb终用水量60d.ZrIsReadOnly = false;
             this.txb终用水量60d.ZrShowLabelName = null;
-            this.txb终用水量60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb终用水量60d.ZrShowMode = 0;
             this.txb终用水量60d.ZrTable = "T_CHK_BetonRate1";
             this.txb终用水量60d.ZrVerify = "";
             // 
@@ -454,7 +454,7 @@ namespace CHK_BetonRate
             this.txb终水泥用量60d.ZrIsNotNull = false;
             this.txb终水泥用量60d.ZrIsReadOnly = false;
             this.txb终水泥用量60d.ZrShowLabelName = null;
-            this.txb终水泥用量60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb终水泥用量60d.ZrShowMode = 0;
             this.txb终水泥用量60d.ZrTable = "T_CHK_BetonRate1";
             this.txb终水泥用量60d.ZrVerify = "";
             // 
@@ -474,7 +474,7 @@ namespace CHK_BetonRate
             this.txb终砂用量60d.ZrIsNotNull = false;
             this.txb终砂用量60d.ZrIsReadOnly = false;
             this.txb终砂用量60d.ZrShowLabelName = null;
-            this.txb终砂用量60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb终砂用量60d.ZrShowMode = 0;
             this.txb终砂用量60d.ZrTable = "T_CHK_BetonRate1";
             this.txb终砂用量60d.ZrVerify = "";
             // 
@@ -494,7 +494,7 @@ namespace CHK_BetonRate
             this.txb终石用量60d.ZrIsNotNull = false;
             this.txb终石用量60d.ZrIsReadOnly = false;
             this.txb终石用量60d.ZrShowLabelName = null;
-            this.txb终石用量60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb终石用量60d.ZrShowMode = 0;
             this.txb终石用量60d.ZrTable = "T_CHK_BetonRate1";
             this.txb终石用量60d.ZrVerify = "";
             // 
@@ -514,7 +514,7 @@ namespace CHK_BetonRate
             this.txb终外加剂1用量60d.ZrIsNotNull = false;
             this.txb终外加剂1用量60d.ZrIsReadOnly = false;
             this.txb终外加剂1用量60d.ZrShowLabelName = null;
-            this.txb终外加剂1用量60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb终外加剂1用量60d.ZrShowMode = 0;
             this.txb终外加剂1用量60d.ZrTable = "T_CHK_BetonRate1";
             this.txb终外加剂1用量60d.ZrVerify = "";
             // 
@@ -534,7 +534,7 @@ namespace CHK_BetonRate
             this.txb终外加剂2用量60d.ZrIsNotNull = false;
             this.txb终外加剂2用量60d.ZrIsReadOnly = false;
             this.txb终外加剂2用量60d.ZrShowLabelName = null;
-            this.txb终外加剂2用量60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb终外加剂2用量60d.ZrShowMode = 0;
             this.txb终外加剂2用量60d.ZrTable = "T_CHK_BetonRate1";
             this.txb终外加剂2用量60d.ZrVerify = "";
             // 
@@ -554,7 +554,7 @@ namespace CHK_BetonRate
             this.txb终外加剂3用量60d.ZrIsNotNull = false;
             this.txb终外加剂3用量60d.ZrIsReadOnly = false;
             this.txb终外加剂3用量60d.ZrShowLabelName = null;
-            this.txb终外加剂3用量60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb终外加剂3用量60d.ZrShowMode = 0;
             this.txb终外加剂3用量60d.ZrTable = "T_CHK_BetonRate1";
             this.txb终外加剂3用量60d.ZrVerify = "";
             // 
@@ -574,7 +574,7 @@ namespace CHK_BetonRate
             this.txb终掺合料1用量60d.ZrIsNotNull = false;
             this.txb终掺合料1用量60d.ZrIsReadOnly = false;
             this.txb终掺合料1用量60d.ZrShowLabelName = null;
-            this.txb终掺合料1用量60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb终掺合料1用量60d.ZrShowMode = 0;
             this.txb终掺合料1用量60d.ZrTable = "T_CHK_BetonRate1";
             this.txb终掺合料1用量60d.ZrVerify = "";
             // 
@@ -594,7 +594,7 @@ namespace CHK_BetonRate
             this.txb终掺合料2用量60d.ZrIsNotNull = false;
             this.txb终掺合料2用量60d.ZrIsReadOnly = false;
             this.txb终掺合料2用量60d.ZrShowLabelName = null;
-            this.txb终掺合料2用量60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb终掺合料2用量60d.ZrShowMode = 0;
             this.txb终掺合料2用量60d.ZrTable = "T_CHK_BetonRate1";
             this.txb终掺合料2用量60d.ZrVerify = "";
             // 
@@ -614,7 +614,7 @@ namespace CHK_BetonRate
             this.txb终掺合料3用量60d.ZrIsNotNull = false;
             this.txb终掺合料3用量60d.ZrIsReadOnly = false;
             this.txb终掺合料3用量60d.ZrShowLabelName = null;
-            this.txb终掺合料3用量60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb终掺合料3用量60d.ZrShowMode = 0;
             this.txb终掺合料3用量60d.ZrTable = "T_CHK_BetonRate1";
             this.txb终掺合料3用量60d.ZrVerify = "";
             // 
@@ -644,7 +644,7 @@ namespace CHK_BetonRate
             this.txb终水胶比60d.ZrIsNotNull = false;
             this.txb终水胶比60d.ZrIsReadOnly = false;
             this.txb终水胶比60d.ZrShowLabelName = null;
-            this.txb终水胶比60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb终水胶比60d.ZrShowMode = 0;
             this.txb终水胶比60d.ZrTable = "T_CHK_BetonRate1";
             this.txb终水胶比60d.ZrVerify = "";
             // 
@@ -664,7 +664,7 @@ namespace CHK_BetonRate
             this.txb终水泥胶比60d.ZrIsNotNull = false;
             this.txb终水泥胶比60d.ZrIsReadOnly = false;
             this.txb终水泥胶比60d.ZrShowLabelName = null;
-            this.txb终水泥胶比60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb终水泥胶比60d.ZrShowMode = 0;
             this.txb终水泥胶比60d.ZrTable = "T_CHK_BetonRate1";
             this.txb终水泥胶比60d.ZrVerify = "";
             // 
@@ -684,7 +684,7 @@ namespace CHK_BetonRate
             this.txb终砂胶比60d.ZrIsNotNull = false;
             this.txb终砂胶比60d.ZrIsReadOnly = false;
             this.txb终砂胶比60d.ZrShowLabelName = null;
-            this.txb终砂胶比60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb终砂胶比60d.ZrShowMode = 0;
             this.txb终砂胶比60d.ZrTable = "T_CHK_BetonRate1";
             this.txb终砂胶比60d.ZrVerify = "";
             // 
@@ -704,7 +704,7 @@ namespace CHK_BetonRate
             this.txb终石胶比60d.ZrIsNotNull = false;
             this.txb终石胶比60d.ZrIsReadOnly = false;
             this.txb终石胶比60d.ZrShowLabelName = null;
-            this.txb终石胶比60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb终石胶比60d.ZrShowMode = 0;
             this.txb终石胶比60d.ZrTable = "T_CHK_BetonRate1";
             this.txb终石胶比60d.ZrVerify = "";
             // 
@@ -724,7 +724,7 @@ namespace CHK_BetonRate
             this.txb终外加剂1胶比60d.ZrIsNotNull = false;
             this.txb终外加剂1胶比60d.ZrIsReadOnly = false;
             this.txb终外加剂1胶比60d.ZrShowLabelName = null;
-            this.txb终外加剂1胶比60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb终外加剂1胶比60d.ZrShowMode = 0;
             this.txb终外加剂1胶比60d.ZrTable = "T_CHK_BetonRate1";
             this.txb终外加剂1胶比60d.ZrVerify = "";
             // 
@@ -744,7 +744,7 @@ namespace CHK_BetonRate
             this.txb终外加剂2胶比60d.ZrIsNotNull = false;
             this.txb终外加剂2胶比60d.ZrIsReadOnly = false;
             this.txb终外加剂2胶比60d.ZrShowLabelName = null;
-            this.txb终外加剂2胶比60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb终外加剂2胶比60d.ZrShowMode = 0;
             this.txb终外加剂2胶比60d.ZrTable = "T_CHK_BetonRate1";
             this.txb终外加剂2胶比60d.ZrVerify = "";
             // 
@@ -764,7 +764,7 @@ namespace CHK_BetonRate
             this.txb终外加剂3胶比60d.ZrIsNotNull = false;
             this.txb终外加剂3胶比60d.ZrIsReadOnly = false;
             this.txb终外加剂3胶比60d.ZrShowLabelName = null;
-            this.txb终外加剂3胶比60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb终外加剂3胶比60d.ZrShowMode = 0;
             this.txb终外加剂3胶比60d.ZrTable = "T_CHK_BetonRate1";
             this.txb终外加剂3胶比60d.ZrVerify = "";
             // 
@@ -784,7 +784,7 @@ namespace CHK_BetonRate
             this.txb终掺合料1胶比60d.ZrIsNotNull = false;
             this.txb终掺合料1胶比60d.ZrIsReadOnly = false;
             this.txb终掺合料1胶比60d.ZrShowLabelName = null;
-            this.txb终掺合料1胶比60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb终掺合料1胶比60d.ZrShowMode = 0;
             this.txb终掺合料1胶比60d.ZrTable = "T_CHK_BetonRate1";
             this.txb终掺合料1胶比60d.ZrVerify = "";
             // 
@@ -804,7 +804,7 @@ namespace CHK_BetonRate
             this.txb终掺合料2胶比60d.ZrIsNotNull = false;
             this.txb终掺合料2胶比60d.ZrIsReadOnly = false;
             this.txb终掺合料2胶比60d.ZrShowLabelName = null;
-            this.txb终掺合料2胶比60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb终掺合料2胶比60d.ZrShowMode = 0;
             this.txb终掺合料2胶比60d.ZrTable = "T_CHK_BetonRate1";
             this.txb终掺合料2胶比60d.ZrVerify = "";
             // 
@@ -824,7 +824,7 @@ namespace CHK_BetonRate
             this.txb终掺合料3胶比60d.ZrIsNotNull = false;
             this.txb终掺合料3胶比60d.ZrIsReadOnly = false;
             this.txb终掺合料3胶比60d.ZrShowLabelName = null;
-            this.txb终掺合料3胶比60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb终掺合料3胶比60d.ZrShowMode = 0;
             this.txb终掺合料3胶比60d.ZrTable = "T_CHK_BetonRate1";
             this.txb终掺合料3胶比60d.ZrVerify = "";
             // 
@@ -922,7 +922,7 @@ namespace CHK_BetonRate
             this.txb砂1用量60d.ZrIsNotNull = false;
             this.txb砂1用量60d.ZrIsReadOnly = false;
             this.txb砂1用量60d.ZrShowLabelName = null;
-            this.txb砂1用量60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb砂1用量60d.ZrShowMode = 0;
             this.txb砂1用量60d.ZrTable = "T_CHK_BetonRate1";
             this.txb砂1用量60d.ZrVerify = "";
             // 
@@ -942,7 +942,7 @@ namespace CHK_BetonRate
             this.txb砂2用量60d.ZrIsNotNull = false;
             this.txb砂2用量60d.ZrIsReadOnly = false;
             this.txb砂2用量60d.ZrShowLabelName = null;
-            this.txb砂2用量60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb砂2用量60d.ZrShowMode = 0;
             this.txb砂2用量60d.ZrTable = "T_CHK_BetonRate1";
             this.txb砂2用量60d.ZrVerify = "";
             // 
@@ -962,7 +962,7 @@ namespace CHK_BetonRate
             this.txb砂3用量60d.ZrIsNotNull = false;
             this.txb砂3用量60d.ZrIsReadOnly = false;
             this.txb砂3用量60d.ZrShowLabelName = null;
-            this.txb砂3用量60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb砂3用量60d.ZrShowMode = 0;
             this.txb砂3用量60d.ZrTable = "T_CHK_BetonRate1";
             this.txb砂3用量60d.ZrVerify = "";
             // 
@@ -982,7 +982,7 @@ namespace CHK_BetonRate
             this.txb砂4用量60d.ZrIsNotNull = false;
             this.txb砂4用量60d.ZrIsReadOnly = false;
             this.txb砂4用量60d.ZrShowLabelName = null;
-            this.txb砂4用量60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb砂4用量60d.ZrShowMode = 0;
             this.txb砂4用量60d.ZrTable = "T_CHK_BetonRate1";
             this.txb砂4用量60d.ZrVerify = "";
             // 
@@ -1038,7 +1038,7 @@ namespace CHK_BetonRate
             this.txb石1用量60d.ZrIsNotNull = false;
             this.txb石1用量60d.ZrIsReadOnly = false;
             this.txb石1用量60d.ZrShowLabelName = null;
-            this.txb石1用量60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb石1用量60d.ZrShowMode = 0;
             this.txb石1用量60d.ZrTable = "T_CHK_BetonRate1";
             this.txb石1用量60d.ZrVerify = "";
             // 
@@ -1058,7 +1058,7 @@ namespace CHK_BetonRate
             this.txb石2用量60d.ZrIsNotNull = false;
             this.txb石2用量60d.ZrIsReadOnly = false;
             this.txb石2用量60d.ZrShowLabelName = null;
-            this.txb石2用量60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb石2用量60d.ZrShowMode = 0;
             this.txb石2用量60d.ZrTable = "T_CHK_BetonRate1";
             this.txb石2用量60d.ZrVerify = "";
             // 
@@ -1078,7 +1078,7 @@ namespace CHK_BetonRate
             this.txb石3用量60d.ZrIsNotNull = false;
             this.txb石3用量60d.ZrIsReadOnly = false;
             this.txb石3用量60d.ZrShowLabelName = null;
-            this.txb石3用量60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb石3用量60d.ZrShowMode = 0;
             this.txb石3用量60d.ZrTable = "T_CHK_BetonRate1";
             this.txb石3用量60d.ZrVerify = "";
             // 
@@ -1098,7 +1098,7 @@ namespace CHK_BetonRate
             this.txb石4用量60d.ZrIsNotNull = false;
             this.txb石4用量60d.ZrIsReadOnly = false;
             this.txb石4用量60d.ZrShowLabelName = null;
-            this.txb石4用量60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb石4用量60d.ZrShowMode = 0;
             this.txb石4用量60d.ZrTable = "T_CHK_BetonRate1";
             this.txb石4用量60d.ZrVerify = "";
             // 
@@ -1148,7 +1148,7 @@ namespace CHK_BetonRate
             this.txb调整用水量60d.ZrIsNotNull = false;
             this.txb调整用水量60d.ZrIsReadOnly = false;
             this.txb调整用水量60d.ZrShowLabelName = null;
-            this.txb调整用水量60d.ZrShowMode = ZR.MyBaseControl.ZrShowModeType.只显示上边;
+            this.txb调整用水量60d.ZrShowMode = 0;
             this.txb调整用水量60d.ZrTable = "T_CHK_BetonRate1";
             this.txb调整用水量60d.ZrVerify = "";
             // 

@@ -273,7 +273,7 @@ namespace CHK_BetonRate {
             this.txb坍落度.ZrIsNotNull = false;
             this.txb坍落度.ZrIsReadOnly = false;
             this.txb坍落度.ZrShowLabelName = null;
-            this.txb坍落度.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb坍落度.ZrShowMode = 0;
             this.txb坍落度.ZrTable = "T_CHK_BetonRate";
             this.txb坍落度.ZrVerify = "";
             // 
@@ -302,7 +302,7 @@ namespace CHK_BetonRate {
             this.txb维勃稠度.ZrIsNotNull = false;
             this.txb维勃稠度.ZrIsReadOnly = false;
             this.txb维勃稠度.ZrShowLabelName = null;
-            this.txb维勃稠度.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb维勃稠度.ZrShowMode = 0;
             this.txb维勃稠度.ZrTable = "T_CHK_BetonRate";
             this.txb维勃稠度.ZrVerify = "";
             // 
@@ -331,7 +331,7 @@ namespace CHK_BetonRate {
             this.txb设计稠度.ZrIsNotNull = false;
             this.txb设计稠度.ZrIsReadOnly = false;
             this.txb设计稠度.ZrShowLabelName = null;
-            this.txb设计稠度.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb设计稠度.ZrShowMode = 0;
             this.txb设计稠度.ZrTable = "T_CHK_BetonRate";
             this.txb设计稠度.ZrVerify = "";
             // 
@@ -576,7 +576,7 @@ namespace CHK_BetonRate {
             this.txb取样员编号.ZrIsNotNull = false;
             this.txb取样员编号.ZrIsReadOnly = false;
             this.txb取样员编号.ZrShowLabelName = null;
-            this.txb取样员编号.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb取样员编号.ZrShowMode = 0;
             this.txb取样员编号.ZrTable = "T_CHK_BetonRate";
             this.txb取样员编号.ZrVerify = "";
             // 
@@ -632,7 +632,7 @@ namespace CHK_BetonRate {
             this.txb使用部位.ZrIsNotNull = false;
             this.txb使用部位.ZrIsReadOnly = false;
             this.txb使用部位.ZrShowLabelName = null;
-            this.txb使用部位.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb使用部位.ZrShowMode = 0;
             this.txb使用部位.ZrTable = "T_CHK_BetonRate";
             this.txb使用部位.ZrVerify = "";
             // 
@@ -661,7 +661,7 @@ namespace CHK_BetonRate {
             this.txb特殊情况说明.ZrIsNotNull = false;
             this.txb特殊情况说明.ZrIsReadOnly = false;
             this.txb特殊情况说明.ZrShowLabelName = null;
-            this.txb特殊情况说明.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb特殊情况说明.ZrShowMode = 0;
             this.txb特殊情况说明.ZrTable = "T_CHK_BetonRate";
             this.txb特殊情况说明.ZrVerify = "";
             // 
@@ -690,7 +690,7 @@ namespace CHK_BetonRate {
             this.txb取样员.ZrIsNotNull = false;
             this.txb取样员.ZrIsReadOnly = false;
             this.txb取样员.ZrShowLabelName = null;
-            this.txb取样员.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb取样员.ZrShowMode = 0;
             this.txb取样员.ZrTable = "T_CHK_BetonRate";
             this.txb取样员.ZrVerify = "";
             // 
@@ -773,7 +773,7 @@ namespace CHK_BetonRate {
             this.txb水泥_样品编号.ZrIsNotNull = false;
             this.txb水泥_样品编号.ZrIsReadOnly = false;
             this.txb水泥_样品编号.ZrShowLabelName = null;
-            this.txb水泥_样品编号.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb水泥_样品编号.ZrShowMode = 0;
             this.txb水泥_样品编号.ZrTable = "T_CHK_BetonRate";
             this.txb水泥_样品编号.ZrVerify = "";
             // 
@@ -792,7 +792,7 @@ namespace CHK_BetonRate {
             this.txb水泥_品种.ZrIsNotNull = false;
             this.txb水泥_品种.ZrIsReadOnly = false;
             this.txb水泥_品种.ZrShowLabelName = null;
-            this.txb水泥_品种.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb水泥_品种.ZrShowMode = 0;
             this.txb水泥_品种.ZrTable = "T_CHK_BetonRate";
             this.txb水泥_品种.ZrVerify = "";
             // 
@@ -811,7 +811,7 @@ namespace CHK_BetonRate {
             this.txb水泥_强度等级.ZrIsNotNull = false;
             this.txb水泥_强度等级.ZrIsReadOnly = false;
             this.txb水泥_强度等级.ZrShowLabelName = null;
-            this.txb水泥_强度等级.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb水泥_强度等级.ZrShowMode = 0;
             this.txb水泥_强度等级.ZrTable = "T_CHK_BetonRate";
             this.txb水泥_强度等级.ZrVerify = "";
             // 
@@ -830,7 +830,7 @@ namespace CHK_BetonRate {
             this.txb水泥_出厂编号.ZrIsNotNull = false;
             this.txb水泥_出厂编号.ZrIsReadOnly = false;
             this.txb水泥_出厂编号.ZrShowLabelName = null;
-            this.txb水泥_出厂编号.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb水泥_出厂编号.ZrShowMode = 0;
             this.txb水泥_出厂编号.ZrTable = "T_CHK_BetonRate";
             this.txb水泥_出厂编号.ZrVerify = "";
             // 
@@ -849,7 +849,7 @@ namespace CHK_BetonRate {
             this.txb水泥_出厂日期.ZrIsNotNull = false;
             this.txb水泥_出厂日期.ZrIsReadOnly = false;
             this.txb水泥_出厂日期.ZrShowLabelName = null;
-            this.txb水泥_出厂日期.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb水泥_出厂日期.ZrShowMode = 0;
             this.txb水泥_出厂日期.ZrTable = "T_CHK_BetonRate";
             this.txb水泥_出厂日期.ZrVerify = "";
             // 
@@ -868,7 +868,7 @@ namespace CHK_BetonRate {
             this.txb水泥_厂别.ZrIsNotNull = false;
             this.txb水泥_厂别.ZrIsReadOnly = false;
             this.txb水泥_厂别.ZrShowLabelName = null;
-            this.txb水泥_厂别.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb水泥_厂别.ZrShowMode = 0;
             this.txb水泥_厂别.ZrTable = "T_CHK_BetonRate";
             this.txb水泥_厂别.ZrVerify = "";
             // 
@@ -897,7 +897,7 @@ namespace CHK_BetonRate {
             this.txb砂1_样品编号.ZrIsNotNull = false;
             this.txb砂1_样品编号.ZrIsReadOnly = false;
             this.txb砂1_样品编号.ZrShowLabelName = null;
-            this.txb砂1_样品编号.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb砂1_样品编号.ZrShowMode = 0;
             this.txb砂1_样品编号.ZrTable = "T_CHK_BetonRate";
             this.txb砂1_样品编号.ZrVerify = "";
             // 
@@ -916,7 +916,7 @@ namespace CHK_BetonRate {
             this.txb砂1_种类.ZrIsNotNull = false;
             this.txb砂1_种类.ZrIsReadOnly = false;
             this.txb砂1_种类.ZrShowLabelName = null;
-            this.txb砂1_种类.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb砂1_种类.ZrShowMode = 0;
             this.txb砂1_种类.ZrTable = "T_CHK_BetonRate";
             this.txb砂1_种类.ZrVerify = "";
             // 
@@ -935,7 +935,7 @@ namespace CHK_BetonRate {
             this.txb砂1_细度模数.ZrIsNotNull = false;
             this.txb砂1_细度模数.ZrIsReadOnly = false;
             this.txb砂1_细度模数.ZrShowLabelName = null;
-            this.txb砂1_细度模数.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb砂1_细度模数.ZrShowMode = 0;
             this.txb砂1_细度模数.ZrTable = "T_CHK_BetonRate";
             this.txb砂1_细度模数.ZrVerify = "";
             // 
@@ -954,7 +954,7 @@ namespace CHK_BetonRate {
             this.txb砂1_产地.ZrIsNotNull = false;
             this.txb砂1_产地.ZrIsReadOnly = false;
             this.txb砂1_产地.ZrShowLabelName = null;
-            this.txb砂1_产地.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb砂1_产地.ZrShowMode = 0;
             this.txb砂1_产地.ZrTable = "T_CHK_BetonRate";
             this.txb砂1_产地.ZrVerify = "";
             // 
@@ -983,7 +983,7 @@ namespace CHK_BetonRate {
             this.txb砂2_样品编号.ZrIsNotNull = false;
             this.txb砂2_样品编号.ZrIsReadOnly = false;
             this.txb砂2_样品编号.ZrShowLabelName = null;
-            this.txb砂2_样品编号.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb砂2_样品编号.ZrShowMode = 0;
             this.txb砂2_样品编号.ZrTable = "T_CHK_BetonRate";
             this.txb砂2_样品编号.ZrVerify = "";
             // 
@@ -1002,7 +1002,7 @@ namespace CHK_BetonRate {
             this.txb砂2_种类.ZrIsNotNull = false;
             this.txb砂2_种类.ZrIsReadOnly = false;
             this.txb砂2_种类.ZrShowLabelName = null;
-            this.txb砂2_种类.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb砂2_种类.ZrShowMode = 0;
             this.txb砂2_种类.ZrTable = "T_CHK_BetonRate";
             this.txb砂2_种类.ZrVerify = "";
             // 
@@ -1021,7 +1021,7 @@ namespace CHK_BetonRate {
             this.txb砂2_细度模数.ZrIsNotNull = false;
             this.txb砂2_细度模数.ZrIsReadOnly = false;
             this.txb砂2_细度模数.ZrShowLabelName = null;
-            this.txb砂2_细度模数.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb砂2_细度模数.ZrShowMode = 0;
             this.txb砂2_细度模数.ZrTable = "T_CHK_BetonRate";
             this.txb砂2_细度模数.ZrVerify = "";
             // 
@@ -1040,7 +1040,7 @@ namespace CHK_BetonRate {
             this.txb砂2_产地.ZrIsNotNull = false;
             this.txb砂2_产地.ZrIsReadOnly = false;
             this.txb砂2_产地.ZrShowLabelName = null;
-            this.txb砂2_产地.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb砂2_产地.ZrShowMode = 0;
             this.txb砂2_产地.ZrTable = "T_CHK_BetonRate";
             this.txb砂2_产地.ZrVerify = "";
             // 
@@ -1069,7 +1069,7 @@ namespace CHK_BetonRate {
             this.txb砂3_样品编号.ZrIsNotNull = false;
             this.txb砂3_样品编号.ZrIsReadOnly = false;
             this.txb砂3_样品编号.ZrShowLabelName = null;
-            this.txb砂3_样品编号.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb砂3_样品编号.ZrShowMode = 0;
             this.txb砂3_样品编号.ZrTable = "T_CHK_BetonRate";
             this.txb砂3_样品编号.ZrVerify = "";
             // 
@@ -1088,7 +1088,7 @@ namespace CHK_BetonRate {
             this.txb砂3_种类.ZrIsNotNull = false;
             this.txb砂3_种类.ZrIsReadOnly = false;
             this.txb砂3_种类.ZrShowLabelName = null;
-            this.txb砂3_种类.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb砂3_种类.ZrShowMode = 0;
             this.txb砂3_种类.ZrTable = "T_CHK_BetonRate";
             this.txb砂3_种类.ZrVerify = "";
             // 
@@ -1107,7 +1107,7 @@ namespace CHK_BetonRate {
             this.txb砂3_细度模数.ZrIsNotNull = false;
             this.txb砂3_细度模数.ZrIsReadOnly = false;
             this.txb砂3_细度模数.ZrShowLabelName = null;
-            this.txb砂3_细度模数.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb砂3_细度模数.ZrShowMode = 0;
             this.txb砂3_细度模数.ZrTable = "T_CHK_BetonRate";
             this.txb砂3_细度模数.ZrVerify = "";
             // 
@@ -1126,7 +1126,7 @@ namespace CHK_BetonRate {
             this.txb砂3_产地.ZrIsNotNull = false;
             this.txb砂3_产地.ZrIsReadOnly = false;
             this.txb砂3_产地.ZrShowLabelName = null;
-            this.txb砂3_产地.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb砂3_产地.ZrShowMode = 0;
             this.txb砂3_产地.ZrTable = "T_CHK_BetonRate";
             this.txb砂3_产地.ZrVerify = "";
             // 
@@ -1155,7 +1155,7 @@ namespace CHK_BetonRate {
             this.txb砂4_样品编号.ZrIsNotNull = false;
             this.txb砂4_样品编号.ZrIsReadOnly = false;
             this.txb砂4_样品编号.ZrShowLabelName = null;
-            this.txb砂4_样品编号.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb砂4_样品编号.ZrShowMode = 0;
             this.txb砂4_样品编号.ZrTable = "T_CHK_BetonRate";
             this.txb砂4_样品编号.ZrVerify = "";
             // 
@@ -1174,7 +1174,7 @@ namespace CHK_BetonRate {
             this.txb砂4_种类.ZrIsNotNull = false;
             this.txb砂4_种类.ZrIsReadOnly = false;
             this.txb砂4_种类.ZrShowLabelName = null;
-            this.txb砂4_种类.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb砂4_种类.ZrShowMode = 0;
             this.txb砂4_种类.ZrTable = "T_CHK_BetonRate";
             this.txb砂4_种类.ZrVerify = "";
             // 
@@ -1193,7 +1193,7 @@ namespace CHK_BetonRate {
             this.txb砂4_细度模数.ZrIsNotNull = false;
             this.txb砂4_细度模数.ZrIsReadOnly = false;
             this.txb砂4_细度模数.ZrShowLabelName = null;
-            this.txb砂4_细度模数.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb砂4_细度模数.ZrShowMode = 0;
             this.txb砂4_细度模数.ZrTable = "T_CHK_BetonRate";
             this.txb砂4_细度模数.ZrVerify = "";
             // 
@@ -1212,7 +1212,7 @@ namespace CHK_BetonRate {
             this.txb砂4_产地.ZrIsNotNull = false;
             this.txb砂4_产地.ZrIsReadOnly = false;
             this.txb砂4_产地.ZrShowLabelName = null;
-            this.txb砂4_产地.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb砂4_产地.ZrShowMode = 0;
             this.txb砂4_产地.ZrTable = "T_CHK_BetonRate";
             this.txb砂4_产地.ZrVerify = "";
             // 
@@ -1241,7 +1241,7 @@ namespace CHK_BetonRate {
             this.txb石1_样品编号.ZrIsNotNull = false;
             this.txb石1_样品编号.ZrIsReadOnly = false;
             this.txb石1_样品编号.ZrShowLabelName = null;
-            this.txb石1_样品编号.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb石1_样品编号.ZrShowMode = 0;
             this.txb石1_样品编号.ZrTable = "T_CHK_BetonRate";
             this.txb石1_样品编号.ZrVerify = "";
             // 
@@ -1260,7 +1260,7 @@ namespace CHK_BetonRate {
             this.txb石1_种类.ZrIsNotNull = false;
             this.txb石1_种类.ZrIsReadOnly = false;
             this.txb石1_种类.ZrShowLabelName = null;
-            this.txb石1_种类.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb石1_种类.ZrShowMode = 0;
             this.txb石1_种类.ZrTable = "T_CHK_BetonRate";
             this.txb石1_种类.ZrVerify = "";
             // 
@@ -1279,7 +1279,7 @@ namespace CHK_BetonRate {
             this.txb石1_粒级.ZrIsNotNull = false;
             this.txb石1_粒级.ZrIsReadOnly = false;
             this.txb石1_粒级.ZrShowLabelName = null;
-            this.txb石1_粒级.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb石1_粒级.ZrShowMode = 0;
             this.txb石1_粒级.ZrTable = "T_CHK_BetonRate";
             this.txb石1_粒级.ZrVerify = "";
             // 
@@ -1298,7 +1298,7 @@ namespace CHK_BetonRate {
             this.txb石1_产地.ZrIsNotNull = false;
             this.txb石1_产地.ZrIsReadOnly = false;
             this.txb石1_产地.ZrShowLabelName = null;
-            this.txb石1_产地.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb石1_产地.ZrShowMode = 0;
             this.txb石1_产地.ZrTable = "T_CHK_BetonRate";
             this.txb石1_产地.ZrVerify = "";
             // 
@@ -1327,7 +1327,7 @@ namespace CHK_BetonRate {
             this.txb石2_样品编号.ZrIsNotNull = false;
             this.txb石2_样品编号.ZrIsReadOnly = false;
             this.txb石2_样品编号.ZrShowLabelName = null;
-            this.txb石2_样品编号.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb石2_样品编号.ZrShowMode = 0;
             this.txb石2_样品编号.ZrTable = "T_CHK_BetonRate";
             this.txb石2_样品编号.ZrVerify = "";
             // 
@@ -1346,7 +1346,7 @@ namespace CHK_BetonRate {
             this.txb石2_种类.ZrIsNotNull = false;
             this.txb石2_种类.ZrIsReadOnly = false;
             this.txb石2_种类.ZrShowLabelName = null;
-            this.txb石2_种类.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb石2_种类.ZrShowMode = 0;
             this.txb石2_种类.ZrTable = "T_CHK_BetonRate";
             this.txb石2_种类.ZrVerify = "";
             // 
@@ -1365,7 +1365,7 @@ namespace CHK_BetonRate {
             this.txb石2_粒级.ZrIsNotNull = false;
             this.txb石2_粒级.ZrIsReadOnly = false;
             this.txb石2_粒级.ZrShowLabelName = null;
-            this.txb石2_粒级.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb石2_粒级.ZrShowMode = 0;
             this.txb石2_粒级.ZrTable = "T_CHK_BetonRate";
             this.txb石2_粒级.ZrVerify = "";
             // 
@@ -1384,7 +1384,7 @@ namespace CHK_BetonRate {
             this.txb石2_产地.ZrIsNotNull = false;
             this.txb石2_产地.ZrIsReadOnly = false;
             this.txb石2_产地.ZrShowLabelName = null;
-            this.txb石2_产地.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb石2_产地.ZrShowMode = 0;
             this.txb石2_产地.ZrTable = "T_CHK_BetonRate";
             this.txb石2_产地.ZrVerify = "";
             // 
@@ -1413,7 +1413,7 @@ namespace CHK_BetonRate {
             this.txb石3_样品编号.ZrIsNotNull = false;
             this.txb石3_样品编号.ZrIsReadOnly = false;
             this.txb石3_样品编号.ZrShowLabelName = null;
-            this.txb石3_样品编号.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb石3_样品编号.ZrShowMode = 0;
             this.txb石3_样品编号.ZrTable = "T_CHK_BetonRate";
             this.txb石3_样品编号.ZrVerify = "";
             // 
@@ -1432,7 +1432,7 @@ namespace CHK_BetonRate {
             this.txb石3_种类.ZrIsNotNull = false;
             this.txb石3_种类.ZrIsReadOnly = false;
             this.txb石3_种类.ZrShowLabelName = null;
-            this.txb石3_种类.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb石3_种类.ZrShowMode = 0;
             this.txb石3_种类.ZrTable = "T_CHK_BetonRate";
             this.txb石3_种类.ZrVerify = "";
             // 
@@ -1451,7 +1451,7 @@ namespace CHK_BetonRate {
             this.txb石3_粒级.ZrIsNotNull = false;
             this.txb石3_粒级.ZrIsReadOnly = false;
             this.txb石3_粒级.ZrShowLabelName = null;
-            this.txb石3_粒级.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb石3_粒级.ZrShowMode = 0;
             this.txb石3_粒级.ZrTable = "T_CHK_BetonRate";
             this.txb石3_粒级.ZrVerify = "";
             // 
@@ -1470,7 +1470,7 @@ namespace CHK_BetonRate {
             this.txb石3_产地.ZrIsNotNull = false;
             this.txb石3_产地.ZrIsReadOnly = false;
             this.txb石3_产地.ZrShowLabelName = null;
-            this.txb石3_产地.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb石3_产地.ZrShowMode = 0;
             this.txb石3_产地.ZrTable = "T_CHK_BetonRate";
             this.txb石3_产地.ZrVerify = "";
             // 
@@ -1499,7 +1499,7 @@ namespace CHK_BetonRate {
             this.txb石4_样品编号.ZrIsNotNull = false;
             this.txb石4_样品编号.ZrIsReadOnly = false;
             this.txb石4_样品编号.ZrShowLabelName = null;
-            this.txb石4_样品编号.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb石4_样品编号.ZrShowMode = 0;
             this.txb石4_样品编号.ZrTable = "T_CHK_BetonRate";
             this.txb石4_样品编号.ZrVerify = "";
             // 
@@ -1518,7 +1518,7 @@ namespace CHK_BetonRate {
             this.txb石4_种类.ZrIsNotNull = false;
             this.txb石4_种类.ZrIsReadOnly = false;
             this.txb石4_种类.ZrShowLabelName = null;
-            this.txb石4_种类.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb石4_种类.ZrShowMode = 0;
             this.txb石4_种类.ZrTable = "T_CHK_BetonRate";
             this.txb石4_种类.ZrVerify = "";
             // 
@@ -1537,7 +1537,7 @@ namespace CHK_BetonRate {
             this.txb石4_粒级.ZrIsNotNull = false;
             this.txb石4_粒级.ZrIsReadOnly = false;
             this.txb石4_粒级.ZrShowLabelName = null;
-            this.txb石4_粒级.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb石4_粒级.ZrShowMode = 0;
             this.txb石4_粒级.ZrTable = "T_CHK_BetonRate";
             this.txb石4_粒级.ZrVerify = "";
             // 
@@ -1556,7 +1556,7 @@ namespace CHK_BetonRate {
             this.txb石4_产地.ZrIsNotNull = false;
             this.txb石4_产地.ZrIsReadOnly = false;
             this.txb石4_产地.ZrShowLabelName = null;
-            this.txb石4_产地.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb石4_产地.ZrShowMode = 0;
             this.txb石4_产地.ZrTable = "T_CHK_BetonRate";
             this.txb石4_产地.ZrVerify = "";
             // 
@@ -1585,7 +1585,7 @@ namespace CHK_BetonRate {
             this.txb掺合料1_样品编号.ZrIsNotNull = false;
             this.txb掺合料1_样品编号.ZrIsReadOnly = false;
             this.txb掺合料1_样品编号.ZrShowLabelName = null;
-            this.txb掺合料1_样品编号.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb掺合料1_样品编号.ZrShowMode = 0;
             this.txb掺合料1_样品编号.ZrTable = "T_CHK_BetonRate";
             this.txb掺合料1_样品编号.ZrVerify = "";
             // 
@@ -1604,7 +1604,7 @@ namespace CHK_BetonRate {
             this.txb掺合料1_种类.ZrIsNotNull = false;
             this.txb掺合料1_种类.ZrIsReadOnly = false;
             this.txb掺合料1_种类.ZrShowLabelName = null;
-            this.txb掺合料1_种类.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb掺合料1_种类.ZrShowMode = 0;
             this.txb掺合料1_种类.ZrTable = "T_CHK_BetonRate";
             this.txb掺合料1_种类.ZrVerify = "";
             // 
@@ -1623,7 +1623,7 @@ namespace CHK_BetonRate {
             this.txb掺合料1_级别.ZrIsNotNull = false;
             this.txb掺合料1_级别.ZrIsReadOnly = false;
             this.txb掺合料1_级别.ZrShowLabelName = null;
-            this.txb掺合料1_级别.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb掺合料1_级别.ZrShowMode = 0;
             this.txb掺合料1_级别.ZrTable = "T_CHK_BetonRate";
             this.txb掺合料1_级别.ZrVerify = "";
             // 
@@ -1642,7 +1642,7 @@ namespace CHK_BetonRate {
             this.txb掺合料1_厂别.ZrIsNotNull = false;
             this.txb掺合料1_厂别.ZrIsReadOnly = false;
             this.txb掺合料1_厂别.ZrShowLabelName = null;
-            this.txb掺合料1_厂别.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb掺合料1_厂别.ZrShowMode = 0;
             this.txb掺合料1_厂别.ZrTable = "T_CHK_BetonRate";
             this.txb掺合料1_厂别.ZrVerify = "";
             // 
@@ -1671,7 +1671,7 @@ namespace CHK_BetonRate {
             this.txb掺合料2_样品编号.ZrIsNotNull = false;
             this.txb掺合料2_样品编号.ZrIsReadOnly = false;
             this.txb掺合料2_样品编号.ZrShowLabelName = null;
-            this.txb掺合料2_样品编号.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb掺合料2_样品编号.ZrShowMode = 0;
             this.txb掺合料2_样品编号.ZrTable = "T_CHK_BetonRate";
             this.txb掺合料2_样品编号.ZrVerify = "";
             // 
@@ -1690,7 +1690,7 @@ namespace CHK_BetonRate {
             this.txb掺合料2_种类.ZrIsNotNull = false;
             this.txb掺合料2_种类.ZrIsReadOnly = false;
             this.txb掺合料2_种类.ZrShowLabelName = null;
-            this.txb掺合料2_种类.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb掺合料2_种类.ZrShowMode = 0;
             this.txb掺合料2_种类.ZrTable = "T_CHK_BetonRate";
             this.txb掺合料2_种类.ZrVerify = "";
             // 
@@ -1709,7 +1709,7 @@ namespace CHK_BetonRate {
             this.txb掺合料2_级别.ZrIsNotNull = false;
             this.txb掺合料2_级别.ZrIsReadOnly = false;
             this.txb掺合料2_级别.ZrShowLabelName = null;
-            this.txb掺合料2_级别.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb掺合料2_级别.ZrShowMode = 0;
             this.txb掺合料2_级别.ZrTable = "T_CHK_BetonRate";
             this.txb掺合料2_级别.ZrVerify = "";
             // 
@@ -1728,7 +1728,7 @@ namespace CHK_BetonRate {
             this.txb掺合料2_厂别.ZrIsNotNull = false;
             this.txb掺合料2_厂别.ZrIsReadOnly = false;
             this.txb掺合料2_厂别.ZrShowLabelName = null;
-            this.txb掺合料2_厂别.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb掺合料2_厂别.ZrShowMode = 0;
             this.txb掺合料2_厂别.ZrTable = "T_CHK_BetonRate";
             this.txb掺合料2_厂别.ZrVerify = "";
             // 
@@ -1757,7 +1757,7 @@ namespace CHK_BetonRate {
             this.txb掺合料3_样品编号.ZrIsNotNull = false;
             this.txb掺合料3_样品编号.ZrIsReadOnly = false;
             this.txb掺合料3_样品编号.ZrShowLabelName = null;
-            this.txb掺合料3_样品编号.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb掺合料3_样品编号.ZrShowMode = 0;
             this.txb掺合料3_样品编号.ZrTable = "T_CHK_BetonRate";
             this.txb掺合料3_样品编号.ZrVerify = "";
             // 
@@ -1776,7 +1776,7 @@ namespace CHK_BetonRate {
             this.txb掺合料3_种类.ZrIsNotNull = false;
             this.txb掺合料3_种类.ZrIsReadOnly = false;
             this.txb掺合料3_种类.ZrShowLabelName = null;
-            this.txb掺合料3_种类.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb掺合料3_种类.ZrShowMode = 0;
             this.txb掺合料3_种类.ZrTable = "T_CHK_BetonRate";
             this.txb掺合料3_种类.ZrVerify = "";
             // 
@@ -1795,7 +1795,7 @@ namespace CHK_BetonRate {
             this.txb掺合料3_级别.ZrIsNotNull = false;
             this.txb掺合料3_级别.ZrIsReadOnly = false;
             this.txb掺合料3_级别.ZrShowLabelName = null;
-            this.txb掺合料3_级别.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb掺合料3_级别.ZrShowMode = 0;
             this.txb掺合料3_级别.ZrTable = "T_CHK_BetonRate";
             this.txb掺合料3_级别.ZrVerify = "";
             // 
@@ -1814,7 +1814,7 @@ namespace CHK_BetonRate {
             this.txb掺合料3_厂别.ZrIsNotNull = false;
             this.txb掺合料3_厂别.ZrIsReadOnly = false;
             this.txb掺合料3_厂别.ZrShowLabelName = null;
-            this.txb掺合料3_厂别.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb掺合料3_厂别.ZrShowMode = 0;
             this.txb掺合料3_厂别.ZrTable = "T_CHK_BetonRate";
             this.txb掺合料3_厂别.ZrVerify = "";
             // 
@@ -1843,7 +1843,7 @@ namespace CHK_BetonRate {
             this.txb外加剂1_样品编号.ZrIsNotNull = false;
             this.txb外加剂1_样品编号.ZrIsReadOnly = false;
             this.txb外加剂1_样品编号.ZrShowLabelName = null;
-            this.txb外加剂1_样品编号.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb外加剂1_样品编号.ZrShowMode = 0;
             this.txb外加剂1_样品编号.ZrTable = "T_CHK_BetonRate";
             this.txb外加剂1_样品编号.ZrVerify = "";
             // 
@@ -1862,7 +1862,7 @@ namespace CHK_BetonRate {
             this.txb外加剂1_种类.ZrIsNotNull = false;
             this.txb外加剂1_种类.ZrIsReadOnly = false;
             this.txb外加剂1_种类.ZrShowLabelName = null;
-            this.txb外加剂1_种类.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb外加剂1_种类.ZrShowMode = 0;
             this.txb外加剂1_种类.ZrTable = "T_CHK_BetonRate";
             this.txb外加剂1_种类.ZrVerify = "";
             // 
@@ -1881,7 +1881,7 @@ namespace CHK_BetonRate {
             this.txb外加剂1_型号.ZrIsNotNull = false;
             this.txb外加剂1_型号.ZrIsReadOnly = false;
             this.txb外加剂1_型号.ZrShowLabelName = null;
-            this.txb外加剂1_型号.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb外加剂1_型号.ZrShowMode = 0;
             this.txb外加剂1_型号.ZrTable = "T_CHK_BetonRate";
             this.txb外加剂1_型号.ZrVerify = "";
             // 
@@ -1900,7 +1900,7 @@ namespace CHK_BetonRate {
             this.txb外加剂1_厂别.ZrIsNotNull = false;
             this.txb外加剂1_厂别.ZrIsReadOnly = false;
             this.txb外加剂1_厂别.ZrShowLabelName = null;
-            this.txb外加剂1_厂别.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb外加剂1_厂别.ZrShowMode = 0;
             this.txb外加剂1_厂别.ZrTable = "T_CHK_BetonRate";
             this.txb外加剂1_厂别.ZrVerify = "";
             // 
@@ -1947,7 +1947,7 @@ namespace CHK_BetonRate {
             this.txb外加剂2_样品编号.ZrIsNotNull = false;
             this.txb外加剂2_样品编号.ZrIsReadOnly = false;
             this.txb外加剂2_样品编号.ZrShowLabelName = null;
-            this.txb外加剂2_样品编号.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb外加剂2_样品编号.ZrShowMode = 0;
             this.txb外加剂2_样品编号.ZrTable = "T_CHK_BetonRate";
             this.txb外加剂2_样品编号.ZrVerify = "";
             // 
@@ -1966,7 +1966,7 @@ namespace CHK_BetonRate {
             this.txb外加剂2_种类.ZrIsNotNull = false;
             this.txb外加剂2_种类.ZrIsReadOnly = false;
             this.txb外加剂2_种类.ZrShowLabelName = null;
-            this.txb外加剂2_种类.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb外加剂2_种类.ZrShowMode = 0;
             this.txb外加剂2_种类.ZrTable = "T_CHK_BetonRate";
             this.txb外加剂2_种类.ZrVerify = "";
             // 
@@ -1985,7 +1985,7 @@ namespace CHK_BetonRate {
             this.txb外加剂2_型号.ZrIsNotNull = false;
             this.txb外加剂2_型号.ZrIsReadOnly = false;
             this.txb外加剂2_型号.ZrShowLabelName = null;
-            this.txb外加剂2_型号.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb外加剂2_型号.ZrShowMode = 0;
             this.txb外加剂2_型号.ZrTable = "T_CHK_BetonRate";
             this.txb外加剂2_型号.ZrVerify = "";
             // 
@@ -2004,7 +2004,7 @@ namespace CHK_BetonRate {
             this.txb外加剂2_厂别.ZrIsNotNull = false;
             this.txb外加剂2_厂别.ZrIsReadOnly = false;
             this.txb外加剂2_厂别.ZrShowLabelName = null;
-            this.txb外加剂2_厂别.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb外加剂2_厂别.ZrShowMode = 0;
             this.txb外加剂2_厂别.ZrTable = "T_CHK_BetonRate";
             this.txb外加剂2_厂别.ZrVerify = "";
             // 
@@ -2051,7 +2051,7 @@ namespace CHK_BetonRate {
             this.txb外加剂3_样品编号.ZrIsNotNull = false;
             this.txb外加剂3_样品编号.ZrIsReadOnly = false;
             this.txb外加剂3_样品编号.ZrShowLabelName = null;
-            this.txb外加剂3_样品编号.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb外加剂3_样品编号.ZrShowMode = 0;
             this.txb外加剂3_样品编号.ZrTable = "T_CHK_BetonRate";
             this.txb外加剂3_样品编号.ZrVerify = "";
             // 
@@ -2070,7 +2070,7 @@ namespace CHK_BetonRate {
             this.txb外加剂3_种类.ZrIsNotNull = false;
             this.txb外加剂3_种类.ZrIsReadOnly = false;
             this.txb外加剂3_种类.ZrShowLabelName = null;
-            this.txb外加剂3_种类.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb外加剂3_种类.ZrShowMode = 0;
             this.txb外加剂3_种类.ZrTable = "T_CHK_BetonRate";
             this.txb外加剂3_种类.ZrVerify = "";
             // 
@@ -2089,7 +2089,7 @@ namespace CHK_BetonRate {
             this.txb外加剂3_型号.ZrIsNotNull = false;
             this.txb外加剂3_型号.ZrIsReadOnly = false;
             this.txb外加剂3_型号.ZrShowLabelName = null;
-            this.txb外加剂3_型号.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb外加剂3_型号.ZrShowMode = 0;
             this.txb外加剂3_型号.ZrTable = "T_CHK_BetonRate";
             this.txb外加剂3_型号.ZrVerify = "";
             // 
@@ -2108,7 +2108,7 @@ namespace CHK_BetonRate {
             this.txb外加剂3_厂别.ZrIsNotNull = false;
             this.txb外加剂3_厂别.ZrIsReadOnly = false;
             this.txb外加剂3_厂别.ZrShowLabelName = null;
-            this.txb外加剂3_厂别.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb外加剂3_厂别.ZrShowMode = 0;
             this.txb外加剂3_厂别.ZrTable = "T_CHK_BetonRate";
             this.txb外加剂3_厂别.ZrVerify = "";
             // 
@@ -2206,7 +2206,7 @@ namespace CHK_BetonRate {
             this.txb砂1_出厂编号.ZrIsNotNull = false;
             this.txb砂1_出厂编号.ZrIsReadOnly = false;
             this.txb砂1_出厂编号.ZrShowLabelName = null;
-            this.txb砂1_出厂编号.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb砂1_出厂编号.ZrShowMode = 0;
             this.txb砂1_出厂编号.ZrTable = "T_CHK_BetonRate";
             this.txb砂1_出厂编号.ZrVerify = "";
             // 
@@ -2225,7 +2225,7 @@ namespace CHK_BetonRate {
             this.txb砂1_出厂日期.ZrIsNotNull = false;
             this.txb砂1_出厂日期.ZrIsReadOnly = false;
             this.txb砂1_出厂日期.ZrShowLabelName = null;
-            this.txb砂1_出厂日期.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb砂1_出厂日期.ZrShowMode = 0;
             this.txb砂1_出厂日期.ZrTable = "T_CHK_BetonRate";
             this.txb砂1_出厂日期.ZrVerify = "";
             // 
@@ -2244,7 +2244,7 @@ namespace CHK_BetonRate {
             this.txb砂2_出厂编号.ZrIsNotNull = false;
             this.txb砂2_出厂编号.ZrIsReadOnly = false;
             this.txb砂2_出厂编号.ZrShowLabelName = null;
-            this.txb砂2_出厂编号.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb砂2_出厂编号.ZrShowMode = 0;
             this.txb砂2_出厂编号.ZrTable = "T_CHK_BetonRate";
             this.txb砂2_出厂编号.ZrVerify = "";
             // 
@@ -2263,7 +2263,7 @@ namespace CHK_BetonRate {
             this.txb砂2_出厂日期.ZrIsNotNull = false;
             this.txb砂2_出厂日期.ZrIsReadOnly = false;
             this.txb砂2_出厂日期.ZrShowLabelName = null;
-            this.txb砂2_出厂日期.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb砂2_出厂日期.ZrShowMode = 0;
             this.txb砂2_出厂日期.ZrTable = "T_CHK_BetonRate";
             this.txb砂2_出厂日期.ZrVerify = "";
             // 
@@ -2282,7 +2282,7 @@ namespace CHK_BetonRate {
             this.txb砂3_出厂编号.ZrIsNotNull = false;
             this.txb砂3_出厂编号.ZrIsReadOnly = false;
             this.txb砂3_出厂编号.ZrShowLabelName = null;
-            this.txb砂3_出厂编号.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb砂3_出厂编号.ZrShowMode = 0;
             this.txb砂3_出厂编号.ZrTable = "T_CHK_BetonRate";
             this.txb砂3_出厂编号.ZrVerify = "";
             // 
@@ -2301,7 +2301,7 @@ namespace CHK_BetonRate {
             this.txb砂3_出厂日期.ZrIsNotNull = false;
             this.txb砂3_出厂日期.ZrIsReadOnly = false;
             this.txb砂3_出厂日期.ZrShowLabelName = null;
-            this.txb砂3_出厂日期.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb砂3_出厂日期.ZrShowMode = 0;
             this.txb砂3_出厂日期.ZrTable = "T_CHK_BetonRate";
             this.txb砂3_出厂日期.ZrVerify = "";
             // 
@@ -2320,7 +2320,7 @@ namespace CHK_BetonRate {
             this.txb砂4_出厂编号.ZrIsNotNull = false;
             this.txb砂4_出厂编号.ZrIsReadOnly = false;
             this.txb砂4_出厂编号.ZrShowLabelName = null;
-            this.txb砂4_出厂编号.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb砂4_出厂编号.ZrShowMode = 0;
             this.txb砂4_出厂编号.ZrTable = "T_CHK_BetonRate";
             this.txb砂4_出厂编号.ZrVerify = "";
             // 
@@ -2339,7 +2339,7 @@ namespace CHK_BetonRate {
             this.txb砂4_出厂日期.ZrIsNotNull = false;
             this.txb砂4_出厂日期.ZrIsReadOnly = false;
             this.txb砂4_出厂日期.ZrShowLabelName = null;
-            this.txb砂4_出厂日期.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb砂4_出厂日期.ZrShowMode = 0;
             this.txb砂4_出厂日期.ZrTable = "T_CHK_BetonRate";
             this.txb砂4_出厂日期.ZrVerify = "";
             // 
@@ -2358,7 +2358,7 @@ namespace CHK_BetonRate {
             this.txb石4_出厂编号.ZrIsNotNull = false;
             this.txb石4_出厂编号.ZrIsReadOnly = false;
             this.txb石4_出厂编号.ZrShowLabelName = null;
-            this.txb石4_出厂编号.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb石4_出厂编号.ZrShowMode = 0;
             this.txb石4_出厂编号.ZrTable = "T_CHK_BetonRate";
             this.txb石4_出厂编号.ZrVerify = "";
             // 
@@ -2377,7 +2377,7 @@ namespace CHK_BetonRate {
             this.txb石4_出厂日期.ZrIsNotNull = false;
             this.txb石4_出厂日期.ZrIsReadOnly = false;
             this.txb石4_出厂日期.ZrShowLabelName = null;
-            this.txb石4_出厂日期.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb石4_出厂日期.ZrShowMode = 0;
             this.txb石4_出厂日期.ZrTable = "T_CHK_BetonRate";
             this.txb石4_出厂日期.ZrVerify = "";
             // 
@@ -2396,7 +2396,7 @@ namespace CHK_BetonRate {
             this.txb石3_出厂编号.ZrIsNotNull = false;
             this.txb石3_出厂编号.ZrIsReadOnly = false;
             this.txb石3_出厂编号.ZrShowLabelName = null;
-            this.txb石3_出厂编号.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb石3_出厂编号.ZrShowMode = 0;
             this.txb石3_出厂编号.ZrTable = "T_CHK_BetonRate";
             this.txb石3_出厂编号.ZrVerify = "";
             // 
@@ -2415,7 +2415,7 @@ namespace CHK_BetonRate {
             this.txb石3_出厂日期.ZrIsNotNull = false;
             this.txb石3_出厂日期.ZrIsReadOnly = false;
             this.txb石3_出厂日期.ZrShowLabelName = null;
-            this.txb石3_出厂日期.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb石3_出厂日期.ZrShowMode = 0;
             this.txb石3_出厂日期.ZrTable = "T_CHK_BetonRate";
             this.txb石3_出厂日期.ZrVerify = "";
             // 
@@ -2434,7 +2434,7 @@ namespace CHK_BetonRate {
             this.txb石2_出厂编号.ZrIsNotNull = false;
             this.txb石2_出厂编号.ZrIsReadOnly = false;
             this.txb石2_出厂编号.ZrShowLabelName = null;
-            this.txb石2_出厂编号.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb石2_出厂编号.ZrShowMode = 0;
             this.txb石2_出厂编号.ZrTable = "T_CHK_BetonRate";
             this.txb石2_出厂编号.ZrVerify = "";
             // 
@@ -2453,7 +2453,7 @@ namespace CHK_BetonRate {
             this.txb石2_出厂日期.ZrIsNotNull = false;
             this.txb石2_出厂日期.ZrIsReadOnly = false;
             this.txb石2_出厂日期.ZrShowLabelName = null;
-            this.txb石2_出厂日期.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb石2_出厂日期.ZrShowMode = 0;
             this.txb石2_出厂日期.ZrTable = "T_CHK_BetonRate";
             this.txb石2_出厂日期.ZrVerify = "";
             // 
@@ -2472,7 +2472,7 @@ namespace CHK_BetonRate {
             this.txb石1_出厂编号.ZrIsNotNull = false;
             this.txb石1_出厂编号.ZrIsReadOnly = false;
             this.txb石1_出厂编号.ZrShowLabelName = null;
-            this.txb石1_出厂编号.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb石1_出厂编号.ZrShowMode = 0;
             this.txb石1_出厂编号.ZrTable = "T_CHK_BetonRate";
             this.txb石1_出厂编号.ZrVerify = "";
             // 
@@ -2491,7 +2491,7 @@ namespace CHK_BetonRate {
             this.txb石1_出厂日期.ZrIsNotNull = false;
             this.txb石1_出厂日期.ZrIsReadOnly = false;
             this.txb石1_出厂日期.ZrShowLabelName = null;
-            this.txb石1_出厂日期.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb石1_出厂日期.ZrShowMode = 0;
             this.txb石1_出厂日期.ZrTable = "T_CHK_BetonRate";
             this.txb石1_出厂日期.ZrVerify = "";
             // 
@@ -2510,7 +2510,7 @@ namespace CHK_BetonRate {
             this.txb外加剂2_出厂编号.ZrIsNotNull = false;
             this.txb外加剂2_出厂编号.ZrIsReadOnly = false;
             this.txb外加剂2_出厂编号.ZrShowLabelName = null;
-            this.txb外加剂2_出厂编号.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb外加剂2_出厂编号.ZrShowMode = 0;
             this.txb外加剂2_出厂编号.ZrTable = "T_CHK_BetonRate";
             this.txb外加剂2_出厂编号.ZrVerify = "";
             // 
@@ -2529,7 +2529,7 @@ namespace CHK_BetonRate {
             this.txb外加剂2_出厂日期.ZrIsNotNull = false;
             this.txb外加剂2_出厂日期.ZrIsReadOnly = false;
             this.txb外加剂2_出厂日期.ZrShowLabelName = null;
-            this.txb外加剂2_出厂日期.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb外加剂2_出厂日期.ZrShowMode = 0;
             this.txb外加剂2_出厂日期.ZrTable = "T_CHK_BetonRate";
             this.txb外加剂2_出厂日期.ZrVerify = "";
             // 
@@ -2548,7 +2548,7 @@ namespace CHK_BetonRate {
             this.txb外加剂1_出厂编号.ZrIsNotNull = false;
             this.txb外加剂1_出厂编号.ZrIsReadOnly = false;
             this.txb外加剂1_出厂编号.ZrShowLabelName = null;
-            this.txb外加剂1_出厂编号.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb外加剂1_出厂编号.ZrShowMode = 0;
             this.txb外加剂1_出厂编号.ZrTable = "T_CHK_BetonRate";
             this.txb外加剂1_出厂编号.ZrVerify = "";
             // 
@@ -2567,7 +2567,7 @@ namespace CHK_BetonRate {
             this.txb外加剂1_出厂日期.ZrIsNotNull = false;
             this.txb外加剂1_出厂日期.ZrIsReadOnly = false;
             this.txb外加剂1_出厂日期.ZrShowLabelName = null;
-            this.txb外加剂1_出厂日期.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb外加剂1_出厂日期.ZrShowMode = 0;
             this.txb外加剂1_出厂日期.ZrTable = "T_CHK_BetonRate";
             this.txb外加剂1_出厂日期.ZrVerify = "";
             // 
@@ -2586,7 +2586,7 @@ namespace CHK_BetonRate {
             this.txb掺合料3_出厂编号.ZrIsNotNull = false;
             this.txb掺合料3_出厂编号.ZrIsReadOnly = false;
             this.txb掺合料3_出厂编号.ZrShowLabelName = null;
-            this.txb掺合料3_出厂编号.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb掺合料3_出厂编号.ZrShowMode = 0;
             this.txb掺合料3_出厂编号.ZrTable = "T_CHK_BetonRate";
             this.txb掺合料3_出厂编号.ZrVerify = "";
             // 
@@ -2605,7 +2605,7 @@ namespace CHK_BetonRate {
             this.txb掺合料3_出厂日期.ZrIsNotNull = false;
             this.txb掺合料3_出厂日期.ZrIsReadOnly = false;
             this.txb掺合料3_出厂日期.ZrShowLabelName = null;
-            this.txb掺合料3_出厂日期.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb掺合料3_出厂日期.ZrShowMode = 0;
             this.txb掺合料3_出厂日期.ZrTable = "T_CHK_BetonRate";
             this.txb掺合料3_出厂日期.ZrVerify = "";
             // 
@@ -2624,7 +2624,7 @@ namespace CHK_BetonRate {
             this.txb掺合料2_出厂编号.ZrIsNotNull = false;
             this.txb掺合料2_出厂编号.ZrIsReadOnly = false;
             this.txb掺合料2_出厂编号.ZrShowLabelName = null;
-            this.txb掺合料2_出厂编号.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb掺合料2_出厂编号.ZrShowMode = 0;
             this.txb掺合料2_出厂编号.ZrTable = "T_CHK_BetonRate";
             this.txb掺合料2_出厂编号.ZrVerify = "";
             // 
@@ -2643,7 +2643,7 @@ namespace CHK_BetonRate {
             this.txb掺合料2_出厂日期.ZrIsNotNull = false;
             this.txb掺合料2_出厂日期.ZrIsReadOnly = false;
             this.txb掺合料2_出厂日期.ZrShowLabelName = null;
-            this.txb掺合料2_出厂日期.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb掺合料2_出厂日期.ZrShowMode = 0;
             this.txb掺合料2_出厂日期.ZrTable = "T_CHK_BetonRate";
             this.txb掺合料2_出厂日期.ZrVerify = "";
             // 
@@ -2662,7 +2662,7 @@ namespace CHK_BetonRate {
             this.txb掺合料1_出厂编号.ZrIsNotNull = false;
             this.txb掺合料1_出厂编号.ZrIsReadOnly = false;
             this.txb掺合料1_出厂编号.ZrShowLabelName = null;
-            this.txb掺合料1_出厂编号.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb掺合料1_出厂编号.ZrShowMode = 0;
             this.txb掺合料1_出厂编号.ZrTable = "T_CHK_BetonRate";
             this.txb掺合料1_出厂编号.ZrVerify = "";
             // 
@@ -2681,7 +2681,7 @@ namespace CHK_BetonRate {
             this.txb掺合料1_出厂日期.ZrIsNotNull = false;
             this.txb掺合料1_出厂日期.ZrIsReadOnly = false;
             this.txb掺合料1_出厂日期.ZrShowLabelName = null;
-            this.txb掺合料1_出厂日期.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb掺合料1_出厂日期.ZrShowMode = 0;
             this.txb掺合料1_出厂日期.ZrTable = "T_CHK_BetonRate";
             this.txb掺合料1_出厂日期.ZrVerify = "";
             // 
@@ -2700,7 +2700,7 @@ namespace CHK_BetonRate {
             this.txb外加剂3_出厂编号.ZrIsNotNull = false;
             this.txb外加剂3_出厂编号.ZrIsReadOnly = false;
             this.txb外加剂3_出厂编号.ZrShowLabelName = null;
-            this.txb外加剂3_出厂编号.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb外加剂3_出厂编号.ZrShowMode = 0;
             this.txb外加剂3_出厂编号.ZrTable = "T_CHK_BetonRate";
             this.txb外加剂3_出厂编号.ZrVerify = "";
             // 
@@ -2719,7 +2719,7 @@ namespace CHK_BetonRate {
             this.txb外加剂3_出厂日期.ZrIsNotNull = false;
             this.txb外加剂3_出厂日期.ZrIsReadOnly = false;
             this.txb外加剂3_出厂日期.ZrShowLabelName = null;
-            this.txb外加剂3_出厂日期.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb外加剂3_出厂日期.ZrShowMode = 0;
             this.txb外加剂3_出厂日期.ZrTable = "T_CHK_BetonRate";
             this.txb外加剂3_出厂日期.ZrVerify = "";
             // 
@@ -3037,7 +3037,7 @@ namespace CHK_BetonRate {
             this.txb砂1_含水率.ZrIsNotNull = false;
             this.txb砂1_含水率.ZrIsReadOnly = false;
             this.txb砂1_含水率.ZrShowLabelName = null;
-            this.txb砂1_含水率.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb砂1_含水率.ZrShowMode = 0;
             this.txb砂1_含水率.ZrTable = "T_CHK_BetonRate";
             this.txb砂1_含水率.ZrVerify = "";
             // 
@@ -3056,7 +3056,7 @@ namespace CHK_BetonRate {
             this.txb砂2_含水率.ZrIsNotNull = false;
             this.txb砂2_含水率.ZrIsReadOnly = false;
             this.txb砂2_含水率.ZrShowLabelName = null;
-            this.txb砂2_含水率.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb砂2_含水率.ZrShowMode = 0;
             this.txb砂2_含水率.ZrTable = "T_CHK_BetonRate";
             this.txb砂2_含水率.ZrVerify = "";
             // 
@@ -3075,7 +3075,7 @@ namespace CHK_BetonRate {
             this.txb砂3_含水率.ZrIsNotNull = false;
             this.txb砂3_含水率.ZrIsReadOnly = false;
             this.txb砂3_含水率.ZrShowLabelName = null;
-            this.txb砂3_含水率.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb砂3_含水率.ZrShowMode = 0;
             this.txb砂3_含水率.ZrTable = "T_CHK_BetonRate";
             this.txb砂3_含水率.ZrVerify = "";
             // 
@@ -3094,7 +3094,7 @@ namespace CHK_BetonRate {
             this.txb砂4_含水率.ZrIsNotNull = false;
             this.txb砂4_含水率.ZrIsReadOnly = false;
             this.txb砂4_含水率.ZrShowLabelName = null;
-            this.txb砂4_含水率.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb砂4_含水率.ZrShowMode = 0;
             this.txb砂4_含水率.ZrTable = "T_CHK_BetonRate";
             this.txb砂4_含水率.ZrVerify = "";
             // 
@@ -3113,7 +3113,7 @@ namespace CHK_BetonRate {
             this.txb石1_含水率.ZrIsNotNull = false;
             this.txb石1_含水率.ZrIsReadOnly = false;
             this.txb石1_含水率.ZrShowLabelName = null;
-            this.txb石1_含水率.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb石1_含水率.ZrShowMode = 0;
             this.txb石1_含水率.ZrTable = "T_CHK_BetonRate";
             this.txb石1_含水率.ZrVerify = "";
             // 
@@ -3132,7 +3132,7 @@ namespace CHK_BetonRate {
             this.txb石2_含水率.ZrIsNotNull = false;
             this.txb石2_含水率.ZrIsReadOnly = false;
             this.txb石2_含水率.ZrShowLabelName = null;
-            this.txb石2_含水率.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb石2_含水率.ZrShowMode = 0;
             this.txb石2_含水率.ZrTable = "T_CHK_BetonRate";
             this.txb石2_含水率.ZrVerify = "";
             // 
@@ -3151,7 +3151,7 @@ namespace CHK_BetonRate {
             this.txb石3_含水率.ZrIsNotNull = false;
             this.txb石3_含水率.ZrIsReadOnly = false;
             this.txb石3_含水率.ZrShowLabelName = null;
-            this.txb石3_含水率.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb石3_含水率.ZrShowMode = 0;
             this.txb石3_含水率.ZrTable = "T_CHK_BetonRate";
             this.txb石3_含水率.ZrVerify = "";
             // 
@@ -3170,7 +3170,7 @@ namespace CHK_BetonRate {
             this.txb石4_含水率.ZrIsNotNull = false;
             this.txb石4_含水率.ZrIsReadOnly = false;
             this.txb石4_含水率.ZrShowLabelName = null;
-            this.txb石4_含水率.ZrShowMode = ZrControl.ZlabelShowMode.noUse;
+            this.txb石4_含水率.ZrShowMode = 0;
             this.txb石4_含水率.ZrTable = "T_CHK_BetonRate";
             this.txb石4_含水率.ZrVerify = "";
             // 

@@ -626,7 +626,7 @@ namespace CHK_BetonRebound
             this.dtp普通砼_回弹日期.Value = new System.DateTime(2019, 7, 8, 0, 0, 0, 0);
             this.dtp普通砼_回弹日期.ZrAlreadySet = false;
             this.dtp普通砼_回弹日期.ZrDescription = "普通砼_回弹日期";
-            this.dtp普通砼_回弹日期.ZrDisplayModeOfEmpty = ZrControl.ZrDateTimePicker.DisplayModeOfEmpty.DisplayAsNow;
+            this.dtp普通砼_回弹日期.ZrDisplayModeOfEmpty = 1;
             this.dtp普通砼_回弹日期.ZrField = "普通砼_回弹日期";
             this.dtp普通砼_回弹日期.ZrFormat = null;
             this.dtp普通砼_回弹日期.ZrTable = "T_CHK_BetonRebound";
@@ -653,7 +653,7 @@ namespace CHK_BetonRebound
             this.dtp普通砼_浇筑日期.Value = new System.DateTime(2019, 7, 8, 0, 0, 0, 0);
             this.dtp普通砼_浇筑日期.ZrAlreadySet = false;
             this.dtp普通砼_浇筑日期.ZrDescription = "普通砼_浇筑日期";
-            this.dtp普通砼_浇筑日期.ZrDisplayModeOfEmpty = ZrControl.ZrDateTimePicker.DisplayModeOfEmpty.DisplayAsNow;
+            this.dtp普通砼_浇筑日期.ZrDisplayModeOfEmpty = 1;
             this.dtp普通砼_浇筑日期.ZrField = "普通砼_浇筑日期";
             this.dtp普通砼_浇筑日期.ZrFormat = null;
             this.dtp普通砼_浇筑日期.ZrTable = "T_CHK_BetonRebound";
@@ -683,7 +683,7 @@ namespace CHK_BetonRebound
             this.txb普通砼_设计强度.ZrIsNotNull = false;
             this.txb普通砼_设计强度.ZrIsReadOnly = false;
             this.txb普通砼_设计强度.ZrShowLabelName = null;
-            this.txb普通砼_设计强度.ZrShowMode = ZrControl.ZrDynamicTextBox.ShowMode.Detail;
+            this.txb普通砼_设计强度.ZrShowMode = 0;
             this.txb普通砼_设计强度.ZrTable = "T_CHK_BetonRebound";
             this.txb普通砼_设计强度.ZrVerify = "";
             // 
@@ -712,7 +712,7 @@ namespace CHK_BetonRebound
             this.txb普通砼_构件名称.ZrIsNotNull = false;
             this.txb普通砼_构件名称.ZrIsReadOnly = false;
             this.txb普通砼_构件名称.ZrShowLabelName = null;
-            this.txb普通砼_构件名称.ZrShowMode = ZrControl.ZrDynamicTextBox.ShowMode.Detail;
+            this.txb普通砼_构件名称.ZrShowMode = 0;
             this.txb普通砼_构件名称.ZrTable = "T_CHK_BetonRebound";
             this.txb普通砼_构件名称.ZrVerify = "";
             // 
@@ -741,7 +741,7 @@ namespace CHK_BetonRebound
             this.txb普通砼_截面尺寸.ZrIsNotNull = false;
             this.txb普通砼_截面尺寸.ZrIsReadOnly = false;
             this.txb普通砼_截面尺寸.ZrShowLabelName = null;
-            this.txb普通砼_截面尺寸.ZrShowMode = ZrControl.ZrDynamicTextBox.ShowMode.Detail;
+            this.txb普通砼_截面尺寸.ZrShowMode = 0;
             this.txb普通砼_截面尺寸.ZrTable = "T_CHK_BetonRebound";
             this.txb普通砼_截面尺寸.ZrVerify = "";
             // 

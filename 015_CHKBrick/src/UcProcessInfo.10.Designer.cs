@@ -108,7 +108,7 @@ namespace CHK_Brick
 			this.txb含水_试样质量4.ZrIsNotNull = false;
 			this.txb含水_试样质量4.ZrIsReadOnly = false;
 			this.txb含水_试样质量4.ZrShowLabelName = null;
-			this.txb含水_试样质量4.ZrShowMode = ZrNumberBox.EnumShowMode.数字;
+			this.txb含水_试样质量4.ZrShowMode = 0;
 			this.txb含水_试样质量4.ZrTable = "T_CHK_Brick";
 			this.txb含水_试样质量4.ZrVerify = "";
 			// 
@@ -128,7 +128,7 @@ namespace CHK_Brick
 			this.txb含水_含水率5.ZrIsNotNull = false;
 			this.txb含水_含水率5.ZrIsReadOnly = false;
 			this.txb含水_含水率5.ZrShowLabelName = null;
-			this.txb含水_含水率5.ZrShowMode = ZrNumberBox.EnumShowMode.数字;
+			this.txb含水_含水率5.ZrShowMode = 0;
 			this.txb含水_含水率5.ZrTable = "T_CHK_Brick";
 			this.txb含水_含水率5.ZrVerify = "";
 			// 
@@ -148,7 +148,7 @@ namespace CHK_Brick
 			this.txb含水_吸水率5.ZrIsNotNull = false;
 			this.txb含水_吸水率5.ZrIsReadOnly = false;
 			this.txb含水_吸水率5.ZrShowLabelName = null;
-			this.txb含水_吸水率5.ZrShowMode = ZrNumberBox.EnumShowMode.数字;
+			this.txb含水_吸水率5.ZrShowMode = 0;
 			this.txb含水_吸水率5.ZrTable = "T_CHK_Brick";
 			this.txb含水_吸水率5.ZrVerify = "";
 			// 
@@ -168,7 +168,7 @@ namespace CHK_Brick
 			this.txb含水_试样湿质量5.ZrIsNotNull = false;
 			this.txb含水_试样湿质量5.ZrIsReadOnly = false;
 			this.txb含水_试样湿质量5.ZrShowLabelName = null;
-			this.txb含水_试样湿质量5.ZrShowMode = ZrNumberBox.EnumShowMode.数字;
+			this.txb含水_试样湿质量5.ZrShowMode = 0;
 			this.txb含水_试样湿质量5.ZrTable = "T_CHK_Brick";
 			this.txb含水_试样湿质量5.ZrVerify = "";
 			// 
@@ -188,7 +188,7 @@ namespace CHK_Brick
 			this.txb含水_试样干质量5.ZrIsNotNull = false;
 			this.txb含水_试样干质量5.ZrIsReadOnly = false;
 			this.txb含水_试样干质量5.ZrShowLabelName = null;
-			this.txb含水_试样干质量5.ZrShowMode = ZrNumberBox.EnumShowMode.数字;
+			this.txb含水_试样干质量5.ZrShowMode = 0;
 			this.txb含水_试样干质量5.ZrTable = "T_CHK_Brick";
 			this.txb含水_试样干质量5.ZrVerify = "";
 			// 
@@ -208,7 +208,7 @@ namespace CHK_Brick
 			this.txb含水_试样质量5.ZrIsNotNull = false;
 			this.txb含水_试样质量5.ZrIsReadOnly = false;
 			this.txb含水_试样质量5.ZrShowLabelName = null;
-			this.txb含水_试样质量5.ZrShowMode = ZrNumberBox.EnumShowMode.数字;
+			this.txb含水_试样质量5.ZrShowMode = 0;
 			this.txb含水_试样质量5.ZrTable = "T_CHK_Brick";
 			this.txb含水_试样质量5.ZrVerify = "";
 			// 
@@ -238,7 +238,7 @@ namespace CHK_Brick
 			this.txb含水_含水率4.ZrIsNotNull = false;
 			this.txb含水_含水率4.ZrIsReadOnly = false;
 			this.txb含水_含水率4.ZrShowLabelName = null;
-			this.txb含水_含水率4.ZrShowMode = ZrNumberBox.EnumShowMode.数字;
+			this.txb含水_含水率4.ZrShowMode = 0;
 			this.txb含水_含水率4.ZrTable = "T_CHK_Brick";
 			this.txb含水_含水率4.ZrVerify = "";
 			// 
@@ -258,7 +258,7 @@ namespace CHK_Brick
 			this.txb含水_吸水率4.ZrIsNotNull = false;
 			this.txb含水_吸水率4.ZrIsReadOnly = false;
 			this.txb含水_吸水率4.ZrShowLabelName = null;
-			this.txb含水_吸水率4.ZrShowMode = ZrNumberBox.EnumShowMode.数字;
+			this.txb含水_吸水率4.ZrShowMode = 0;
 			this.txb含水_吸水率4.ZrTable = "T_CHK_Brick";
 			this.txb含水_吸水率4.ZrVerify = "";
 			// 
@@ -278,7 +278,7 @@ namespace CHK_Brick
 			this.txb含水_试样湿质量4.ZrIsNotNull = false;
 			this.txb含水_试样湿质量4.ZrIsReadOnly = false;
 			this.txb含水_试样湿质量4.ZrShowLabelName = null;
-			this.txb含水_试样湿质量4.ZrShowMode = ZrNumberBox.EnumShowMode.数字;
+			this.txb含水_试样湿质量4.ZrShowMode = 0;
 			this.txb含水_试样湿质量4.ZrTable = "T_CHK_Brick";
 			this.txb含水_试样湿质量4.ZrVerify = "";
 			// 
@@ -298,7 +298,7 @@ namespace CHK_Brick
 			this.txb含水_试样干质量4.ZrIsNotNull = false;
 			this.txb含水_试样干质量4.ZrIsReadOnly = false;
 			this.txb含水_试样干质量4.ZrShowLabelName = null;
-			this.txb含水_试样干质量4.ZrShowMode = ZrNumberBox.EnumShowMode.数字;
+			this.txb含水_试样干质量4.ZrShowMode = 0;
 			this.txb含水_试样干质量4.ZrTable = "T_CHK_Brick";
 			this.txb含水_试样干质量4.ZrVerify = "";
 			// 
@@ -478,7 +478,7 @@ namespace CHK_Brick
 			this.txb含水_试样质量1.ZrIsNotNull = false;
 			this.txb含水_试样质量1.ZrIsReadOnly = false;
 			this.txb含水_试样质量1.ZrShowLabelName = null;
-			this.txb含水_试样质量1.ZrShowMode = ZrNumberBox.EnumShowMode.数字;
+			this.txb含水_试样质量1.ZrShowMode = 0;
 			this.txb含水_试样质量1.ZrTable = "T_CHK_Brick";
 			this.txb含水_试样质量1.ZrVerify = "";
 			// 
@@ -498,7 +498,7 @@ namespace CHK_Brick
 			this.txb含水_试样干质量1.ZrIsNotNull = false;
 			this.txb含水_试样干质量1.ZrIsReadOnly = false;
 			this.txb含水_试样干质量1.ZrShowLabelName = null;
-			this.txb含水_试样干质量1.ZrShowMode = ZrNumberBox.EnumShowMode.数字;
+			this.txb含水_试样干质量1.ZrShowMode = 0;
 			this.txb含水_试样干质量1.ZrTable = "T_CHK_Brick";
 			this.txb含水_试样干质量1.ZrVerify = "";
 			// 
@@ -518,7 +518,7 @@ namespace CHK_Brick
 			this.txb含水_试样湿质量1.ZrIsNotNull = false;
 			this.txb含水_试样湿质量1.ZrIsReadOnly = false;
 			this.txb含水_试样湿质量1.ZrShowLabelName = null;
-			this.txb含水_试样湿质量1.ZrShowMode = ZrNumberBox.EnumShowMode.数字;
+			this.txb含水_试样湿质量1.ZrShowMode = 0;
 			this.txb含水_试样湿质量1.ZrTable = "T_CHK_Brick";
 			this.txb含水_试样湿质量1.ZrVerify = "";
 			// 
@@ -538,7 +538,7 @@ namespace CHK_Brick
 			this.txb含水_吸水率1.ZrIsNotNull = false;
 			this.txb含水_吸水率1.ZrIsReadOnly = false;
 			this.txb含水_吸水率1.ZrShowLabelName = null;
-			this.txb含水_吸水率1.ZrShowMode = ZrNumberBox.EnumShowMode.数字;
+			this.txb含水_吸水率1.ZrShowMode = 0;
 			this.txb含水_吸水率1.ZrTable = "T_CHK_Brick";
 			this.txb含水_吸水率1.ZrVerify = "";
 			// 
@@ -558,7 +558,7 @@ namespace CHK_Brick
 			this.txb含水_吸水率平均值.ZrIsNotNull = false;
 			this.txb含水_吸水率平均值.ZrIsReadOnly = false;
 			this.txb含水_吸水率平均值.ZrShowLabelName = null;
-			this.txb含水_吸水率平均值.ZrShowMode = ZrNumberBox.EnumShowMode.数字;
+			this.txb含水_吸水率平均值.ZrShowMode = 0;
 			this.txb含水_吸水率平均值.ZrTable = "T_CHK_Brick";
 			this.txb含水_吸水率平均值.ZrVerify = "";
 			// 
@@ -578,7 +578,7 @@ namespace CHK_Brick
 			this.txb含水_含水率1.ZrIsNotNull = false;
 			this.txb含水_含水率1.ZrIsReadOnly = false;
 			this.txb含水_含水率1.ZrShowLabelName = null;
-			this.txb含水_含水率1.ZrShowMode = ZrNumberBox.EnumShowMode.数字;
+			this.txb含水_含水率1.ZrShowMode = 0;
 			this.txb含水_含水率1.ZrTable = "T_CHK_Brick";
 			this.txb含水_含水率1.ZrVerify = "";
 			// 
@@ -598,7 +598,7 @@ namespace CHK_Brick
 			this.txb含水率_平均值.ZrIsNotNull = false;
 			this.txb含水率_平均值.ZrIsReadOnly = false;
 			this.txb含水率_平均值.ZrShowLabelName = null;
-			this.txb含水率_平均值.ZrShowMode = ZrNumberBox.EnumShowMode.数字;
+			this.txb含水率_平均值.ZrShowMode = 0;
 			this.txb含水率_平均值.ZrTable = "T_CHK_Brick";
 			this.txb含水率_平均值.ZrVerify = "";
 			// 
@@ -618,7 +618,7 @@ namespace CHK_Brick
 			this.txb含水率_最大值.ZrIsNotNull = false;
 			this.txb含水率_最大值.ZrIsReadOnly = false;
 			this.txb含水率_最大值.ZrShowLabelName = null;
-			this.txb含水率_最大值.ZrShowMode = ZrNumberBox.EnumShowMode.数字;
+			this.txb含水率_最大值.ZrShowMode = 0;
 			this.txb含水率_最大值.ZrTable = "T_CHK_Brick";
 			this.txb含水率_最大值.ZrVerify = "";
 			// 
@@ -638,7 +638,7 @@ namespace CHK_Brick
 			this.txb含水_相对含水率.ZrIsNotNull = false;
 			this.txb含水_相对含水率.ZrIsReadOnly = false;
 			this.txb含水_相对含水率.ZrShowLabelName = null;
-			this.txb含水_相对含水率.ZrShowMode = ZrNumberBox.EnumShowMode.数字;
+			this.txb含水_相对含水率.ZrShowMode = 0;
 			this.txb含水_相对含水率.ZrTable = "T_CHK_Brick";
 			this.txb含水_相对含水率.ZrVerify = "";
 			// 
@@ -668,7 +668,7 @@ namespace CHK_Brick
 			this.txb含水_试样质量2.ZrIsNotNull = false;
 			this.txb含水_试样质量2.ZrIsReadOnly = false;
 			this.txb含水_试样质量2.ZrShowLabelName = null;
-			this.txb含水_试样质量2.ZrShowMode = ZrNumberBox.EnumShowMode.数字;
+			this.txb含水_试样质量2.ZrShowMode = 0;
 			this.txb含水_试样质量2.ZrTable = "T_CHK_Brick";
 			this.txb含水_试样质量2.ZrVerify = "";
 			// 
@@ -688,7 +688,7 @@ namespace CHK_Brick
 			this.txb含水_试样干质量2.ZrIsNotNull = false;
 			this.txb含水_试样干质量2.ZrIsReadOnly = false;
 			this.txb含水_试样干质量2.ZrShowLabelName = null;
-			this.txb含水_试样干质量2.ZrShowMode = ZrNumberBox.EnumShowMode.数字;
+			this.txb含水_试样干质量2.ZrShowMode = 0;
 			this.txb含水_试样干质量2.ZrTable = "T_CHK_Brick";
 			this.txb含水_试样干质量2.ZrVerify = "";
 			// 
@@ -708,7 +708,7 @@ namespace CHK_Brick
 			this.txb含水_试样湿质量2.ZrIsNotNull = false;
 			this.txb含水_试样湿质量2.ZrIsReadOnly = false;
 			this.txb含水_试样湿质量2.ZrShowLabelName = null;
-			this.txb含水_试样湿质量2.ZrShowMode = ZrNumberBox.EnumShowMode.数字;
+			this.txb含水_试样湿质量2.ZrShowMode = 0;
 			this.txb含水_试样湿质量2.ZrTable = "T_CHK_Brick";
 			this.txb含水_试样湿质量2.ZrVerify = "";
 			// 
@@ -728,7 +728,7 @@ namespace CHK_Brick
 			this.txb含水_吸水率2.ZrIsNotNull = false;
 			this.txb含水_吸水率2.ZrIsReadOnly = false;
 			this.txb含水_吸水率2.ZrShowLabelName = null;
-			this.txb含水_吸水率2.ZrShowMode = ZrNumberBox.EnumShowMode.数字;
+			this.txb含水_吸水率2.ZrShowMode = 0;
 			this.txb含水_吸水率2.ZrTable = "T_CHK_Brick";
 			this.txb含水_吸水率2.ZrVerify = "";
 			// 
@@ -748,7 +748,7 @@ namespace CHK_Brick
 			this.txb含水_含水率2.ZrIsNotNull = false;
 			this.txb含水_含水率2.ZrIsReadOnly = false;
 			this.txb含水_含水率2.ZrShowLabelName = null;
-			this.txb含水_含水率2.ZrShowMode = ZrNumberBox.EnumShowMode.数字;
+			this.txb含水_含水率2.ZrShowMode = 0;
 			this.txb含水_含水率2.ZrTable = "T_CHK_Brick";
 			this.txb含水_含水率2.ZrVerify = "";
 			// 
@@ -778,7 +778,7 @@ namespace CHK_Brick
 			this.txb含水_试样质量3.ZrIsNotNull = false;
 			this.txb含水_试样质量3.ZrIsReadOnly = false;
 			this.txb含水_试样质量3.ZrShowLabelName = null;
-			this.txb含水_试样质量3.ZrShowMode = ZrNumberBox.EnumShowMode.数字;
+			this.txb含水_试样质量3.ZrShowMode = 0;
 			this.txb含水_试样质量3.ZrTable = "T_CHK_Brick";
 			this.txb含水_试样质量3.ZrVerify = "";
 			// 
@@ -798,7 +798,7 @@ namespace CHK_Brick
 			this.txb含水_试样干质量3.ZrIsNotNull = false;
 			this.txb含水_试样干质量3.ZrIsReadOnly = false;
 			this.txb含水_试样干质量3.ZrShowLabelName = null;
-			this.txb含水_试样干质量3.ZrShowMode = ZrNumberBox.EnumShowMode.数字;
+			this.txb含水_试样干质量3.ZrShowMode = 0;
 			this.txb含水_试样干质量3.ZrTable = "T_CHK_Brick";
 			this.txb含水_试样干质量3.ZrVerify = "";
 			// 
@@ -818,7 +818,7 @@ namespace CHK_Brick
 			this.txb含水_试样湿质量3.ZrIsNotNull = false;
 			this.txb含水_试样湿质量3.ZrIsReadOnly = false;
 			this.txb含水_试样湿质量3.ZrShowLabelName = null;
-			this.txb含水_试样湿质量3.ZrShowMode = ZrNumberBox.EnumShowMode.数字;
+			this.txb含水_试样湿质量3.ZrShowMode = 0;
 			this.txb含水_试样湿质量3.ZrTable = "T_CHK_Brick";
 			this.txb含水_试样湿质量3.ZrVerify = "";
 			// 
@@ -838,7 +838,7 @@ namespace CHK_Brick
 			this.txb含水_吸水率3.ZrIsNotNull = false;
 			this.txb含水_吸水率3.ZrIsReadOnly = false;
 			this.txb含水_吸水率3.ZrShowLabelName = null;
-			this.txb含水_吸水率3.ZrShowMode = ZrNumberBox.EnumShowMode.数字;
+			this.txb含水_吸水率3.ZrShowMode = 0;
 			this.txb含水_吸水率3.ZrTable = "T_CHK_Brick";
 			this.txb含水_吸水率3.ZrVerify = "";
 			// 
@@ -858,7 +858,7 @@ namespace CHK_Brick
 			this.txb含水_含水率3.ZrIsNotNull = false;
 			this.txb含水_含水率3.ZrIsReadOnly = false;
 			this.txb含水_含水率3.ZrShowLabelName = null;
-			this.txb含水_含水率3.ZrShowMode = ZrNumberBox.EnumShowMode.数字;
+			this.txb含水_含水率3.ZrShowMode = 0;
 			this.txb含水_含水率3.ZrTable = "T_CHK_Brick";
 			this.txb含水_含水率3.ZrVerify = "";
 			// 
@@ -916,7 +916,7 @@ namespace CHK_Brick
 			this.txb含水率_判定结果.ZrIsNotNull = false;
 			this.txb含水率_判定结果.ZrIsReadOnly = false;
 			this.txb含水率_判定结果.ZrShowLabelName = null;
-			this.txb含水率_判定结果.ZrShowMode = ZrNumberBox.EnumShowMode.数字;
+			this.txb含水率_判定结果.ZrShowMode = 0;
 			this.txb含水率_判定结果.ZrTable = "T_CHK_Brick";
 			this.txb含水率_判定结果.ZrVerify = "";
 			// 
@@ -1045,7 +1045,7 @@ namespace CHK_Brick
 			this.txb体积密度_长1_4.ZrIsNotNull = false;
 			this.txb体积密度_长1_4.ZrIsReadOnly = false;
 			this.txb体积密度_长1_4.ZrShowLabelName = null;
-			this.txb体积密度_长1_4.ZrShowMode = ZrNumberBox.EnumShowMode.数字;
+			this.txb体积密度_长1_4.ZrShowMode = 0;
 			this.txb体积密度_长1_4.ZrTable = "T_CHK_Brick";
 			this.txb体积密度_长1_4.ZrVerify = "";
 			// 

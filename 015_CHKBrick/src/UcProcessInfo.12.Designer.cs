@@ -7,7 +7,7 @@ namespace CHK_Brick
         private void InitializeComponentPart15()
         {
             this.txb体积密度_长2_8.ZrDescription = "体积密度_长2_8";
-            this.txb体积密度_长2_8.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度_长2_8.ZrEnumType = -1;
             this.txb体积密度_长2_8.ZrExplain = null;
             this.txb体积密度_长2_8.ZrField = "体积密度_长2_8";
             this.txb体积密度_长2_8.ZrFieldLength = 10;
@@ -15,7 +15,7 @@ namespace CHK_Brick
             this.txb体积密度_长2_8.ZrIsNotNull = false;
             this.txb体积密度_长2_8.ZrIsReadOnly = false;
             this.txb体积密度_长2_8.ZrShowLabelName = null;
-            this.txb体积密度_长2_8.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度_长2_8.ZrShowMode = 0;
             this.txb体积密度_长2_8.ZrTable = "T_CHK_Brick";
             this.txb体积密度_长2_8.ZrVerify = "";
             // 
@@ -27,7 +27,7 @@ namespace CHK_Brick
             this.txb体积密度_长1_8.Size = new System.Drawing.Size(100, 21);
             this.txb体积密度_长1_8.TabIndex = 115;
             this.txb体积密度_长1_8.ZrDescription = "体积密度_长1_8";
-            this.txb体积密度_长1_8.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度_长1_8.ZrEnumType = -1;
             this.txb体积密度_长1_8.ZrExplain = null;
             this.txb体积密度_长1_8.ZrField = "体积密度_长1_8";
             this.txb体积密度_长1_8.ZrFieldLength = 10;
@@ -35,7 +35,7 @@ namespace CHK_Brick
             this.txb体积密度_长1_8.ZrIsNotNull = false;
             this.txb体积密度_长1_8.ZrIsReadOnly = false;
             this.txb体积密度_长1_8.ZrShowLabelName = null;
-            this.txb体积密度_长1_8.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度_长1_8.ZrShowMode = 0;
             this.txb体积密度_长1_8.ZrTable = "T_CHK_Brick";
             this.txb体积密度_长1_8.ZrVerify = "";
             // 
@@ -57,7 +57,7 @@ namespace CHK_Brick
             this.txb体积密度7.Size = new System.Drawing.Size(100, 21);
             this.txb体积密度7.TabIndex = 113;
             this.txb体积密度7.ZrDescription = "体积密度7";
-            this.txb体积密度7.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度7.ZrEnumType = -1;
             this.txb体积密度7.ZrExplain = null;
             this.txb体积密度7.ZrField = "体积密度7";
             this.txb体积密度7.ZrFieldLength = 10;
@@ -65,7 +65,7 @@ namespace CHK_Brick
             this.txb体积密度7.ZrIsNotNull = false;
             this.txb体积密度7.ZrIsReadOnly = false;
             this.txb体积密度7.ZrShowLabelName = null;
-            this.txb体积密度7.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度7.ZrShowMode = 0;
             this.txb体积密度7.ZrTable = "T_CHK_Brick";
             this.txb体积密度7.ZrVerify = "";
             // 
@@ -77,7 +77,7 @@ namespace CHK_Brick
             this.txb体积密度_质量7.Size = new System.Drawing.Size(100, 21);
             this.txb体积密度_质量7.TabIndex = 112;
             this.txb体积密度_质量7.ZrDescription = "体积密度_质量7";
-            this.txb体积密度_质量7.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度_质量7.ZrEnumType = -1;
             this.txb体积密度_质量7.ZrExplain = null;
             this.txb体积密度_质量7.ZrField = "体积密度_质量7";
             this.txb体积密度_质量7.ZrFieldLength = 10;
@@ -85,7 +85,7 @@ namespace CHK_Brick
             this.txb体积密度_质量7.ZrIsNotNull = false;
             this.txb体积密度_质量7.ZrIsReadOnly = false;
             this.txb体积密度_质量7.ZrShowLabelName = null;
-            this.txb体积密度_质量7.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度_质量7.ZrShowMode = 0;
             this.txb体积密度_质量7.ZrTable = "T_CHK_Brick";
             this.txb体积密度_质量7.ZrVerify = "";
             // 
@@ -97,7 +97,7 @@ namespace CHK_Brick
             this.txb体积密度_体积7.Size = new System.Drawing.Size(100, 21);
             this.txb体积密度_体积7.TabIndex = 111;
             this.txb体积密度_体积7.ZrDescription = "体积密度_体积7";
-            this.txb体积密度_体积7.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度_体积7.ZrEnumType = -1;
             this.txb体积密度_体积7.ZrExplain = null;
             this.txb体积密度_体积7.ZrField = "体积密度_体积7";
             this.txb体积密度_体积7.ZrFieldLength = 10;
@@ -105,7 +105,7 @@ namespace CHK_Brick
             this.txb体积密度_体积7.ZrIsNotNull = false;
             this.txb体积密度_体积7.ZrIsReadOnly = false;
             this.txb体积密度_体积7.ZrShowLabelName = null;
-            this.txb体积密度_体积7.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度_体积7.ZrShowMode = 0;
             this.txb体积密度_体积7.ZrTable = "T_CHK_Brick";
             this.txb体积密度_体积7.ZrVerify = "";
             // 
@@ -117,7 +117,7 @@ namespace CHK_Brick
             this.txb体积密度_高平均值7.Size = new System.Drawing.Size(100, 21);
             this.txb体积密度_高平均值7.TabIndex = 110;
             this.txb体积密度_高平均值7.ZrDescription = "体积密度_高平均值7";
-            this.txb体积密度_高平均值7.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度_高平均值7.ZrEnumType = -1;
             this.txb体积密度_高平均值7.ZrExplain = null;
             this.txb体积密度_高平均值7.ZrField = "体积密度_高平均值7";
             this.txb体积密度_高平均值7.ZrFieldLength = 10;
@@ -125,7 +125,7 @@ namespace CHK_Brick
             this.txb体积密度_高平均值7.ZrIsNotNull = false;
             this.txb体积密度_高平均值7.ZrIsReadOnly = false;
             this.txb体积密度_高平均值7.ZrShowLabelName = null;
-            this.txb体积密度_高平均值7.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度_高平均值7.ZrShowMode = 0;
             this.txb体积密度_高平均值7.ZrTable = "T_CHK_Brick";
             this.txb体积密度_高平均值7.ZrVerify = "";
             // 
@@ -137,7 +137,7 @@ namespace CHK_Brick
             this.txb体积密度_高2_7.Size = new System.Drawing.Size(100, 21);
             this.txb体积密度_高2_7.TabIndex = 109;
             this.txb体积密度_高2_7.ZrDescription = "体积密度_高2_7";
-            this.txb体积密度_高2_7.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度_高2_7.ZrEnumType = -1;
             this.txb体积密度_高2_7.ZrExplain = null;
             this.txb体积密度_高2_7.ZrField = "体积密度_高2_7";
             this.txb体积密度_高2_7.ZrFieldLength = 10;
@@ -145,7 +145,7 @@ namespace CHK_Brick
             this.txb体积密度_高2_7.ZrIsNotNull = false;
             this.txb体积密度_高2_7.ZrIsReadOnly = false;
             this.txb体积密度_高2_7.ZrShowLabelName = null;
-            this.txb体积密度_高2_7.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度_高2_7.ZrShowMode = 0;
             this.txb体积密度_高2_7.ZrTable = "T_CHK_Brick";
             this.txb体积密度_高2_7.ZrVerify = "";
             // 
@@ -157,7 +157,7 @@ namespace CHK_Brick
             this.txb体积密度_高1_7.Size = new System.Drawing.Size(100, 21);
             this.txb体积密度_高1_7.TabIndex = 108;
             this.txb体积密度_高1_7.ZrDescription = "体积密度_高1_7";
-            this.txb体积密度_高1_7.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度_高1_7.ZrEnumType = -1;
             this.txb体积密度_高1_7.ZrExplain = null;
             this.txb体积密度_高1_7.ZrField = "体积密度_高1_7";
             this.txb体积密度_高1_7.ZrFieldLength = 10;
@@ -165,7 +165,7 @@ namespace CHK_Brick
             this.txb体积密度_高1_7.ZrIsNotNull = false;
             this.txb体积密度_高1_7.ZrIsReadOnly = false;
             this.txb体积密度_高1_7.ZrShowLabelName = null;
-            this.txb体积密度_高1_7.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度_高1_7.ZrShowMode = 0;
             this.txb体积密度_高1_7.ZrTable = "T_CHK_Brick";
             this.txb体积密度_高1_7.ZrVerify = "";
             // 
@@ -177,7 +177,7 @@ namespace CHK_Brick
             this.txb体积密度_宽平均值7.Size = new System.Drawing.Size(100, 21);
             this.txb体积密度_宽平均值7.TabIndex = 107;
             this.txb体积密度_宽平均值7.ZrDescription = "体积密度_宽平均值7";
-            this.txb体积密度_宽平均值7.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度_宽平均值7.ZrEnumType = -1;
             this.txb体积密度_宽平均值7.ZrExplain = null;
             this.txb体积密度_宽平均值7.ZrField = "体积密度_宽平均值7";
             this.txb体积密度_宽平均值7.ZrFieldLength = 10;
@@ -185,7 +185,7 @@ namespace CHK_Brick
             this.txb体积密度_宽平均值7.ZrIsNotNull = false;
             this.txb体积密度_宽平均值7.ZrIsReadOnly = false;
             this.txb体积密度_宽平均值7.ZrShowLabelName = null;
-            this.txb体积密度_宽平均值7.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度_宽平均值7.ZrShowMode = 0;
             this.txb体积密度_宽平均值7.ZrTable = "T_CHK_Brick";
             this.txb体积密度_宽平均值7.ZrVerify = "";
             // 
@@ -197,7 +197,7 @@ namespace CHK_Brick
             this.txb体积密度_宽2_7.Size = new System.Drawing.Size(100, 21);
             this.txb体积密度_宽2_7.TabIndex = 106;
             this.txb体积密度_宽2_7.ZrDescription = "体积密度_宽2_7";
-            this.txb体积密度_宽2_7.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度_宽2_7.ZrEnumType = -1;
             this.txb体积密度_宽2_7.ZrExplain = null;
             this.txb体积密度_宽2_7.ZrField = "体积密度_宽2_7";
             this.txb体积密度_宽2_7.ZrFieldLength = 10;
@@ -205,7 +205,7 @@ namespace CHK_Brick
             this.txb体积密度_宽2_7.ZrIsNotNull = false;
             this.txb体积密度_宽2_7.ZrIsReadOnly = false;
             this.txb体积密度_宽2_7.ZrShowLabelName = null;
-            this.txb体积密度_宽2_7.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度_宽2_7.ZrShowMode = 0;
             this.txb体积密度_宽2_7.ZrTable = "T_CHK_Brick";
             this.txb体积密度_宽2_7.ZrVerify = "";
             // 
@@ -217,7 +217,7 @@ namespace CHK_Brick
             this.txb体积密度_宽1_7.Size = new System.Drawing.Size(100, 21);
             this.txb体积密度_宽1_7.TabIndex = 105;
             this.txb体积密度_宽1_7.ZrDescription = "体积密度_宽1_7";
-            this.txb体积密度_宽1_7.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度_宽1_7.ZrEnumType = -1;
             this.txb体积密度_宽1_7.ZrExplain = null;
             this.txb体积密度_宽1_7.ZrField = "体积密度_宽1_7";
             this.txb体积密度_宽1_7.ZrFieldLength = 10;
@@ -225,7 +225,7 @@ namespace CHK_Brick
             this.txb体积密度_宽1_7.ZrIsNotNull = false;
             this.txb体积密度_宽1_7.ZrIsReadOnly = false;
             this.txb体积密度_宽1_7.ZrShowLabelName = null;
-            this.txb体积密度_宽1_7.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度_宽1_7.ZrShowMode = 0;
             this.txb体积密度_宽1_7.ZrTable = "T_CHK_Brick";
             this.txb体积密度_宽1_7.ZrVerify = "";
             // 
@@ -237,7 +237,7 @@ namespace CHK_Brick
             this.txb体积密度_长平均值7.Size = new System.Drawing.Size(100, 21);
             this.txb体积密度_长平均值7.TabIndex = 104;
             this.txb体积密度_长平均值7.ZrDescription = "体积密度_长平均值7";
-            this.txb体积密度_长平均值7.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度_长平均值7.ZrEnumType = -1;
             this.txb体积密度_长平均值7.ZrExplain = null;
             this.txb体积密度_长平均值7.ZrField = "体积密度_长平均值7";
             this.txb体积密度_长平均值7.ZrFieldLength = 10;
@@ -245,7 +245,7 @@ namespace CHK_Brick
             this.txb体积密度_长平均值7.ZrIsNotNull = false;
             this.txb体积密度_长平均值7.ZrIsReadOnly = false;
             this.txb体积密度_长平均值7.ZrShowLabelName = null;
-            this.txb体积密度_长平均值7.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度_长平均值7.ZrShowMode = 0;
             this.txb体积密度_长平均值7.ZrTable = "T_CHK_Brick";
             this.txb体积密度_长平均值7.ZrVerify = "";
             // 
@@ -257,7 +257,7 @@ namespace CHK_Brick
             this.txb体积密度_长2_7.Size = new System.Drawing.Size(100, 21);
             this.txb体积密度_长2_7.TabIndex = 103;
             this.txb体积密度_长2_7.ZrDescription = "体积密度_长2_7";
-            this.txb体积密度_长2_7.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度_长2_7.ZrEnumType = -1;
             this.txb体积密度_长2_7.ZrExplain = null;
             this.txb体积密度_长2_7.ZrField = "体积密度_长2_7";
             this.txb体积密度_长2_7.ZrFieldLength = 10;
@@ -265,7 +265,7 @@ namespace CHK_Brick
             this.txb体积密度_长2_7.ZrIsNotNull = false;
             this.txb体积密度_长2_7.ZrIsReadOnly = false;
             this.txb体积密度_长2_7.ZrShowLabelName = null;
-            this.txb体积密度_长2_7.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度_长2_7.ZrShowMode = 0;
             this.txb体积密度_长2_7.ZrTable = "T_CHK_Brick";
             this.txb体积密度_长2_7.ZrVerify = "";
             // 
@@ -277,7 +277,7 @@ namespace CHK_Brick
             this.txb体积密度_长1_7.Size = new System.Drawing.Size(100, 21);
             this.txb体积密度_长1_7.TabIndex = 102;
             this.txb体积密度_长1_7.ZrDescription = "体积密度_长1_7";
-            this.txb体积密度_长1_7.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度_长1_7.ZrEnumType = -1;
             this.txb体积密度_长1_7.ZrExplain = null;
             this.txb体积密度_长1_7.ZrField = "体积密度_长1_7";
             this.txb体积密度_长1_7.ZrFieldLength = 10;
@@ -285,7 +285,7 @@ namespace CHK_Brick
             this.txb体积密度_长1_7.ZrIsNotNull = false;
             this.txb体积密度_长1_7.ZrIsReadOnly = false;
             this.txb体积密度_长1_7.ZrShowLabelName = null;
-            this.txb体积密度_长1_7.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度_长1_7.ZrShowMode = 0;
             this.txb体积密度_长1_7.ZrTable = "T_CHK_Brick";
             this.txb体积密度_长1_7.ZrVerify = "";
             // 
@@ -307,7 +307,7 @@ namespace CHK_Brick
             this.txb体积密度6.Size = new System.Drawing.Size(100, 21);
             this.txb体积密度6.TabIndex = 100;
             this.txb体积密度6.ZrDescription = "体积密度6";
-            this.txb体积密度6.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度6.ZrEnumType = -1;
             this.txb体积密度6.ZrExplain = null;
             this.txb体积密度6.ZrField = "体积密度6";
             this.txb体积密度6.ZrFieldLength = 10;
@@ -315,7 +315,7 @@ namespace CHK_Brick
             this.txb体积密度6.ZrIsNotNull = false;
             this.txb体积密度6.ZrIsReadOnly = false;
             this.txb体积密度6.ZrShowLabelName = null;
-            this.txb体积密度6.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度6.ZrShowMode = 0;
             this.txb体积密度6.ZrTable = "T_CHK_Brick";
             this.txb体积密度6.ZrVerify = "";
             // 
@@ -327,7 +327,7 @@ namespace CHK_Brick
             this.txb体积密度_质量6.Size = new System.Drawing.Size(100, 21);
             this.txb体积密度_质量6.TabIndex = 99;
             this.txb体积密度_质量6.ZrDescription = "体积密度_质量6";
-            this.txb体积密度_质量6.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度_质量6.ZrEnumType = -1;
             this.txb体积密度_质量6.ZrExplain = null;
             this.txb体积密度_质量6.ZrField = "体积密度_质量6";
             this.txb体积密度_质量6.ZrFieldLength = 10;
@@ -335,7 +335,7 @@ namespace CHK_Brick
             this.txb体积密度_质量6.ZrIsNotNull = false;
             this.txb体积密度_质量6.ZrIsReadOnly = false;
             this.txb体积密度_质量6.ZrShowLabelName = null;
-            this.txb体积密度_质量6.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度_质量6.ZrShowMode = 0;
             this.txb体积密度_质量6.ZrTable = "T_CHK_Brick";
             this.txb体积密度_质量6.ZrVerify = "";
             // 
@@ -347,7 +347,7 @@ namespace CHK_Brick
             this.txb体积密度_体积6.Size = new System.Drawing.Size(100, 21);
             this.txb体积密度_体积6.TabIndex = 98;
             this.txb体积密度_体积6.ZrDescription = "体积密度_体积6";
-            this.txb体积密度_体积6.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度_体积6.ZrEnumType = -1;
             this.txb体积密度_体积6.ZrExplain = null;
             this.txb体积密度_体积6.ZrField = "体积密度_体积6";
             this.txb体积密度_体积6.ZrFieldLength = 10;
@@ -355,7 +355,7 @@ namespace CHK_Brick
             this.txb体积密度_体积6.ZrIsNotNull = false;
             this.txb体积密度_体积6.ZrIsReadOnly = false;
             this.txb体积密度_体积6.ZrShowLabelName = null;
-            this.txb体积密度_体积6.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度_体积6.ZrShowMode = 0;
             this.txb体积密度_体积6.ZrTable = "T_CHK_Brick";
             this.txb体积密度_体积6.ZrVerify = "";
             // 
@@ -367,7 +367,7 @@ namespace CHK_Brick
             this.txb体积密度_高平均值6.Size = new System.Drawing.Size(100, 21);
             this.txb体积密度_高平均值6.TabIndex = 97;
             this.txb体积密度_高平均值6.ZrDescription = "体积密度_高平均值6";
-            this.txb体积密度_高平均值6.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度_高平均值6.ZrEnumType = -1;
             this.txb体积密度_高平均值6.ZrExplain = null;
             this.txb体积密度_高平均值6.ZrField = "体积密度_高平均值6";
             this.txb体积密度_高平均值6.ZrFieldLength = 10;
@@ -375,7 +375,7 @@ namespace CHK_Brick
             this.txb体积密度_高平均值6.ZrIsNotNull = false;
             this.txb体积密度_高平均值6.ZrIsReadOnly = false;
             this.txb体积密度_高平均值6.ZrShowLabelName = null;
-            this.txb体积密度_高平均值6.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度_高平均值6.ZrShowMode = 0;
             this.txb体积密度_高平均值6.ZrTable = "T_CHK_Brick";
             this.txb体积密度_高平均值6.ZrVerify = "";
             // 
@@ -387,7 +387,7 @@ namespace CHK_Brick
             this.txb体积密度_高2_6.Size = new System.Drawing.Size(100, 21);
             this.txb体积密度_高2_6.TabIndex = 96;
             this.txb体积密度_高2_6.ZrDescription = "体积密度_高2_6";
-            this.txb体积密度_高2_6.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度_高2_6.ZrEnumType = -1;
             this.txb体积密度_高2_6.ZrExplain = null;
             this.txb体积密度_高2_6.ZrField = "体积密度_高2_6";
             this.txb体积密度_高2_6.ZrFieldLength = 10;
@@ -395,7 +395,7 @@ namespace CHK_Brick
             this.txb体积密度_高2_6.ZrIsNotNull = false;
             this.txb体积密度_高2_6.ZrIsReadOnly = false;
             this.txb体积密度_高2_6.ZrShowLabelName = null;
-            this.txb体积密度_高2_6.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度_高2_6.ZrShowMode = 0;
             this.txb体积密度_高2_6.ZrTable = "T_CHK_Brick";
             this.txb体积密度_高2_6.ZrVerify = "";
             // 
@@ -407,7 +407,7 @@ namespace CHK_Brick
             this.txb体积密度_高1_6.Size = new System.Drawing.Size(100, 21);
             this.txb体积密度_高1_6.TabIndex = 95;
             this.txb体积密度_高1_6.ZrDescription = "体积密度_高1_6";
-            this.txb体积密度_高1_6.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度_高1_6.ZrEnumType = -1;
             this.txb体积密度_高1_6.ZrExplain = null;
             this.txb体积密度_高1_6.ZrField = "体积密度_高1_6";
             this.txb体积密度_高1_6.ZrFieldLength = 10;
@@ -415,7 +415,7 @@ namespace CHK_Brick
             this.txb体积密度_高1_6.ZrIsNotNull = false;
             this.txb体积密度_高1_6.ZrIsReadOnly = false;
             this.txb体积密度_高1_6.ZrShowLabelName = null;
-            this.txb体积密度_高1_6.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度_高1_6.ZrShowMode = 0;
             this.txb体积密度_高1_6.ZrTable = "T_CHK_Brick";
             this.txb体积密度_高1_6.ZrVerify = "";
             // 
@@ -427,7 +427,7 @@ namespace CHK_Brick
             this.txb体积密度_宽平均值6.Size = new System.Drawing.Size(100, 21);
             this.txb体积密度_宽平均值6.TabIndex = 94;
             this.txb体积密度_宽平均值6.ZrDescription = "体积密度_宽平均值6";
-            this.txb体积密度_宽平均值6.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度_宽平均值6.ZrEnumType = -1;
             this.txb体积密度_宽平均值6.ZrExplain = null;
             this.txb体积密度_宽平均值6.ZrField = "体积密度_宽平均值6";
             this.txb体积密度_宽平均值6.ZrFieldLength = 10;
@@ -435,7 +435,7 @@ namespace CHK_Brick
             this.txb体积密度_宽平均值6.ZrIsNotNull = false;
             this.txb体积密度_宽平均值6.ZrIsReadOnly = false;
             this.txb体积密度_宽平均值6.ZrShowLabelName = null;
-            this.txb体积密度_宽平均值6.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度_宽平均值6.ZrShowMode = 0;
             this.txb体积密度_宽平均值6.ZrTable = "T_CHK_Brick";
             this.txb体积密度_宽平均值6.ZrVerify = "";
             // 
@@ -447,7 +447,7 @@ namespace CHK_Brick
             this.txb体积密度_宽2_6.Size = new System.Drawing.Size(100, 21);
             this.txb体积密度_宽2_6.TabIndex = 93;
             this.txb体积密度_宽2_6.ZrDescription = "体积密度_宽2_6";
-            this.txb体积密度_宽2_6.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度_宽2_6.ZrEnumType = -1;
             this.txb体积密度_宽2_6.ZrExplain = null;
             this.txb体积密度_宽2_6.ZrField = "体积密度_宽2_6";
             this.txb体积密度_宽2_6.ZrFieldLength = 10;
@@ -455,7 +455,7 @@ namespace CHK_Brick
             this.txb体积密度_宽2_6.ZrIsNotNull = false;
             this.txb体积密度_宽2_6.ZrIsReadOnly = false;
             this.txb体积密度_宽2_6.ZrShowLabelName = null;
-            this.txb体积密度_宽2_6.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度_宽2_6.ZrShowMode = 0;
             this.txb体积密度_宽2_6.ZrTable = "T_CHK_Brick";
             this.txb体积密度_宽2_6.ZrVerify = "";
             // 
@@ -467,7 +467,7 @@ namespace CHK_Brick
             this.txb体积密度_宽1_6.Size = new System.Drawing.Size(100, 21);
             this.txb体积密度_宽1_6.TabIndex = 92;
             this.txb体积密度_宽1_6.ZrDescription = "体积密度_宽1_6";
-            this.txb体积密度_宽1_6.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度_宽1_6.ZrEnumType = -1;
             this.txb体积密度_宽1_6.ZrExplain = null;
             this.txb体积密度_宽1_6.ZrField = "体积密度_宽1_6";
             this.txb体积密度_宽1_6.ZrFieldLength = 10;
@@ -475,7 +475,7 @@ namespace CHK_Brick
             this.txb体积密度_宽1_6.ZrIsNotNull = false;
             this.txb体积密度_宽1_6.ZrIsReadOnly = false;
             this.txb体积密度_宽1_6.ZrShowLabelName = null;
-            this.txb体积密度_宽1_6.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度_宽1_6.ZrShowMode = 0;
             this.txb体积密度_宽1_6.ZrTable = "T_CHK_Brick";
             this.txb体积密度_宽1_6.ZrVerify = "";
             // 
@@ -487,7 +487,7 @@ namespace CHK_Brick
             this.txb体积密度_长平均值6.Size = new System.Drawing.Size(100, 21);
             this.txb体积密度_长平均值6.TabIndex = 91;
             this.txb体积密度_长平均值6.ZrDescription = "体积密度_长平均值6";
-            this.txb体积密度_长平均值6.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度_长平均值6.ZrEnumType = -1;
             this.txb体积密度_长平均值6.ZrExplain = null;
             this.txb体积密度_长平均值6.ZrField = "体积密度_长平均值6";
             this.txb体积密度_长平均值6.ZrFieldLength = 10;
@@ -495,7 +495,7 @@ namespace CHK_Brick
             this.txb体积密度_长平均值6.ZrIsNotNull = false;
             this.txb体积密度_长平均值6.ZrIsReadOnly = false;
             this.txb体积密度_长平均值6.ZrShowLabelName = null;
-            this.txb体积密度_长平均值6.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度_长平均值6.ZrShowMode = 0;
             this.txb体积密度_长平均值6.ZrTable = "T_CHK_Brick";
             this.txb体积密度_长平均值6.ZrVerify = "";
             // 
@@ -507,7 +507,7 @@ namespace CHK_Brick
             this.txb体积密度_长2_6.Size = new System.Drawing.Size(100, 21);
             this.txb体积密度_长2_6.TabIndex = 90;
             this.txb体积密度_长2_6.ZrDescription = "体积密度_长2_6";
-            this.txb体积密度_长2_6.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度_长2_6.ZrEnumType = -1;
             this.txb体积密度_长2_6.ZrExplain = null;
             this.txb体积密度_长2_6.ZrField = "体积密度_长2_6";
             this.txb体积密度_长2_6.ZrFieldLength = 10;
@@ -515,7 +515,7 @@ namespace CHK_Brick
             this.txb体积密度_长2_6.ZrIsNotNull = false;
             this.txb体积密度_长2_6.ZrIsReadOnly = false;
             this.txb体积密度_长2_6.ZrShowLabelName = null;
-            this.txb体积密度_长2_6.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度_长2_6.ZrShowMode = 0;
             this.txb体积密度_长2_6.ZrTable = "T_CHK_Brick";
             this.txb体积密度_长2_6.ZrVerify = "";
             // 
@@ -552,7 +552,7 @@ namespace CHK_Brick
             this.cmb体积密度_试件数量.TabIndex = 2;
             this.cmb体积密度_试件数量.Text = "3";
             this.cmb体积密度_试件数量.ZrDescription = "体积密度_试件数量";
-            this.cmb体积密度_试件数量.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.cmb体积密度_试件数量.ZrEnumType = -1;
             this.cmb体积密度_试件数量.ZrExplain = null;
             this.cmb体积密度_试件数量.ZrField = "体积密度_试件数量";
             this.cmb体积密度_试件数量.ZrFieldLength = 10;
@@ -580,7 +580,7 @@ namespace CHK_Brick
             this.cmb体积密度_指标要求.Size = new System.Drawing.Size(100, 20);
             this.cmb体积密度_指标要求.TabIndex = 4;
             this.cmb体积密度_指标要求.ZrDescription = "体积密度_指标要求";
-            this.cmb体积密度_指标要求.ZrEnumType = ZrControl.ZrEnumType.Enum;
+            this.cmb体积密度_指标要求.ZrEnumType = 1;
             this.cmb体积密度_指标要求.ZrExplain = null;
             this.cmb体积密度_指标要求.ZrField = "体积密度_指标要求";
             this.cmb体积密度_指标要求.ZrFieldLength = 40;
@@ -762,7 +762,7 @@ namespace CHK_Brick
             this.txb体积密度_长1_1.Size = new System.Drawing.Size(100, 21);
             this.txb体积密度_长1_1.TabIndex = 23;
             this.txb体积密度_长1_1.ZrDescription = "体积密度_长1_1";
-            this.txb体积密度_长1_1.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度_长1_1.ZrEnumType = -1;
             this.txb体积密度_长1_1.ZrExplain = null;
             this.txb体积密度_长1_1.ZrField = "体积密度_长1_1";
             this.txb体积密度_长1_1.ZrFieldLength = 10;
@@ -770,7 +770,7 @@ namespace CHK_Brick
             this.txb体积密度_长1_1.ZrIsNotNull = false;
             this.txb体积密度_长1_1.ZrIsReadOnly = false;
             this.txb体积密度_长1_1.ZrShowLabelName = null;
-            this.txb体积密度_长1_1.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度_长1_1.ZrShowMode = 0;
             this.txb体积密度_长1_1.ZrTable = "T_CHK_Brick";
             this.txb体积密度_长1_1.ZrVerify = "";
             // 
@@ -782,7 +782,7 @@ namespace CHK_Brick
             this.txb体积密度_长2_1.Size = new System.Drawing.Size(100, 21);
             this.txb体积密度_长2_1.TabIndex = 24;
             this.txb体积密度_长2_1.ZrDescription = "体积密度_长2_1";
-            this.txb体积密度_长2_1.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度_长2_1.ZrEnumType = -1;
             this.txb体积密度_长2_1.ZrExplain = null;
             this.txb体积密度_长2_1.ZrField = "体积密度_长2_1";
             this.txb体积密度_长2_1.ZrFieldLength = 10;
@@ -790,7 +790,7 @@ namespace CHK_Brick
             this.txb体积密度_长2_1.ZrIsNotNull = false;
             this.txb体积密度_长2_1.ZrIsReadOnly = false;
             this.txb体积密度_长2_1.ZrShowLabelName = null;
-            this.txb体积密度_长2_1.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度_长2_1.ZrShowMode = 0;
             this.txb体积密度_长2_1.ZrTable = "T_CHK_Brick";
             this.txb体积密度_长2_1.ZrVerify = "";
             // 
@@ -802,7 +802,7 @@ namespace CHK_Brick
             this.txb体积密度_长平均值1.Size = new System.Drawing.Size(100, 21);
             this.txb体积密度_长平均值1.TabIndex = 25;
             this.txb体积密度_长平均值1.ZrDescription = "体积密度_长平均值1";
-            this.txb体积密度_长平均值1.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度_长平均值1.ZrEnumType = -1;
             this.txb体积密度_长平均值1.ZrExplain = null;
             this.txb体积密度_长平均值1.ZrField = "体积密度_长平均值1";
             this.txb体积密度_长平均值1.ZrFieldLength = 10;
@@ -810,7 +810,7 @@ namespace CHK_Brick
             this.txb体积密度_长平均值1.ZrIsNotNull = false;
             this.txb体积密度_长平均值1.ZrIsReadOnly = false;
             this.txb体积密度_长平均值1.ZrShowLabelName = null;
-            this.txb体积密度_长平均值1.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度_长平均值1.ZrShowMode = 0;
             this.txb体积密度_长平均值1.ZrTable = "T_CHK_Brick";
             this.txb体积密度_长平均值1.ZrVerify = "";
             // 
@@ -822,7 +822,7 @@ namespace CHK_Brick
             this.txb体积密度_宽1_1.Size = new System.Drawing.Size(100, 21);
             this.txb体积密度_宽1_1.TabIndex = 26;
             this.txb体积密度_宽1_1.ZrDescription = "体积密度_宽1_1";
-            this.txb体积密度_宽1_1.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度_宽1_1.ZrEnumType = -1;
             this.txb体积密度_宽1_1.ZrExplain = null;
             this.txb体积密度_宽1_1.ZrField = "体积密度_宽1_1";
             this.txb体积密度_宽1_1.ZrFieldLength = 10;
@@ -830,7 +830,7 @@ namespace CHK_Brick
             this.txb体积密度_宽1_1.ZrIsNotNull = false;
             this.txb体积密度_宽1_1.ZrIsReadOnly = false;
             this.txb体积密度_宽1_1.ZrShowLabelName = null;
-            this.txb体积密度_宽1_1.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度_宽1_1.ZrShowMode = 0;
             this.txb体积密度_宽1_1.ZrTable = "T_CHK_Brick";
             this.txb体积密度_宽1_1.ZrVerify = "";
             // 
@@ -842,7 +842,7 @@ namespace CHK_Brick
             this.txb体积密度_宽2_1.Size = new System.Drawing.Size(100, 21);
             this.txb体积密度_宽2_1.TabIndex = 27;
             this.txb体积密度_宽2_1.ZrDescription = "体积密度_宽2_1";
-            this.txb体积密度_宽2_1.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度_宽2_1.ZrEnumType = -1;
             this.txb体积密度_宽2_1.ZrExplain = null;
             this.txb体积密度_宽2_1.ZrField = "体积密度_宽2_1";
             this.txb体积密度_宽2_1.ZrFieldLength = 10;
@@ -850,7 +850,7 @@ namespace CHK_Brick
             this.txb体积密度_宽2_1.ZrIsNotNull = false;
             this.txb体积密度_宽2_1.ZrIsReadOnly = false;
             this.txb体积密度_宽2_1.ZrShowLabelName = null;
-            this.txb体积密度_宽2_1.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度_宽2_1.ZrShowMode = 0;
             this.txb体积密度_宽2_1.ZrTable = "T_CHK_Brick";
             this.txb体积密度_宽2_1.ZrVerify = "";
             // 
@@ -862,7 +862,7 @@ namespace CHK_Brick
             this.txb体积密度_宽平均值1.Size = new System.Drawing.Size(100, 21);
             this.txb体积密度_宽平均值1.TabIndex = 28;
             this.txb体积密度_宽平均值1.ZrDescription = "体积密度_宽平均值1";
-            this.txb体积密度_宽平均值1.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度_宽平均值1.ZrEnumType = -1;
             this.txb体积密度_宽平均值1.ZrExplain = null;
             this.txb体积密度_宽平均值1.ZrField = "体积密度_宽平均值1";
             this.txb体积密度_宽平均值1.ZrFieldLength = 10;
@@ -870,7 +870,7 @@ namespace CHK_Brick
             this.txb体积密度_宽平均值1.ZrIsNotNull = false;
             this.txb体积密度_宽平均值1.ZrIsReadOnly = false;
             this.txb体积密度_宽平均值1.ZrShowLabelName = null;
-            this.txb体积密度_宽平均值1.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度_宽平均值1.ZrShowMode = 0;
             this.txb体积密度_宽平均值1.ZrTable = "T_CHK_Brick";
             this.txb体积密度_宽平均值1.ZrVerify = "";
             // 
@@ -882,7 +882,7 @@ namespace CHK_Brick
             this.txb体积密度_高1_1.Size = new System.Drawing.Size(100, 21);
             this.txb体积密度_高1_1.TabIndex = 29;
             this.txb体积密度_高1_1.ZrDescription = "体积密度_高1_1";
-            this.txb体积密度_高1_1.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度_高1_1.ZrEnumType = -1;
             this.txb体积密度_高1_1.ZrExplain = null;
             this.txb体积密度_高1_1.ZrField = "体积密度_高1_1";
             this.txb体积密度_高1_1.ZrFieldLength = 10;
@@ -890,7 +890,7 @@ namespace CHK_Brick
             this.txb体积密度_高1_1.ZrIsNotNull = false;
             this.txb体积密度_高1_1.ZrIsReadOnly = false;
             this.txb体积密度_高1_1.ZrShowLabelName = null;
-            this.txb体积密度_高1_1.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度_高1_1.ZrShowMode = 0;
             this.txb体积密度_高1_1.ZrTable = "T_CHK_Brick";
             this.txb体积密度_高1_1.ZrVerify = "";
             // 
@@ -902,7 +902,7 @@ namespace CHK_Brick
             this.txb体积密度_高2_1.Size = new System.Drawing.Size(100, 21);
             this.txb体积密度_高2_1.TabIndex = 30;
             this.txb体积密度_高2_1.ZrDescription = "体积密度_高2_1";
-            this.txb体积密度_高2_1.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度_高2_1.ZrEnumType = -1;
             this.txb体积密度_高2_1.ZrExplain = null;
             this.txb体积密度_高2_1.ZrField = "体积密度_高2_1";
             this.txb体积密度_高2_1.ZrFieldLength = 10;
@@ -910,7 +910,7 @@ namespace CHK_Brick
             this.txb体积密度_高2_1.ZrIsNotNull = false;
             this.txb体积密度_高2_1.ZrIsReadOnly = false;
             this.txb体积密度_高2_1.ZrShowLabelName = null;
-            this.txb体积密度_高2_1.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度_高2_1.ZrShowMode = 0;
             this.txb体积密度_高2_1.ZrTable = "T_CHK_Brick";
             this.txb体积密度_高2_1.ZrVerify = "";
             // 
@@ -922,7 +922,7 @@ namespace CHK_Brick
             this.txb体积密度_高平均值1.Size = new System.Drawing.Size(100, 21);
             this.txb体积密度_高平均值1.TabIndex = 31;
             this.txb体积密度_高平均值1.ZrDescription = "体积密度_高平均值1";
-            this.txb体积密度_高平均值1.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度_高平均值1.ZrEnumType = -1;
             this.txb体积密度_高平均值1.ZrExplain = null;
             this.txb体积密度_高平均值1.ZrField = "体积密度_高平均值1";
             this.txb体积密度_高平均值1.ZrFieldLength = 10;
@@ -930,7 +930,7 @@ namespace CHK_Brick
             this.txb体积密度_高平均值1.ZrIsNotNull = false;
             this.txb体积密度_高平均值1.ZrIsReadOnly = false;
             this.txb体积密度_高平均值1.ZrShowLabelName = null;
-            this.txb体积密度_高平均值1.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度_高平均值1.ZrShowMode = 0;
             this.txb体积密度_高平均值1.ZrTable = "T_CHK_Brick";
             this.txb体积密度_高平均值1.ZrVerify = "";
             // 
@@ -942,7 +942,7 @@ namespace CHK_Brick
             this.txb体积密度_体积1.Size = new System.Drawing.Size(100, 21);
             this.txb体积密度_体积1.TabIndex = 32;
             this.txb体积密度_体积1.ZrDescription = "体积密度_体积1";
-            this.txb体积密度_体积1.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度_体积1.ZrEnumType = -1;
             this.txb体积密度_体积1.ZrExplain = null;
             this.txb体积密度_体积1.ZrField = "体积密度_体积1";
             this.txb体积密度_体积1.ZrFieldLength = 10;
@@ -950,7 +950,7 @@ namespace CHK_Brick
             this.txb体积密度_体积1.ZrIsNotNull = false;
             this.txb体积密度_体积1.ZrIsReadOnly = false;
             this.txb体积密度_体积1.ZrShowLabelName = null;
-            this.txb体积密度_体积1.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度_体积1.ZrShowMode = 0;
             this.txb体积密度_体积1.ZrTable = "T_CHK_Brick";
             this.txb体积密度_体积1.ZrVerify = "";
             // 
@@ -962,7 +962,7 @@ namespace CHK_Brick
             this.txb体积密度_质量1.Size = new System.Drawing.Size(100, 21);
             this.txb体积密度_质量1.TabIndex = 33;
             this.txb体积密度_质量1.ZrDescription = "体积密度_质量1";
-            this.txb体积密度_质量1.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度_质量1.ZrEnumType = -1;
             this.txb体积密度_质量1.ZrExplain = null;
             this.txb体积密度_质量1.ZrField = "体积密度_质量1";
             this.txb体积密度_质量1.ZrFieldLength = 10;
@@ -970,7 +970,7 @@ namespace CHK_Brick
             this.txb体积密度_质量1.ZrIsNotNull = false;
             this.txb体积密度_质量1.ZrIsReadOnly = false;
             this.txb体积密度_质量1.ZrShowLabelName = null;
-            this.txb体积密度_质量1.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度_质量1.ZrShowMode = 0;
             this.txb体积密度_质量1.ZrTable = "T_CHK_Brick";
             this.txb体积密度_质量1.ZrVerify = "";
             // 
@@ -982,7 +982,7 @@ namespace CHK_Brick
             this.txb体积密度1.Size = new System.Drawing.Size(100, 21);
             this.txb体积密度1.TabIndex = 34;
             this.txb体积密度1.ZrDescription = "体积密度1";
-            this.txb体积密度1.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度1.ZrEnumType = -1;
             this.txb体积密度1.ZrExplain = null;
             this.txb体积密度1.ZrField = "体积密度1";
             this.txb体积密度1.ZrFieldLength = 10;
@@ -990,7 +990,7 @@ namespace CHK_Brick
             this.txb体积密度1.ZrIsNotNull = false;
             this.txb体积密度1.ZrIsReadOnly = false;
             this.txb体积密度1.ZrShowLabelName = null;
-            this.txb体积密度1.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度1.ZrShowMode = 0;
             this.txb体积密度1.ZrTable = "T_CHK_Brick";
             this.txb体积密度1.ZrVerify = "";
             // 
@@ -1002,7 +1002,7 @@ namespace CHK_Brick
             this.txb体积密度平均值.Size = new System.Drawing.Size(100, 21);
             this.txb体积密度平均值.TabIndex = 35;
             this.txb体积密度平均值.ZrDescription = "体积密度平均值";
-            this.txb体积密度平均值.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度平均值.ZrEnumType = -1;
             this.txb体积密度平均值.ZrExplain = null;
             this.txb体积密度平均值.ZrField = "体积密度平均值";
             this.txb体积密度平均值.ZrFieldLength = 10;
@@ -1010,7 +1010,7 @@ namespace CHK_Brick
             this.txb体积密度平均值.ZrIsNotNull = false;
             this.txb体积密度平均值.ZrIsReadOnly = false;
             this.txb体积密度平均值.ZrShowLabelName = null;
-            this.txb体积密度平均值.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度平均值.ZrShowMode = 0;
             this.txb体积密度平均值.ZrTable = "T_CHK_Brick";
             this.txb体积密度平均值.ZrVerify = "";
             // 
@@ -1032,7 +1032,7 @@ namespace CHK_Brick
             this.txb体积密度_长1_2.Size = new System.Drawing.Size(100, 21);
             this.txb体积密度_长1_2.TabIndex = 37;
             this.txb体积密度_长1_2.ZrDescription = "体积密度_长1_2";
-            this.txb体积密度_长1_2.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度_长1_2.ZrEnumType = -1;
             this.txb体积密度_长1_2.ZrExplain = null;
             this.txb体积密度_长1_2.ZrField = "体积密度_长1_2";
             this.txb体积密度_长1_2.ZrFieldLength = 10;
@@ -1040,7 +1040,7 @@ namespace CHK_Brick
             this.txb体积密度_长1_2.ZrIsNotNull = false;
             this.txb体积密度_长1_2.ZrIsReadOnly = false;
             this.txb体积密度_长1_2.ZrShowLabelName = null;
-            this.txb体积密度_长1_2.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度_长1_2.ZrShowMode = 0;
             this.txb体积密度_长1_2.ZrTable = "T_CHK_Brick";
             this.txb体积密度_长1_2.ZrVerify = "";
             // 
@@ -1052,7 +1052,7 @@ namespace CHK_Brick
             this.txb体积密度_长2_2.Size = new System.Drawing.Size(100, 21);
             this.txb体积密度_长2_2.TabIndex = 38;
             this.txb体积密度_长2_2.ZrDescription = "体积密度_长2_2";
-            this.txb体积密度_长2_2.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度_长2_2.ZrEnumType = -1;
             this.txb体积密度_长2_2.ZrExplain = null;
             this.txb体积密度_长2_2.ZrField = "体积密度_长2_2";
             this.txb体积密度_长2_2.ZrFieldLength = 10;
@@ -1060,7 +1060,7 @@ namespace CHK_Brick
             this.txb体积密度_长2_2.ZrIsNotNull = false;
             this.txb体积密度_长2_2.ZrIsReadOnly = false;
             this.txb体积密度_长2_2.ZrShowLabelName = null;
-            this.txb体积密度_长2_2.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度_长2_2.ZrShowMode = 0;
             this.txb体积密度_长2_2.ZrTable = "T_CHK_Brick";
             this.txb体积密度_长2_2.ZrVerify = "";
             // 
@@ -1072,7 +1072,7 @@ namespace CHK_Brick
             this.txb体积密度_长平均值2.Size = new System.Drawing.Size(100, 21);
             this.txb体积密度_长平均值2.TabIndex = 39;
             this.txb体积密度_长平均值2.ZrDescription = "体积密度_长平均值2";
-            this.txb体积密度_长平均值2.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度_长平均值2.ZrEnumType = -1;
             this.txb体积密度_长平均值2.ZrExplain = null;
             this.txb体积密度_长平均值2.ZrField = "体积密度_长平均值2";
             this.txb体积密度_长平均值2.ZrFieldLength = 10;
@@ -1080,7 +1080,7 @@ namespace CHK_Brick
             this.txb体积密度_长平均值2.ZrIsNotNull = false;
             this.txb体积密度_长平均值2.ZrIsReadOnly = false;
             this.txb体积密度_长平均值2.ZrShowLabelName = null;
-            this.txb体积密度_长平均值2.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度_长平均值2.ZrShowMode = 0;
             this.txb体积密度_长平均值2.ZrTable = "T_CHK_Brick";
             this.txb体积密度_长平均值2.ZrVerify = "";
             // 
@@ -1092,7 +1092,7 @@ namespace CHK_Brick
             this.txb体积密度_宽1_2.Size = new System.Drawing.Size(100, 21);
             this.txb体积密度_宽1_2.TabIndex = 40;
             this.txb体积密度_宽1_2.ZrDescription = "体积密度_宽1_2";
-            this.txb体积密度_宽1_2.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度_宽1_2.ZrEnumType = -1;
             this.txb体积密度_宽1_2.ZrExplain = null;
             this.txb体积密度_宽1_2.ZrField = "体积密度_宽1_2";
             this.txb体积密度_宽1_2.ZrFieldLength = 10;
@@ -1100,7 +1100,7 @@ namespace CHK_Brick
             this.txb体积密度_宽1_2.ZrIsNotNull = false;
             this.txb体积密度_宽1_2.ZrIsReadOnly = false;
             this.txb体积密度_宽1_2.ZrShowLabelName = null;
-            this.txb体积密度_宽1_2.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度_宽1_2.ZrShowMode = 0;
             this.txb体积密度_宽1_2.ZrTable = "T_CHK_Brick";
             this.txb体积密度_宽1_2.ZrVerify = "";
             // 
@@ -1112,7 +1112,7 @@ namespace CHK_Brick
             this.txb体积密度_宽2_2.Size = new System.Drawing.Size(100, 21);
             this.txb体积密度_宽2_2.TabIndex = 41;
             this.txb体积密度_宽2_2.ZrDescription = "体积密度_宽2_2";
-            this.txb体积密度_宽2_2.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb体积密度_宽2_2.ZrEnumType = -1;
             this.txb体积密度_宽2_2.ZrExplain = null;
             this.txb体积密度_宽2_2.ZrField = "体积密度_宽2_2";
             this.txb体积密度_宽2_2.ZrFieldLength = 10;
@@ -1120,7 +1120,7 @@ namespace CHK_Brick
             this.txb体积密度_宽2_2.ZrIsNotNull = false;
             this.txb体积密度_宽2_2.ZrIsReadOnly = false;
             this.txb体积密度_宽2_2.ZrShowLabelName = null;
-            this.txb体积密度_宽2_2.ZrShowMode = ZrControl.ZrLabelMode.InControl;
+            this.txb体积密度_宽2_2.ZrShowMode = 0;
         }
     }
 }

@@ -17,7 +17,7 @@ namespace CHK_Brick
             private void InitializeComponentPart22()
             {
                 this.txb尺寸_高度值49.ZrShowLabelName = null;
-                this.txb尺寸_高度值49.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_高度值49.ZrShowMode = 0;
                 this.txb尺寸_高度值49.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_高度值49.ZrVerify = "";
                 // 
@@ -29,7 +29,7 @@ namespace CHK_Brick
                 this.txb尺寸_高度2_49.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_高度2_49.TabIndex = 501;
                 this.txb尺寸_高度2_49.ZrDescription = "尺寸_高度2_49";
-                this.txb尺寸_高度2_49.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_高度2_49.ZrEnumType = -1;
                 this.txb尺寸_高度2_49.ZrExplain = null;
                 this.txb尺寸_高度2_49.ZrField = "尺寸_高度2_49";
                 this.txb尺寸_高度2_49.ZrFieldLength = 10;
@@ -37,7 +37,7 @@ namespace CHK_Brick
                 this.txb尺寸_高度2_49.ZrIsNotNull = false;
                 this.txb尺寸_高度2_49.ZrIsReadOnly = false;
                 this.txb尺寸_高度2_49.ZrShowLabelName = null;
-                this.txb尺寸_高度2_49.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_高度2_49.ZrShowMode = 0;
                 this.txb尺寸_高度2_49.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_高度2_49.ZrVerify = "";
                 // 
@@ -49,7 +49,7 @@ namespace CHK_Brick
                 this.txb尺寸_高度1_49.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_高度1_49.TabIndex = 500;
                 this.txb尺寸_高度1_49.ZrDescription = "尺寸_高度1_49";
-                this.txb尺寸_高度1_49.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_高度1_49.ZrEnumType = -1;
                 this.txb尺寸_高度1_49.ZrExplain = null;
                 this.txb尺寸_高度1_49.ZrField = "尺寸_高度1_49";
                 this.txb尺寸_高度1_49.ZrFieldLength = 10;
@@ -57,7 +57,7 @@ namespace CHK_Brick
                 this.txb尺寸_高度1_49.ZrIsNotNull = false;
                 this.txb尺寸_高度1_49.ZrIsReadOnly = false;
                 this.txb尺寸_高度1_49.ZrShowLabelName = null;
-                this.txb尺寸_高度1_49.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_高度1_49.ZrShowMode = 0;
                 this.txb尺寸_高度1_49.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_高度1_49.ZrVerify = "";
                 // 
@@ -69,7 +69,7 @@ namespace CHK_Brick
                 this.txb尺寸_宽度值49.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_宽度值49.TabIndex = 499;
                 this.txb尺寸_宽度值49.ZrDescription = "尺寸_宽度值49";
-                this.txb尺寸_宽度值49.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_宽度值49.ZrEnumType = -1;
                 this.txb尺寸_宽度值49.ZrExplain = null;
                 this.txb尺寸_宽度值49.ZrField = "尺寸_宽度值49";
                 this.txb尺寸_宽度值49.ZrFieldLength = 10;
@@ -77,7 +77,7 @@ namespace CHK_Brick
                 this.txb尺寸_宽度值49.ZrIsNotNull = false;
                 this.txb尺寸_宽度值49.ZrIsReadOnly = false;
                 this.txb尺寸_宽度值49.ZrShowLabelName = null;
-                this.txb尺寸_宽度值49.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_宽度值49.ZrShowMode = 0;
                 this.txb尺寸_宽度值49.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_宽度值49.ZrVerify = "";
                 // 
@@ -89,7 +89,7 @@ namespace CHK_Brick
                 this.txb尺寸_宽度2_49.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_宽度2_49.TabIndex = 498;
                 this.txb尺寸_宽度2_49.ZrDescription = "尺寸_宽度2_49";
-                this.txb尺寸_宽度2_49.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_宽度2_49.ZrEnumType = -1;
                 this.txb尺寸_宽度2_49.ZrExplain = null;
                 this.txb尺寸_宽度2_49.ZrField = "尺寸_宽度2_49";
                 this.txb尺寸_宽度2_49.ZrFieldLength = 10;
@@ -97,7 +97,7 @@ namespace CHK_Brick
                 this.txb尺寸_宽度2_49.ZrIsNotNull = false;
                 this.txb尺寸_宽度2_49.ZrIsReadOnly = false;
                 this.txb尺寸_宽度2_49.ZrShowLabelName = null;
-                this.txb尺寸_宽度2_49.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_宽度2_49.ZrShowMode = 0;
                 this.txb尺寸_宽度2_49.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_宽度2_49.ZrVerify = "";
                 // 
@@ -109,7 +109,7 @@ namespace CHK_Brick
                 this.txb尺寸_宽度1_49.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_宽度1_49.TabIndex = 497;
                 this.txb尺寸_宽度1_49.ZrDescription = "尺寸_宽度1_49";
-                this.txb尺寸_宽度1_49.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_宽度1_49.ZrEnumType = -1;
                 this.txb尺寸_宽度1_49.ZrExplain = null;
                 this.txb尺寸_宽度1_49.ZrField = "尺寸_宽度1_49";
                 this.txb尺寸_宽度1_49.ZrFieldLength = 10;
@@ -117,7 +117,7 @@ namespace CHK_Brick
                 this.txb尺寸_宽度1_49.ZrIsNotNull = false;
                 this.txb尺寸_宽度1_49.ZrIsReadOnly = false;
                 this.txb尺寸_宽度1_49.ZrShowLabelName = null;
-                this.txb尺寸_宽度1_49.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_宽度1_49.ZrShowMode = 0;
                 this.txb尺寸_宽度1_49.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_宽度1_49.ZrVerify = "";
                 // 
@@ -129,7 +129,7 @@ namespace CHK_Brick
                 this.txb尺寸_长度值49.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_长度值49.TabIndex = 496;
                 this.txb尺寸_长度值49.ZrDescription = "尺寸_长度值49";
-                this.txb尺寸_长度值49.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_长度值49.ZrEnumType = -1;
                 this.txb尺寸_长度值49.ZrExplain = null;
                 this.txb尺寸_长度值49.ZrField = "尺寸_长度值49";
                 this.txb尺寸_长度值49.ZrFieldLength = 10;
@@ -137,7 +137,7 @@ namespace CHK_Brick
                 this.txb尺寸_长度值49.ZrIsNotNull = false;
                 this.txb尺寸_长度值49.ZrIsReadOnly = false;
                 this.txb尺寸_长度值49.ZrShowLabelName = null;
-                this.txb尺寸_长度值49.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_长度值49.ZrShowMode = 0;
                 this.txb尺寸_长度值49.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_长度值49.ZrVerify = "";
                 // 
@@ -149,7 +149,7 @@ namespace CHK_Brick
                 this.txb尺寸_长度2_49.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_长度2_49.TabIndex = 495;
                 this.txb尺寸_长度2_49.ZrDescription = "尺寸_长度2_49";
-                this.txb尺寸_长度2_49.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_长度2_49.ZrEnumType = -1;
                 this.txb尺寸_长度2_49.ZrExplain = null;
                 this.txb尺寸_长度2_49.ZrField = "尺寸_长度2_49";
                 this.txb尺寸_长度2_49.ZrFieldLength = 10;
@@ -157,7 +157,7 @@ namespace CHK_Brick
                 this.txb尺寸_长度2_49.ZrIsNotNull = false;
                 this.txb尺寸_长度2_49.ZrIsReadOnly = false;
                 this.txb尺寸_长度2_49.ZrShowLabelName = null;
-                this.txb尺寸_长度2_49.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_长度2_49.ZrShowMode = 0;
                 this.txb尺寸_长度2_49.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_长度2_49.ZrVerify = "";
                 // 
@@ -169,7 +169,7 @@ namespace CHK_Brick
                 this.txb尺寸_长度1_49.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_长度1_49.TabIndex = 494;
                 this.txb尺寸_长度1_49.ZrDescription = "尺寸_长度1_49";
-                this.txb尺寸_长度1_49.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_长度1_49.ZrEnumType = -1;
                 this.txb尺寸_长度1_49.ZrExplain = null;
                 this.txb尺寸_长度1_49.ZrField = "尺寸_长度1_49";
                 this.txb尺寸_长度1_49.ZrFieldLength = 10;
@@ -177,7 +177,7 @@ namespace CHK_Brick
                 this.txb尺寸_长度1_49.ZrIsNotNull = false;
                 this.txb尺寸_长度1_49.ZrIsReadOnly = false;
                 this.txb尺寸_长度1_49.ZrShowLabelName = null;
-                this.txb尺寸_长度1_49.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_长度1_49.ZrShowMode = 0;
                 this.txb尺寸_长度1_49.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_长度1_49.ZrVerify = "";
                 // 
@@ -199,7 +199,7 @@ namespace CHK_Brick
                 this.txb尺寸_高度值48.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_高度值48.TabIndex = 492;
                 this.txb尺寸_高度值48.ZrDescription = "尺寸_高度值48";
-                this.txb尺寸_高度值48.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_高度值48.ZrEnumType = -1;
                 this.txb尺寸_高度值48.ZrExplain = null;
                 this.txb尺寸_高度值48.ZrField = "尺寸_高度值48";
                 this.txb尺寸_高度值48.ZrFieldLength = 10;
@@ -207,7 +207,7 @@ namespace CHK_Brick
                 this.txb尺寸_高度值48.ZrIsNotNull = false;
                 this.txb尺寸_高度值48.ZrIsReadOnly = false;
                 this.txb尺寸_高度值48.ZrShowLabelName = null;
-                this.txb尺寸_高度值48.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_高度值48.ZrShowMode = 0;
                 this.txb尺寸_高度值48.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_高度值48.ZrVerify = "";
                 // 
@@ -219,7 +219,7 @@ namespace CHK_Brick
                 this.txb尺寸_高度2_48.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_高度2_48.TabIndex = 491;
                 this.txb尺寸_高度2_48.ZrDescription = "尺寸_高度2_48";
-                this.txb尺寸_高度2_48.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_高度2_48.ZrEnumType = -1;
                 this.txb尺寸_高度2_48.ZrExplain = null;
                 this.txb尺寸_高度2_48.ZrField = "尺寸_高度2_48";
                 this.txb尺寸_高度2_48.ZrFieldLength = 10;
@@ -227,7 +227,7 @@ namespace CHK_Brick
                 this.txb尺寸_高度2_48.ZrIsNotNull = false;
                 this.txb尺寸_高度2_48.ZrIsReadOnly = false;
                 this.txb尺寸_高度2_48.ZrShowLabelName = null;
-                this.txb尺寸_高度2_48.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_高度2_48.ZrShowMode = 0;
                 this.txb尺寸_高度2_48.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_高度2_48.ZrVerify = "";
                 // 
@@ -239,7 +239,7 @@ namespace CHK_Brick
                 this.txb尺寸_高度1_48.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_高度1_48.TabIndex = 490;
                 this.txb尺寸_高度1_48.ZrDescription = "尺寸_高度1_48";
-                this.txb尺寸_高度1_48.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_高度1_48.ZrEnumType = -1;
                 this.txb尺寸_高度1_48.ZrExplain = null;
                 this.txb尺寸_高度1_48.ZrField = "尺寸_高度1_48";
                 this.txb尺寸_高度1_48.ZrFieldLength = 10;
@@ -247,7 +247,7 @@ namespace CHK_Brick
                 this.txb尺寸_高度1_48.ZrIsNotNull = false;
                 this.txb尺寸_高度1_48.ZrIsReadOnly = false;
                 this.txb尺寸_高度1_48.ZrShowLabelName = null;
-                this.txb尺寸_高度1_48.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_高度1_48.ZrShowMode = 0;
                 this.txb尺寸_高度1_48.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_高度1_48.ZrVerify = "";
                 // 
@@ -259,7 +259,7 @@ namespace CHK_Brick
                 this.txb尺寸_宽度值48.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_宽度值48.TabIndex = 489;
                 this.txb尺寸_宽度值48.ZrDescription = "尺寸_宽度值48";
-                this.txb尺寸_宽度值48.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_宽度值48.ZrEnumType = -1;
                 this.txb尺寸_宽度值48.ZrExplain = null;
                 this.txb尺寸_宽度值48.ZrField = "尺寸_宽度值48";
                 this.txb尺寸_宽度值48.ZrFieldLength = 10;
@@ -267,7 +267,7 @@ namespace CHK_Brick
                 this.txb尺寸_宽度值48.ZrIsNotNull = false;
                 this.txb尺寸_宽度值48.ZrIsReadOnly = false;
                 this.txb尺寸_宽度值48.ZrShowLabelName = null;
-                this.txb尺寸_宽度值48.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_宽度值48.ZrShowMode = 0;
                 this.txb尺寸_宽度值48.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_宽度值48.ZrVerify = "";
                 // 
@@ -279,7 +279,7 @@ namespace CHK_Brick
                 this.txb尺寸_宽度2_48.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_宽度2_48.TabIndex = 488;
                 this.txb尺寸_宽度2_48.ZrDescription = "尺寸_宽度2_48";
-                this.txb尺寸_宽度2_48.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_宽度2_48.ZrEnumType = -1;
                 this.txb尺寸_宽度2_48.ZrExplain = null;
                 this.txb尺寸_宽度2_48.ZrField = "尺寸_宽度2_48";
                 this.txb尺寸_宽度2_48.ZrFieldLength = 10;
@@ -287,7 +287,7 @@ namespace CHK_Brick
                 this.txb尺寸_宽度2_48.ZrIsNotNull = false;
                 this.txb尺寸_宽度2_48.ZrIsReadOnly = false;
                 this.txb尺寸_宽度2_48.ZrShowLabelName = null;
-                this.txb尺寸_宽度2_48.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_宽度2_48.ZrShowMode = 0;
                 this.txb尺寸_宽度2_48.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_宽度2_48.ZrVerify = "";
                 // 
@@ -299,7 +299,7 @@ namespace CHK_Brick
                 this.txb尺寸_宽度1_48.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_宽度1_48.TabIndex = 487;
                 this.txb尺寸_宽度1_48.ZrDescription = "尺寸_宽度1_48";
-                this.txb尺寸_宽度1_48.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_宽度1_48.ZrEnumType = -1;
                 this.txb尺寸_宽度1_48.ZrExplain = null;
                 this.txb尺寸_宽度1_48.ZrField = "尺寸_宽度1_48";
                 this.txb尺寸_宽度1_48.ZrFieldLength = 10;
@@ -307,7 +307,7 @@ namespace CHK_Brick
                 this.txb尺寸_宽度1_48.ZrIsNotNull = false;
                 this.txb尺寸_宽度1_48.ZrIsReadOnly = false;
                 this.txb尺寸_宽度1_48.ZrShowLabelName = null;
-                this.txb尺寸_宽度1_48.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_宽度1_48.ZrShowMode = 0;
                 this.txb尺寸_宽度1_48.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_宽度1_48.ZrVerify = "";
                 // 
@@ -319,7 +319,7 @@ namespace CHK_Brick
                 this.txb尺寸_长度值48.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_长度值48.TabIndex = 486;
                 this.txb尺寸_长度值48.ZrDescription = "尺寸_长度值48";
-                this.txb尺寸_长度值48.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_长度值48.ZrEnumType = -1;
                 this.txb尺寸_长度值48.ZrExplain = null;
                 this.txb尺寸_长度值48.ZrField = "尺寸_长度值48";
                 this.txb尺寸_长度值48.ZrFieldLength = 10;
@@ -327,7 +327,7 @@ namespace CHK_Brick
                 this.txb尺寸_长度值48.ZrIsNotNull = false;
                 this.txb尺寸_长度值48.ZrIsReadOnly = false;
                 this.txb尺寸_长度值48.ZrShowLabelName = null;
-                this.txb尺寸_长度值48.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_长度值48.ZrShowMode = 0;
                 this.txb尺寸_长度值48.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_长度值48.ZrVerify = "";
                 // 
@@ -339,7 +339,7 @@ namespace CHK_Brick
                 this.txb尺寸_长度2_48.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_长度2_48.TabIndex = 485;
                 this.txb尺寸_长度2_48.ZrDescription = "尺寸_长度2_48";
-                this.txb尺寸_长度2_48.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_长度2_48.ZrEnumType = -1;
                 this.txb尺寸_长度2_48.ZrExplain = null;
                 this.txb尺寸_长度2_48.ZrField = "尺寸_长度2_48";
                 this.txb尺寸_长度2_48.ZrFieldLength = 10;
@@ -347,7 +347,7 @@ namespace CHK_Brick
                 this.txb尺寸_长度2_48.ZrIsNotNull = false;
                 this.txb尺寸_长度2_48.ZrIsReadOnly = false;
                 this.txb尺寸_长度2_48.ZrShowLabelName = null;
-                this.txb尺寸_长度2_48.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_长度2_48.ZrShowMode = 0;
                 this.txb尺寸_长度2_48.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_长度2_48.ZrVerify = "";
                 // 
@@ -359,7 +359,7 @@ namespace CHK_Brick
                 this.txb尺寸_长度1_48.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_长度1_48.TabIndex = 484;
                 this.txb尺寸_长度1_48.ZrDescription = "尺寸_长度1_48";
-                this.txb尺寸_长度1_48.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_长度1_48.ZrEnumType = -1;
                 this.txb尺寸_长度1_48.ZrExplain = null;
                 this.txb尺寸_长度1_48.ZrField = "尺寸_长度1_48";
                 this.txb尺寸_长度1_48.ZrFieldLength = 10;
@@ -367,7 +367,7 @@ namespace CHK_Brick
                 this.txb尺寸_长度1_48.ZrIsNotNull = false;
                 this.txb尺寸_长度1_48.ZrIsReadOnly = false;
                 this.txb尺寸_长度1_48.ZrShowLabelName = null;
-                this.txb尺寸_长度1_48.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_长度1_48.ZrShowMode = 0;
                 this.txb尺寸_长度1_48.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_长度1_48.ZrVerify = "";
                 // 
@@ -389,7 +389,7 @@ namespace CHK_Brick
                 this.txb尺寸_高度值47.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_高度值47.TabIndex = 482;
                 this.txb尺寸_高度值47.ZrDescription = "尺寸_高度值47";
-                this.txb尺寸_高度值47.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_高度值47.ZrEnumType = -1;
                 this.txb尺寸_高度值47.ZrExplain = null;
                 this.txb尺寸_高度值47.ZrField = "尺寸_高度值47";
                 this.txb尺寸_高度值47.ZrFieldLength = 10;
@@ -397,7 +397,7 @@ namespace CHK_Brick
                 this.txb尺寸_高度值47.ZrIsNotNull = false;
                 this.txb尺寸_高度值47.ZrIsReadOnly = false;
                 this.txb尺寸_高度值47.ZrShowLabelName = null;
-                this.txb尺寸_高度值47.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_高度值47.ZrShowMode = 0;
                 this.txb尺寸_高度值47.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_高度值47.ZrVerify = "";
                 // 
@@ -409,7 +409,7 @@ namespace CHK_Brick
                 this.txb尺寸_高度2_47.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_高度2_47.TabIndex = 481;
                 this.txb尺寸_高度2_47.ZrDescription = "尺寸_高度2_47";
-                this.txb尺寸_高度2_47.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_高度2_47.ZrEnumType = -1;
                 this.txb尺寸_高度2_47.ZrExplain = null;
                 this.txb尺寸_高度2_47.ZrField = "尺寸_高度2_47";
                 this.txb尺寸_高度2_47.ZrFieldLength = 10;
@@ -417,7 +417,7 @@ namespace CHK_Brick
                 this.txb尺寸_高度2_47.ZrIsNotNull = false;
                 this.txb尺寸_高度2_47.ZrIsReadOnly = false;
                 this.txb尺寸_高度2_47.ZrShowLabelName = null;
-                this.txb尺寸_高度2_47.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_高度2_47.ZrShowMode = 0;
                 this.txb尺寸_高度2_47.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_高度2_47.ZrVerify = "";
                 // 
@@ -429,7 +429,7 @@ namespace CHK_Brick
                 this.txb尺寸_高度1_47.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_高度1_47.TabIndex = 480;
                 this.txb尺寸_高度1_47.ZrDescription = "尺寸_高度1_47";
-                this.txb尺寸_高度1_47.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_高度1_47.ZrEnumType = -1;
                 this.txb尺寸_高度1_47.ZrExplain = null;
                 this.txb尺寸_高度1_47.ZrField = "尺寸_高度1_47";
                 this.txb尺寸_高度1_47.ZrFieldLength = 10;
@@ -437,7 +437,7 @@ namespace CHK_Brick
                 this.txb尺寸_高度1_47.ZrIsNotNull = false;
                 this.txb尺寸_高度1_47.ZrIsReadOnly = false;
                 this.txb尺寸_高度1_47.ZrShowLabelName = null;
-                this.txb尺寸_高度1_47.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_高度1_47.ZrShowMode = 0;
                 this.txb尺寸_高度1_47.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_高度1_47.ZrVerify = "";
                 // 
@@ -449,7 +449,7 @@ namespace CHK_Brick
                 this.txb尺寸_宽度值47.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_宽度值47.TabIndex = 479;
                 this.txb尺寸_宽度值47.ZrDescription = "尺寸_宽度值47";
-                this.txb尺寸_宽度值47.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_宽度值47.ZrEnumType = -1;
                 this.txb尺寸_宽度值47.ZrExplain = null;
                 this.txb尺寸_宽度值47.ZrField = "尺寸_宽度值47";
                 this.txb尺寸_宽度值47.ZrFieldLength = 10;
@@ -457,7 +457,7 @@ namespace CHK_Brick
                 this.txb尺寸_宽度值47.ZrIsNotNull = false;
                 this.txb尺寸_宽度值47.ZrIsReadOnly = false;
                 this.txb尺寸_宽度值47.ZrShowLabelName = null;
-                this.txb尺寸_宽度值47.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_宽度值47.ZrShowMode = 0;
                 this.txb尺寸_宽度值47.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_宽度值47.ZrVerify = "";
                 // 
@@ -469,7 +469,7 @@ namespace CHK_Brick
                 this.txb尺寸_宽度2_47.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_宽度2_47.TabIndex = 478;
                 this.txb尺寸_宽度2_47.ZrDescription = "尺寸_宽度2_47";
-                this.txb尺寸_宽度2_47.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_宽度2_47.ZrEnumType = -1;
                 this.txb尺寸_宽度2_47.ZrExplain = null;
                 this.txb尺寸_宽度2_47.ZrField = "尺寸_宽度2_47";
                 this.txb尺寸_宽度2_47.ZrFieldLength = 10;
@@ -477,7 +477,7 @@ namespace CHK_Brick
                 this.txb尺寸_宽度2_47.ZrIsNotNull = false;
                 this.txb尺寸_宽度2_47.ZrIsReadOnly = false;
                 this.txb尺寸_宽度2_47.ZrShowLabelName = null;
-                this.txb尺寸_宽度2_47.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_宽度2_47.ZrShowMode = 0;
                 this.txb尺寸_宽度2_47.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_宽度2_47.ZrVerify = "";
                 // 
@@ -489,7 +489,7 @@ namespace CHK_Brick
                 this.txb尺寸_宽度1_47.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_宽度1_47.TabIndex = 477;
                 this.txb尺寸_宽度1_47.ZrDescription = "尺寸_宽度1_47";
-                this.txb尺寸_宽度1_47.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_宽度1_47.ZrEnumType = -1;
                 this.txb尺寸_宽度1_47.ZrExplain = null;
                 this.txb尺寸_宽度1_47.ZrField = "尺寸_宽度1_47";
                 this.txb尺寸_宽度1_47.ZrFieldLength = 10;
@@ -497,7 +497,7 @@ namespace CHK_Brick
                 this.txb尺寸_宽度1_47.ZrIsNotNull = false;
                 this.txb尺寸_宽度1_47.ZrIsReadOnly = false;
                 this.txb尺寸_宽度1_47.ZrShowLabelName = null;
-                this.txb尺寸_宽度1_47.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_宽度1_47.ZrShowMode = 0;
                 this.txb尺寸_宽度1_47.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_宽度1_47.ZrVerify = "";
                 // 
@@ -509,7 +509,7 @@ namespace CHK_Brick
                 this.txb尺寸_长度值47.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_长度值47.TabIndex = 476;
                 this.txb尺寸_长度值47.ZrDescription = "尺寸_长度值47";
-                this.txb尺寸_长度值47.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_长度值47.ZrEnumType = -1;
                 this.txb尺寸_长度值47.ZrExplain = null;
                 this.txb尺寸_长度值47.ZrField = "尺寸_长度值47";
                 this.txb尺寸_长度值47.ZrFieldLength = 10;
@@ -517,7 +517,7 @@ namespace CHK_Brick
                 this.txb尺寸_长度值47.ZrIsNotNull = false;
                 this.txb尺寸_长度值47.ZrIsReadOnly = false;
                 this.txb尺寸_长度值47.ZrShowLabelName = null;
-                this.txb尺寸_长度值47.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_长度值47.ZrShowMode = 0;
                 this.txb尺寸_长度值47.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_长度值47.ZrVerify = "";
                 // 
@@ -529,7 +529,7 @@ namespace CHK_Brick
                 this.txb尺寸_长度2_47.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_长度2_47.TabIndex = 475;
                 this.txb尺寸_长度2_47.ZrDescription = "尺寸_长度2_47";
-                this.txb尺寸_长度2_47.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_长度2_47.ZrEnumType = -1;
                 this.txb尺寸_长度2_47.ZrExplain = null;
                 this.txb尺寸_长度2_47.ZrField = "尺寸_长度2_47";
                 this.txb尺寸_长度2_47.ZrFieldLength = 10;
@@ -537,7 +537,7 @@ namespace CHK_Brick
                 this.txb尺寸_长度2_47.ZrIsNotNull = false;
                 this.txb尺寸_长度2_47.ZrIsReadOnly = false;
                 this.txb尺寸_长度2_47.ZrShowLabelName = null;
-                this.txb尺寸_长度2_47.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_长度2_47.ZrShowMode = 0;
                 this.txb尺寸_长度2_47.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_长度2_47.ZrVerify = "";
                 // 
@@ -549,7 +549,7 @@ namespace CHK_Brick
                 this.txb尺寸_长度1_47.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_长度1_47.TabIndex = 474;
                 this.txb尺寸_长度1_47.ZrDescription = "尺寸_长度1_47";
-                this.txb尺寸_长度1_47.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_长度1_47.ZrEnumType = -1;
                 this.txb尺寸_长度1_47.ZrExplain = null;
                 this.txb尺寸_长度1_47.ZrField = "尺寸_长度1_47";
                 this.txb尺寸_长度1_47.ZrFieldLength = 10;
@@ -557,7 +557,7 @@ namespace CHK_Brick
                 this.txb尺寸_长度1_47.ZrIsNotNull = false;
                 this.txb尺寸_长度1_47.ZrIsReadOnly = false;
                 this.txb尺寸_长度1_47.ZrShowLabelName = null;
-                this.txb尺寸_长度1_47.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_长度1_47.ZrShowMode = 0;
                 this.txb尺寸_长度1_47.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_长度1_47.ZrVerify = "";
                 // 
@@ -579,7 +579,7 @@ namespace CHK_Brick
                 this.txb尺寸_高度值46.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_高度值46.TabIndex = 472;
                 this.txb尺寸_高度值46.ZrDescription = "尺寸_高度值46";
-                this.txb尺寸_高度值46.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_高度值46.ZrEnumType = -1;
                 this.txb尺寸_高度值46.ZrExplain = null;
                 this.txb尺寸_高度值46.ZrField = "尺寸_高度值46";
                 this.txb尺寸_高度值46.ZrFieldLength = 10;
@@ -587,7 +587,7 @@ namespace CHK_Brick
                 this.txb尺寸_高度值46.ZrIsNotNull = false;
                 this.txb尺寸_高度值46.ZrIsReadOnly = false;
                 this.txb尺寸_高度值46.ZrShowLabelName = null;
-                this.txb尺寸_高度值46.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_高度值46.ZrShowMode = 0;
                 this.txb尺寸_高度值46.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_高度值46.ZrVerify = "";
                 // 
@@ -599,7 +599,7 @@ namespace CHK_Brick
                 this.txb尺寸_高度2_46.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_高度2_46.TabIndex = 471;
                 this.txb尺寸_高度2_46.ZrDescription = "尺寸_高度2_46";
-                this.txb尺寸_高度2_46.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_高度2_46.ZrEnumType = -1;
                 this.txb尺寸_高度2_46.ZrExplain = null;
                 this.txb尺寸_高度2_46.ZrField = "尺寸_高度2_46";
                 this.txb尺寸_高度2_46.ZrFieldLength = 10;
@@ -607,7 +607,7 @@ namespace CHK_Brick
                 this.txb尺寸_高度2_46.ZrIsNotNull = false;
                 this.txb尺寸_高度2_46.ZrIsReadOnly = false;
                 this.txb尺寸_高度2_46.ZrShowLabelName = null;
-                this.txb尺寸_高度2_46.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_高度2_46.ZrShowMode = 0;
                 this.txb尺寸_高度2_46.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_高度2_46.ZrVerify = "";
                 // 
@@ -619,7 +619,7 @@ namespace CHK_Brick
                 this.txb尺寸_高度1_46.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_高度1_46.TabIndex = 470;
                 this.txb尺寸_高度1_46.ZrDescription = "尺寸_高度1_46";
-                this.txb尺寸_高度1_46.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_高度1_46.ZrEnumType = -1;
                 this.txb尺寸_高度1_46.ZrExplain = null;
                 this.txb尺寸_高度1_46.ZrField = "尺寸_高度1_46";
                 this.txb尺寸_高度1_46.ZrFieldLength = 10;
@@ -627,7 +627,7 @@ namespace CHK_Brick
                 this.txb尺寸_高度1_46.ZrIsNotNull = false;
                 this.txb尺寸_高度1_46.ZrIsReadOnly = false;
                 this.txb尺寸_高度1_46.ZrShowLabelName = null;
-                this.txb尺寸_高度1_46.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_高度1_46.ZrShowMode = 0;
                 this.txb尺寸_高度1_46.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_高度1_46.ZrVerify = "";
                 // 
@@ -639,7 +639,7 @@ namespace CHK_Brick
                 this.txb尺寸_宽度值46.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_宽度值46.TabIndex = 469;
                 this.txb尺寸_宽度值46.ZrDescription = "尺寸_宽度值46";
-                this.txb尺寸_宽度值46.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_宽度值46.ZrEnumType = -1;
                 this.txb尺寸_宽度值46.ZrExplain = null;
                 this.txb尺寸_宽度值46.ZrField = "尺寸_宽度值46";
                 this.txb尺寸_宽度值46.ZrFieldLength = 10;
@@ -647,7 +647,7 @@ namespace CHK_Brick
                 this.txb尺寸_宽度值46.ZrIsNotNull = false;
                 this.txb尺寸_宽度值46.ZrIsReadOnly = false;
                 this.txb尺寸_宽度值46.ZrShowLabelName = null;
-                this.txb尺寸_宽度值46.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_宽度值46.ZrShowMode = 0;
                 this.txb尺寸_宽度值46.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_宽度值46.ZrVerify = "";
                 // 
@@ -659,7 +659,7 @@ namespace CHK_Brick
                 this.txb尺寸_宽度2_46.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_宽度2_46.TabIndex = 468;
                 this.txb尺寸_宽度2_46.ZrDescription = "尺寸_宽度2_46";
-                this.txb尺寸_宽度2_46.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_宽度2_46.ZrEnumType = -1;
                 this.txb尺寸_宽度2_46.ZrExplain = null;
                 this.txb尺寸_宽度2_46.ZrField = "尺寸_宽度2_46";
                 this.txb尺寸_宽度2_46.ZrFieldLength = 10;
@@ -667,7 +667,7 @@ namespace CHK_Brick
                 this.txb尺寸_宽度2_46.ZrIsNotNull = false;
                 this.txb尺寸_宽度2_46.ZrIsReadOnly = false;
                 this.txb尺寸_宽度2_46.ZrShowLabelName = null;
-                this.txb尺寸_宽度2_46.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_宽度2_46.ZrShowMode = 0;
                 this.txb尺寸_宽度2_46.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_宽度2_46.ZrVerify = "";
                 // 
@@ -679,7 +679,7 @@ namespace CHK_Brick
                 this.txb尺寸_宽度1_46.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_宽度1_46.TabIndex = 467;
                 this.txb尺寸_宽度1_46.ZrDescription = "尺寸_宽度1_46";
-                this.txb尺寸_宽度1_46.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_宽度1_46.ZrEnumType = -1;
                 this.txb尺寸_宽度1_46.ZrExplain = null;
                 this.txb尺寸_宽度1_46.ZrField = "尺寸_宽度1_46";
                 this.txb尺寸_宽度1_46.ZrFieldLength = 10;
@@ -687,7 +687,7 @@ namespace CHK_Brick
                 this.txb尺寸_宽度1_46.ZrIsNotNull = false;
                 this.txb尺寸_宽度1_46.ZrIsReadOnly = false;
                 this.txb尺寸_宽度1_46.ZrShowLabelName = null;
-                this.txb尺寸_宽度1_46.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_宽度1_46.ZrShowMode = 0;
                 this.txb尺寸_宽度1_46.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_宽度1_46.ZrVerify = "";
                 // 
@@ -699,7 +699,7 @@ namespace CHK_Brick
                 this.txb尺寸_长度值46.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_长度值46.TabIndex = 466;
                 this.txb尺寸_长度值46.ZrDescription = "尺寸_长度值46";
-                this.txb尺寸_长度值46.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_长度值46.ZrEnumType = -1;
                 this.txb尺寸_长度值46.ZrExplain = null;
                 this.txb尺寸_长度值46.ZrField = "尺寸_长度值46";
                 this.txb尺寸_长度值46.ZrFieldLength = 10;
@@ -707,7 +707,7 @@ namespace CHK_Brick
                 this.txb尺寸_长度值46.ZrIsNotNull = false;
                 this.txb尺寸_长度值46.ZrIsReadOnly = false;
                 this.txb尺寸_长度值46.ZrShowLabelName = null;
-                this.txb尺寸_长度值46.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_长度值46.ZrShowMode = 0;
                 this.txb尺寸_长度值46.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_长度值46.ZrVerify = "";
                 // 
@@ -719,7 +719,7 @@ namespace CHK_Brick
                 this.txb尺寸_长度2_46.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_长度2_46.TabIndex = 465;
                 this.txb尺寸_长度2_46.ZrDescription = "尺寸_长度2_46";
-                this.txb尺寸_长度2_46.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_长度2_46.ZrEnumType = -1;
                 this.txb尺寸_长度2_46.ZrExplain = null;
                 this.txb尺寸_长度2_46.ZrField = "尺寸_长度2_46";
                 this.txb尺寸_长度2_46.ZrFieldLength = 10;
@@ -727,7 +727,7 @@ namespace CHK_Brick
                 this.txb尺寸_长度2_46.ZrIsNotNull = false;
                 this.txb尺寸_长度2_46.ZrIsReadOnly = false;
                 this.txb尺寸_长度2_46.ZrShowLabelName = null;
-                this.txb尺寸_长度2_46.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_长度2_46.ZrShowMode = 0;
                 this.txb尺寸_长度2_46.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_长度2_46.ZrVerify = "";
                 // 
@@ -739,7 +739,7 @@ namespace CHK_Brick
                 this.txb尺寸_长度1_46.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_长度1_46.TabIndex = 464;
                 this.txb尺寸_长度1_46.ZrDescription = "尺寸_长度1_46";
-                this.txb尺寸_长度1_46.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_长度1_46.ZrEnumType = -1;
                 this.txb尺寸_长度1_46.ZrExplain = null;
                 this.txb尺寸_长度1_46.ZrField = "尺寸_长度1_46";
                 this.txb尺寸_长度1_46.ZrFieldLength = 10;
@@ -747,7 +747,7 @@ namespace CHK_Brick
                 this.txb尺寸_长度1_46.ZrIsNotNull = false;
                 this.txb尺寸_长度1_46.ZrIsReadOnly = false;
                 this.txb尺寸_长度1_46.ZrShowLabelName = null;
-                this.txb尺寸_长度1_46.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_长度1_46.ZrShowMode = 0;
                 this.txb尺寸_长度1_46.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_长度1_46.ZrVerify = "";
                 // 
@@ -769,7 +769,7 @@ namespace CHK_Brick
                 this.txb尺寸_高度值45.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_高度值45.TabIndex = 462;
                 this.txb尺寸_高度值45.ZrDescription = "尺寸_高度值45";
-                this.txb尺寸_高度值45.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_高度值45.ZrEnumType = -1;
                 this.txb尺寸_高度值45.ZrExplain = null;
                 this.txb尺寸_高度值45.ZrField = "尺寸_高度值45";
                 this.txb尺寸_高度值45.ZrFieldLength = 10;
@@ -777,7 +777,7 @@ namespace CHK_Brick
                 this.txb尺寸_高度值45.ZrIsNotNull = false;
                 this.txb尺寸_高度值45.ZrIsReadOnly = false;
                 this.txb尺寸_高度值45.ZrShowLabelName = null;
-                this.txb尺寸_高度值45.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_高度值45.ZrShowMode = 0;
                 this.txb尺寸_高度值45.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_高度值45.ZrVerify = "";
                 // 
@@ -789,7 +789,7 @@ namespace CHK_Brick
                 this.txb尺寸_高度2_45.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_高度2_45.TabIndex = 461;
                 this.txb尺寸_高度2_45.ZrDescription = "尺寸_高度2_45";
-                this.txb尺寸_高度2_45.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_高度2_45.ZrEnumType = -1;
                 this.txb尺寸_高度2_45.ZrExplain = null;
                 this.txb尺寸_高度2_45.ZrField = "尺寸_高度2_45";
                 this.txb尺寸_高度2_45.ZrFieldLength = 10;
@@ -797,7 +797,7 @@ namespace CHK_Brick
                 this.txb尺寸_高度2_45.ZrIsNotNull = false;
                 this.txb尺寸_高度2_45.ZrIsReadOnly = false;
                 this.txb尺寸_高度2_45.ZrShowLabelName = null;
-                this.txb尺寸_高度2_45.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_高度2_45.ZrShowMode = 0;
                 this.txb尺寸_高度2_45.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_高度2_45.ZrVerify = "";
                 // 
@@ -809,7 +809,7 @@ namespace CHK_Brick
                 this.txb尺寸_高度1_45.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_高度1_45.TabIndex = 460;
                 this.txb尺寸_高度1_45.ZrDescription = "尺寸_高度1_45";
-                this.txb尺寸_高度1_45.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_高度1_45.ZrEnumType = -1;
                 this.txb尺寸_高度1_45.ZrExplain = null;
                 this.txb尺寸_高度1_45.ZrField = "尺寸_高度1_45";
                 this.txb尺寸_高度1_45.ZrFieldLength = 10;
@@ -817,7 +817,7 @@ namespace CHK_Brick
                 this.txb尺寸_高度1_45.ZrIsNotNull = false;
                 this.txb尺寸_高度1_45.ZrIsReadOnly = false;
                 this.txb尺寸_高度1_45.ZrShowLabelName = null;
-                this.txb尺寸_高度1_45.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_高度1_45.ZrShowMode = 0;
                 this.txb尺寸_高度1_45.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_高度1_45.ZrVerify = "";
                 // 
@@ -829,7 +829,7 @@ namespace CHK_Brick
                 this.txb尺寸_宽度值45.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_宽度值45.TabIndex = 459;
                 this.txb尺寸_宽度值45.ZrDescription = "尺寸_宽度值45";
-                this.txb尺寸_宽度值45.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_宽度值45.ZrEnumType = -1;
                 this.txb尺寸_宽度值45.ZrExplain = null;
                 this.txb尺寸_宽度值45.ZrField = "尺寸_宽度值45";
                 this.txb尺寸_宽度值45.ZrFieldLength = 10;
@@ -837,7 +837,7 @@ namespace CHK_Brick
                 this.txb尺寸_宽度值45.ZrIsNotNull = false;
                 this.txb尺寸_宽度值45.ZrIsReadOnly = false;
                 this.txb尺寸_宽度值45.ZrShowLabelName = null;
-                this.txb尺寸_宽度值45.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_宽度值45.ZrShowMode = 0;
                 this.txb尺寸_宽度值45.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_宽度值45.ZrVerify = "";
                 // 
@@ -849,7 +849,7 @@ namespace CHK_Brick
                 this.txb尺寸_宽度2_45.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_宽度2_45.TabIndex = 458;
                 this.txb尺寸_宽度2_45.ZrDescription = "尺寸_宽度2_45";
-                this.txb尺寸_宽度2_45.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_宽度2_45.ZrEnumType = -1;
                 this.txb尺寸_宽度2_45.ZrExplain = null;
                 this.txb尺寸_宽度2_45.ZrField = "尺寸_宽度2_45";
                 this.txb尺寸_宽度2_45.ZrFieldLength = 10;
@@ -857,7 +857,7 @@ namespace CHK_Brick
                 this.txb尺寸_宽度2_45.ZrIsNotNull = false;
                 this.txb尺寸_宽度2_45.ZrIsReadOnly = false;
                 this.txb尺寸_宽度2_45.ZrShowLabelName = null;
-                this.txb尺寸_宽度2_45.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_宽度2_45.ZrShowMode = 0;
                 this.txb尺寸_宽度2_45.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_宽度2_45.ZrVerify = "";
                 // 
@@ -869,7 +869,7 @@ namespace CHK_Brick
                 this.txb尺寸_宽度1_45.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_宽度1_45.TabIndex = 457;
                 this.txb尺寸_宽度1_45.ZrDescription = "尺寸_宽度1_45";
-                this.txb尺寸_宽度1_45.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_宽度1_45.ZrEnumType = -1;
                 this.txb尺寸_宽度1_45.ZrExplain = null;
                 this.txb尺寸_宽度1_45.ZrField = "尺寸_宽度1_45";
                 this.txb尺寸_宽度1_45.ZrFieldLength = 10;
@@ -877,7 +877,7 @@ namespace CHK_Brick
                 this.txb尺寸_宽度1_45.ZrIsNotNull = false;
                 this.txb尺寸_宽度1_45.ZrIsReadOnly = false;
                 this.txb尺寸_宽度1_45.ZrShowLabelName = null;
-                this.txb尺寸_宽度1_45.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_宽度1_45.ZrShowMode = 0;
                 this.txb尺寸_宽度1_45.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_宽度1_45.ZrVerify = "";
                 // 
@@ -889,7 +889,7 @@ namespace CHK_Brick
                 this.txb尺寸_长度值45.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_长度值45.TabIndex = 456;
                 this.txb尺寸_长度值45.ZrDescription = "尺寸_长度值45";
-                this.txb尺寸_长度值45.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_长度值45.ZrEnumType = -1;
                 this.txb尺寸_长度值45.ZrExplain = null;
                 this.txb尺寸_长度值45.ZrField = "尺寸_长度值45";
                 this.txb尺寸_长度值45.ZrFieldLength = 10;
@@ -897,7 +897,7 @@ namespace CHK_Brick
                 this.txb尺寸_长度值45.ZrIsNotNull = false;
                 this.txb尺寸_长度值45.ZrIsReadOnly = false;
                 this.txb尺寸_长度值45.ZrShowLabelName = null;
-                this.txb尺寸_长度值45.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_长度值45.ZrShowMode = 0;
                 this.txb尺寸_长度值45.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_长度值45.ZrVerify = "";
                 // 
@@ -909,7 +909,7 @@ namespace CHK_Brick
                 this.txb尺寸_长度2_45.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_长度2_45.TabIndex = 455;
                 this.txb尺寸_长度2_45.ZrDescription = "尺寸_长度2_45";
-                this.txb尺寸_长度2_45.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_长度2_45.ZrEnumType = -1;
                 this.txb尺寸_长度2_45.ZrExplain = null;
                 this.txb尺寸_长度2_45.ZrField = "尺寸_长度2_45";
                 this.txb尺寸_长度2_45.ZrFieldLength = 10;
@@ -917,7 +917,7 @@ namespace CHK_Brick
                 this.txb尺寸_长度2_45.ZrIsNotNull = false;
                 this.txb尺寸_长度2_45.ZrIsReadOnly = false;
                 this.txb尺寸_长度2_45.ZrShowLabelName = null;
-                this.txb尺寸_长度2_45.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_长度2_45.ZrShowMode = 0;
                 this.txb尺寸_长度2_45.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_长度2_45.ZrVerify = "";
                 // 
@@ -929,7 +929,7 @@ namespace CHK_Brick
                 this.txb尺寸_长度1_45.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_长度1_45.TabIndex = 454;
                 this.txb尺寸_长度1_45.ZrDescription = "尺寸_长度1_45";
-                this.txb尺寸_长度1_45.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_长度1_45.ZrEnumType = -1;
                 this.txb尺寸_长度1_45.ZrExplain = null;
                 this.txb尺寸_长度1_45.ZrField = "尺寸_长度1_45";
                 this.txb尺寸_长度1_45.ZrFieldLength = 10;
@@ -937,7 +937,7 @@ namespace CHK_Brick
                 this.txb尺寸_长度1_45.ZrIsNotNull = false;
                 this.txb尺寸_长度1_45.ZrIsReadOnly = false;
                 this.txb尺寸_长度1_45.ZrShowLabelName = null;
-                this.txb尺寸_长度1_45.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_长度1_45.ZrShowMode = 0;
                 this.txb尺寸_长度1_45.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_长度1_45.ZrVerify = "";
                 // 
@@ -959,7 +959,7 @@ namespace CHK_Brick
                 this.txb尺寸_高度值44.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_高度值44.TabIndex = 452;
                 this.txb尺寸_高度值44.ZrDescription = "尺寸_高度值44";
-                this.txb尺寸_高度值44.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_高度值44.ZrEnumType = -1;
                 this.txb尺寸_高度值44.ZrExplain = null;
                 this.txb尺寸_高度值44.ZrField = "尺寸_高度值44";
                 this.txb尺寸_高度值44.ZrFieldLength = 10;
@@ -967,7 +967,7 @@ namespace CHK_Brick
                 this.txb尺寸_高度值44.ZrIsNotNull = false;
                 this.txb尺寸_高度值44.ZrIsReadOnly = false;
                 this.txb尺寸_高度值44.ZrShowLabelName = null;
-                this.txb尺寸_高度值44.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_高度值44.ZrShowMode = 0;
                 this.txb尺寸_高度值44.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_高度值44.ZrVerify = "";
                 // 
@@ -979,7 +979,7 @@ namespace CHK_Brick
                 this.txb尺寸_高度2_44.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_高度2_44.TabIndex = 451;
                 this.txb尺寸_高度2_44.ZrDescription = "尺寸_高度2_44";
-                this.txb尺寸_高度2_44.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_高度2_44.ZrEnumType = -1;
                 this.txb尺寸_高度2_44.ZrExplain = null;
                 this.txb尺寸_高度2_44.ZrField = "尺寸_高度2_44";
                 this.txb尺寸_高度2_44.ZrFieldLength = 10;
@@ -987,7 +987,7 @@ namespace CHK_Brick
                 this.txb尺寸_高度2_44.ZrIsNotNull = false;
                 this.txb尺寸_高度2_44.ZrIsReadOnly = false;
                 this.txb尺寸_高度2_44.ZrShowLabelName = null;
-                this.txb尺寸_高度2_44.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_高度2_44.ZrShowMode = 0;
                 this.txb尺寸_高度2_44.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_高度2_44.ZrVerify = "";
                 // 
@@ -999,7 +999,7 @@ namespace CHK_Brick
                 this.txb尺寸_高度1_44.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_高度1_44.TabIndex = 450;
                 this.txb尺寸_高度1_44.ZrDescription = "尺寸_高度1_44";
-                this.txb尺寸_高度1_44.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_高度1_44.ZrEnumType = -1;
                 this.txb尺寸_高度1_44.ZrExplain = null;
                 this.txb尺寸_高度1_44.ZrField = "尺寸_高度1_44";
                 this.txb尺寸_高度1_44.ZrFieldLength = 10;
@@ -1007,7 +1007,7 @@ namespace CHK_Brick
                 this.txb尺寸_高度1_44.ZrIsNotNull = false;
                 this.txb尺寸_高度1_44.ZrIsReadOnly = false;
                 this.txb尺寸_高度1_44.ZrShowLabelName = null;
-                this.txb尺寸_高度1_44.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_高度1_44.ZrShowMode = 0;
                 this.txb尺寸_高度1_44.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_高度1_44.ZrVerify = "";
                 // 
@@ -1019,7 +1019,7 @@ namespace CHK_Brick
                 this.txb尺寸_宽度值44.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_宽度值44.TabIndex = 449;
                 this.txb尺寸_宽度值44.ZrDescription = "尺寸_宽度值44";
-                this.txb尺寸_宽度值44.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_宽度值44.ZrEnumType = -1;
                 this.txb尺寸_宽度值44.ZrExplain = null;
                 this.txb尺寸_宽度值44.ZrField = "尺寸_宽度值44";
                 this.txb尺寸_宽度值44.ZrFieldLength = 10;
@@ -1027,7 +1027,7 @@ namespace CHK_Brick
                 this.txb尺寸_宽度值44.ZrIsNotNull = false;
                 this.txb尺寸_宽度值44.ZrIsReadOnly = false;
                 this.txb尺寸_宽度值44.ZrShowLabelName = null;
-                this.txb尺寸_宽度值44.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_宽度值44.ZrShowMode = 0;
                 this.txb尺寸_宽度值44.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_宽度值44.ZrVerify = "";
                 // 
@@ -1039,7 +1039,7 @@ namespace CHK_Brick
                 this.txb尺寸_宽度2_44.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_宽度2_44.TabIndex = 448;
                 this.txb尺寸_宽度2_44.ZrDescription = "尺寸_宽度2_44";
-                this.txb尺寸_宽度2_44.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_宽度2_44.ZrEnumType = -1;
                 this.txb尺寸_宽度2_44.ZrExplain = null;
                 this.txb尺寸_宽度2_44.ZrField = "尺寸_宽度2_44";
                 this.txb尺寸_宽度2_44.ZrFieldLength = 10;
@@ -1047,7 +1047,7 @@ namespace CHK_Brick
                 this.txb尺寸_宽度2_44.ZrIsNotNull = false;
                 this.txb尺寸_宽度2_44.ZrIsReadOnly = false;
                 this.txb尺寸_宽度2_44.ZrShowLabelName = null;
-                this.txb尺寸_宽度2_44.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_宽度2_44.ZrShowMode = 0;
                 this.txb尺寸_宽度2_44.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_宽度2_44.ZrVerify = "";
                 // 
@@ -1059,7 +1059,7 @@ namespace CHK_Brick
                 this.txb尺寸_宽度1_44.Size = new System.Drawing.Size(100, 21);
                 this.txb尺寸_宽度1_44.TabIndex = 447;
                 this.txb尺寸_宽度1_44.ZrDescription = "尺寸_宽度1_44";
-                this.txb尺寸_宽度1_44.ZrEnumType = anrControl.EREnumType.非枚举;
+                this.txb尺寸_宽度1_44.ZrEnumType = -1;
                 this.txb尺寸_宽度1_44.ZrExplain = null;
                 this.txb尺寸_宽度1_44.ZrField = "尺寸_宽度1_44";
                 this.txb尺寸_宽度1_44.ZrFieldLength = 10;
@@ -1067,7 +1067,7 @@ namespace CHK_Brick
                 this.txb尺寸_宽度1_44.ZrIsNotNull = false;
                 this.txb尺寸_宽度1_44.ZrIsReadOnly = false;
                 this.txb尺寸_宽度1_44.ZrShowLabelName = null;
-                this.txb尺寸_宽度1_44.ZrShowMode = anrControl.ERShowMode.默认显示;
+                this.txb尺寸_宽度1_44.ZrShowMode = 0;
                 this.txb尺寸_宽度1_44.ZrTable = "T_CHK_Brick";
                 this.txb尺寸_宽度1_44.ZrVerify = "";
             }

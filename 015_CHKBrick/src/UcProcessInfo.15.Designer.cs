@@ -16,7 +16,7 @@ namespace CHK_Brick
             txb透水_水位差1.ZrIsNotNull = false;
             txb透水_水位差1.ZrIsReadOnly = false;
             txb透水_水位差1.ZrShowLabelName = null;
-            txb透水_水位差1.ZrShowMode = ZrControl.Show_Mode.ONLY_Edit;
+            txb透水_水位差1.ZrShowMode = 0;
             txb透水_水位差1.ZrTable = "T_CHK_Brick";
             txb透水_水位差1.ZrVerify = "";
 
@@ -34,7 +34,7 @@ namespace CHK_Brick
             txb透水_T透水系数1.ZrIsNotNull = false;
             txb透水_T透水系数1.ZrIsReadOnly = false;
             txb透水_T透水系数1.ZrShowLabelName = null;
-            txb透水_T透水系数1.ZrShowMode = ZrControl.Show_Mode.ONLY_Edit;
+            txb透水_T透水系数1.ZrShowMode = 0;
             txb透水_T透水系数1.ZrTable = "T_CHK_Brick";
             txb透水_T透水系数1.ZrVerify = "";
 
@@ -52,7 +52,7 @@ namespace CHK_Brick
             txb透水_水温1.ZrIsNotNull = false;
             txb透水_水温1.ZrIsReadOnly = false;
             txb透水_水温1.ZrShowLabelName = null;
-            txb透水_水温1.ZrShowMode = ZrControl.Show_Mode.ONLY_Edit;
+            txb透水_水温1.ZrShowMode = 0;
             txb透水_水温1.ZrTable = "T_CHK_Brick";
             txb透水_水温1.ZrVerify = "";
 
@@ -70,7 +70,7 @@ namespace CHK_Brick
             txb透水_平均透水系数.ZrIsNotNull = false;
             txb透水_平均透水系数.ZrIsReadOnly = false;
             txb透水_平均透水系数.ZrShowLabelName = null;
-            txb透水_平均透水系数.ZrShowMode = ZrControl.Show_Mode.ONLY_Edit;
+            txb透水_平均透水系数.ZrShowMode = 0;
             txb透水_平均透水系数.ZrTable = "T_CHK_Brick";
             txb透水_平均透水系数.ZrVerify = "";
 
@@ -88,7 +88,7 @@ namespace CHK_Brick
             txb透水_粘滞系数比.ZrIsNotNull = false;
             txb透水_粘滞系数比.ZrIsReadOnly = false;
             txb透水_粘滞系数比.ZrShowLabelName = null;
-            txb透水_粘滞系数比.ZrShowMode = ZrControl.Show_Mode.ONLY_Edit;
+            txb透水_粘滞系数比.ZrShowMode = 0;
             txb透水_粘滞系数比.ZrTable = "T_CHK_Brick";
             txb透水_粘滞系数比.ZrVerify = "";
 
@@ -106,7 +106,7 @@ namespace CHK_Brick
             txb透水_15透水系数.ZrIsNotNull = false;
             txb透水_15透水系数.ZrIsReadOnly = false;
             txb透水_15透水系数.ZrShowLabelName = null;
-            txb透水_15透水系数.ZrShowMode = ZrControl.Show_Mode.ONLY_Edit;
+            txb透水_15透水系数.ZrShowMode = 0;
             txb透水_15透水系数.ZrTable = "T_CHK_Brick";
             txb透水_15透水系数.ZrVerify = "";
 
@@ -131,7 +131,7 @@ namespace CHK_Brick
             txb透水_上表面面积2.ZrIsNotNull = false;
             txb透水_上表面面积2.ZrIsReadOnly = false;
             txb透水_上表面面积2.ZrShowLabelName = null;
-            txb透水_上表面面积2.ZrShowMode = ZrControl.Show_Mode.ONLY_Edit;
+            txb透水_上表面面积2.ZrShowMode = 0;
             txb透水_上表面面积2.ZrTable = "T_CHK_Brick";
             txb透水_上表面面积2.ZrVerify = "";
 
@@ -149,7 +149,7 @@ namespace CHK_Brick
             txb透水_试样厚度2.ZrIsNotNull = false;
             txb透水_试样厚度2.ZrIsReadOnly = false;
             txb透水_试样厚度2.ZrShowLabelName = null;
-            txb透水_试样厚度2.ZrShowMode = ZrControl.Show_Mode.ONLY_Edit;
+            txb透水_试样厚度2.ZrShowMode = 0;
             txb透水_试样厚度2.ZrTable = "T_CHK_Brick";
             txb透水_试样厚度2.ZrVerify = "";
 
@@ -167,7 +167,7 @@ namespace CHK_Brick
             txb透水_时间2.ZrIsNotNull = false;
             txb透水_时间2.ZrIsReadOnly = false;
             txb透水_时间2.ZrShowLabelName = null;
-            txb透水_时间2.ZrShowMode = ZrControl.Show_Mode.ONLY_Edit;
+            txb透水_时间2.ZrShowMode = 0;
             txb透水_时间2.ZrTable = "T_CHK_Brick";
             txb透水_时间2.ZrVerify = "";
 
@@ -185,7 +185,7 @@ namespace CHK_Brick
             txb透水_渗透量2.ZrIsNotNull = false;
             txb透水_渗透量2.ZrIsReadOnly = false;
             txb透水_渗透量2.ZrShowLabelName = null;
-            txb透水_渗透量2.ZrShowMode = ZrControl.Show_Mode.ONLY_Edit;
+            txb透水_渗透量2.ZrShowMode = 0;
             txb透水_渗透量2.ZrTable = "T_CHK_Brick";
             txb透水_渗透量2.ZrVerify = "";
 
@@ -203,7 +203,7 @@ namespace CHK_Brick
             txb透水_水位差2.ZrIsNotNull = false;
             txb透水_水位差2.ZrIsReadOnly = false;
             txb透水_水位差2.ZrShowLabelName = null;
-            txb透水_水位差2.ZrShowMode = ZrControl.Show_Mode.ONLY_Edit;
+            txb透水_水位差2.ZrShowMode = 0;
             txb透水_水位差2.ZrTable = "T_CHK_Brick";
             txb透水_水位差2.ZrVerify = "";
 
@@ -221,7 +221,7 @@ namespace CHK_Brick
             txb透水_T透水系数2.ZrIsNotNull = false;
             txb透水_T透水系数2.ZrIsReadOnly = false;
             txb透水_T透水系数2.ZrShowLabelName = null;
-            txb透水_T透水系数2.ZrShowMode = ZrControl.Show_Mode.ONLY_Edit;
+            txb透水_T透水系数2.ZrShowMode = 0;
             txb透水_T透水系数2.ZrTable = "T_CHK_Brick";
             txb透水_T透水系数2.ZrVerify = "";
 
@@ -239,7 +239,7 @@ namespace CHK_Brick
             txb透水_水温2.ZrIsNotNull = false;
             txb透水_水温2.ZrIsReadOnly = false;
             txb透水_水温2.ZrShowLabelName = null;
-            txb透水_水温2.ZrShowMode = ZrControl.Show_Mode.ONLY_Edit;
+            txb透水_水温2.ZrShowMode = 0;
             txb透水_水温2.ZrTable = "T_CHK_Brick";
             txb透水_水温2.ZrVerify = "";
 
@@ -264,7 +264,7 @@ namespace CHK_Brick
             txb透水_上表面面积3.ZrIsNotNull = false;
             txb透水_上表面面积3.ZrIsReadOnly = false;
             txb透水_上表面面积3.ZrShowLabelName = null;
-            txb透水_上表面面积3.ZrShowMode = ZrControl.Show_Mode.ONLY_Edit;
+            txb透水_上表面面积3.ZrShowMode = 0;
             txb透水_上表面面积3.ZrTable = "T_CHK_Brick";
             txb透水_上表面面积3.ZrVerify = "";
 
@@ -282,7 +282,7 @@ namespace CHK_Brick
             txb透水_试样厚度3.ZrIsNotNull = false;
             txb透水_试样厚度3.ZrIsReadOnly = false;
             txb透水_试样厚度3.ZrShowLabelName = null;
-            txb透水_试样厚度3.ZrShowMode = ZrControl.Show_Mode.ONLY_Edit;
+            txb透水_试样厚度3.ZrShowMode = 0;
             txb透水_试样厚度3.ZrTable = "T_CHK_Brick";
             txb透水_试样厚度3.ZrVerify = "";
 
@@ -300,7 +300,7 @@ namespace CHK_Brick
             txb透水_时间3.ZrIsNotNull = false;
             txb透水_时间3.ZrIsReadOnly = false;
             txb透水_时间3.ZrShowLabelName = null;
-            txb透水_时间3.ZrShowMode = ZrControl.Show_Mode.ONLY_Edit;
+            txb透水_时间3.ZrShowMode = 0;
             txb透水_时间3.ZrTable = "T_CHK_Brick";
             txb透水_时间3.ZrVerify = "";
 
@@ -318,7 +318,7 @@ namespace CHK_Brick
             txb透水_渗透量3.ZrIsNotNull = false;
             txb透水_渗透量3.ZrIsReadOnly = false;
             txb透水_渗透量3.ZrShowLabelName = null;
-            txb透水_渗透量3.ZrShowMode = ZrControl.Show_Mode.ONLY_Edit;
+            txb透水_渗透量3.ZrShowMode = 0;
             txb透水_渗透量3.ZrTable = "T_CHK_Brick";
             txb透水_渗透量3.ZrVerify = "";
 
@@ -336,7 +336,7 @@ namespace CHK_Brick
             txb透水_水位差3.ZrIsNotNull = false;
             txb透水_水位差3.ZrIsReadOnly = false;
             txb透水_水位差3.ZrShowLabelName = null;
-            txb透水_水位差3.ZrShowMode = ZrControl.Show_Mode.ONLY_Edit;
+            txb透水_水位差3.ZrShowMode = 0;
             txb透水_水位差3.ZrTable = "T_CHK_Brick";
             txb透水_水位差3.ZrVerify = "";
 
@@ -354,7 +354,7 @@ namespace CHK_Brick
             txb透水_T透水系数3.ZrIsNotNull = false;
             txb透水_T透水系数3.ZrIsReadOnly = false;
             txb透水_T透水系数3.ZrShowLabelName = null;
-            txb透水_T透水系数3.ZrShowMode = ZrControl.Show_Mode.ONLY_Edit;
+            txb透水_T透水系数3.ZrShowMode = 0;
             txb透水_T透水系数3.ZrTable = "T_CHK_Brick";
             txb透水_T透水系数3.ZrVerify = "";
 
@@ -372,7 +372,7 @@ namespace CHK_Brick
             txb透水_水温3.ZrIsNotNull = false;
             txb透水_水温3.ZrIsReadOnly = false;
             txb透水_水温3.ZrShowLabelName = null;
-            txb透水_水温3.ZrShowMode = ZrControl.Show_Mode.ONLY_Edit;
+            txb透水_水温3.ZrShowMode = 0;
             txb透水_水温3.ZrTable = "T_CHK_Brick";
             txb透水_水温3.ZrVerify = "";
 
@@ -420,7 +420,7 @@ namespace CHK_Brick
             txb透水系数_判定结果.ZrIsNotNull = false;
             txb透水系数_判定结果.ZrIsReadOnly = false;
             txb透水系数_判定结果.ZrShowLabelName = null;
-            txb透水系数_判定结果.ZrShowMode = ZrControl.Show_Mode.ONLY_Edit;
+            txb透水系数_判定结果.ZrShowMode = 0;
             txb透水系数_判定结果.ZrTable = "T_CHK_Brick";
             txb透水系数_判定结果.ZrVerify = "";
 

@@ -27,7 +27,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度1_2.ZrIsNotNull = false;
             this.txb尺寸_宽度1_2.ZrIsReadOnly = false;
             this.txb尺寸_宽度1_2.ZrShowLabelName = null;
-            this.txb尺寸_宽度1_2.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_宽度1_2.ZrShowMode = 0;
             this.txb尺寸_宽度1_2.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度1_2.ZrVerify = "";
             //尺寸_宽度2_2
@@ -45,7 +45,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度2_2.ZrIsNotNull = false;
             this.txb尺寸_宽度2_2.ZrIsReadOnly = false;
             this.txb尺寸_宽度2_2.ZrShowLabelName = null;
-            this.txb尺寸_宽度2_2.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_宽度2_2.ZrShowMode = 0;
             this.txb尺寸_宽度2_2.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度2_2.ZrVerify = "";
             //尺寸_宽度值2
@@ -63,7 +63,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度值2.ZrIsNotNull = false;
             this.txb尺寸_宽度值2.ZrIsReadOnly = false;
             this.txb尺寸_宽度值2.ZrShowLabelName = null;
-            this.txb尺寸_宽度值2.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_宽度值2.ZrShowMode = 0;
             this.txb尺寸_宽度值2.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度值2.ZrVerify = "";
             //尺寸_高度1_2
@@ -81,7 +81,7 @@ namespace CHK_Brick
             this.txb尺寸_高度1_2.ZrIsNotNull = false;
             this.txb尺寸_高度1_2.ZrIsReadOnly = false;
             this.txb尺寸_高度1_2.ZrShowLabelName = null;
-            this.txb尺寸_高度1_2.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_高度1_2.ZrShowMode = 0;
             this.txb尺寸_高度1_2.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度1_2.ZrVerify = "";
             //尺寸_高度2_2
@@ -99,7 +99,7 @@ namespace CHK_Brick
             this.txb尺寸_高度2_2.ZrIsNotNull = false;
             this.txb尺寸_高度2_2.ZrIsReadOnly = false;
             this.txb尺寸_高度2_2.ZrShowLabelName = null;
-            this.txb尺寸_高度2_2.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_高度2_2.ZrShowMode = 0;
             this.txb尺寸_高度2_2.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度2_2.ZrVerify = "";
             //尺寸_高度值2
@@ -117,7 +117,7 @@ namespace CHK_Brick
             this.txb尺寸_高度值2.ZrIsNotNull = false;
             this.txb尺寸_高度值2.ZrIsReadOnly = false;
             this.txb尺寸_高度值2.ZrShowLabelName = null;
-            this.txb尺寸_高度值2.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_高度值2.ZrShowMode = 0;
             this.txb尺寸_高度值2.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度值2.ZrVerify = "";
             //lbl3_11
@@ -143,7 +143,7 @@ namespace CHK_Brick
             this.txb尺寸_长度1_3.ZrIsNotNull = false;
             this.txb尺寸_长度1_3.ZrIsReadOnly = false;
             this.txb尺寸_长度1_3.ZrShowLabelName = null;
-            this.txb尺寸_长度1_3.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_长度1_3.ZrShowMode = 0;
             this.txb尺寸_长度1_3.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度1_3.ZrVerify = "";
             //txb尺寸_长度2_3
@@ -161,7 +161,7 @@ namespace CHK_Brick
             this.txb尺寸_长度2_3.ZrIsNotNull = false;
             this.txb尺寸_长度2_3.ZrIsReadOnly = false;
             this.txb尺寸_长度2_3.ZrShowLabelName = null;
-            this.txb尺寸_长度2_3.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_长度2_3.ZrShowMode = 0;
             this.txb尺寸_长度2_3.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度2_3.ZrVerify = "";
             //txb尺寸_长度值3
@@ -179,7 +179,7 @@ namespace CHK_Brick
             this.txb尺寸_长度值3.ZrIsNotNull = false;
             this.txb尺寸_长度值3.ZrIsReadOnly = false;
             this.txb尺寸_长度值3.ZrShowLabelName = null;
-            this.txb尺寸_长度值3.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_长度值3.ZrShowMode = 0;
             this.txb尺寸_长度值3.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度值3.ZrVerify = "";
             //txb尺寸_宽度1_3
@@ -197,7 +197,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度1_3.ZrIsNotNull = false;
             this.txb尺寸_宽度1_3.ZrIsReadOnly = false;
             this.txb尺寸_宽度1_3.ZrShowLabelName = null;
-            this.txb尺寸_宽度1_3.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_宽度1_3.ZrShowMode = 0;
             this.txb尺寸_宽度1_3.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度1_3.ZrVerify = "";
             //txb尺寸_宽度2_3
@@ -215,7 +215,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度2_3.ZrIsNotNull = false;
             this.txb尺寸_宽度2_3.ZrIsReadOnly = false;
             this.txb尺寸_宽度2_3.ZrShowLabelName = null;
-            this.txb尺寸_宽度2_3.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_宽度2_3.ZrShowMode = 0;
             this.txb尺寸_宽度2_3.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度2_3.ZrVerify = "";
             //txb尺寸_宽度值3
@@ -233,7 +233,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度值3.ZrIsNotNull = false;
             this.txb尺寸_宽度值3.ZrIsReadOnly = false;
             this.txb尺寸_宽度值3.ZrShowLabelName = null;
-            this.txb尺寸_宽度值3.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_宽度值3.ZrShowMode = 0;
             this.txb尺寸_宽度值3.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度值3.ZrVerify = "";
             //txb尺寸_高度1_3
@@ -251,7 +251,7 @@ namespace CHK_Brick
             this.txb尺寸_高度1_3.ZrIsNotNull = false;
             this.txb尺寸_高度1_3.ZrIsReadOnly = false;
             this.txb尺寸_高度1_3.ZrShowLabelName = null;
-            this.txb尺寸_高度1_3.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_高度1_3.ZrShowMode = 0;
             this.txb尺寸_高度1_3.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度1_3.ZrVerify = "";
             //txb尺寸_高度2_3
@@ -269,7 +269,7 @@ namespace CHK_Brick
             this.txb尺寸_高度2_3.ZrIsNotNull = false;
             this.txb尺寸_高度2_3.ZrIsReadOnly = false;
             this.txb尺寸_高度2_3.ZrShowLabelName = null;
-            this.txb尺寸_高度2_3.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_高度2_3.ZrShowMode = 0;
             this.txb尺寸_高度2_3.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度2_3.ZrVerify = "";
             //txb尺寸_高度值3
@@ -287,7 +287,7 @@ namespace CHK_Brick
             this.txb尺寸_高度值3.ZrIsNotNull = false;
             this.txb尺寸_高度值3.ZrIsReadOnly = false;
             this.txb尺寸_高度值3.ZrShowLabelName = null;
-            this.txb尺寸_高度值3.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_高度值3.ZrShowMode = 0;
             this.txb尺寸_高度值3.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度值3.ZrVerify = "";
             //lbl4_8
@@ -313,7 +313,7 @@ namespace CHK_Brick
             this.txb尺寸_长度1_4.ZrIsNotNull = false;
             this.txb尺寸_长度1_4.ZrIsReadOnly = false;
             this.txb尺寸_长度1_4.ZrShowLabelName = null;
-            this.txb尺寸_长度1_4.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_长度1_4.ZrShowMode = 0;
             this.txb尺寸_长度1_4.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度1_4.ZrVerify = "";
             //txb尺寸_长度2_4
@@ -331,7 +331,7 @@ namespace CHK_Brick
             this.txb尺寸_长度2_4.ZrIsNotNull = false;
             this.txb尺寸_长度2_4.ZrIsReadOnly = false;
             this.txb尺寸_长度2_4.ZrShowLabelName = null;
-            this.txb尺寸_长度2_4.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_长度2_4.ZrShowMode = 0;
             this.txb尺寸_长度2_4.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度2_4.ZrVerify = "";
             //txb尺寸_长度值4
@@ -349,7 +349,7 @@ namespace CHK_Brick
             this.txb尺寸_长度值4.ZrIsNotNull = false;
             this.txb尺寸_长度值4.ZrIsReadOnly = false;
             this.txb尺寸_长度值4.ZrShowLabelName = null;
-            this.txb尺寸_长度值4.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_长度值4.ZrShowMode = 0;
             this.txb尺寸_长度值4.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度值4.ZrVerify = "";
             //txb尺寸_宽度1_4
@@ -367,7 +367,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度1_4.ZrIsNotNull = false;
             this.txb尺寸_宽度1_4.ZrIsReadOnly = false;
             this.txb尺寸_宽度1_4.ZrShowLabelName = null;
-            this.txb尺寸_宽度1_4.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_宽度1_4.ZrShowMode = 0;
             this.txb尺寸_宽度1_4.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度1_4.ZrVerify = "";
             //txb尺寸_宽度2_4
@@ -385,7 +385,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度2_4.ZrIsNotNull = false;
             this.txb尺寸_宽度2_4.ZrIsReadOnly = false;
             this.txb尺寸_宽度2_4.ZrShowLabelName = null;
-            this.txb尺寸_宽度2_4.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_宽度2_4.ZrShowMode = 0;
             this.txb尺寸_宽度2_4.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度2_4.ZrVerify = "";
             //txb尺寸_宽度值4
@@ -403,7 +403,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度值4.ZrIsNotNull = false;
             this.txb尺寸_宽度值4.ZrIsReadOnly = false;
             this.txb尺寸_宽度值4.ZrShowLabelName = null;
-            this.txb尺寸_宽度值4.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_宽度值4.ZrShowMode = 0;
             this.txb尺寸_宽度值4.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度值4.ZrVerify = "";
             //txb尺寸_高度1_4
@@ -421,7 +421,7 @@ namespace CHK_Brick
             this.txb尺寸_高度1_4.ZrIsNotNull = false;
             this.txb尺寸_高度1_4.ZrIsReadOnly = false;
             this.txb尺寸_高度1_4.ZrShowLabelName = null;
-            this.txb尺寸_高度1_4.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_高度1_4.ZrShowMode = 0;
             this.txb尺寸_高度1_4.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度1_4.ZrVerify = "";
             //txb尺寸_高度2_4
@@ -439,7 +439,7 @@ namespace CHK_Brick
             this.txb尺寸_高度2_4.ZrIsNotNull = false;
             this.txb尺寸_高度2_4.ZrIsReadOnly = false;
             this.txb尺寸_高度2_4.ZrShowLabelName = null;
-            this.txb尺寸_高度2_4.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_高度2_4.ZrShowMode = 0;
             this.txb尺寸_高度2_4.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度2_4.ZrVerify = "";
             //txb尺寸_高度值4
@@ -457,7 +457,7 @@ namespace CHK_Brick
             this.txb尺寸_高度值4.ZrIsNotNull = false;
             this.txb尺寸_高度值4.ZrIsReadOnly = false;
             this.txb尺寸_高度值4.ZrShowLabelName = null;
-            this.txb尺寸_高度值4.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_高度值4.ZrShowMode = 0;
             this.txb尺寸_高度值4.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度值4.ZrVerify = "";
             //lbl5_8
@@ -483,7 +483,7 @@ namespace CHK_Brick
             this.txb尺寸_长度1_5.ZrIsNotNull = false;
             this.txb尺寸_长度1_5.ZrIsReadOnly = false;
             this.txb尺寸_长度1_5.ZrShowLabelName = null;
-            this.txb尺寸_长度1_5.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_长度1_5.ZrShowMode = 0;
             this.txb尺寸_长度1_5.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度1_5.ZrVerify = "";
             //txb尺寸_长度2_5
@@ -501,7 +501,7 @@ namespace CHK_Brick
             this.txb尺寸_长度2_5.ZrIsNotNull = false;
             this.txb尺寸_长度2_5.ZrIsReadOnly = false;
             this.txb尺寸_长度2_5.ZrShowLabelName = null;
-            this.txb尺寸_长度2_5.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_长度2_5.ZrShowMode = 0;
             this.txb尺寸_长度2_5.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度2_5.ZrVerify = "";
             //txb尺寸_长度值5
@@ -519,7 +519,7 @@ namespace CHK_Brick
             this.txb尺寸_长度值5.ZrIsNotNull = false;
             this.txb尺寸_长度值5.ZrIsReadOnly = false;
             this.txb尺寸_长度值5.ZrShowLabelName = null;
-            this.txb尺寸_长度值5.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_长度值5.ZrShowMode = 0;
             this.txb尺寸_长度值5.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度值5.ZrVerify = "";
             //txb尺寸_宽度1_5
@@ -537,7 +537,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度1_5.ZrIsNotNull = false;
             this.txb尺寸_宽度1_5.ZrIsReadOnly = false;
             this.txb尺寸_宽度1_5.ZrShowLabelName = null;
-            this.txb尺寸_宽度1_5.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_宽度1_5.ZrShowMode = 0;
             this.txb尺寸_宽度1_5.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度1_5.ZrVerify = "";
             //txb尺寸_宽度2_5
@@ -555,7 +555,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度2_5.ZrIsNotNull = false;
             this.txb尺寸_宽度2_5.ZrIsReadOnly = false;
             this.txb尺寸_宽度2_5.ZrShowLabelName = null;
-            this.txb尺寸_宽度2_5.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_宽度2_5.ZrShowMode = 0;
             this.txb尺寸_宽度2_5.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度2_5.ZrVerify = "";
             //txb尺寸_宽度值5
@@ -573,7 +573,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度值5.ZrIsNotNull = false;
             this.txb尺寸_宽度值5.ZrIsReadOnly = false;
             this.txb尺寸_宽度值5.ZrShowLabelName = null;
-            this.txb尺寸_宽度值5.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_宽度值5.ZrShowMode = 0;
             this.txb尺寸_宽度值5.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度值5.ZrVerify = "";
             //txb尺寸_高度1_5
@@ -591,7 +591,7 @@ namespace CHK_Brick
             this.txb尺寸_高度1_5.ZrIsNotNull = false;
             this.txb尺寸_高度1_5.ZrIsReadOnly = false;
             this.txb尺寸_高度1_5.ZrShowLabelName = null;
-            this.txb尺寸_高度1_5.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_高度1_5.ZrShowMode = 0;
             this.txb尺寸_高度1_5.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度1_5.ZrVerify = "";
             //txb尺寸_高度2_5
@@ -609,7 +609,7 @@ namespace CHK_Brick
             this.txb尺寸_高度2_5.ZrIsNotNull = false;
             this.txb尺寸_高度2_5.ZrIsReadOnly = false;
             this.txb尺寸_高度2_5.ZrShowLabelName = null;
-            this.txb尺寸_高度2_5.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_高度2_5.ZrShowMode = 0;
             this.txb尺寸_高度2_5.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度2_5.ZrVerify = "";
             //txb尺寸_高度值5
@@ -627,7 +627,7 @@ namespace CHK_Brick
             this.txb尺寸_高度值5.ZrIsNotNull = false;
             this.txb尺寸_高度值5.ZrIsReadOnly = false;
             this.txb尺寸_高度值5.ZrShowLabelName = null;
-            this.txb尺寸_高度值5.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_高度值5.ZrShowMode = 0;
             this.txb尺寸_高度值5.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度值5.ZrVerify = "";
             //lbl6_4
@@ -653,7 +653,7 @@ namespace CHK_Brick
             this.txb尺寸_长度1_6.ZrIsNotNull = false;
             this.txb尺寸_长度1_6.ZrIsReadOnly = false;
             this.txb尺寸_长度1_6.ZrShowLabelName = null;
-            this.txb尺寸_长度1_6.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_长度1_6.ZrShowMode = 0;
             this.txb尺寸_长度1_6.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度1_6.ZrVerify = "";
             //txb尺寸_长度2_6
@@ -671,7 +671,7 @@ namespace CHK_Brick
             this.txb尺寸_长度2_6.ZrIsNotNull = false;
             this.txb尺寸_长度2_6.ZrIsReadOnly = false;
             this.txb尺寸_长度2_6.ZrShowLabelName = null;
-            this.txb尺寸_长度2_6.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_长度2_6.ZrShowMode = 0;
             this.txb尺寸_长度2_6.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度2_6.ZrVerify = "";
             //txb尺寸_长度值6
@@ -689,7 +689,7 @@ namespace CHK_Brick
             this.txb尺寸_长度值6.ZrIsNotNull = false;
             this.txb尺寸_长度值6.ZrIsReadOnly = false;
             this.txb尺寸_长度值6.ZrShowLabelName = null;
-            this.txb尺寸_长度值6.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_长度值6.ZrShowMode = 0;
             this.txb尺寸_长度值6.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度值6.ZrVerify = "";
             //txb尺寸_宽度1_6
@@ -707,7 +707,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度1_6.ZrIsNotNull = false;
             this.txb尺寸_宽度1_6.ZrIsReadOnly = false;
             this.txb尺寸_宽度1_6.ZrShowLabelName = null;
-            this.txb尺寸_宽度1_6.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_宽度1_6.ZrShowMode = 0;
             this.txb尺寸_宽度1_6.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度1_6.ZrVerify = "";
             //txb尺寸_宽度2_6
@@ -725,7 +725,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度2_6.ZrIsNotNull = false;
             this.txb尺寸_宽度2_6.ZrIsReadOnly = false;
             this.txb尺寸_宽度2_6.ZrShowLabelName = null;
-            this.txb尺寸_宽度2_6.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_宽度2_6.ZrShowMode = 0;
             this.txb尺寸_宽度2_6.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度2_6.ZrVerify = "";
             //txb尺寸_宽度值6
@@ -743,7 +743,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度值6.ZrIsNotNull = false;
             this.txb尺寸_宽度值6.ZrIsReadOnly = false;
             this.txb尺寸_宽度值6.ZrShowLabelName = null;
-            this.txb尺寸_宽度值6.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_宽度值6.ZrShowMode = 0;
             this.txb尺寸_宽度值6.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度值6.ZrVerify = "";
             //txb尺寸_高度1_6
@@ -761,7 +761,7 @@ namespace CHK_Brick
             this.txb尺寸_高度1_6.ZrIsNotNull = false;
             this.txb尺寸_高度1_6.ZrIsReadOnly = false;
             this.txb尺寸_高度1_6.ZrShowLabelName = null;
-            this.txb尺寸_高度1_6.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_高度1_6.ZrShowMode = 0;
             this.txb尺寸_高度1_6.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度1_6.ZrVerify = "";
             //txb尺寸_高度2_6
@@ -779,7 +779,7 @@ namespace CHK_Brick
             this.txb尺寸_高度2_6.ZrIsNotNull = false;
             this.txb尺寸_高度2_6.ZrIsReadOnly = false;
             this.txb尺寸_高度2_6.ZrShowLabelName = null;
-            this.txb尺寸_高度2_6.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_高度2_6.ZrShowMode = 0;
             this.txb尺寸_高度2_6.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度2_6.ZrVerify = "";
             //txb尺寸_高度值6
@@ -797,7 +797,7 @@ namespace CHK_Brick
             this.txb尺寸_高度值6.ZrIsNotNull = false;
             this.txb尺寸_高度值6.ZrIsReadOnly = false;
             this.txb尺寸_高度值6.ZrShowLabelName = null;
-            this.txb尺寸_高度值6.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_高度值6.ZrShowMode = 0;
             this.txb尺寸_高度值6.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度值6.ZrVerify = "";
             //lbl7_4
@@ -823,7 +823,7 @@ namespace CHK_Brick
             this.txb尺寸_长度1_7.ZrIsNotNull = false;
             this.txb尺寸_长度1_7.ZrIsReadOnly = false;
             this.txb尺寸_长度1_7.ZrShowLabelName = null;
-            this.txb尺寸_长度1_7.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_长度1_7.ZrShowMode = 0;
             this.txb尺寸_长度1_7.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度1_7.ZrVerify = "";
             //txb尺寸_长度2_7
@@ -841,7 +841,7 @@ namespace CHK_Brick
             this.txb尺寸_长度2_7.ZrIsNotNull = false;
             this.txb尺寸_长度2_7.ZrIsReadOnly = false;
             this.txb尺寸_长度2_7.ZrShowLabelName = null;
-            this.txb尺寸_长度2_7.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_长度2_7.ZrShowMode = 0;
             this.txb尺寸_长度2_7.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度2_7.ZrVerify = "";
             //txb尺寸_长度值7
@@ -859,7 +859,7 @@ namespace CHK_Brick
             this.txb尺寸_长度值7.ZrIsNotNull = false;
             this.txb尺寸_长度值7.ZrIsReadOnly = false;
             this.txb尺寸_长度值7.ZrShowLabelName = null;
-            this.txb尺寸_长度值7.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_长度值7.ZrShowMode = 0;
             this.txb尺寸_长度值7.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度值7.ZrVerify = "";
             //txb尺寸_宽度1_7
@@ -877,7 +877,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度1_7.ZrIsNotNull = false;
             this.txb尺寸_宽度1_7.ZrIsReadOnly = false;
             this.txb尺寸_宽度1_7.ZrShowLabelName = null;
-            this.txb尺寸_宽度1_7.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_宽度1_7.ZrShowMode = 0;
             this.txb尺寸_宽度1_7.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度1_7.ZrVerify = "";
             //txb尺寸_宽度2_7
@@ -895,7 +895,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度2_7.ZrIsNotNull = false;
             this.txb尺寸_宽度2_7.ZrIsReadOnly = false;
             this.txb尺寸_宽度2_7.ZrShowLabelName = null;
-            this.txb尺寸_宽度2_7.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_宽度2_7.ZrShowMode = 0;
             this.txb尺寸_宽度2_7.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度2_7.ZrVerify = "";
             //txb尺寸_宽度值7
@@ -913,7 +913,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度值7.ZrIsNotNull = false;
             this.txb尺寸_宽度值7.ZrIsReadOnly = false;
             this.txb尺寸_宽度值7.ZrShowLabelName = null;
-            this.txb尺寸_宽度值7.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_宽度值7.ZrShowMode = 0;
             this.txb尺寸_宽度值7.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度值7.ZrVerify = "";
             //txb尺寸_高度1_7
@@ -931,7 +931,7 @@ namespace CHK_Brick
             this.txb尺寸_高度1_7.ZrIsNotNull = false;
             this.txb尺寸_高度1_7.ZrIsReadOnly = false;
             this.txb尺寸_高度1_7.ZrShowLabelName = null;
-            this.txb尺寸_高度1_7.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_高度1_7.ZrShowMode = 0;
             this.txb尺寸_高度1_7.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度1_7.ZrVerify = "";
             //txb尺寸_高度2_7
@@ -949,7 +949,7 @@ namespace CHK_Brick
             this.txb尺寸_高度2_7.ZrIsNotNull = false;
             this.txb尺寸_高度2_7.ZrIsReadOnly = false;
             this.txb尺寸_高度2_7.ZrShowLabelName = null;
-            this.txb尺寸_高度2_7.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_高度2_7.ZrShowMode = 0;
             this.txb尺寸_高度2_7.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度2_7.ZrVerify = "";
             //txb尺寸_高度值7
@@ -967,7 +967,7 @@ namespace CHK_Brick
             this.txb尺寸_高度值7.ZrIsNotNull = false;
             this.txb尺寸_高度值7.ZrIsReadOnly = false;
             this.txb尺寸_高度值7.ZrShowLabelName = null;
-            this.txb尺寸_高度值7.ZrShowMode = ZRControl.ZrTextBox.ENumControlType.TextBox;
+            this.txb尺寸_高度值7.ZrShowMode = 0;
             this.txb尺寸_高度值7.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度值7.ZrVerify = "";
             //lbl8_4

@@ -18,7 +18,7 @@ namespace CHK_Brick
             this.txb尺寸_长度值44.ZrIsNotNull = false;
             this.txb尺寸_长度值44.ZrIsReadOnly = false;
             this.txb尺寸_长度值44.ZrShowLabelName = null;
-            this.txb尺寸_长度值44.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_长度值44.ZrShowMode = 0;
             this.txb尺寸_长度值44.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度值44.ZrVerify = "";
             // 
@@ -38,7 +38,7 @@ namespace CHK_Brick
             this.txb尺寸_长度2_44.ZrIsNotNull = false;
             this.txb尺寸_长度2_44.ZrIsReadOnly = false;
             this.txb尺寸_长度2_44.ZrShowLabelName = null;
-            this.txb尺寸_长度2_44.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_长度2_44.ZrShowMode = 0;
             this.txb尺寸_长度2_44.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度2_44.ZrVerify = "";
             // 
@@ -58,7 +58,7 @@ namespace CHK_Brick
             this.txb尺寸_长度1_44.ZrIsNotNull = false;
             this.txb尺寸_长度1_44.ZrIsReadOnly = false;
             this.txb尺寸_长度1_44.ZrShowLabelName = null;
-            this.txb尺寸_长度1_44.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_长度1_44.ZrShowMode = 0;
             this.txb尺寸_长度1_44.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度1_44.ZrVerify = "";
             // 
@@ -88,7 +88,7 @@ namespace CHK_Brick
             this.txb尺寸_高度值43.ZrIsNotNull = false;
             this.txb尺寸_高度值43.ZrIsReadOnly = false;
             this.txb尺寸_高度值43.ZrShowLabelName = null;
-            this.txb尺寸_高度值43.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_高度值43.ZrShowMode = 0;
             this.txb尺寸_高度值43.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度值43.ZrVerify = "";
             // 
@@ -108,7 +108,7 @@ namespace CHK_Brick
             this.txb尺寸_高度2_43.ZrIsNotNull = false;
             this.txb尺寸_高度2_43.ZrIsReadOnly = false;
             this.txb尺寸_高度2_43.ZrShowLabelName = null;
-            this.txb尺寸_高度2_43.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_高度2_43.ZrShowMode = 0;
             this.txb尺寸_高度2_43.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度2_43.ZrVerify = "";
             // 
@@ -138,7 +138,7 @@ namespace CHK_Brick
             this.txb尺寸_高度1_43.ZrIsNotNull = false;
             this.txb尺寸_高度1_43.ZrIsReadOnly = false;
             this.txb尺寸_高度1_43.ZrShowLabelName = null;
-            this.txb尺寸_高度1_43.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_高度1_43.ZrShowMode = 0;
             this.txb尺寸_高度1_43.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度1_43.ZrVerify = "";
             // 
@@ -158,7 +158,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度值43.ZrIsNotNull = false;
             this.txb尺寸_宽度值43.ZrIsReadOnly = false;
             this.txb尺寸_宽度值43.ZrShowLabelName = null;
-            this.txb尺寸_宽度值43.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_宽度值43.ZrShowMode = 0;
             this.txb尺寸_宽度值43.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度值43.ZrVerify = "";
             // 
@@ -178,7 +178,7 @@ namespace CHK_Brick
             this.txb尺寸_长度2_35.ZrIsNotNull = false;
             this.txb尺寸_长度2_35.ZrIsReadOnly = false;
             this.txb尺寸_长度2_35.ZrShowLabelName = null;
-            this.txb尺寸_长度2_35.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_长度2_35.ZrShowMode = 0;
             this.txb尺寸_长度2_35.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度2_35.ZrVerify = "";
             // 
@@ -198,7 +198,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度2_43.ZrIsNotNull = false;
             this.txb尺寸_宽度2_43.ZrIsReadOnly = false;
             this.txb尺寸_宽度2_43.ZrShowLabelName = null;
-            this.txb尺寸_宽度2_43.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_宽度2_43.ZrShowMode = 0;
             this.txb尺寸_宽度2_43.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度2_43.ZrVerify = "";
             // 
@@ -218,7 +218,7 @@ namespace CHK_Brick
             this.txb尺寸_长度值35.ZrIsNotNull = false;
             this.txb尺寸_长度值35.ZrIsReadOnly = false;
             this.txb尺寸_长度值35.ZrShowLabelName = null;
-            this.txb尺寸_长度值35.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_长度值35.ZrShowMode = 0;
             this.txb尺寸_长度值35.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度值35.ZrVerify = "";
             // 
@@ -238,7 +238,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度1_43.ZrIsNotNull = false;
             this.txb尺寸_宽度1_43.ZrIsReadOnly = false;
             this.txb尺寸_宽度1_43.ZrShowLabelName = null;
-            this.txb尺寸_宽度1_43.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_宽度1_43.ZrShowMode = 0;
             this.txb尺寸_宽度1_43.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度1_43.ZrVerify = "";
             // 
@@ -258,7 +258,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度1_35.ZrIsNotNull = false;
             this.txb尺寸_宽度1_35.ZrIsReadOnly = false;
             this.txb尺寸_宽度1_35.ZrShowLabelName = null;
-            this.txb尺寸_宽度1_35.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_宽度1_35.ZrShowMode = 0;
             this.txb尺寸_宽度1_35.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度1_35.ZrVerify = "";
             // 
@@ -278,7 +278,7 @@ namespace CHK_Brick
             this.txb尺寸_长度值43.ZrIsNotNull = false;
             this.txb尺寸_长度值43.ZrIsReadOnly = false;
             this.txb尺寸_长度值43.ZrShowLabelName = null;
-            this.txb尺寸_长度值43.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_长度值43.ZrShowMode = 0;
             this.txb尺寸_长度值43.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度值43.ZrVerify = "";
             // 
@@ -298,7 +298,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度2_35.ZrIsNotNull = false;
             this.txb尺寸_宽度2_35.ZrIsReadOnly = false;
             this.txb尺寸_宽度2_35.ZrShowLabelName = null;
-            this.txb尺寸_宽度2_35.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_宽度2_35.ZrShowMode = 0;
             this.txb尺寸_宽度2_35.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度2_35.ZrVerify = "";
             // 
@@ -318,7 +318,7 @@ namespace CHK_Brick
             this.txb尺寸_长度2_43.ZrIsNotNull = false;
             this.txb尺寸_长度2_43.ZrIsReadOnly = false;
             this.txb尺寸_长度2_43.ZrShowLabelName = null;
-            this.txb尺寸_长度2_43.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_长度2_43.ZrShowMode = 0;
             this.txb尺寸_长度2_43.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度2_43.ZrVerify = "";
             // 
@@ -338,7 +338,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度值35.ZrIsNotNull = false;
             this.txb尺寸_宽度值35.ZrIsReadOnly = false;
             this.txb尺寸_宽度值35.ZrShowLabelName = null;
-            this.txb尺寸_宽度值35.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_宽度值35.ZrShowMode = 0;
             this.txb尺寸_宽度值35.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度值35.ZrVerify = "";
             // 
@@ -358,7 +358,7 @@ namespace CHK_Brick
             this.txb尺寸_长度1_43.ZrIsNotNull = false;
             this.txb尺寸_长度1_43.ZrIsReadOnly = false;
             this.txb尺寸_长度1_43.ZrShowLabelName = null;
-            this.txb尺寸_长度1_43.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_长度1_43.ZrShowMode = 0;
             this.txb尺寸_长度1_43.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度1_43.ZrVerify = "";
             // 
@@ -378,7 +378,7 @@ namespace CHK_Brick
             this.txb尺寸_高度1_35.ZrIsNotNull = false;
             this.txb尺寸_高度1_35.ZrIsReadOnly = false;
             this.txb尺寸_高度1_35.ZrShowLabelName = null;
-            this.txb尺寸_高度1_35.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_高度1_35.ZrShowMode = 0;
             this.txb尺寸_高度1_35.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度1_35.ZrVerify = "";
             // 
@@ -408,7 +408,7 @@ namespace CHK_Brick
             this.txb尺寸_高度2_35.ZrIsNotNull = false;
             this.txb尺寸_高度2_35.ZrIsReadOnly = false;
             this.txb尺寸_高度2_35.ZrShowLabelName = null;
-            this.txb尺寸_高度2_35.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_高度2_35.ZrShowMode = 0;
             this.txb尺寸_高度2_35.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度2_35.ZrVerify = "";
             // 
@@ -428,7 +428,7 @@ namespace CHK_Brick
             this.txb尺寸_高度值42.ZrIsNotNull = false;
             this.txb尺寸_高度值42.ZrIsReadOnly = false;
             this.txb尺寸_高度值42.ZrShowLabelName = null;
-            this.txb尺寸_高度值42.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_高度值42.ZrShowMode = 0;
             this.txb尺寸_高度值42.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度值42.ZrVerify = "";
             // 
@@ -448,7 +448,7 @@ namespace CHK_Brick
             this.txb尺寸_高度值35.ZrIsNotNull = false;
             this.txb尺寸_高度值35.ZrIsReadOnly = false;
             this.txb尺寸_高度值35.ZrShowLabelName = null;
-            this.txb尺寸_高度值35.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_高度值35.ZrShowMode = 0;
             this.txb尺寸_高度值35.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度值35.ZrVerify = "";
             // 
@@ -468,7 +468,7 @@ namespace CHK_Brick
             this.txb尺寸_高度2_42.ZrIsNotNull = false;
             this.txb尺寸_高度2_42.ZrIsReadOnly = false;
             this.txb尺寸_高度2_42.ZrShowLabelName = null;
-            this.txb尺寸_高度2_42.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_高度2_42.ZrShowMode = 0;
             this.txb尺寸_高度2_42.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度2_42.ZrVerify = "";
             // 
@@ -498,7 +498,7 @@ namespace CHK_Brick
             this.txb尺寸_高度1_42.ZrIsNotNull = false;
             this.txb尺寸_高度1_42.ZrIsReadOnly = false;
             this.txb尺寸_高度1_42.ZrShowLabelName = null;
-            this.txb尺寸_高度1_42.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_高度1_42.ZrShowMode = 0;
             this.txb尺寸_高度1_42.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度1_42.ZrVerify = "";
             // 
@@ -518,7 +518,7 @@ namespace CHK_Brick
             this.txb尺寸_长度1_36.ZrIsNotNull = false;
             this.txb尺寸_长度1_36.ZrIsReadOnly = false;
             this.txb尺寸_长度1_36.ZrShowLabelName = null;
-            this.txb尺寸_长度1_36.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_长度1_36.ZrShowMode = 0;
             this.txb尺寸_长度1_36.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度1_36.ZrVerify = "";
             // 
@@ -538,7 +538,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度值42.ZrIsNotNull = false;
             this.txb尺寸_宽度值42.ZrIsReadOnly = false;
             this.txb尺寸_宽度值42.ZrShowLabelName = null;
-            this.txb尺寸_宽度值42.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_宽度值42.ZrShowMode = 0;
             this.txb尺寸_宽度值42.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度值42.ZrVerify = "";
             // 
@@ -558,7 +558,7 @@ namespace CHK_Brick
             this.txb尺寸_长度2_36.ZrIsNotNull = false;
             this.txb尺寸_长度2_36.ZrIsReadOnly = false;
             this.txb尺寸_长度2_36.ZrShowLabelName = null;
-            this.txb尺寸_长度2_36.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_长度2_36.ZrShowMode = 0;
             this.txb尺寸_长度2_36.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度2_36.ZrVerify = "";
             // 
@@ -578,7 +578,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度2_42.ZrIsNotNull = false;
             this.txb尺寸_宽度2_42.ZrIsReadOnly = false;
             this.txb尺寸_宽度2_42.ZrShowLabelName = null;
-            this.txb尺寸_宽度2_42.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_宽度2_42.ZrShowMode = 0;
             this.txb尺寸_宽度2_42.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度2_42.ZrVerify = "";
             // 
@@ -598,7 +598,7 @@ namespace CHK_Brick
             this.txb尺寸_长度值36.ZrIsNotNull = false;
             this.txb尺寸_长度值36.ZrIsReadOnly = false;
             this.txb尺寸_长度值36.ZrShowLabelName = null;
-            this.txb尺寸_长度值36.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_长度值36.ZrShowMode = 0;
             this.txb尺寸_长度值36.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度值36.ZrVerify = "";
             // 
@@ -618,7 +618,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度1_42.ZrIsNotNull = false;
             this.txb尺寸_宽度1_42.ZrIsReadOnly = false;
             this.txb尺寸_宽度1_42.ZrShowLabelName = null;
-            this.txb尺寸_宽度1_42.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_宽度1_42.ZrShowMode = 0;
             this.txb尺寸_宽度1_42.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度1_42.ZrVerify = "";
             // 
@@ -638,7 +638,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度1_36.ZrIsNotNull = false;
             this.txb尺寸_宽度1_36.ZrIsReadOnly = false;
             this.txb尺寸_宽度1_36.ZrShowLabelName = null;
-            this.txb尺寸_宽度1_36.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_宽度1_36.ZrShowMode = 0;
             this.txb尺寸_宽度1_36.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度1_36.ZrVerify = "";
             // 
@@ -658,7 +658,7 @@ namespace CHK_Brick
             this.txb尺寸_长度值42.ZrIsNotNull = false;
             this.txb尺寸_长度值42.ZrIsReadOnly = false;
             this.txb尺寸_长度值42.ZrShowLabelName = null;
-            this.txb尺寸_长度值42.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_长度值42.ZrShowMode = 0;
             this.txb尺寸_长度值42.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度值42.ZrVerify = "";
             // 
@@ -678,7 +678,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度2_36.ZrIsNotNull = false;
             this.txb尺寸_宽度2_36.ZrIsReadOnly = false;
             this.txb尺寸_宽度2_36.ZrShowLabelName = null;
-            this.txb尺寸_宽度2_36.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_宽度2_36.ZrShowMode = 0;
             this.txb尺寸_宽度2_36.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度2_36.ZrVerify = "";
             // 
@@ -698,7 +698,7 @@ namespace CHK_Brick
             this.txb尺寸_长度2_42.ZrIsNotNull = false;
             this.txb尺寸_长度2_42.ZrIsReadOnly = false;
             this.txb尺寸_长度2_42.ZrShowLabelName = null;
-            this.txb尺寸_长度2_42.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_长度2_42.ZrShowMode = 0;
             this.txb尺寸_长度2_42.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度2_42.ZrVerify = "";
             // 
@@ -718,7 +718,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度值36.ZrIsNotNull = false;
             this.txb尺寸_宽度值36.ZrIsReadOnly = false;
             this.txb尺寸_宽度值36.ZrShowLabelName = null;
-            this.txb尺寸_宽度值36.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_宽度值36.ZrShowMode = 0;
             this.txb尺寸_宽度值36.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度值36.ZrVerify = "";
             // 
@@ -738,7 +738,7 @@ namespace CHK_Brick
             this.txb尺寸_长度1_42.ZrIsNotNull = false;
             this.txb尺寸_长度1_42.ZrIsReadOnly = false;
             this.txb尺寸_长度1_42.ZrShowLabelName = null;
-            this.txb尺寸_长度1_42.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_长度1_42.ZrShowMode = 0;
             this.txb尺寸_长度1_42.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度1_42.ZrVerify = "";
             // 
@@ -758,7 +758,7 @@ namespace CHK_Brick
             this.txb尺寸_高度1_36.ZrIsNotNull = false;
             this.txb尺寸_高度1_36.ZrIsReadOnly = false;
             this.txb尺寸_高度1_36.ZrShowLabelName = null;
-            this.txb尺寸_高度1_36.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_高度1_36.ZrShowMode = 0;
             this.txb尺寸_高度1_36.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度1_36.ZrVerify = "";
             // 
@@ -788,7 +788,7 @@ namespace CHK_Brick
             this.txb尺寸_高度2_36.ZrIsNotNull = false;
             this.txb尺寸_高度2_36.ZrIsReadOnly = false;
             this.txb尺寸_高度2_36.ZrShowLabelName = null;
-            this.txb尺寸_高度2_36.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_高度2_36.ZrShowMode = 0;
             this.txb尺寸_高度2_36.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度2_36.ZrVerify = "";
             // 
@@ -808,7 +808,7 @@ namespace CHK_Brick
             this.txb尺寸_高度值41.ZrIsNotNull = false;
             this.txb尺寸_高度值41.ZrIsReadOnly = false;
             this.txb尺寸_高度值41.ZrShowLabelName = null;
-            this.txb尺寸_高度值41.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_高度值41.ZrShowMode = 0;
             this.txb尺寸_高度值41.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度值41.ZrVerify = "";
             // 
@@ -828,7 +828,7 @@ namespace CHK_Brick
             this.txb尺寸_高度值36.ZrIsNotNull = false;
             this.txb尺寸_高度值36.ZrIsReadOnly = false;
             this.txb尺寸_高度值36.ZrShowLabelName = null;
-            this.txb尺寸_高度值36.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_高度值36.ZrShowMode = 0;
             this.txb尺寸_高度值36.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度值36.ZrVerify = "";
             // 
@@ -848,7 +848,7 @@ namespace CHK_Brick
             this.txb尺寸_高度2_41.ZrIsNotNull = false;
             this.txb尺寸_高度2_41.ZrIsReadOnly = false;
             this.txb尺寸_高度2_41.ZrShowLabelName = null;
-            this.txb尺寸_高度2_41.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_高度2_41.ZrShowMode = 0;
             this.txb尺寸_高度2_41.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度2_41.ZrVerify = "";
             // 
@@ -878,7 +878,7 @@ namespace CHK_Brick
             this.txb尺寸_高度1_41.ZrIsNotNull = false;
             this.txb尺寸_高度1_41.ZrIsReadOnly = false;
             this.txb尺寸_高度1_41.ZrShowLabelName = null;
-            this.txb尺寸_高度1_41.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_高度1_41.ZrShowMode = 0;
             this.txb尺寸_高度1_41.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度1_41.ZrVerify = "";
             // 
@@ -898,7 +898,7 @@ namespace CHK_Brick
             this.txb尺寸_长度1_37.ZrIsNotNull = false;
             this.txb尺寸_长度1_37.ZrIsReadOnly = false;
             this.txb尺寸_长度1_37.ZrShowLabelName = null;
-            this.txb尺寸_长度1_37.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_长度1_37.ZrShowMode = 0;
             this.txb尺寸_长度1_37.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度1_37.ZrVerify = "";
             // 
@@ -918,7 +918,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度值41.ZrIsNotNull = false;
             this.txb尺寸_宽度值41.ZrIsReadOnly = false;
             this.txb尺寸_宽度值41.ZrShowLabelName = null;
-            this.txb尺寸_宽度值41.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_宽度值41.ZrShowMode = 0;
             this.txb尺寸_宽度值41.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度值41.ZrVerify = "";
             // 
@@ -938,7 +938,7 @@ namespace CHK_Brick
             this.txb尺寸_长度2_37.ZrIsNotNull = false;
             this.txb尺寸_长度2_37.ZrIsReadOnly = false;
             this.txb尺寸_长度2_37.ZrShowLabelName = null;
-            this.txb尺寸_长度2_37.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_长度2_37.ZrShowMode = 0;
             this.txb尺寸_长度2_37.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度2_37.ZrVerify = "";
             // 
@@ -958,7 +958,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度2_41.ZrIsNotNull = false;
             this.txb尺寸_宽度2_41.ZrIsReadOnly = false;
             this.txb尺寸_宽度2_41.ZrShowLabelName = null;
-            this.txb尺寸_宽度2_41.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_宽度2_41.ZrShowMode = 0;
             this.txb尺寸_宽度2_41.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度2_41.ZrVerify = "";
             // 
@@ -978,7 +978,7 @@ namespace CHK_Brick
             this.txb尺寸_长度值37.ZrIsNotNull = false;
             this.txb尺寸_长度值37.ZrIsReadOnly = false;
             this.txb尺寸_长度值37.ZrShowLabelName = null;
-            this.txb尺寸_长度值37.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_长度值37.ZrShowMode = 0;
             this.txb尺寸_长度值37.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度值37.ZrVerify = "";
             // 
@@ -998,7 +998,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度1_41.ZrIsNotNull = false;
             this.txb尺寸_宽度1_41.ZrIsReadOnly = false;
             this.txb尺寸_宽度1_41.ZrShowLabelName = null;
-            this.txb尺寸_宽度1_41.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_宽度1_41.ZrShowMode = 0;
             this.txb尺寸_宽度1_41.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度1_41.ZrVerify = "";
             // 
@@ -1018,7 +1018,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度1_37.ZrIsNotNull = false;
             this.txb尺寸_宽度1_37.ZrIsReadOnly = false;
             this.txb尺寸_宽度1_37.ZrShowLabelName = null;
-            this.txb尺寸_宽度1_37.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_宽度1_37.ZrShowMode = 0;
             this.txb尺寸_宽度1_37.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度1_37.ZrVerify = "";
             // 
@@ -1038,7 +1038,7 @@ namespace CHK_Brick
             this.txb尺寸_长度值41.ZrIsNotNull = false;
             this.txb尺寸_长度值41.ZrIsReadOnly = false;
             this.txb尺寸_长度值41.ZrShowLabelName = null;
-            this.txb尺寸_长度值41.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_长度值41.ZrShowMode = 0;
             this.txb尺寸_长度值41.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度值41.ZrVerify = "";
             // 
@@ -1058,7 +1058,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度2_37.ZrIsNotNull = false;
             this.txb尺寸_宽度2_37.ZrIsReadOnly = false;
             this.txb尺寸_宽度2_37.ZrShowLabelName = null;
-            this.txb尺寸_宽度2_37.ZrShowMode = BRARITOR.ControlExtend.ShowModes.输入框显示;
+            this.txb尺寸_宽度2_37.ZrShowMode = 0;
         }
     }
 }

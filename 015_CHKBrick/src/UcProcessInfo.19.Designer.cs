@@ -20,7 +20,7 @@ namespace CHK_Brick
             this.txb尺寸_高度1_13.ZrIsNotNull = false;
             this.txb尺寸_高度1_13.ZrIsReadOnly = false;
             this.txb尺寸_高度1_13.ZrShowLabelName = null;
-            this.txb尺寸_高度1_13.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_高度1_13.ZrShowMode = 0;
             this.txb尺寸_高度1_13.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度1_13.ZrVerify = "";
             // 
@@ -40,7 +40,7 @@ namespace CHK_Brick
             this.txb尺寸_高度2_13.ZrIsNotNull = false;
             this.txb尺寸_高度2_13.ZrIsReadOnly = false;
             this.txb尺寸_高度2_13.ZrShowLabelName = null;
-            this.txb尺寸_高度2_13.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_高度2_13.ZrShowMode = 0;
             this.txb尺寸_高度2_13.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度2_13.ZrVerify = "";
             // 
@@ -60,7 +60,7 @@ namespace CHK_Brick
             this.txb尺寸_高度值13.ZrIsNotNull = false;
             this.txb尺寸_高度值13.ZrIsReadOnly = false;
             this.txb尺寸_高度值13.ZrShowLabelName = null;
-            this.txb尺寸_高度值13.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_高度值13.ZrShowMode = 0;
             this.txb尺寸_高度值13.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度值13.ZrVerify = "";
             // 
@@ -90,7 +90,7 @@ namespace CHK_Brick
             this.txb尺寸_长度1_14.ZrIsNotNull = false;
             this.txb尺寸_长度1_14.ZrIsReadOnly = false;
             this.txb尺寸_长度1_14.ZrShowLabelName = null;
-            this.txb尺寸_长度1_14.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_长度1_14.ZrShowMode = 0;
             this.txb尺寸_长度1_14.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度1_14.ZrVerify = "";
             // 
@@ -110,7 +110,7 @@ namespace CHK_Brick
             this.txb尺寸_长度2_14.ZrIsNotNull = false;
             this.txb尺寸_长度2_14.ZrIsReadOnly = false;
             this.txb尺寸_长度2_14.ZrShowLabelName = null;
-            this.txb尺寸_长度2_14.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_长度2_14.ZrShowMode = 0;
             this.txb尺寸_长度2_14.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度2_14.ZrVerify = "";
             // 
@@ -130,7 +130,7 @@ namespace CHK_Brick
             this.txb尺寸_长度值14.ZrIsNotNull = false;
             this.txb尺寸_长度值14.ZrIsReadOnly = false;
             this.txb尺寸_长度值14.ZrShowLabelName = null;
-            this.txb尺寸_长度值14.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_长度值14.ZrShowMode = 0;
             this.txb尺寸_长度值14.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度值14.ZrVerify = "";
             // 
@@ -150,7 +150,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度1_14.ZrIsNotNull = false;
             this.txb尺寸_宽度1_14.ZrIsReadOnly = false;
             this.txb尺寸_宽度1_14.ZrShowLabelName = null;
-            this.txb尺寸_宽度1_14.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_宽度1_14.ZrShowMode = 0;
             this.txb尺寸_宽度1_14.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度1_14.ZrVerify = "";
             // 
@@ -170,7 +170,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度2_14.ZrIsNotNull = false;
             this.txb尺寸_宽度2_14.ZrIsReadOnly = false;
             this.txb尺寸_宽度2_14.ZrShowLabelName = null;
-            this.txb尺寸_宽度2_14.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_宽度2_14.ZrShowMode = 0;
             this.txb尺寸_宽度2_14.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度2_14.ZrVerify = "";
             // 
@@ -190,7 +190,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度值14.ZrIsNotNull = false;
             this.txb尺寸_宽度值14.ZrIsReadOnly = false;
             this.txb尺寸_宽度值14.ZrShowLabelName = null;
-            this.txb尺寸_宽度值14.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_宽度值14.ZrShowMode = 0;
             this.txb尺寸_宽度值14.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度值14.ZrVerify = "";
             // 
@@ -210,7 +210,7 @@ namespace CHK_Brick
             this.txb尺寸_高度1_14.ZrIsNotNull = false;
             this.txb尺寸_高度1_14.ZrIsReadOnly = false;
             this.txb尺寸_高度1_14.ZrShowLabelName = null;
-            this.txb尺寸_高度1_14.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_高度1_14.ZrShowMode = 0;
             this.txb尺寸_高度1_14.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度1_14.ZrVerify = "";
             // 
@@ -230,7 +230,7 @@ namespace CHK_Brick
             this.txb尺寸_高度2_14.ZrIsNotNull = false;
             this.txb尺寸_高度2_14.ZrIsReadOnly = false;
             this.txb尺寸_高度2_14.ZrShowLabelName = null;
-            this.txb尺寸_高度2_14.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_高度2_14.ZrShowMode = 0;
             this.txb尺寸_高度2_14.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度2_14.ZrVerify = "";
             // 
@@ -250,7 +250,7 @@ namespace CHK_Brick
             this.txb尺寸_高度值14.ZrIsNotNull = false;
             this.txb尺寸_高度值14.ZrIsReadOnly = false;
             this.txb尺寸_高度值14.ZrShowLabelName = null;
-            this.txb尺寸_高度值14.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_高度值14.ZrShowMode = 0;
             this.txb尺寸_高度值14.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度值14.ZrVerify = "";
             // 
@@ -280,7 +280,7 @@ namespace CHK_Brick
             this.txb尺寸_长度1_15.ZrIsNotNull = false;
             this.txb尺寸_长度1_15.ZrIsReadOnly = false;
             this.txb尺寸_长度1_15.ZrShowLabelName = null;
-            this.txb尺寸_长度1_15.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_长度1_15.ZrShowMode = 0;
             this.txb尺寸_长度1_15.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度1_15.ZrVerify = "";
             // 
@@ -300,7 +300,7 @@ namespace CHK_Brick
             this.txb尺寸_长度2_15.ZrIsNotNull = false;
             this.txb尺寸_长度2_15.ZrIsReadOnly = false;
             this.txb尺寸_长度2_15.ZrShowLabelName = null;
-            this.txb尺寸_长度2_15.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_长度2_15.ZrShowMode = 0;
             this.txb尺寸_长度2_15.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度2_15.ZrVerify = "";
             // 
@@ -320,7 +320,7 @@ namespace CHK_Brick
             this.txb尺寸_长度值15.ZrIsNotNull = false;
             this.txb尺寸_长度值15.ZrIsReadOnly = false;
             this.txb尺寸_长度值15.ZrShowLabelName = null;
-            this.txb尺寸_长度值15.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_长度值15.ZrShowMode = 0;
             this.txb尺寸_长度值15.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度值15.ZrVerify = "";
             // 
@@ -340,7 +340,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度1_15.ZrIsNotNull = false;
             this.txb尺寸_宽度1_15.ZrIsReadOnly = false;
             this.txb尺寸_宽度1_15.ZrShowLabelName = null;
-            this.txb尺寸_宽度1_15.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_宽度1_15.ZrShowMode = 0;
             this.txb尺寸_宽度1_15.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度1_15.ZrVerify = "";
             // 
@@ -360,7 +360,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度2_15.ZrIsNotNull = false;
             this.txb尺寸_宽度2_15.ZrIsReadOnly = false;
             this.txb尺寸_宽度2_15.ZrShowLabelName = null;
-            this.txb尺寸_宽度2_15.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_宽度2_15.ZrShowMode = 0;
             this.txb尺寸_宽度2_15.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度2_15.ZrVerify = "";
             // 
@@ -380,7 +380,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度值15.ZrIsNotNull = false;
             this.txb尺寸_宽度值15.ZrIsReadOnly = false;
             this.txb尺寸_宽度值15.ZrShowLabelName = null;
-            this.txb尺寸_宽度值15.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_宽度值15.ZrShowMode = 0;
             this.txb尺寸_宽度值15.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度值15.ZrVerify = "";
             // 
@@ -400,7 +400,7 @@ namespace CHK_Brick
             this.txb尺寸_高度1_15.ZrIsNotNull = false;
             this.txb尺寸_高度1_15.ZrIsReadOnly = false;
             this.txb尺寸_高度1_15.ZrShowLabelName = null;
-            this.txb尺寸_高度1_15.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_高度1_15.ZrShowMode = 0;
             this.txb尺寸_高度1_15.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度1_15.ZrVerify = "";
             // 
@@ -420,7 +420,7 @@ namespace CHK_Brick
             this.txb尺寸_高度2_15.ZrIsNotNull = false;
             this.txb尺寸_高度2_15.ZrIsReadOnly = false;
             this.txb尺寸_高度2_15.ZrShowLabelName = null;
-            this.txb尺寸_高度2_15.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_高度2_15.ZrShowMode = 0;
             this.txb尺寸_高度2_15.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度2_15.ZrVerify = "";
             // 
@@ -440,7 +440,7 @@ namespace CHK_Brick
             this.txb尺寸_高度值15.ZrIsNotNull = false;
             this.txb尺寸_高度值15.ZrIsReadOnly = false;
             this.txb尺寸_高度值15.ZrShowLabelName = null;
-            this.txb尺寸_高度值15.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_高度值15.ZrShowMode = 0;
             this.txb尺寸_高度值15.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度值15.ZrVerify = "";
             // 
@@ -470,7 +470,7 @@ namespace CHK_Brick
             this.txb尺寸_长度1_16.ZrIsNotNull = false;
             this.txb尺寸_长度1_16.ZrIsReadOnly = false;
             this.txb尺寸_长度1_16.ZrShowLabelName = null;
-            this.txb尺寸_长度1_16.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_长度1_16.ZrShowMode = 0;
             this.txb尺寸_长度1_16.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度1_16.ZrVerify = "";
             // 
@@ -490,7 +490,7 @@ namespace CHK_Brick
             this.txb尺寸_长度2_16.ZrIsNotNull = false;
             this.txb尺寸_长度2_16.ZrIsReadOnly = false;
             this.txb尺寸_长度2_16.ZrShowLabelName = null;
-            this.txb尺寸_长度2_16.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_长度2_16.ZrShowMode = 0;
             this.txb尺寸_长度2_16.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度2_16.ZrVerify = "";
             // 
@@ -510,7 +510,7 @@ namespace CHK_Brick
             this.txb尺寸_长度值16.ZrIsNotNull = false;
             this.txb尺寸_长度值16.ZrIsReadOnly = false;
             this.txb尺寸_长度值16.ZrShowLabelName = null;
-            this.txb尺寸_长度值16.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_长度值16.ZrShowMode = 0;
             this.txb尺寸_长度值16.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度值16.ZrVerify = "";
             // 
@@ -530,7 +530,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度1_16.ZrIsNotNull = false;
             this.txb尺寸_宽度1_16.ZrIsReadOnly = false;
             this.txb尺寸_宽度1_16.ZrShowLabelName = null;
-            this.txb尺寸_宽度1_16.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_宽度1_16.ZrShowMode = 0;
             this.txb尺寸_宽度1_16.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度1_16.ZrVerify = "";
             // 
@@ -550,7 +550,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度2_16.ZrIsNotNull = false;
             this.txb尺寸_宽度2_16.ZrIsReadOnly = false;
             this.txb尺寸_宽度2_16.ZrShowLabelName = null;
-            this.txb尺寸_宽度2_16.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_宽度2_16.ZrShowMode = 0;
             this.txb尺寸_宽度2_16.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度2_16.ZrVerify = "";
             // 
@@ -570,7 +570,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度值16.ZrIsNotNull = false;
             this.txb尺寸_宽度值16.ZrIsReadOnly = false;
             this.txb尺寸_宽度值16.ZrShowLabelName = null;
-            this.txb尺寸_宽度值16.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_宽度值16.ZrShowMode = 0;
             this.txb尺寸_宽度值16.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度值16.ZrVerify = "";
             // 
@@ -590,7 +590,7 @@ namespace CHK_Brick
             this.txb尺寸_高度1_16.ZrIsNotNull = false;
             this.txb尺寸_高度1_16.ZrIsReadOnly = false;
             this.txb尺寸_高度1_16.ZrShowLabelName = null;
-            this.txb尺寸_高度1_16.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_高度1_16.ZrShowMode = 0;
             this.txb尺寸_高度1_16.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度1_16.ZrVerify = "";
             // 
@@ -610,7 +610,7 @@ namespace CHK_Brick
             this.txb尺寸_高度2_16.ZrIsNotNull = false;
             this.txb尺寸_高度2_16.ZrIsReadOnly = false;
             this.txb尺寸_高度2_16.ZrShowLabelName = null;
-            this.txb尺寸_高度2_16.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_高度2_16.ZrShowMode = 0;
             this.txb尺寸_高度2_16.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度2_16.ZrVerify = "";
             // 
@@ -630,7 +630,7 @@ namespace CHK_Brick
             this.txb尺寸_高度值16.ZrIsNotNull = false;
             this.txb尺寸_高度值16.ZrIsReadOnly = false;
             this.txb尺寸_高度值16.ZrShowLabelName = null;
-            this.txb尺寸_高度值16.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_高度值16.ZrShowMode = 0;
             this.txb尺寸_高度值16.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度值16.ZrVerify = "";
             // 
@@ -660,7 +660,7 @@ namespace CHK_Brick
             this.txb尺寸_长度1_17.ZrIsNotNull = false;
             this.txb尺寸_长度1_17.ZrIsReadOnly = false;
             this.txb尺寸_长度1_17.ZrShowLabelName = null;
-            this.txb尺寸_长度1_17.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_长度1_17.ZrShowMode = 0;
             this.txb尺寸_长度1_17.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度1_17.ZrVerify = "";
             // 
@@ -680,7 +680,7 @@ namespace CHK_Brick
             this.txb尺寸_长度2_17.ZrIsNotNull = false;
             this.txb尺寸_长度2_17.ZrIsReadOnly = false;
             this.txb尺寸_长度2_17.ZrShowLabelName = null;
-            this.txb尺寸_长度2_17.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_长度2_17.ZrShowMode = 0;
             this.txb尺寸_长度2_17.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度2_17.ZrVerify = "";
             // 
@@ -700,7 +700,7 @@ namespace CHK_Brick
             this.txb尺寸_长度值17.ZrIsNotNull = false;
             this.txb尺寸_长度值17.ZrIsReadOnly = false;
             this.txb尺寸_长度值17.ZrShowLabelName = null;
-            this.txb尺寸_长度值17.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_长度值17.ZrShowMode = 0;
             this.txb尺寸_长度值17.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度值17.ZrVerify = "";
             // 
@@ -720,7 +720,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度1_17.ZrIsNotNull = false;
             this.txb尺寸_宽度1_17.ZrIsReadOnly = false;
             this.txb尺寸_宽度1_17.ZrShowLabelName = null;
-            this.txb尺寸_宽度1_17.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_宽度1_17.ZrShowMode = 0;
             this.txb尺寸_宽度1_17.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度1_17.ZrVerify = "";
             // 
@@ -740,7 +740,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度2_17.ZrIsNotNull = false;
             this.txb尺寸_宽度2_17.ZrIsReadOnly = false;
             this.txb尺寸_宽度2_17.ZrShowLabelName = null;
-            this.txb尺寸_宽度2_17.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_宽度2_17.ZrShowMode = 0;
             this.txb尺寸_宽度2_17.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度2_17.ZrVerify = "";
             // 
@@ -760,7 +760,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度值17.ZrIsNotNull = false;
             this.txb尺寸_宽度值17.ZrIsReadOnly = false;
             this.txb尺寸_宽度值17.ZrShowLabelName = null;
-            this.txb尺寸_宽度值17.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_宽度值17.ZrShowMode = 0;
             this.txb尺寸_宽度值17.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度值17.ZrVerify = "";
             // 
@@ -780,7 +780,7 @@ namespace CHK_Brick
             this.txb尺寸_高度1_17.ZrIsNotNull = false;
             this.txb尺寸_高度1_17.ZrIsReadOnly = false;
             this.txb尺寸_高度1_17.ZrShowLabelName = null;
-            this.txb尺寸_高度1_17.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_高度1_17.ZrShowMode = 0;
             this.txb尺寸_高度1_17.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度1_17.ZrVerify = "";
             // 
@@ -800,7 +800,7 @@ namespace CHK_Brick
             this.txb尺寸_高度2_17.ZrIsNotNull = false;
             this.txb尺寸_高度2_17.ZrIsReadOnly = false;
             this.txb尺寸_高度2_17.ZrShowLabelName = null;
-            this.txb尺寸_高度2_17.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_高度2_17.ZrShowMode = 0;
             this.txb尺寸_高度2_17.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度2_17.ZrVerify = "";
             // 
@@ -820,7 +820,7 @@ namespace CHK_Brick
             this.txb尺寸_高度值17.ZrIsNotNull = false;
             this.txb尺寸_高度值17.ZrIsReadOnly = false;
             this.txb尺寸_高度值17.ZrShowLabelName = null;
-            this.txb尺寸_高度值17.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_高度值17.ZrShowMode = 0;
             this.txb尺寸_高度值17.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度值17.ZrVerify = "";
             // 
@@ -850,7 +850,7 @@ namespace CHK_Brick
             this.txb尺寸_长度1_18.ZrIsNotNull = false;
             this.txb尺寸_长度1_18.ZrIsReadOnly = false;
             this.txb尺寸_长度1_18.ZrShowLabelName = null;
-            this.txb尺寸_长度1_18.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_长度1_18.ZrShowMode = 0;
             this.txb尺寸_长度1_18.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度1_18.ZrVerify = "";
             // 
@@ -870,7 +870,7 @@ namespace CHK_Brick
             this.txb尺寸_长度2_18.ZrIsNotNull = false;
             this.txb尺寸_长度2_18.ZrIsReadOnly = false;
             this.txb尺寸_长度2_18.ZrShowLabelName = null;
-            this.txb尺寸_长度2_18.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_长度2_18.ZrShowMode = 0;
             this.txb尺寸_长度2_18.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度2_18.ZrVerify = "";
             // 
@@ -890,7 +890,7 @@ namespace CHK_Brick
             this.txb尺寸_长度值18.ZrIsNotNull = false;
             this.txb尺寸_长度值18.ZrIsReadOnly = false;
             this.txb尺寸_长度值18.ZrShowLabelName = null;
-            this.txb尺寸_长度值18.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_长度值18.ZrShowMode = 0;
             this.txb尺寸_长度值18.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度值18.ZrVerify = "";
             // 
@@ -910,7 +910,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度1_18.ZrIsNotNull = false;
             this.txb尺寸_宽度1_18.ZrIsReadOnly = false;
             this.txb尺寸_宽度1_18.ZrShowLabelName = null;
-            this.txb尺寸_宽度1_18.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_宽度1_18.ZrShowMode = 0;
             this.txb尺寸_宽度1_18.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度1_18.ZrVerify = "";
             // 
@@ -930,7 +930,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度2_18.ZrIsNotNull = false;
             this.txb尺寸_宽度2_18.ZrIsReadOnly = false;
             this.txb尺寸_宽度2_18.ZrShowLabelName = null;
-            this.txb尺寸_宽度2_18.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_宽度2_18.ZrShowMode = 0;
             this.txb尺寸_宽度2_18.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度2_18.ZrVerify = "";
             // 
@@ -950,7 +950,7 @@ namespace CHK_Brick
             this.txb尺寸_宽度值18.ZrIsNotNull = false;
             this.txb尺寸_宽度值18.ZrIsReadOnly = false;
             this.txb尺寸_宽度值18.ZrShowLabelName = null;
-            this.txb尺寸_宽度值18.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_宽度值18.ZrShowMode = 0;
             this.txb尺寸_宽度值18.ZrTable = "T_CHK_Brick";
             this.txb尺寸_宽度值18.ZrVerify = "";
             // 
@@ -970,7 +970,7 @@ namespace CHK_Brick
             this.txb尺寸_高度1_18.ZrIsNotNull = false;
             this.txb尺寸_高度1_18.ZrIsReadOnly = false;
             this.txb尺寸_高度1_18.ZrShowLabelName = null;
-            this.txb尺寸_高度1_18.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_高度1_18.ZrShowMode = 0;
             this.txb尺寸_高度1_18.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度1_18.ZrVerify = "";
             // 
@@ -990,7 +990,7 @@ namespace CHK_Brick
             this.txb尺寸_高度2_18.ZrIsNotNull = false;
             this.txb尺寸_高度2_18.ZrIsReadOnly = false;
             this.txb尺寸_高度2_18.ZrShowLabelName = null;
-            this.txb尺寸_高度2_18.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_高度2_18.ZrShowMode = 0;
             this.txb尺寸_高度2_18.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度2_18.ZrVerify = "";
             // 
@@ -1010,7 +1010,7 @@ namespace CHK_Brick
             this.txb尺寸_高度值18.ZrIsNotNull = false;
             this.txb尺寸_高度值18.ZrIsReadOnly = false;
             this.txb尺寸_高度值18.ZrShowLabelName = null;
-            this.txb尺寸_高度值18.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_高度值18.ZrShowMode = 0;
             this.txb尺寸_高度值18.ZrTable = "T_CHK_Brick";
             this.txb尺寸_高度值18.ZrVerify = "";
             // 
@@ -1040,7 +1040,7 @@ namespace CHK_Brick
             this.txb尺寸_长度1_19.ZrIsNotNull = false;
             this.txb尺寸_长度1_19.ZrIsReadOnly = false;
             this.txb尺寸_长度1_19.ZrShowLabelName = null;
-            this.txb尺寸_长度1_19.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_长度1_19.ZrShowMode = 0;
             this.txb尺寸_长度1_19.ZrTable = "T_CHK_Brick";
             this.txb尺寸_长度1_19.ZrVerify = "";
             // 
@@ -1060,7 +1060,7 @@ namespace CHK_Brick
             this.txb尺寸_长度2_19.ZrIsNotNull = false;
             this.txb尺寸_长度2_19.ZrIsReadOnly = false;
             this.txb尺寸_长度2_19.ZrShowLabelName = null;
-            this.txb尺寸_长度2_19.ZrShowMode = ZrControl.ZrAttributeModeStaticConst.Ordinary;
+            this.txb尺寸_长度2_19.ZrShowMode = 0;
             this.txb尺寸_长度2_19.ZrTable = "T_CHK_Brick";
         }
     }

@@ -67,7 +67,7 @@ namespace CHK_Brick
             this.txb外观_两面高度差37.ZrIsNotNull = false;
             this.txb外观_两面高度差37.ZrIsReadOnly = false;
             this.txb外观_两面高度差37.ZrShowLabelName = null;
-            this.txb外观_两面高度差37.ZrShowMode = global::ZrConditionBase.EditMode.所有模式;
+            this.txb外观_两面高度差37.ZrShowMode = 0;
             this.txb外观_两面高度差37.ZrTable = "T_CHK_Brick1";
             this.txb外观_两面高度差37.ZrVerify = "";
             // 
@@ -87,7 +87,7 @@ namespace CHK_Brick
             this.txb外观_凸出高度37.ZrIsNotNull = false;
             this.txb外观_凸出高度37.ZrIsReadOnly = false;
             this.txb外观_凸出高度37.ZrShowLabelName = null;
-            this.txb外观_凸出高度37.ZrShowMode = global::ZrConditionBase.EditMode.所有模式;
+            this.txb外观_凸出高度37.ZrShowMode = 0;
             this.txb外观_凸出高度37.ZrTable = "T_CHK_Brick1";
             this.txb外观_凸出高度37.ZrVerify = "";
             // 
@@ -107,7 +107,7 @@ namespace CHK_Brick
             this.txb外观_弯曲37.ZrIsNotNull = false;
             this.txb外观_弯曲37.ZrIsReadOnly = false;
             this.txb外观_弯曲37.ZrShowLabelName = null;
-            this.txb外观_弯曲37.ZrShowMode = global::ZrConditionBase.EditMode.所有模式;
+            this.txb外观_弯曲37.ZrShowMode = 0;
             this.txb外观_弯曲37.ZrTable = "T_CHK_Brick1";
             this.txb外观_弯曲37.ZrVerify = "";
             // 
@@ -127,7 +127,7 @@ namespace CHK_Brick
             this.txb外观_裂纹_高37.ZrIsNotNull = false;
             this.txb外观_裂纹_高37.ZrIsReadOnly = false;
             this.txb外观_裂纹_高37.ZrShowLabelName = null;
-            this.txb外观_裂纹_高37.ZrShowMode = global::ZrConditionBase.EditMode.所有模式;
+            this.txb外观_裂纹_高37.ZrShowMode = 0;
             this.txb外观_裂纹_高37.ZrTable = "T_CHK_Brick1";
             this.txb外观_裂纹_高37.ZrVerify = "";
             // 
@@ -147,7 +147,7 @@ namespace CHK_Brick
             this.txb外观_裂纹_宽37.ZrIsNotNull = false;
             this.txb外观_裂纹_宽37.ZrIsReadOnly = false;
             this.txb外观_裂纹_宽37.ZrShowLabelName = null;
-            this.txb外观_裂纹_宽37.ZrShowMode = global::ZrConditionBase.EditMode.所有模式;
+            this.txb外观_裂纹_宽37.ZrShowMode = 0;
             this.txb外观_裂纹_宽37.ZrTable = "T_CHK_Brick1";
             this.txb外观_裂纹_宽37.ZrVerify = "";
             // 
@@ -167,7 +167,7 @@ namespace CHK_Brick
             this.txb外观_裂纹_长37.ZrIsNotNull = false;
             this.txb外观_裂纹_长37.ZrIsReadOnly = false;
             this.txb外观_裂纹_长37.ZrShowLabelName = null;
-            this.txb外观_裂纹_长37.ZrShowMode = global::ZrConditionBase.EditMode.所有模式;
+            this.txb外观_裂纹_长37.ZrShowMode = 0;
             this.txb外观_裂纹_长37.ZrTable = "T_CHK_Brick1";
             this.txb外观_裂纹_长37.ZrVerify = "";
             // 
@@ -187,7 +187,7 @@ namespace CHK_Brick
             this.txb外观_投影尺寸_高37.ZrIsNotNull = false;
             this.txb外观_投影尺寸_高37.ZrIsReadOnly = false;
             this.txb外观_投影尺寸_高37.ZrShowLabelName = null;
-            this.txb外观_投影尺寸_高37.ZrShowMode = global::ZrConditionBase.EditMode.所有模式;
+            this.txb外观_投影尺寸_高37.ZrShowMode = 0;
             this.txb外观_投影尺寸_高37.ZrTable = "T_CHK_Brick1";
             this.txb外观_投影尺寸_高37.ZrVerify = "";
             // 
@@ -207,7 +207,7 @@ namespace CHK_Brick
             this.txb外观_投影尺寸_宽37.ZrIsNotNull = false;
             this.txb外观_投影尺寸_宽37.ZrIsReadOnly = false;
             this.txb外观_投影尺寸_宽37.ZrShowLabelName = null;
-            this.txb外观_投影尺寸_宽37.ZrShowMode = global::ZrConditionBase.EditMode.所有模式;
+            this.txb外观_投影尺寸_宽37.ZrShowMode = 0;
             this.txb外观_投影尺寸_宽37.ZrTable = "T_CHK_Brick1";
             this.txb外观_投影尺寸_宽37.ZrVerify = "";
             // 
@@ -227,7 +227,7 @@ namespace CHK_Brick
             this.txb外观_投影尺寸_长37.ZrIsNotNull = false;
             this.txb外观_投影尺寸_长37.ZrIsReadOnly = false;
             this.txb外观_投影尺寸_长37.ZrShowLabelName = null;
-            this.txb外观_投影尺寸_长37.ZrShowMode = global::ZrConditionBase.EditMode.所有模式;
+            this.txb外观_投影尺寸_长37.ZrShowMode = 0;
             this.txb外观_投影尺寸_长37.ZrTable = "T_CHK_Brick1";
             this.txb外观_投影尺寸_长37.ZrVerify = "";
             // 
@@ -257,7 +257,7 @@ namespace CHK_Brick
             this.txb外观_损坏深度36.ZrIsNotNull = false;
             this.txb外观_损坏深度36.ZrIsReadOnly = false;
             this.txb外观_损坏深度36.ZrShowLabelName = null;
-            this.txb外观_损坏深度36.ZrShowMode = global::ZrConditionBase.EditMode.所有模式;
+            this.txb外观_损坏深度36.ZrShowMode = 0;
             this.txb外观_损坏深度36.ZrTable = "T_CHK_Brick1";
             this.txb外观_损坏深度36.ZrVerify = "";
             // 
@@ -367,7 +367,7 @@ namespace CHK_Brick
             this.txb外观_两面高度差36.ZrIsNotNull = false;
             this.txb外观_两面高度差36.ZrIsReadOnly = false;
             this.txb外观_两面高度差36.ZrShowLabelName = null;
-            this.txb外观_两面高度差36.ZrShowMode = global::ZrConditionBase.EditMode.所有模式;
+            this.txb外观_两面高度差36.ZrShowMode = 0;
             this.txb外观_两面高度差36.ZrTable = "T_CHK_Brick1";
             this.txb外观_两面高度差36.ZrVerify = "";
             // 
@@ -387,7 +387,7 @@ namespace CHK_Brick
             this.txb外观_凸出高度36.ZrIsNotNull = false;
             this.txb外观_凸出高度36.ZrIsReadOnly = false;
             this.txb外观_凸出高度36.ZrShowLabelName = null;
-            this.txb外观_凸出高度36.ZrShowMode = global::ZrConditionBase.EditMode.所有模式;
+            this.txb外观_凸出高度36.ZrShowMode = 0;
             this.txb外观_凸出高度36.ZrTable = "T_CHK_Brick1";
             this.txb外观_凸出高度36.ZrVerify = "";
             // 
@@ -407,7 +407,7 @@ namespace CHK_Brick
             this.txb外观_弯曲36.ZrIsNotNull = false;
             this.txb外观_弯曲36.ZrIsReadOnly = false;
             this.txb外观_弯曲36.ZrShowLabelName = null;
-            this.txb外观_弯曲36.ZrShowMode = global::ZrConditionBase.EditMode.所有模式;
+            this.txb外观_弯曲36.ZrShowMode = 0;
             this.txb外观_弯曲36.ZrTable = "T_CHK_Brick1";
             this.txb外观_弯曲36.ZrVerify = "";
             // 
@@ -427,7 +427,7 @@ namespace CHK_Brick
             this.txb外观_裂纹_高36.ZrIsNotNull = false;
             this.txb外观_裂纹_高36.ZrIsReadOnly = false;
             this.txb外观_裂纹_高36.ZrShowLabelName = null;
-            this.txb外观_裂纹_高36.ZrShowMode = global::ZrConditionBase.EditMode.所有模式;
+            this.txb外观_裂纹_高36.ZrShowMode = 0;
             this.txb外观_裂纹_高36.ZrTable = "T_CHK_Brick1";
             this.txb外观_裂纹_高36.ZrVerify = "";
             // 
@@ -447,7 +447,7 @@ namespace CHK_Brick
             this.txb外观_裂纹_宽36.ZrIsNotNull = false;
             this.txb外观_裂纹_宽36.ZrIsReadOnly = false;
             this.txb外观_裂纹_宽36.ZrShowLabelName = null;
-            this.txb外观_裂纹_宽36.ZrShowMode = global::ZrConditionBase.EditMode.所有模式;
+            this.txb外观_裂纹_宽36.ZrShowMode = 0;
             this.txb外观_裂纹_宽36.ZrTable = "T_CHK_Brick1";
             this.txb外观_裂纹_宽36.ZrVerify = "";
             // 
@@ -467,7 +467,7 @@ namespace CHK_Brick
             this.txb外观_裂纹_长36.ZrIsNotNull = false;
             this.txb外观_裂纹_长36.ZrIsReadOnly = false;
             this.txb外观_裂纹_长36.ZrShowLabelName = null;
-            this.txb外观_裂纹_长36.ZrShowMode = global::ZrConditionBase.EditMode.所有模式;
+            this.txb外观_裂纹_长36.ZrShowMode = 0;
             this.txb外观_裂纹_长36.ZrTable = "T_CHK_Brick1";
             this.txb外观_裂纹_长36.ZrVerify = "";
             // 
@@ -487,7 +487,7 @@ namespace CHK_Brick
             this.txb外观_投影尺寸_高36.ZrIsNotNull = false;
             this.txb外观_投影尺寸_高36.ZrIsReadOnly = false;
             this.txb外观_投影尺寸_高36.ZrShowLabelName = null;
-            this.txb外观_投影尺寸_高36.ZrShowMode = global::ZrConditionBase.EditMode.所有模式;
+            this.txb外观_投影尺寸_高36.ZrShowMode = 0;
             this.txb外观_投影尺寸_高36.ZrTable = "T_CHK_Brick1";
             this.txb外观_投影尺寸_高36.ZrVerify = "";
             // 
@@ -507,7 +507,7 @@ namespace CHK_Brick
             this.txb外观_投影尺寸_宽36.ZrIsNotNull = false;
             this.txb外观_投影尺寸_宽36.ZrIsReadOnly = false;
             this.txb外观_投影尺寸_宽36.ZrShowLabelName = null;
-            this.txb外观_投影尺寸_宽36.ZrShowMode = global::ZrConditionBase.EditMode.所有模式;
+            this.txb外观_投影尺寸_宽36.ZrShowMode = 0;
             this.txb外观_投影尺寸_宽36.ZrTable = "T_CHK_Brick1";
             this.txb外观_投影尺寸_宽36.ZrVerify = "";
             // 
@@ -607,7 +607,7 @@ namespace CHK_Brick
             this.txb外观质量_颜色.ZrIsNotNull = false;
             this.txb外观质量_颜色.ZrIsReadOnly = false;
             this.txb外观质量_颜色.ZrShowLabelName = null;
-            this.txb外观质量_颜色.ZrShowMode = global::ZrConditionBase.EditMode.所有模式;
+            this.txb外观质量_颜色.ZrShowMode = 0;
             this.txb外观质量_颜色.ZrTable = "T_CHK_Brick1";
             this.txb外观质量_颜色.ZrVerify = "";
             // 
@@ -791,7 +791,7 @@ namespace CHK_Brick
             this.txb外观_投影尺寸_长1.ZrIsNotNull = false;
             this.txb外观_投影尺寸_长1.ZrIsReadOnly = false;
             this.txb外观_投影尺寸_长1.ZrShowLabelName = null;
-            this.txb外观_投影尺寸_长1.ZrShowMode = global::ZrConditionBase.EditMode.所有模式;
+            this.txb外观_投影尺寸_长1.ZrShowMode = 0;
             this.txb外观_投影尺寸_长1.ZrTable = "T_CHK_Brick1";
             this.txb外观_投影尺寸_长1.ZrVerify = "";
             // 
@@ -811,7 +811,7 @@ namespace CHK_Brick
             this.txb外观_投影尺寸_宽1.ZrIsNotNull = false;
             this.txb外观_投影尺寸_宽1.ZrIsReadOnly = false;
             this.txb外观_投影尺寸_宽1.ZrShowLabelName = null;
-            this.txb外观_投影尺寸_宽1.ZrShowMode = global::ZrConditionBase.EditMode.所有模式;
+            this.txb外观_投影尺寸_宽1.ZrShowMode = 0;
             this.txb外观_投影尺寸_宽1.ZrTable = "T_CHK_Brick1";
             this.txb外观_投影尺寸_宽1.ZrVerify = "";
             // 
@@ -831,7 +831,7 @@ namespace CHK_Brick
             this.txb外观_投影尺寸_高1.ZrIsNotNull = false;
             this.txb外观_投影尺寸_高1.ZrIsReadOnly = false;
             this.txb外观_投影尺寸_高1.ZrShowLabelName = null;
-            this.txb外观_投影尺寸_高1.ZrShowMode = global::ZrConditionBase.EditMode.所有模式;
+            this.txb外观_投影尺寸_高1.ZrShowMode = 0;
             this.txb外观_投影尺寸_高1.ZrTable = "T_CHK_Brick1";
             this.txb外观_投影尺寸_高1.ZrVerify = "";
             // 
@@ -851,7 +851,7 @@ namespace CHK_Brick
             this.txb外观_裂纹_长1.ZrIsNotNull = false;
             this.txb外观_裂纹_长1.ZrIsReadOnly = false;
             this.txb外观_裂纹_长1.ZrShowLabelName = null;
-            this.txb外观_裂纹_长1.ZrShowMode = global::ZrConditionBase.EditMode.所有模式;
+            this.txb外观_裂纹_长1.ZrShowMode = 0;
             this.txb外观_裂纹_长1.ZrTable = "T_CHK_Brick1";
             this.txb外观_裂纹_长1.ZrVerify = "";
             // 
@@ -871,7 +871,7 @@ namespace CHK_Brick
             this.txb外观_裂纹_宽1.ZrIsNotNull = false;
             this.txb外观_裂纹_宽1.ZrIsReadOnly = false;
             this.txb外观_裂纹_宽1.ZrShowLabelName = null;
-            this.txb外观_裂纹_宽1.ZrShowMode = global::ZrConditionBase.EditMode.所有模式;
+            this.txb外观_裂纹_宽1.ZrShowMode = 0;
             this.txb外观_裂纹_宽1.ZrTable = "T_CHK_Brick1";
             this.txb外观_裂纹_宽1.ZrVerify = "";
             // 
@@ -891,7 +891,7 @@ namespace CHK_Brick
             this.txb外观_裂纹_高1.ZrIsNotNull = false;
             this.txb外观_裂纹_高1.ZrIsReadOnly = false;
             this.txb外观_裂纹_高1.ZrShowLabelName = null;
-            this.txb外观_裂纹_高1.ZrShowMode = global::ZrConditionBase.EditMode.所有模式;
+            this.txb外观_裂纹_高1.ZrShowMode = 0;
             this.txb外观_裂纹_高1.ZrTable = "T_CHK_Brick1";
             this.txb外观_裂纹_高1.ZrVerify = "";
             // 
@@ -911,7 +911,7 @@ namespace CHK_Brick
             this.txb外观_弯曲1.ZrIsNotNull = false;
             this.txb外观_弯曲1.ZrIsReadOnly = false;
             this.txb外观_弯曲1.ZrShowLabelName = null;
-            this.txb外观_弯曲1.ZrShowMode = global::ZrConditionBase.EditMode.所有模式;
+            this.txb外观_弯曲1.ZrShowMode = 0;
             this.txb外观_弯曲1.ZrTable = "T_CHK_Brick1";
             this.txb外观_弯曲1.ZrVerify = "";
             // 
@@ -931,7 +931,7 @@ namespace CHK_Brick
             this.txb外观_凸出高度1.ZrIsNotNull = false;
             this.txb外观_凸出高度1.ZrIsReadOnly = false;
             this.txb外观_凸出高度1.ZrShowLabelName = null;
-            this.txb外观_凸出高度1.ZrShowMode = global::ZrConditionBase.EditMode.所有模式;
+            this.txb外观_凸出高度1.ZrShowMode = 0;
             this.txb外观_凸出高度1.ZrTable = "T_CHK_Brick1";
             this.txb外观_凸出高度1.ZrVerify = "";
             // 
@@ -951,7 +951,7 @@ namespace CHK_Brick
             this.txb外观_两面高度差1.ZrIsNotNull = false;
             this.txb外观_两面高度差1.ZrIsReadOnly = false;
             this.txb外观_两面高度差1.ZrShowLabelName = null;
-            this.txb外观_两面高度差1.ZrShowMode = global::ZrConditionBase.EditMode.所有模式;
+            this.txb外观_两面高度差1.ZrShowMode = 0;
             this.txb外观_两面高度差1.ZrTable = "T_CHK_Brick1";
             this.txb外观_两面高度差1.ZrVerify = "";
             // 
@@ -1061,7 +1061,7 @@ namespace CHK_Brick
             this.txb外观_损坏深度1.ZrIsNotNull = false;
             this.txb外观_损坏深度1.ZrIsReadOnly = false;
             this.txb外观_损坏深度1.ZrShowLabelName = null;
-            this.txb外观_损坏深度1.ZrShowMode = global::ZrConditionBase.EditMode.所有模式;
+            this.txb外观_损坏深度1.ZrShowMode = 0;
             this.txb外观_损坏深度1.ZrTable = "T_CHK_Brick1";
             this.txb外观_损坏深度1.ZrVerify = "";
             // 
@@ -1091,7 +1091,7 @@ namespace CHK_Brick
             this.txb外观_投影尺寸_长2.ZrIsNotNull = false;
             this.txb外观_投影尺寸_长2.ZrIsReadOnly = false;
             this.txb外观_投影尺寸_长2.ZrShowLabelName = null;
-            this.txb外观_投影尺寸_长2.ZrShowMode = global::ZrConditionBase.EditMode.所有模式;
+            this.txb外观_投影尺寸_长2.ZrShowMode = 0;
             this.txb外观_投影尺寸_长2.ZrTable = "T_CHK_Brick1";
             this.txb外观_投影尺寸_长2.ZrVerify = "";
             // 
@@ -1111,7 +1111,7 @@ namespace CHK_Brick
             this.txb外观_投影尺寸_宽2.ZrIsNotNull = false;
             this.txb外观_投影尺寸_宽2.ZrIsReadOnly = false;
             this.txb外观_投影尺寸_宽2.ZrShowLabelName = null;
-            this.txb外观_投影尺寸_宽2.ZrShowMode = global::ZrConditionBase.EditMode.所有模式;
+            this.txb外观_投影尺寸_宽2.ZrShowMode = 0;
             this.txb外观_投影尺寸_宽2.ZrTable = "T_CHK_Brick1";
             this.txb外观_投影尺寸_宽2.ZrVerify = "";
             // 
@@ -1131,7 +1131,7 @@ namespace CHK_Brick
             this.txb外观_投影尺寸_高2.ZrIsNotNull = false;
             this.txb外观_投影尺寸_高2.ZrIsReadOnly = false;
             this.txb外观_投影尺寸_高2.ZrShowLabelName = null;
-            this.txb外观_投影尺寸_高2.ZrShowMode = global::ZrConditionBase.EditMode.所有模式;
+            this.txb外观_投影尺寸_高2.ZrShowMode = 0;
             this.txb外观_投影尺寸_高2.ZrTable = "T_CHK_Brick1";
             this.txb外观_投影尺寸_高2.ZrVerify = "";
             // 

@@ -17,7 +17,7 @@ namespace CHK_Brick
             this.txb导热_护板温度6.ZrIsNotNull = false;
             this.txb导热_护板温度6.ZrIsReadOnly = false;
             this.txb导热_护板温度6.ZrShowLabelName = null;
-            this.txb导热_护板温度6.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热_护板温度6.ZrShowMode = 0;
             this.txb导热_护板温度6.ZrTable = "T_CHK_Brick1";
             this.txb导热_护板温度6.ZrVerify = "";
             this.txb导热_跟踪温度6.BorderColor = System.Drawing.Color.Red;
@@ -34,7 +34,7 @@ namespace CHK_Brick
             this.txb导热_跟踪温度6.ZrIsNotNull = false;
             this.txb导热_跟踪温度6.ZrIsReadOnly = false;
             this.txb导热_跟踪温度6.ZrShowLabelName = null;
-            this.txb导热_跟踪温度6.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热_跟踪温度6.ZrShowMode = 0;
             this.txb导热_跟踪温度6.ZrTable = "T_CHK_Brick1";
             this.txb导热_跟踪温度6.ZrVerify = "";
             this.txb导热_冷板温度6.BorderColor = System.Drawing.Color.Red;
@@ -51,7 +51,7 @@ namespace CHK_Brick
             this.txb导热_冷板温度6.ZrIsNotNull = false;
             this.txb导热_冷板温度6.ZrIsReadOnly = false;
             this.txb导热_冷板温度6.ZrShowLabelName = null;
-            this.txb导热_冷板温度6.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热_冷板温度6.ZrShowMode = 0;
             this.txb导热_冷板温度6.ZrTable = "T_CHK_Brick1";
             this.txb导热_冷板温度6.ZrVerify = "";
             this.txb导热_测量温度6.BorderColor = System.Drawing.Color.Red;
@@ -68,7 +68,7 @@ namespace CHK_Brick
             this.txb导热_测量温度6.ZrIsNotNull = false;
             this.txb导热_测量温度6.ZrIsReadOnly = false;
             this.txb导热_测量温度6.ZrShowLabelName = null;
-            this.txb导热_测量温度6.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热_测量温度6.ZrShowMode = 0;
             this.txb导热_测量温度6.ZrTable = "T_CHK_Brick1";
             this.txb导热_测量温度6.ZrVerify = "";
             this.txb导热系数6.BorderColor = System.Drawing.Color.Red;
@@ -85,7 +85,7 @@ namespace CHK_Brick
             this.txb导热系数6.ZrIsNotNull = false;
             this.txb导热系数6.ZrIsReadOnly = false;
             this.txb导热系数6.ZrShowLabelName = null;
-            this.txb导热系数6.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热系数6.ZrShowMode = 0;
             this.txb导热系数6.ZrTable = "T_CHK_Brick1";
             this.txb导热系数6.ZrVerify = "";
             this.lbl7_6.AutoSize = true;
@@ -105,8 +105,8 @@ namespace CHK_Brick
             this.dtp导热_时间7.TabIndex = 68;
             this.dtp导热_时间7.ZrAlreadySet = false;
             this.dtp导热_时间7.ZrDescription = "导热_时间7";
-            this.dtp导热_时间7.ZrDisplayModeOfEmpty = ZR.ShowProperty.EnumDisplayModeOfEmpty.显示为空;
-            this.dtp导热_时间7.ZrEnumType = ZR.ShowProperty.EnumDataType.时间型;
+            this.dtp导热_时间7.ZrDisplayModeOfEmpty = 0;
+            this.dtp导热_时间7.ZrEnumType = 0;
             this.dtp导热_时间7.ZrExplain = null;
             this.dtp导热_时间7.ZrField = "导热_时间7";
             this.dtp导热_时间7.ZrFieldLength = 0;
@@ -129,7 +129,7 @@ namespace CHK_Brick
             this.txb导热_功率7.ZrIsNotNull = false;
             this.txb导热_功率7.ZrIsReadOnly = false;
             this.txb导热_功率7.ZrShowLabelName = null;
-            this.txb导热_功率7.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热_功率7.ZrShowMode = 0;
             this.txb导热_功率7.ZrTable = "T_CHK_Brick1";
             this.txb导热_功率7.ZrVerify = "";
             this.txb导热_热板温度7.BorderColor = System.Drawing.Color.Red;
@@ -146,7 +146,7 @@ namespace CHK_Brick
             this.txb导热_热板温度7.ZrIsNotNull = false;
             this.txb导热_热板温度7.ZrIsReadOnly = false;
             this.txb导热_热板温度7.ZrShowLabelName = null;
-            this.txb导热_热板温度7.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热_热板温度7.ZrShowMode = 0;
             this.txb导热_热板温度7.ZrTable = "T_CHK_Brick1";
             this.txb导热_热板温度7.ZrVerify = "";
             this.txb导热_护板温度7.BorderColor = System.Drawing.Color.Red;
@@ -163,7 +163,7 @@ namespace CHK_Brick
             this.txb导热_护板温度7.ZrIsNotNull = false;
             this.txb导热_护板温度7.ZrIsReadOnly = false;
             this.txb导热_护板温度7.ZrShowLabelName = null;
-            this.txb导热_护板温度7.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热_护板温度7.ZrShowMode = 0;
             this.txb导热_护板温度7.ZrTable = "T_CHK_Brick1";
             this.txb导热_护板温度7.ZrVerify = "";
             this.txb导热_跟踪温度7.BorderColor = System.Drawing.Color.Red;
@@ -180,7 +180,7 @@ namespace CHK_Brick
             this.txb导热_跟踪温度7.ZrIsNotNull = false;
             this.txb导热_跟踪温度7.ZrIsReadOnly = false;
             this.txb导热_跟踪温度7.ZrShowLabelName = null;
-            this.txb导热_跟踪温度7.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热_跟踪温度7.ZrShowMode = 0;
             this.txb导热_跟踪温度7.ZrTable = "T_CHK_Brick1";
             this.txb导热_跟踪温度7.ZrVerify = "";
             this.txb导热_冷板温度7.BorderColor = System.Drawing.Color.Red;
@@ -197,7 +197,7 @@ namespace CHK_Brick
             this.txb导热_冷板温度7.ZrIsNotNull = false;
             this.txb导热_冷板温度7.ZrIsReadOnly = false;
             this.txb导热_冷板温度7.ZrShowLabelName = null;
-            this.txb导热_冷板温度7.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热_冷板温度7.ZrShowMode = 0;
             this.txb导热_冷板温度7.ZrTable = "T_CHK_Brick1";
             this.txb导热_冷板温度7.ZrVerify = "";
             this.txb导热_测量温度7.BorderColor = System.Drawing.Color.Red;
@@ -214,7 +214,7 @@ namespace CHK_Brick
             this.txb导热_测量温度7.ZrIsNotNull = false;
             this.txb导热_测量温度7.ZrIsReadOnly = false;
             this.txb导热_测量温度7.ZrShowLabelName = null;
-            this.txb导热_测量温度7.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热_测量温度7.ZrShowMode = 0;
             this.txb导热_测量温度7.ZrTable = "T_CHK_Brick1";
             this.txb导热_测量温度7.ZrVerify = "";
             this.txb导热系数7.BorderColor = System.Drawing.Color.Red;
@@ -231,7 +231,7 @@ namespace CHK_Brick
             this.txb导热系数7.ZrIsNotNull = false;
             this.txb导热系数7.ZrIsReadOnly = false;
             this.txb导热系数7.ZrShowLabelName = null;
-            this.txb导热系数7.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热系数7.ZrShowMode = 0;
             this.txb导热系数7.ZrTable = "T_CHK_Brick1";
             this.txb导热系数7.ZrVerify = "";
             this.lbl8_6.AutoSize = true;
@@ -251,8 +251,8 @@ namespace CHK_Brick
             this.dtp导热_时间8.TabIndex = 77;
             this.dtp导热_时间8.ZrAlreadySet = false;
             this.dtp导热_时间8.ZrDescription = "导热_时间8";
-            this.dtp导热_时间8.ZrDisplayModeOfEmpty = ZR.ShowProperty.EnumDisplayModeOfEmpty.显示为空;
-            this.dtp导热_时间8.ZrEnumType = ZR.ShowProperty.EnumDataType.时间型;
+            this.dtp导热_时间8.ZrDisplayModeOfEmpty = 0;
+            this.dtp导热_时间8.ZrEnumType = 0;
             this.dtp导热_时间8.ZrExplain = null;
             this.dtp导热_时间8.ZrField = "导热_时间8";
             this.dtp导热_时间8.ZrFieldLength = 0;
@@ -275,7 +275,7 @@ namespace CHK_Brick
             this.txb导热_功率8.ZrIsNotNull = false;
             this.txb导热_功率8.ZrIsReadOnly = false;
             this.txb导热_功率8.ZrShowLabelName = null;
-            this.txb导热_功率8.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热_功率8.ZrShowMode = 0;
             this.txb导热_功率8.ZrTable = "T_CHK_Brick1";
             this.txb导热_功率8.ZrVerify = "";
             this.txb导热_热板温度8.BorderColor = System.Drawing.Color.Red;
@@ -292,7 +292,7 @@ namespace CHK_Brick
             this.txb导热_热板温度8.ZrIsNotNull = false;
             this.txb导热_热板温度8.ZrIsReadOnly = false;
             this.txb导热_热板温度8.ZrShowLabelName = null;
-            this.txb导热_热板温度8.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热_热板温度8.ZrShowMode = 0;
             this.txb导热_热板温度8.ZrTable = "T_CHK_Brick1";
             this.txb导热_热板温度8.ZrVerify = "";
             this.txb导热_护板温度8.BorderColor = System.Drawing.Color.Red;
@@ -309,7 +309,7 @@ namespace CHK_Brick
             this.txb导热_护板温度8.ZrIsNotNull = false;
             this.txb导热_护板温度8.ZrIsReadOnly = false;
             this.txb导热_护板温度8.ZrShowLabelName = null;
-            this.txb导热_护板温度8.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热_护板温度8.ZrShowMode = 0;
             this.txb导热_护板温度8.ZrTable = "T_CHK_Brick1";
             this.txb导热_护板温度8.ZrVerify = "";
             this.txb导热_跟踪温度8.BorderColor = System.Drawing.Color.Red;
@@ -326,7 +326,7 @@ namespace CHK_Brick
             this.txb导热_跟踪温度8.ZrIsNotNull = false;
             this.txb导热_跟踪温度8.ZrIsReadOnly = false;
             this.txb导热_跟踪温度8.ZrShowLabelName = null;
-            this.txb导热_跟踪温度8.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热_跟踪温度8.ZrShowMode = 0;
             this.txb导热_跟踪温度8.ZrTable = "T_CHK_Brick1";
             this.txb导热_跟踪温度8.ZrVerify = "";
             this.txb导热_冷板温度8.BorderColor = System.Drawing.Color.Red;
@@ -343,7 +343,7 @@ namespace CHK_Brick
             this.txb导热_冷板温度8.ZrIsNotNull = false;
             this.txb导热_冷板温度8.ZrIsReadOnly = false;
             this.txb导热_冷板温度8.ZrShowLabelName = null;
-            this.txb导热_冷板温度8.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热_冷板温度8.ZrShowMode = 0;
             this.txb导热_冷板温度8.ZrTable = "T_CHK_Brick1";
             this.txb导热_冷板温度8.ZrVerify = "";
             this.txb导热_测量温度8.BorderColor = System.Drawing.Color.Red;
@@ -360,7 +360,7 @@ namespace CHK_Brick
             this.txb导热_测量温度8.ZrIsNotNull = false;
             this.txb导热_测量温度8.ZrIsReadOnly = false;
             this.txb导热_测量温度8.ZrShowLabelName = null;
-            this.txb导热_测量温度8.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热_测量温度8.ZrShowMode = 0;
             this.txb导热_测量温度8.ZrTable = "T_CHK_Brick1";
             this.txb导热_测量温度8.ZrVerify = "";
             this.txb导热系数8.BorderColor = System.Drawing.Color.Red;
@@ -377,7 +377,7 @@ namespace CHK_Brick
             this.txb导热系数8.ZrIsNotNull = false;
             this.txb导热系数8.ZrIsReadOnly = false;
             this.txb导热系数8.ZrShowLabelName = null;
-            this.txb导热系数8.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热系数8.ZrShowMode = 0;
             this.txb导热系数8.ZrTable = "T_CHK_Brick1";
             this.txb导热系数8.ZrVerify = "";
             this.lbl9_6.AutoSize = true;
@@ -397,8 +397,8 @@ namespace CHK_Brick
             this.dtp导热_时间9.TabIndex = 86;
             this.dtp导热_时间9.ZrAlreadySet = false;
             this.dtp导热_时间9.ZrDescription = "导热_时间9";
-            this.dtp导热_时间9.ZrDisplayModeOfEmpty = ZR.ShowProperty.EnumDisplayModeOfEmpty.显示为空;
-            this.dtp导热_时间9.ZrEnumType = ZR.ShowProperty.EnumDataType.时间型;
+            this.dtp导热_时间9.ZrDisplayModeOfEmpty = 0;
+            this.dtp导热_时间9.ZrEnumType = 0;
             this.dtp导热_时间9.ZrExplain = null;
             this.dtp导热_时间9.ZrField = "导热_时间9";
             this.dtp导热_时间9.ZrFieldLength = 0;
@@ -421,7 +421,7 @@ namespace CHK_Brick
             this.txb导热_功率9.ZrIsNotNull = false;
             this.txb导热_功率9.ZrIsReadOnly = false;
             this.txb导热_功率9.ZrShowLabelName = null;
-            this.txb导热_功率9.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热_功率9.ZrShowMode = 0;
             this.txb导热_功率9.ZrTable = "T_CHK_Brick1";
             this.txb导热_功率9.ZrVerify = "";
             this.txb导热_热板温度9.BorderColor = System.Drawing.Color.Red;
@@ -438,7 +438,7 @@ namespace CHK_Brick
             this.txb导热_热板温度9.ZrIsNotNull = false;
             this.txb导热_热板温度9.ZrIsReadOnly = false;
             this.txb导热_热板温度9.ZrShowLabelName = null;
-            this.txb导热_热板温度9.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热_热板温度9.ZrShowMode = 0;
             this.txb导热_热板温度9.ZrTable = "T_CHK_Brick1";
             this.txb导热_热板温度9.ZrVerify = "";
             this.txb导热_护板温度9.BorderColor = System.Drawing.Color.Red;
@@ -455,7 +455,7 @@ namespace CHK_Brick
             this.txb导热_护板温度9.ZrIsNotNull = false;
             this.txb导热_护板温度9.ZrIsReadOnly = false;
             this.txb导热_护板温度9.ZrShowLabelName = null;
-            this.txb导热_护板温度9.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热_护板温度9.ZrShowMode = 0;
             this.txb导热_护板温度9.ZrTable = "T_CHK_Brick1";
             this.txb导热_护板温度9.ZrVerify = "";
             this.txb导热_跟踪温度9.BorderColor = System.Drawing.Color.Red;
@@ -472,7 +472,7 @@ namespace CHK_Brick
             this.txb导热_跟踪温度9.ZrIsNotNull = false;
             this.txb导热_跟踪温度9.ZrIsReadOnly = false;
             this.txb导热_跟踪温度9.ZrShowLabelName = null;
-            this.txb导热_跟踪温度9.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热_跟踪温度9.ZrShowMode = 0;
             this.txb导热_跟踪温度9.ZrTable = "T_CHK_Brick1";
             this.txb导热_跟踪温度9.ZrVerify = "";
             this.txb导热_冷板温度9.BorderColor = System.Drawing.Color.Red;
@@ -489,7 +489,7 @@ namespace CHK_Brick
             this.txb导热_冷板温度9.ZrIsNotNull = false;
             this.txb导热_冷板温度9.ZrIsReadOnly = false;
             this.txb导热_冷板温度9.ZrShowLabelName = null;
-            this.txb导热_冷板温度9.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热_冷板温度9.ZrShowMode = 0;
             this.txb导热_冷板温度9.ZrTable = "T_CHK_Brick1";
             this.txb导热_冷板温度9.ZrVerify = "";
             this.txb导热_测量温度9.BorderColor = System.Drawing.Color.Red;
@@ -506,7 +506,7 @@ namespace CHK_Brick
             this.txb导热_测量温度9.ZrIsNotNull = false;
             this.txb导热_测量温度9.ZrIsReadOnly = false;
             this.txb导热_测量温度9.ZrShowLabelName = null;
-            this.txb导热_测量温度9.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热_测量温度9.ZrShowMode = 0;
             this.txb导热_测量温度9.ZrTable = "T_CHK_Brick1";
             this.txb导热_测量温度9.ZrVerify = "";
             this.txb导热系数9.BorderColor = System.Drawing.Color.Red;
@@ -523,7 +523,7 @@ namespace CHK_Brick
             this.txb导热系数9.ZrIsNotNull = false;
             this.txb导热系数9.ZrIsReadOnly = false;
             this.txb导热系数9.ZrShowLabelName = null;
-            this.txb导热系数9.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热系数9.ZrShowMode = 0;
             this.txb导热系数9.ZrTable = "T_CHK_Brick1";
             this.txb导热系数9.ZrVerify = "";
             this.lbl10_5.AutoSize = true;
@@ -543,8 +543,8 @@ namespace CHK_Brick
             this.dtp导热_时间10.TabIndex = 95;
             this.dtp导热_时间10.ZrAlreadySet = false;
             this.dtp导热_时间10.ZrDescription = "导热_时间10";
-            this.dtp导热_时间10.ZrDisplayModeOfEmpty = ZR.ShowProperty.EnumDisplayModeOfEmpty.显示为空;
-            this.dtp导热_时间10.ZrEnumType = ZR.ShowProperty.EnumDataType.时间型;
+            this.dtp导热_时间10.ZrDisplayModeOfEmpty = 0;
+            this.dtp导热_时间10.ZrEnumType = 0;
             this.dtp导热_时间10.ZrExplain = null;
             this.dtp导热_时间10.ZrField = "导热_时间10";
             this.dtp导热_时间10.ZrFieldLength = 0;
@@ -567,7 +567,7 @@ namespace CHK_Brick
             this.txb导热_功率10.ZrIsNotNull = false;
             this.txb导热_功率10.ZrIsReadOnly = false;
             this.txb导热_功率10.ZrShowLabelName = null;
-            this.txb导热_功率10.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热_功率10.ZrShowMode = 0;
             this.txb导热_功率10.ZrTable = "T_CHK_Brick1";
             this.txb导热_功率10.ZrVerify = "";
             this.txb导热_热板温度10.BorderColor = System.Drawing.Color.Red;
@@ -584,7 +584,7 @@ namespace CHK_Brick
             this.txb导热_热板温度10.ZrIsNotNull = false;
             this.txb导热_热板温度10.ZrIsReadOnly = false;
             this.txb导热_热板温度10.ZrShowLabelName = null;
-            this.txb导热_热板温度10.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热_热板温度10.ZrShowMode = 0;
             this.txb导热_热板温度10.ZrTable = "T_CHK_Brick1";
             this.txb导热_热板温度10.ZrVerify = "";
             this.txb导热_护板温度10.BorderColor = System.Drawing.Color.Red;
@@ -601,7 +601,7 @@ namespace CHK_Brick
             this.txb导热_护板温度10.ZrIsNotNull = false;
             this.txb导热_护板温度10.ZrIsReadOnly = false;
             this.txb导热_护板温度10.ZrShowLabelName = null;
-            this.txb导热_护板温度10.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热_护板温度10.ZrShowMode = 0;
             this.txb导热_护板温度10.ZrTable = "T_CHK_Brick1";
             this.txb导热_护板温度10.ZrVerify = "";
             this.txb导热_跟踪温度10.BorderColor = System.Drawing.Color.Red;
@@ -618,7 +618,7 @@ namespace CHK_Brick
             this.txb导热_跟踪温度10.ZrIsNotNull = false;
             this.txb导热_跟踪温度10.ZrIsReadOnly = false;
             this.txb导热_跟踪温度10.ZrShowLabelName = null;
-            this.txb导热_跟踪温度10.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热_跟踪温度10.ZrShowMode = 0;
             this.txb导热_跟踪温度10.ZrTable = "T_CHK_Brick1";
             this.txb导热_跟踪温度10.ZrVerify = "";
             this.txb导热_冷板温度10.BorderColor = System.Drawing.Color.Red;
@@ -635,7 +635,7 @@ namespace CHK_Brick
             this.txb导热_冷板温度10.ZrIsNotNull = false;
             this.txb导热_冷板温度10.ZrIsReadOnly = false;
             this.txb导热_冷板温度10.ZrShowLabelName = null;
-            this.txb导热_冷板温度10.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热_冷板温度10.ZrShowMode = 0;
             this.txb导热_冷板温度10.ZrTable = "T_CHK_Brick1";
             this.txb导热_冷板温度10.ZrVerify = "";
             this.txb导热_测量温度10.BorderColor = System.Drawing.Color.Red;
@@ -652,7 +652,7 @@ namespace CHK_Brick
             this.txb导热_测量温度10.ZrIsNotNull = false;
             this.txb导热_测量温度10.ZrIsReadOnly = false;
             this.txb导热_测量温度10.ZrShowLabelName = null;
-            this.txb导热_测量温度10.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热_测量温度10.ZrShowMode = 0;
             this.txb导热_测量温度10.ZrTable = "T_CHK_Brick1";
             this.txb导热_测量温度10.ZrVerify = "";
             this.txb导热系数10.BorderColor = System.Drawing.Color.Red;
@@ -669,7 +669,7 @@ namespace CHK_Brick
             this.txb导热系数10.ZrIsNotNull = false;
             this.txb导热系数10.ZrIsReadOnly = false;
             this.txb导热系数10.ZrShowLabelName = null;
-            this.txb导热系数10.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热系数10.ZrShowMode = 0;
             this.txb导热系数10.ZrTable = "T_CHK_Brick1";
             this.txb导热系数10.ZrVerify = "";
             this.lbl11_3.AutoSize = true;
@@ -689,8 +689,8 @@ namespace CHK_Brick
             this.dtp导热_时间11.TabIndex = 104;
             this.dtp导热_时间11.ZrAlreadySet = false;
             this.dtp导热_时间11.ZrDescription = "导热_时间11";
-            this.dtp导热_时间11.ZrDisplayModeOfEmpty = ZR.ShowProperty.EnumDisplayModeOfEmpty.显示为空;
-            this.dtp导热_时间11.ZrEnumType = ZR.ShowProperty.EnumDataType.时间型;
+            this.dtp导热_时间11.ZrDisplayModeOfEmpty = 0;
+            this.dtp导热_时间11.ZrEnumType = 0;
             this.dtp导热_时间11.ZrExplain = null;
             this.dtp导热_时间11.ZrField = "导热_时间11";
             this.dtp导热_时间11.ZrFieldLength = 0;
@@ -713,7 +713,7 @@ namespace CHK_Brick
             this.txb导热_功率11.ZrIsNotNull = false;
             this.txb导热_功率11.ZrIsReadOnly = false;
             this.txb导热_功率11.ZrShowLabelName = null;
-            this.txb导热_功率11.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热_功率11.ZrShowMode = 0;
             this.txb导热_功率11.ZrTable = "T_CHK_Brick1";
             this.txb导热_功率11.ZrVerify = "";
             this.txb导热_热板温度11.BorderColor = System.Drawing.Color.Red;
@@ -730,7 +730,7 @@ namespace CHK_Brick
             this.txb导热_热板温度11.ZrIsNotNull = false;
             this.txb导热_热板温度11.ZrIsReadOnly = false;
             this.txb导热_热板温度11.ZrShowLabelName = null;
-            this.txb导热_热板温度11.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热_热板温度11.ZrShowMode = 0;
             this.txb导热_热板温度11.ZrTable = "T_CHK_Brick1";
             this.txb导热_热板温度11.ZrVerify = "";
             this.txb导热_护板温度11.BorderColor = System.Drawing.Color.Red;
@@ -747,7 +747,7 @@ namespace CHK_Brick
             this.txb导热_护板温度11.ZrIsNotNull = false;
             this.txb导热_护板温度11.ZrIsReadOnly = false;
             this.txb导热_护板温度11.ZrShowLabelName = null;
-            this.txb导热_护板温度11.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热_护板温度11.ZrShowMode = 0;
             this.txb导热_护板温度11.ZrTable = "T_CHK_Brick1";
             this.txb导热_护板温度11.ZrVerify = "";
             this.txb导热_跟踪温度11.BorderColor = System.Drawing.Color.Red;
@@ -764,7 +764,7 @@ namespace CHK_Brick
             this.txb导热_跟踪温度11.ZrIsNotNull = false;
             this.txb导热_跟踪温度11.ZrIsReadOnly = false;
             this.txb导热_跟踪温度11.ZrShowLabelName = null;
-            this.txb导热_跟踪温度11.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热_跟踪温度11.ZrShowMode = 0;
             this.txb导热_跟踪温度11.ZrTable = "T_CHK_Brick1";
             this.txb导热_跟踪温度11.ZrVerify = "";
             this.txb导热_冷板温度11.BorderColor = System.Drawing.Color.Red;
@@ -781,7 +781,7 @@ namespace CHK_Brick
             this.txb导热_冷板温度11.ZrIsNotNull = false;
             this.txb导热_冷板温度11.ZrIsReadOnly = false;
             this.txb导热_冷板温度11.ZrShowLabelName = null;
-            this.txb导热_冷板温度11.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热_冷板温度11.ZrShowMode = 0;
             this.txb导热_冷板温度11.ZrTable = "T_CHK_Brick1";
             this.txb导热_冷板温度11.ZrVerify = "";
             this.txb导热_测量温度11.BorderColor = System.Drawing.Color.Red;
@@ -798,7 +798,7 @@ namespace CHK_Brick
             this.txb导热_测量温度11.ZrIsNotNull = false;
             this.txb导热_测量温度11.ZrIsReadOnly = false;
             this.txb导热_测量温度11.ZrShowLabelName = null;
-            this.txb导热_测量温度11.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热_测量温度11.ZrShowMode = 0;
             this.txb导热_测量温度11.ZrTable = "T_CHK_Brick1";
             this.txb导热_测量温度11.ZrVerify = "";
             this.txb导热系数11.BorderColor = System.Drawing.Color.Red;
@@ -815,7 +815,7 @@ namespace CHK_Brick
             this.txb导热系数11.ZrIsNotNull = false;
             this.txb导热系数11.ZrIsReadOnly = false;
             this.txb导热系数11.ZrShowLabelName = null;
-            this.txb导热系数11.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热系数11.ZrShowMode = 0;
             this.txb导热系数11.ZrTable = "T_CHK_Brick1";
             this.txb导热系数11.ZrVerify = "";
             this.lbl12_3.AutoSize = true;
@@ -835,8 +835,8 @@ namespace CHK_Brick
             this.dtp导热_时间12.TabIndex = 113;
             this.dtp导热_时间12.ZrAlreadySet = false;
             this.dtp导热_时间12.ZrDescription = "导热_时间12";
-            this.dtp导热_时间12.ZrDisplayModeOfEmpty = ZR.ShowProperty.EnumDisplayModeOfEmpty.显示为空;
-            this.dtp导热_时间12.ZrEnumType = ZR.ShowProperty.EnumDataType.时间型;
+            this.dtp导热_时间12.ZrDisplayModeOfEmpty = 0;
+            this.dtp导热_时间12.ZrEnumType = 0;
             this.dtp导热_时间12.ZrExplain = null;
             this.dtp导热_时间12.ZrField = "导热_时间12";
             this.dtp导热_时间12.ZrFieldLength = 0;
@@ -859,7 +859,7 @@ namespace CHK_Brick
             this.txb导热_功率12.ZrIsNotNull = false;
             this.txb导热_功率12.ZrIsReadOnly = false;
             this.txb导热_功率12.ZrShowLabelName = null;
-            this.txb导热_功率12.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热_功率12.ZrShowMode = 0;
             this.txb导热_功率12.ZrTable = "T_CHK_Brick1";
             this.txb导热_功率12.ZrVerify = "";
             this.txb导热_热板温度12.BorderColor = System.Drawing.Color.Red;
@@ -876,7 +876,7 @@ namespace CHK_Brick
             this.txb导热_热板温度12.ZrIsNotNull = false;
             this.txb导热_热板温度12.ZrIsReadOnly = false;
             this.txb导热_热板温度12.ZrShowLabelName = null;
-            this.txb导热_热板温度12.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热_热板温度12.ZrShowMode = 0;
             this.txb导热_热板温度12.ZrTable = "T_CHK_Brick1";
             this.txb导热_热板温度12.ZrVerify = "";
             this.txb导热_护板温度12.BorderColor = System.Drawing.Color.Red;
@@ -893,7 +893,7 @@ namespace CHK_Brick
             this.txb导热_护板温度12.ZrIsNotNull = false;
             this.txb导热_护板温度12.ZrIsReadOnly = false;
             this.txb导热_护板温度12.ZrShowLabelName = null;
-            this.txb导热_护板温度12.ZrShowMode = ZR.ShowProperty.EnumShowModel.无;
+            this.txb导热_护板温度12.ZrShowMode = 0;
             this.txb导热_护板温度12.ZrTable = "T_CHK_Brick1";
             this.txb导热_护板温度12.ZrVerify = "";
         }

@@ -122,7 +122,7 @@ namespace CHK_Brick
             this.txb外观_损坏深度16.ZrIsNotNull = false;
             this.txb外观_损坏深度16.ZrIsReadOnly = false;
             this.txb外观_损坏深度16.ZrShowLabelName = null;
-            this.txb外观_损坏深度16.ZrShowMode = ZrTextBox.ShowOperMode.英文;
+            this.txb外观_损坏深度16.ZrShowMode = 0;
             this.txb外观_损坏深度16.ZrTable = "T_CHK_Brick1";
             this.txb外观_损坏深度16.ZrVerify = "";
             // 
@@ -152,7 +152,7 @@ namespace CHK_Brick
             this.txb外观_投影尺寸_长17.ZrIsNotNull = false;
             this.txb外观_投影尺寸_长17.ZrIsReadOnly = false;
             this.txb外观_投影尺寸_长17.ZrShowLabelName = null;
-            this.txb外观_投影尺寸_长17.ZrShowMode = ZrTextBox.ShowOperMode.英文;
+            this.txb外观_投影尺寸_长17.ZrShowMode = 0;
             this.txb外观_投影尺寸_长17.ZrTable = "T_CHK_Brick1";
             this.txb外观_投影尺寸_长17.ZrVerify = "";
             // 
@@ -172,7 +172,7 @@ namespace CHK_Brick
             this.txb外观_投影尺寸_宽17.ZrIsNotNull = false;
             this.txb外观_投影尺寸_宽17.ZrIsReadOnly = false;
             this.txb外观_投影尺寸_宽17.ZrShowLabelName = null;
-            this.txb外观_投影尺寸_宽17.ZrShowMode = ZrTextBox.ShowOperMode.英文;
+            this.txb外观_投影尺寸_宽17.ZrShowMode = 0;
             this.txb外观_投影尺寸_宽17.ZrTable = "T_CHK_Brick1";
             this.txb外观_投影尺寸_宽17.ZrVerify = "";
             // 
@@ -192,7 +192,7 @@ namespace CHK_Brick
             this.txb外观_投影尺寸_高17.ZrIsNotNull = false;
             this.txb外观_投影尺寸_高17.ZrIsReadOnly = false;
             this.txb外观_投影尺寸_高17.ZrShowLabelName = null;
-            this.txb外观_投影尺寸_高17.ZrShowMode = ZrTextBox.ShowOperMode.英文;
+            this.txb外观_投影尺寸_高17.ZrShowMode = 0;
             this.txb外观_投影尺寸_高17.ZrTable = "T_CHK_Brick1";
             this.txb外观_投影尺寸_高17.ZrVerify = "";
             // 
@@ -212,7 +212,7 @@ namespace CHK_Brick
             this.txb外观_裂纹_长17.ZrIsNotNull = false;
             this.txb外观_裂纹_长17.ZrIsReadOnly = false;
             this.txb外观_裂纹_长17.ZrShowLabelName = null;
-            this.txb外观_裂纹_长17.ZrShowMode = ZrTextBox.ShowOperMode.英文;
+            this.txb外观_裂纹_长17.ZrShowMode = 0;
             this.txb外观_裂纹_长17.ZrTable = "T_CHK_Brick1";
             this.txb外观_裂纹_长17.ZrVerify = "";
             // 
@@ -232,7 +232,7 @@ namespace CHK_Brick
             this.txb外观_裂纹_宽17.ZrIsNotNull = false;
             this.txb外观_裂纹_宽17.ZrIsReadOnly = false;
             this.txb外观_裂纹_宽17.ZrShowLabelName = null;
-            this.txb外观_裂纹_宽17.ZrShowMode = ZrTextBox.ShowOperMode.英文;
+            this.txb外观_裂纹_宽17.ZrShowMode = 0;
             this.txb外观_裂纹_宽17.ZrTable = "T_CHK_Brick1";
             this.txb外观_裂纹_宽17.ZrVerify = "";
             // 
@@ -252,7 +252,7 @@ namespace CHK_Brick
             this.txb外观_裂纹_高17.ZrIsNotNull = false;
             this.txb外观_裂纹_高17.ZrIsReadOnly = false;
             this.txb外观_裂纹_高17.ZrShowLabelName = null;
-            this.txb外观_裂纹_高17.ZrShowMode = ZrTextBox.ShowOperMode.英文;
+            this.txb外观_裂纹_高17.ZrShowMode = 0;
             this.txb外观_裂纹_高17.ZrTable = "T_CHK_Brick1";
             this.txb外观_裂纹_高17.ZrVerify = "";
             // 
@@ -272,7 +272,7 @@ namespace CHK_Brick
             this.txb外观_弯曲17.ZrIsNotNull = false;
             this.txb外观_弯曲17.ZrIsReadOnly = false;
             this.txb外观_弯曲17.ZrShowLabelName = null;
-            this.txb外观_弯曲17.ZrShowMode = ZrTextBox.ShowOperMode.英文;
+            this.txb外观_弯曲17.ZrShowMode = 0;
             this.txb外观_弯曲17.ZrTable = "T_CHK_Brick1";
             this.txb外观_弯曲17.ZrVerify = "";
             // 
@@ -292,7 +292,7 @@ namespace CHK_Brick
             this.txb外观_凸出高度17.ZrIsNotNull = false;
             this.txb外观_凸出高度17.ZrIsReadOnly = false;
             this.txb外观_凸出高度17.ZrShowLabelName = null;
-            this.txb外观_凸出高度17.ZrShowMode = ZrTextBox.ShowOperMode.英文;
+            this.txb外观_凸出高度17.ZrShowMode = 0;
             this.txb外观_凸出高度17.ZrTable = "T_CHK_Brick1";
             this.txb外观_凸出高度17.ZrVerify = "";
             // 
@@ -312,7 +312,7 @@ namespace CHK_Brick
             this.txb外观_两面高度差17.ZrIsNotNull = false;
             this.txb外观_两面高度差17.ZrIsReadOnly = false;
             this.txb外观_两面高度差17.ZrShowLabelName = null;
-            this.txb外观_两面高度差17.ZrShowMode = ZrTextBox.ShowOperMode.英文;
+            this.txb外观_两面高度差17.ZrShowMode = 0;
             this.txb外观_两面高度差17.ZrTable = "T_CHK_Brick1";
             this.txb外观_两面高度差17.ZrVerify = "";
             // 
@@ -422,7 +422,7 @@ namespace CHK_Brick
             this.txb外观_损坏深度17.ZrIsNotNull = false;
             this.txb外观_损坏深度17.ZrIsReadOnly = false;
             this.txb外观_损坏深度17.ZrShowLabelName = null;
-            this.txb外观_损坏深度17.ZrShowMode = ZrTextBox.ShowOperMode.英文;
+            this.txb外观_损坏深度17.ZrShowMode = 0;
             this.txb外观_损坏深度17.ZrTable = "T_CHK_Brick1";
             this.txb外观_损坏深度17.ZrVerify = "";
             // 
@@ -452,7 +452,7 @@ namespace CHK_Brick
             this.txb外观_投影尺寸_长18.ZrIsNotNull = false;
             this.txb外观_投影尺寸_长18.ZrIsReadOnly = false;
             this.txb外观_投影尺寸_长18.ZrShowLabelName = null;
-            this.txb外观_投影尺寸_长18.ZrShowMode = ZrTextBox.ShowOperMode.英文;
+            this.txb外观_投影尺寸_长18.ZrShowMode = 0;
             this.txb外观_投影尺寸_长18.ZrTable = "T_CHK_Brick1";
             this.txb外观_投影尺寸_长18.ZrVerify = "";
             // 
@@ -472,7 +472,7 @@ namespace CHK_Brick
             this.txb外观_投影尺寸_宽18.ZrIsNotNull = false;
             this.txb外观_投影尺寸_宽18.ZrIsReadOnly = false;
             this.txb外观_投影尺寸_宽18.ZrShowLabelName = null;
-            this.txb外观_投影尺寸_宽18.ZrShowMode = ZrTextBox.ShowOperMode.英文;
+            this.txb外观_投影尺寸_宽18.ZrShowMode = 0;
             this.txb外观_投影尺寸_宽18.ZrTable = "T_CHK_Brick1";
             this.txb外观_投影尺寸_宽18.ZrVerify = "";
             // 
@@ -492,7 +492,7 @@ namespace CHK_Brick
             this.txb外观_投影尺寸_高18.ZrIsNotNull = false;
             this.txb外观_投影尺寸_高18.ZrIsReadOnly = false;
             this.txb外观_投影尺寸_高18.ZrShowLabelName = null;
-            this.txb外观_投影尺寸_高18.ZrShowMode = ZrTextBox.ShowOperMode.英文;
+            this.txb外观_投影尺寸_高18.ZrShowMode = 0;
             this.txb外观_投影尺寸_高18.ZrTable = "T_CHK_Brick1";
             this.txb外观_投影尺寸_高18.ZrVerify = "";
             // 
@@ -512,7 +512,7 @@ namespace CHK_Brick
             this.txb外观_裂纹_长18.ZrIsNotNull = false;
             this.txb外观_裂纹_长18.ZrIsReadOnly = false;
             this.txb外观_裂纹_长18.ZrShowLabelName = null;
-            this.txb外观_裂纹_长18.ZrShowMode = ZrTextBox.ShowOperMode.英文;
+            this.txb外观_裂纹_长18.ZrShowMode = 0;
             this.txb外观_裂纹_长18.ZrTable = "T_CHK_Brick1";
             this.txb外观_裂纹_长18.ZrVerify = "";
             // 
@@ -532,7 +532,7 @@ namespace CHK_Brick
             this.txb外观_裂纹_宽18.ZrIsNotNull = false;
             this.txb外观_裂纹_宽18.ZrIsReadOnly = false;
             this.txb外观_裂纹_宽18.ZrShowLabelName = null;
-            this.txb外观_裂纹_宽18.ZrShowMode = ZrTextBox.ShowOperMode.英文;
+            this.txb外观_裂纹_宽18.ZrShowMode = 0;
             this.txb外观_裂纹_宽18.ZrTable = "T_CHK_Brick1";
             this.txb外观_裂纹_宽18.ZrVerify = "";
             // 
@@ -552,7 +552,7 @@ namespace CHK_Brick
             this.txb外观_裂纹_高18.ZrIsNotNull = false;
             this.txb外观_裂纹_高18.ZrIsReadOnly = false;
             this.txb外观_裂纹_高18.ZrShowLabelName = null;
-            this.txb外观_裂纹_高18.ZrShowMode = ZrTextBox.ShowOperMode.英文;
+            this.txb外观_裂纹_高18.ZrShowMode = 0;
             this.txb外观_裂纹_高18.ZrTable = "T_CHK_Brick1";
             this.txb外观_裂纹_高18.ZrVerify = "";
             // 
@@ -572,7 +572,7 @@ namespace CHK_Brick
             this.txb外观_弯曲18.ZrIsNotNull = false;
             this.txb外观_弯曲18.ZrIsReadOnly = false;
             this.txb外观_弯曲18.ZrShowLabelName = null;
-            this.txb外观_弯曲18.ZrShowMode = ZrTextBox.ShowOperMode.英文;
+            this.txb外观_弯曲18.ZrShowMode = 0;
             this.txb外观_弯曲18.ZrTable = "T_CHK_Brick1";
             this.txb外观_弯曲18.ZrVerify = "";
             // 
@@ -592,7 +592,7 @@ namespace CHK_Brick
             this.txb外观_凸出高度18.ZrIsNotNull = false;
             this.txb外观_凸出高度18.ZrIsReadOnly = false;
             this.txb外观_凸出高度18.ZrShowLabelName = null;
-            this.txb外观_凸出高度18.ZrShowMode = ZrTextBox.ShowOperMode.英文;
+            this.txb外观_凸出高度18.ZrShowMode = 0;
             this.txb外观_凸出高度18.ZrTable = "T_CHK_Brick1";
             this.txb外观_凸出高度18.ZrVerify = "";
             // 
@@ -612,7 +612,7 @@ namespace CHK_Brick
             this.txb外观_两面高度差18.ZrIsNotNull = false;
             this.txb外观_两面高度差18.ZrIsReadOnly = false;
             this.txb外观_两面高度差18.ZrShowLabelName = null;
-            this.txb外观_两面高度差18.ZrShowMode = ZrTextBox.ShowOperMode.英文;
+            this.txb外观_两面高度差18.ZrShowMode = 0;
             this.txb外观_两面高度差18.ZrTable = "T_CHK_Brick1";
             this.txb外观_两面高度差18.ZrVerify = "";
             // 
@@ -722,7 +722,7 @@ namespace CHK_Brick
             this.txb外观_损坏深度18.ZrIsNotNull = false;
             this.txb外观_损坏深度18.ZrIsReadOnly = false;
             this.txb外观_损坏深度18.ZrShowLabelName = null;
-            this.txb外观_损坏深度18.ZrShowMode = ZrTextBox.ShowOperMode.英文;
+            this.txb外观_损坏深度18.ZrShowMode = 0;
             this.txb外观_损坏深度18.ZrTable = "T_CHK_Brick1";
             this.txb外观_损坏深度18.ZrVerify = "";
             // 
@@ -752,7 +752,7 @@ namespace CHK_Brick
             this.txb外观_投影尺寸_长19.ZrIsNotNull = false;
             this.txb外观_投影尺寸_长19.ZrIsReadOnly = false;
             this.txb外观_投影尺寸_长19.ZrShowLabelName = null;
-            this.txb外观_投影尺寸_长19.ZrShowMode = ZrTextBox.ShowOperMode.英文;
+            this.txb外观_投影尺寸_长19.ZrShowMode = 0;
             this.txb外观_投影尺寸_长19.ZrTable = "T_CHK_Brick1";
             this.txb外观_投影尺寸_长19.ZrVerify = "";
             // 
@@ -772,7 +772,7 @@ namespace CHK_Brick
             this.txb外观_投影尺寸_宽19.ZrIsNotNull = false;
             this.txb外观_投影尺寸_宽19.ZrIsReadOnly = false;
             this.txb外观_投影尺寸_宽19.ZrShowLabelName = null;
-            this.txb外观_投影尺寸_宽19.ZrShowMode = ZrTextBox.ShowOperMode.英文;
+            this.txb外观_投影尺寸_宽19.ZrShowMode = 0;
             this.txb外观_投影尺寸_宽19.ZrTable = "T_CHK_Brick1";
             this.txb外观_投影尺寸_宽19.ZrVerify = "";
             // 
@@ -792,7 +792,7 @@ namespace CHK_Brick
             this.txb外观_投影尺寸_高19.ZrIsNotNull = false;
             this.txb外观_投影尺寸_高19.ZrIsReadOnly = false;
             this.txb外观_投影尺寸_高19.ZrShowLabelName = null;
-            this.txb外观_投影尺寸_高19.ZrShowMode = ZrTextBox.ShowOperMode.英文;
+            this.txb外观_投影尺寸_高19.ZrShowMode = 0;
             this.txb外观_投影尺寸_高19.ZrTable = "T_CHK_Brick1";
             this.txb外观_投影尺寸_高19.ZrVerify = "";
             // 
@@ -812,7 +812,7 @@ namespace CHK_Brick
             this.txb外观_裂纹_长19.ZrIsNotNull = false;
             this.txb外观_裂纹_长19.ZrIsReadOnly = false;
             this.txb外观_裂纹_长19.ZrShowLabelName = null;
-            this.txb外观_裂纹_长19.ZrShowMode = ZrTextBox.ShowOperMode.英文;
+            this.txb外观_裂纹_长19.ZrShowMode = 0;
             this.txb外观_裂纹_长19.ZrTable = "T_CHK_Brick1";
             this.txb外观_裂纹_长19.ZrVerify = "";
             // 
@@ -832,7 +832,7 @@ namespace CHK_Brick
             this.txb外观_裂纹_宽19.ZrIsNotNull = false;
             this.txb外观_裂纹_宽19.ZrIsReadOnly = false;
             this.txb外观_裂纹_宽19.ZrShowLabelName = null;
-            this.txb外观_裂纹_宽19.ZrShowMode = ZrTextBox.ShowOperMode.英文;
+            this.txb外观_裂纹_宽19.ZrShowMode = 0;
             this.txb外观_裂纹_宽19.ZrTable = "T_CHK_Brick1";
             this.txb外观_裂纹_宽19.ZrVerify = "";
             // 
@@ -852,7 +852,7 @@ namespace CHK_Brick
             this.txb外观_裂纹_高19.ZrIsNotNull = false;
             this.txb外观_裂纹_高19.ZrIsReadOnly = false;
             this.txb外观_裂纹_高19.ZrShowLabelName = null;
-            this.txb外观_裂纹_高19.ZrShowMode = ZrTextBox.ShowOperMode.英文;
+            this.txb外观_裂纹_高19.ZrShowMode = 0;
             this.txb外观_裂纹_高19.ZrTable = "T_CHK_Brick1";
             this.txb外观_裂纹_高19.ZrVerify = "";
             // 
@@ -872,7 +872,7 @@ namespace CHK_Brick
             this.txb外观_弯曲19.ZrIsNotNull = false;
             this.txb外观_弯曲19.ZrIsReadOnly = false;
             this.txb外观_弯曲19.ZrShowLabelName = null;
-            this.txb外观_弯曲19.ZrShowMode = ZrTextBox.ShowOperMode.英文;
+            this.txb外观_弯曲19.ZrShowMode = 0;
             this.txb外观_弯曲19.ZrTable = "T_CHK_Brick1";
             this.txb外观_弯曲19.ZrVerify = "";
             // 
@@ -892,7 +892,7 @@ namespace CHK_Brick
             this.txb外观_凸出高度19.ZrIsNotNull = false;
             this.txb外观_凸出高度19.ZrIsReadOnly = false;
             this.txb外观_凸出高度19.ZrShowLabelName = null;
-            this.txb外观_凸出高度19.ZrShowMode = ZrTextBox.ShowOperMode.英文;
+            this.txb外观_凸出高度19.ZrShowMode = 0;
             this.txb外观_凸出高度19.ZrTable = "T_CHK_Brick1";
             this.txb外观_凸出高度19.ZrVerify = "";
             // 
@@ -912,7 +912,7 @@ namespace CHK_Brick
             this.txb外观_两面高度差19.ZrIsNotNull = false;
             this.txb外观_两面高度差19.ZrIsReadOnly = false;
             this.txb外观_两面高度差19.ZrShowLabelName = null;
-            this.txb外观_两面高度差19.ZrShowMode = ZrTextBox.ShowOperMode.英文;
+            this.txb外观_两面高度差19.ZrShowMode = 0;
             this.txb外观_两面高度差19.ZrTable = "T_CHK_Brick1";
             this.txb外观_两面高度差19.ZrVerify = "";
             // 
@@ -1022,7 +1022,7 @@ namespace CHK_Brick
             this.txb外观_损坏深度19.ZrIsNotNull = false;
             this.txb外观_损坏深度19.ZrIsReadOnly = false;
             this.txb外观_损坏深度19.ZrShowLabelName = null;
-            this.txb外观_损坏深度19.ZrShowMode = ZrTextBox.ShowOperMode.英文;
+            this.txb外观_损坏深度19.ZrShowMode = 0;
             this.txb外观_损坏深度19.ZrTable = "T_CHK_Brick1";
             this.txb外观_损坏深度19.ZrVerify = "";
             // 
@@ -1052,7 +1052,7 @@ namespace CHK_Brick
             this.txb外观_投影尺寸_长20.ZrIsNotNull = false;
             this.txb外观_投影尺寸_长20.ZrIsReadOnly = false;
             this.txb外观_投影尺寸_长20.ZrShowLabelName = null;
-            this.txb外观_投影尺寸_长20.ZrShowMode = ZrTextBox.ShowOperMode.英文;
+            this.txb外观_投影尺寸_长20.ZrShowMode = 0;
             this.txb外观_投影尺寸_长20.ZrTable = "T_CHK_Brick1";
             this.txb外观_投影尺寸_长20.ZrVerify = "";
             // 
@@ -1072,7 +1072,7 @@ namespace CHK_Brick
             this.txb外观_投影尺寸_宽20.ZrIsNotNull = false;
             this.txb外观_投影尺寸_宽20.ZrIsReadOnly = false;
             this.txb外观_投影尺寸_宽20.ZrShowLabelName = null;
-            this.txb外观_投影尺寸_宽20.ZrShowMode = ZrTextBox.ShowOperMode.英文;
+            this.txb外观_投影尺寸_宽20.ZrShowMode = 0;
             this.txb外观_投影尺寸_宽20.ZrTable = "T_CHK_Brick1";
             this.txb外观_投影尺寸_宽20.ZrVerify = "";
             // 

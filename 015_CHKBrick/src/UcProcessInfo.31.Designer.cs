@@ -26,7 +26,7 @@ namespace CHK_Brick
             this.txb外观_凸出高度9.ZrIsNotNull = false;
             this.txb外观_凸出高度9.ZrIsReadOnly = false;
             this.txb外观_凸出高度9.ZrShowLabelName = null;
-            this.txb外观_凸出高度9.ZrShowMode = global::ZrControl.ZrControlShowModeTxb.Default;
+            this.txb外观_凸出高度9.ZrShowMode = 0;
             this.txb外观_凸出高度9.ZrTable = "T_CHK_Brick1";
             this.txb外观_凸出高度9.ZrVerify = "";
             // 
@@ -46,7 +46,7 @@ namespace CHK_Brick
             this.txb外观_两面高度差9.ZrIsNotNull = false;
             this.txb外观_两面高度差9.ZrIsReadOnly = false;
             this.txb外观_两面高度差9.ZrShowLabelName = null;
-            this.txb外观_两面高度差9.ZrShowMode = global::ZrControl.ZrControlShowModeTxb.Default;
+            this.txb外观_两面高度差9.ZrShowMode = 0;
             this.txb外观_两面高度差9.ZrTable = "T_CHK_Brick1";
             this.txb外观_两面高度差9.ZrVerify = "";
             // 
@@ -156,7 +156,7 @@ namespace CHK_Brick
             this.txb外观_损坏深度9.ZrIsNotNull = false;
             this.txb外观_损坏深度9.ZrIsReadOnly = false;
             this.txb外观_损坏深度9.ZrShowLabelName = null;
-            this.txb外观_损坏深度9.ZrShowMode = global::ZrControl.ZrControlShowModeTxb.Default;
+            this.txb外观_损坏深度9.ZrShowMode = 0;
             this.txb外观_损坏深度9.ZrTable = "T_CHK_Brick1";
             this.txb外观_损坏深度9.ZrVerify = "";
             // 
@@ -186,7 +186,7 @@ namespace CHK_Brick
             this.txb外观_投影尺寸_长10.ZrIsNotNull = false;
             this.txb外观_投影尺寸_长10.ZrIsReadOnly = false;
             this.txb外观_投影尺寸_长10.ZrShowLabelName = null;
-            this.txb外观_投影尺寸_长10.ZrShowMode = global::ZrControl.ZrControlShowModeTxb.Default;
+            this.txb外观_投影尺寸_长10.ZrShowMode = 0;
             this.txb外观_投影尺寸_长10.ZrTable = "T_CHK_Brick1";
             this.txb外观_投影尺寸_长10.ZrVerify = "";
             // 
@@ -206,7 +206,7 @@ namespace CHK_Brick
             this.txb外观_投影尺寸_宽10.ZrIsNotNull = false;
             this.txb外观_投影尺寸_宽10.ZrIsReadOnly = false;
             this.txb外观_投影尺寸_宽10.ZrShowLabelName = null;
-            this.txb外观_投影尺寸_宽10.ZrShowMode = global::ZrControl.ZrControlShowModeTxb.Default;
+            this.txb外观_投影尺寸_宽10.ZrShowMode = 0;
             this.txb外观_投影尺寸_宽10.ZrTable = "T_CHK_Brick1";
             this.txb外观_投影尺寸_宽10.ZrVerify = "";
             // 
@@ -226,7 +226,7 @@ namespace CHK_Brick
             this.txb外观_投影尺寸_高10.ZrIsNotNull = false;
             this.txb外观_投影尺寸_高10.ZrIsReadOnly = false;
             this.txb外观_投影尺寸_高10.ZrShowLabelName = null;
-            this.txb外观_投影尺寸_高10.ZrShowMode = global::ZrControl.ZrControlShowModeTxb.Default;
+            this.txb外观_投影尺寸_高10.ZrShowMode = 0;
             this.txb外观_投影尺寸_高10.ZrTable = "T_CHK_Brick1";
             this.txb外观_投影尺寸_高10.ZrVerify = "";
             // 
@@ -246,7 +246,7 @@ namespace CHK_Brick
             this.txb外观_裂纹_长10.ZrIsNotNull = false;
             this.txb外观_裂纹_长10.ZrIsReadOnly = false;
             this.txb外观_裂纹_长10.ZrShowLabelName = null;
-            this.txb外观_裂纹_长10.ZrShowMode = global::ZrControl.ZrControlShowModeTxb.Default;
+            this.txb外观_裂纹_长10.ZrShowMode = 0;
             this.txb外观_裂纹_长10.ZrTable = "T_CHK_Brick1";
             this.txb外观_裂纹_长10.ZrVerify = "";
             // 
@@ -266,7 +266,7 @@ namespace CHK_Brick
             this.txb外观_裂纹_宽10.ZrIsNotNull = false;
             this.txb外观_裂纹_宽10.ZrIsReadOnly = false;
             this.txb外观_裂纹_宽10.ZrShowLabelName = null;
-            this.txb外观_裂纹_宽10.ZrShowMode = global::ZrControl.ZrControlShowModeTxb.Default;
+            this.txb外观_裂纹_宽10.ZrShowMode = 0;
             this.txb外观_裂纹_宽10.ZrTable = "T_CHK_Brick1";
             this.txb外观_裂纹_宽10.ZrVerify = "";
             // 
@@ -286,7 +286,7 @@ namespace CHK_Brick
             this.txb外观_裂纹_高10.ZrIsNotNull = false;
             this.txb外观_裂纹_高10.ZrIsReadOnly = false;
             this.txb外观_裂纹_高10.ZrShowLabelName = null;
-            this.txb外观_裂纹_高10.ZrShowMode = global::ZrControl.ZrControlShowModeTxb.Default;
+            this.txb外观_裂纹_高10.ZrShowMode = 0;
             this.txb外观_裂纹_高10.ZrTable = "T_CHK_Brick1";
             this.txb外观_裂纹_高10.ZrVerify = "";
             // 
@@ -306,7 +306,7 @@ namespace CHK_Brick
             this.txb外观_弯曲10.ZrIsNotNull = false;
             this.txb外观_弯曲10.ZrIsReadOnly = false;
             this.txb外观_弯曲10.ZrShowLabelName = null;
-            this.txb外观_弯曲10.ZrShowMode = global::ZrControl.ZrControlShowModeTxb.Default;
+            this.txb外观_弯曲10.ZrShowMode = 0;
             this.txb外观_弯曲10.ZrTable = "T_CHK_Brick1";
             this.txb外观_弯曲10.ZrVerify = "";
             // 
@@ -326,7 +326,7 @@ namespace CHK_Brick
             this.txb外观_凸出高度10.ZrIsNotNull = false;
             this.txb外观_凸出高度10.ZrIsReadOnly = false;
             this.txb外观_凸出高度10.ZrShowLabelName = null;
-            this.txb外观_凸出高度10.ZrShowMode = global::ZrControl.ZrControlShowModeTxb.Default;
+            this.txb外观_凸出高度10.ZrShowMode = 0;
             this.txb外观_凸出高度10.ZrTable = "T_CHK_Brick1";
             this.txb外观_凸出高度10.ZrVerify = "";
             // 
@@ -346,7 +346,7 @@ namespace CHK_Brick
             this.txb外观_两面高度差10.ZrIsNotNull = false;
             this.txb外观_两面高度差10.ZrIsReadOnly = false;
             this.txb外观_两面高度差10.ZrShowLabelName = null;
-            this.txb外观_两面高度差10.ZrShowMode = global::ZrControl.ZrControlShowModeTxb.Default;
+            this.txb外观_两面高度差10.ZrShowMode = 0;
             this.txb外观_两面高度差10.ZrTable = "T_CHK_Brick1";
             this.txb外观_两面高度差10.ZrVerify = "";
             // 
@@ -456,7 +456,7 @@ namespace CHK_Brick
             this.txb外观_损坏深度10.ZrIsNotNull = false;
             this.txb外观_损坏深度10.ZrIsReadOnly = false;
             this.txb外观_损坏深度10.ZrShowLabelName = null;
-            this.txb外观_损坏深度10.ZrShowMode = global::ZrControl.ZrControlShowModeTxb.Default;
+            this.txb外观_损坏深度10.ZrShowMode = 0;
             this.txb外观_损坏深度10.ZrTable = "T_CHK_Brick1";
             this.txb外观_损坏深度10.ZrVerify = "";
             // 
@@ -486,7 +486,7 @@ namespace CHK_Brick
             this.txb外观_投影尺寸_长11.ZrIsNotNull = false;
             this.txb外观_投影尺寸_长11.ZrIsReadOnly = false;
             this.txb外观_投影尺寸_长11.ZrShowLabelName = null;
-            this.txb外观_投影尺寸_长11.ZrShowMode = global::ZrControl.ZrControlShowModeTxb.Default;
+            this.txb外观_投影尺寸_长11.ZrShowMode = 0;
             this.txb外观_投影尺寸_长11.ZrTable = "T_CHK_Brick1";
             this.txb外观_投影尺寸_长11.ZrVerify = "";
             // 
@@ -506,7 +506,7 @@ namespace CHK_Brick
             this.txb外观_投影尺寸_宽11.ZrIsNotNull = false;
             this.txb外观_投影尺寸_宽11.ZrIsReadOnly = false;
             this.txb外观_投影尺寸_宽11.ZrShowLabelName = null;
-            this.txb外观_投影尺寸_宽11.ZrShowMode = global::ZrControl.ZrControlShowModeTxb.Default;
+            this.txb外观_投影尺寸_宽11.ZrShowMode = 0;
             this.txb外观_投影尺寸_宽11.ZrTable = "T_CHK_Brick1";
             this.txb外观_投影尺寸_宽11.ZrVerify = "";
             // 
@@ -526,7 +526,7 @@ namespace CHK_Brick
             this.txb外观_投影尺寸_高11.ZrIsNotNull = false;
             this.txb外观_投影尺寸_高11.ZrIsReadOnly = false;
             this.txb外观_投影尺寸_高11.ZrShowLabelName = null;
-            this.txb外观_投影尺寸_高11.ZrShowMode = global::ZrControl.ZrControlShowModeTxb.Default;
+            this.txb外观_投影尺寸_高11.ZrShowMode = 0;
             this.txb外观_投影尺寸_高11.ZrTable = "T_CHK_Brick1";
             this.txb外观_投影尺寸_高11.ZrVerify = "";
             // 
@@ -546,7 +546,7 @@ namespace CHK_Brick
             this.txb外观_裂纹_长11.ZrIsNotNull = false;
             this.txb外观_裂纹_长11.ZrIsReadOnly = false;
             this.txb外观_裂纹_长11.ZrShowLabelName = null;
-            this.txb外观_裂纹_长11.ZrShowMode = global::ZrControl.ZrControlShowModeTxb.Default;
+            this.txb外观_裂纹_长11.ZrShowMode = 0;
             this.txb外观_裂纹_长11.ZrTable = "T_CHK_Brick1";
             this.txb外观_裂纹_长11.ZrVerify = "";
             // 
@@ -566,7 +566,7 @@ namespace CHK_Brick
             this.txb外观_裂纹_宽11.ZrIsNotNull = false;
             this.txb外观_裂纹_宽11.ZrIsReadOnly = false;
             this.txb外观_裂纹_宽11.ZrShowLabelName = null;
-            this.txb外观_裂纹_宽11.ZrShowMode = global::ZrControl.ZrControlShowModeTxb.Default;
+            this.txb外观_裂纹_宽11.ZrShowMode = 0;
             this.txb外观_裂纹_宽11.ZrTable = "T_CHK_Brick1";
             this.txb外观_裂纹_宽11.ZrVerify = "";
             // 
@@ -586,7 +586,7 @@ namespace CHK_Brick
             this.txb外观_裂纹_高11.ZrIsNotNull = false;
             this.txb外观_裂纹_高11.ZrIsReadOnly = false;
             this.txb外观_裂纹_高11.ZrShowLabelName = null;
-            this.txb外观_裂纹_高11.ZrShowMode = global::ZrControl.ZrControlShowModeTxb.Default;
+            this.txb外观_裂纹_高11.ZrShowMode = 0;
             this.txb外观_裂纹_高11.ZrTable = "T_CHK_Brick1";
             this.txb外观_裂纹_高11.ZrVerify = "";
             // 
@@ -606,7 +606,7 @@ namespace CHK_Brick
             this.txb外观_弯曲11.ZrIsNotNull = false;
             this.txb外观_弯曲11.ZrIsReadOnly = false;
             this.txb外观_弯曲11.ZrShowLabelName = null;
-            this.txb外观_弯曲11.ZrShowMode = global::ZrControl.ZrControlShowModeTxb.Default;
+            this.txb外观_弯曲11.ZrShowMode = 0;
             this.txb外观_弯曲11.ZrTable = "T_CHK_Brick1";
             this.txb外观_弯曲11.ZrVerify = "";
             // 
@@ -626,7 +626,7 @@ namespace CHK_Brick
             this.txb外观_凸出高度11.ZrIsNotNull = false;
             this.txb外观_凸出高度11.ZrIsReadOnly = false;
             this.txb外观_凸出高度11.ZrShowLabelName = null;
-            this.txb外观_凸出高度11.ZrShowMode = global::ZrControl.ZrControlShowModeTxb.Default;
+            this.txb外观_凸出高度11.ZrShowMode = 0;
             this.txb外观_凸出高度11.ZrTable = "T_CHK_Brick1";
             this.txb外观_凸出高度11.ZrVerify = "";
             // 
@@ -646,7 +646,7 @@ namespace CHK_Brick
             this.txb外观_两面高度差11.ZrIsNotNull = false;
             this.txb外观_两面高度差11.ZrIsReadOnly = false;
             this.txb外观_两面高度差11.ZrShowLabelName = null;
-            this.txb外观_两面高度差11.ZrShowMode = global::ZrControl.ZrControlShowModeTxb.Default;
+            this.txb外观_两面高度差11.ZrShowMode = 0;
             this.txb外观_两面高度差11.ZrTable = "T_CHK_Brick1";
             this.txb外观_两面高度差11.ZrVerify = "";
             // 
@@ -756,7 +756,7 @@ namespace CHK_Brick
             this.txb外观_损坏深度11.ZrIsNotNull = false;
             this.txb外观_损坏深度11.ZrIsReadOnly = false;
             this.txb外观_损坏深度11.ZrShowLabelName = null;
-            this.txb外观_损坏深度11.ZrShowMode = global::ZrControl.ZrControlShowModeTxb.Default;
+            this.txb外观_损坏深度11.ZrShowMode = 0;
             this.txb外观_损坏深度11.ZrTable = "T_CHK_Brick1";
             this.txb外观_损坏深度11.ZrVerify = "";
             // 
@@ -786,7 +786,7 @@ namespace CHK_Brick
             this.txb外观_投影尺寸_长12.ZrIsNotNull = false;
             this.txb外观_投影尺寸_长12.ZrIsReadOnly = false;
             this.txb外观_投影尺寸_长12.ZrShowLabelName = null;
-            this.txb外观_投影尺寸_长12.ZrShowMode = global::ZrControl.ZrControlShowModeTxb.Default;
+            this.txb外观_投影尺寸_长12.ZrShowMode = 0;
             this.txb外观_投影尺寸_长12.ZrTable = "T_CHK_Brick1";
             this.txb外观_投影尺寸_长12.ZrVerify = "";
             // 
@@ -806,7 +806,7 @@ namespace CHK_Brick
             this.txb外观_投影尺寸_宽12.ZrIsNotNull = false;
             this.txb外观_投影尺寸_宽12.ZrIsReadOnly = false;
             this.txb外观_投影尺寸_宽12.ZrShowLabelName = null;
-            this.txb外观_投影尺寸_宽12.ZrShowMode = global::ZrControl.ZrControlShowModeTxb.Default;
+            this.txb外观_投影尺寸_宽12.ZrShowMode = 0;
             this.txb外观_投影尺寸_宽12.ZrTable = "T_CHK_Brick1";
             this.txb外观_投影尺寸_宽12.ZrVerify = "";
             // 
@@ -826,7 +826,7 @@ namespace CHK_Brick
             this.txb外观_投影尺寸_高12.ZrIsNotNull = false;
             this.txb外观_投影尺寸_高12.ZrIsReadOnly = false;
             this.txb外观_投影尺寸_高12.ZrShowLabelName = null;
-            this.txb外观_投影尺寸_高12.ZrShowMode = global::ZrControl.ZrControlShowModeTxb.Default;
+            this.txb外观_投影尺寸_高12.ZrShowMode = 0;
             this.txb外观_投影尺寸_高12.ZrTable = "T_CHK_Brick1";
             this.txb外观_投影尺寸_高12.ZrVerify = "";
             // 
@@ -846,7 +846,7 @@ namespace CHK_Brick
             this.txb外观_裂纹_长12.ZrIsNotNull = false;
             this.txb外观_裂纹_长12.ZrIsReadOnly = false;
             this.txb外观_裂纹_长12.ZrShowLabelName = null;
-            this.txb外观_裂纹_长12.ZrShowMode = global::ZrControl.ZrControlShowModeTxb.Default;
+            this.txb外观_裂纹_长12.ZrShowMode = 0;
             this.txb外观_裂纹_长12.ZrTable = "T_CHK_Brick1";
             this.txb外观_裂纹_长12.ZrVerify = "";
             // 
@@ -866,7 +866,7 @@ namespace CHK_Brick
             this.txb外观_裂纹_宽12.ZrIsNotNull = false;
             this.txb外观_裂纹_宽12.ZrIsReadOnly = false;
             this.txb外观_裂纹_宽12.ZrShowLabelName = null;
-            this.txb外观_裂纹_宽12.ZrShowMode = global::ZrControl.ZrControlShowModeTxb.Default;
+            this.txb外观_裂纹_宽12.ZrShowMode = 0;
             this.txb外观_裂纹_宽12.ZrTable = "T_CHK_Brick1";
             this.txb外观_裂纹_宽12.ZrVerify = "";
             // 
@@ -886,7 +886,7 @@ namespace CHK_Brick
             this.txb外观_裂纹_高12.ZrIsNotNull = false;
             this.txb外观_裂纹_高12.ZrIsReadOnly = false;
             this.txb外观_裂纹_高12.ZrShowLabelName = null;
-            this.txb外观_裂纹_高12.ZrShowMode = global::ZrControl.ZrControlShowModeTxb.Default;
+            this.txb外观_裂纹_高12.ZrShowMode = 0;
             this.txb外观_裂纹_高12.ZrTable = "T_CHK_Brick1";
             this.txb外观_裂纹_高12.ZrVerify = "";
             // 
@@ -906,7 +906,7 @@ namespace CHK_Brick
             this.txb外观_弯曲12.ZrIsNotNull = false;
             this.txb外观_弯曲12.ZrIsReadOnly = false;
             this.txb外观_弯曲12.ZrShowLabelName = null;
-            this.txb外观_弯曲12.ZrShowMode = global::ZrControl.ZrControlShowModeTxb.Default;
+            this.txb外观_弯曲12.ZrShowMode = 0;
             this.txb外观_弯曲12.ZrTable = "T_CHK_Brick1";
             this.txb外观_弯曲12.ZrVerify = "";
             // 
@@ -926,7 +926,7 @@ namespace CHK_Brick
             this.txb外观_凸出高度12.ZrIsNotNull = false;
             this.txb外观_凸出高度12.ZrIsReadOnly = false;
             this.txb外观_凸出高度12.ZrShowLabelName = null;
-            this.txb外观_凸出高度12.ZrShowMode = global::ZrControl.ZrControlShowModeTxb.Default;
+            this.txb外观_凸出高度12.ZrShowMode = 0;
             this.txb外观_凸出高度12.ZrTable = "T_CHK_Brick1";
             this.txb外观_凸出高度12.ZrVerify = "";
             // 
@@ -946,7 +946,7 @@ namespace CHK_Brick
             this.txb外观_两面高度差12.ZrIsNotNull = false;
             this.txb外观_两面高度差12.ZrIsReadOnly = false;
             this.txb外观_两面高度差12.ZrShowLabelName = null;
-            this.txb外观_两面高度差12.ZrShowMode = global::ZrControl.ZrControlShowModeTxb.Default;
+            this.txb外观_两面高度差12.ZrShowMode = 0;
             this.txb外观_两面高度差12.ZrTable = "T_CHK_Brick1";
             this.txb外观_两面高度差12.ZrVerify = "";
             // 
@@ -1056,7 +1056,7 @@ namespace CHK_Brick
             this.txb外观_损坏深度12.ZrIsNotNull = false;
             this.txb外观_损坏深度12.ZrIsReadOnly = false;
             this.txb外观_损坏深度12.ZrShowLabelName = null;
-            this.txb外观_损坏深度12.ZrShowMode = global::ZrControl.ZrControlShowModeTxb.Default;
+            this.txb外观_损坏深度12.ZrShowMode = 0;
             this.txb外观_损坏深度12.ZrTable = "T_CHK_Brick1";
             this.txb外观_损坏深度12.ZrVerify = "";
             // 
@@ -1086,7 +1086,7 @@ namespace CHK_Brick
             this.txb外观_投影尺寸_长13.ZrIsNotNull = false;
             this.txb外观_投影尺寸_长13.ZrIsReadOnly = false;
             this.txb外观_投影尺寸_长13.ZrShowLabelName = null;
-            this.txb外观_投影尺寸_长13.ZrShowMode = global::ZrControl.ZrControlShowModeTxb.Default;
+            this.txb外观_投影尺寸_长13.ZrShowMode = 0;
         }
 
         #endregion

@@ -571,7 +571,7 @@ namespace CHK_Brick
             this.txb抗压_强度平均值5.ZrIsNotNull = false;
             this.txb抗压_强度平均值5.ZrIsReadOnly = false;
             this.txb抗压_强度平均值5.ZrShowLabelName = null;
-            this.txb抗压_强度平均值5.ZrShowMode = ZrControl.ZrShowModeEnum.None;
+            this.txb抗压_强度平均值5.ZrShowMode = 0;
             this.txb抗压_强度平均值5.ZrTable = "T_CHK_Brick2";
             this.txb抗压_强度平均值5.ZrVerify = "";
             // 
@@ -592,7 +592,7 @@ namespace CHK_Brick
             this.txb抗压_强度平均值4.ZrIsNotNull = false;
             this.txb抗压_强度平均值4.ZrIsReadOnly = false;
             this.txb抗压_强度平均值4.ZrShowLabelName = null;
-            this.txb抗压_强度平均值4.ZrShowMode = ZrControl.ZrShowModeEnum.None;
+            this.txb抗压_强度平均值4.ZrShowMode = 0;
             this.txb抗压_强度平均值4.ZrTable = "T_CHK_Brick2";
             this.txb抗压_强度平均值4.ZrVerify = "";
             // 
@@ -669,7 +669,7 @@ namespace CHK_Brick
             this.txb抗压_长度1_15.ZrIsNotNull = false;
             this.txb抗压_长度1_15.ZrIsReadOnly = false;
             this.txb抗压_长度1_15.ZrShowLabelName = null;
-            this.txb抗压_长度1_15.ZrShowMode = ZrControl.ZrShowModeEnum.None;
+            this.txb抗压_长度1_15.ZrShowMode = 0;
             this.txb抗压_长度1_15.ZrTable = "T_CHK_Brick2";
             this.txb抗压_长度1_15.ZrVerify = "";
             // 
@@ -689,7 +689,7 @@ namespace CHK_Brick
             this.txb抗压_强度值15.ZrIsNotNull = false;
             this.txb抗压_强度值15.ZrIsReadOnly = false;
             this.txb抗压_强度值15.ZrShowLabelName = null;
-            this.txb抗压_强度值15.ZrShowMode = ZrControl.ZrShowModeEnum.None;
+            this.txb抗压_强度值15.ZrShowMode = 0;
             this.txb抗压_强度值15.ZrTable = "T_CHK_Brick2";
             this.txb抗压_强度值15.ZrVerify = "";
             // 
@@ -718,7 +718,7 @@ namespace CHK_Brick
             this.txb抗压_破坏荷载15.ZrIsNotNull = false;
             this.txb抗压_破坏荷载15.ZrIsReadOnly = false;
             this.txb抗压_破坏荷载15.ZrShowLabelName = null;
-            this.txb抗压_破坏荷载15.ZrShowMode = ZrControl.ZrShowModeEnum.None;
+            this.txb抗压_破坏荷载15.ZrShowMode = 0;
             this.txb抗压_破坏荷载15.ZrTable = "T_CHK_Brick2";
             this.txb抗压_破坏荷载15.ZrVerify = "";
             // 
@@ -738,7 +738,7 @@ namespace CHK_Brick
             this.txb抗压_长度2_15.ZrIsNotNull = false;
             this.txb抗压_长度2_15.ZrIsReadOnly = false;
             this.txb抗压_长度2_15.ZrShowLabelName = null;
-            this.txb抗压_长度2_15.ZrShowMode = ZrControl.ZrShowModeEnum.None;
+            this.txb抗压_长度2_15.ZrShowMode = 0;
             this.txb抗压_长度2_15.ZrTable = "T_CHK_Brick2";
             this.txb抗压_长度2_15.ZrVerify = "";
             // 
@@ -758,7 +758,7 @@ namespace CHK_Brick
             this.txb抗压_面积15.ZrIsNotNull = false;
             this.txb抗压_面积15.ZrIsReadOnly = false;
             this.txb抗压_面积15.ZrShowLabelName = null;
-            this.txb抗压_面积15.ZrShowMode = ZrControl.ZrShowModeEnum.None;
+            this.txb抗压_面积15.ZrShowMode = 0;
             this.txb抗压_面积15.ZrTable = "T_CHK_Brick2";
             this.txb抗压_面积15.ZrVerify = "";
             // 
@@ -778,7 +778,7 @@ namespace CHK_Brick
             this.txb抗压_平均长度15.ZrIsNotNull = false;
             this.txb抗压_平均长度15.ZrIsReadOnly = false;
             this.txb抗压_平均长度15.ZrShowLabelName = null;
-            this.txb抗压_平均长度15.ZrShowMode = ZrControl.ZrShowModeEnum.None;
+            this.txb抗压_平均长度15.ZrShowMode = 0;
             this.txb抗压_平均长度15.ZrTable = "T_CHK_Brick2";
             this.txb抗压_平均长度15.ZrVerify = "";
             // 
@@ -798,7 +798,7 @@ namespace CHK_Brick
             this.txb抗压_平均宽度15.ZrIsNotNull = false;
             this.txb抗压_平均宽度15.ZrIsReadOnly = false;
             this.txb抗压_平均宽度15.ZrShowLabelName = null;
-            this.txb抗压_平均宽度15.ZrShowMode = ZrControl.ZrShowModeEnum.None;
+            this.txb抗压_平均宽度15.ZrShowMode = 0;
             this.txb抗压_平均宽度15.ZrTable = "T_CHK_Brick2";
             this.txb抗压_平均宽度15.ZrVerify = "";
             // 
@@ -818,7 +818,7 @@ namespace CHK_Brick
             this.txb抗压_宽度1_15.ZrIsNotNull = false;
             this.txb抗压_宽度1_15.ZrIsReadOnly = false;
             this.txb抗压_宽度1_15.ZrShowLabelName = null;
-            this.txb抗压_宽度1_15.ZrShowMode = ZrControl.ZrShowModeEnum.None;
+            this.txb抗压_宽度1_15.ZrShowMode = 0;
             this.txb抗压_宽度1_15.ZrTable = "T_CHK_Brick2";
             this.txb抗压_宽度1_15.ZrVerify = "";
             // 

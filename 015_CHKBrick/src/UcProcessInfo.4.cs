@@ -288,15 +288,13 @@ namespace CHK_Brick
             if (cmb含水_试件数量.Text == "3")
             {
                 string[] arr1 = new string[] { txb含水_含水率1.Text, txb含水_含水率2.Text, txb含水_含水率3.Text, };
-                // The average is formatted with the specimen-count combo's ZrFormat, not with the
-                // average box's own format; the maximum uses its own box's format.
-                txb含水率_平均值.Text = CalculateHelper.Avg2(arr1, cmb含水_试件数量.ZrFormat);
+                txb含水率_平均值.Text = CalculateHelper.Avg2(arr1, txb含水率_平均值.ZrFormat);
                 txb含水率_最大值.Text = calculate.GetMaxValue(arr1, txb含水率_最大值.ZrFormat);
             }
             else
             {
                 string[] arr1 = new string[] { txb含水_含水率1.Text, txb含水_含水率2.Text, txb含水_含水率3.Text, txb含水_含水率4.Text, txb含水_含水率5.Text };
-                txb含水率_平均值.Text = CalculateHelper.Avg2(arr1, cmb含水_试件数量.ZrFormat);
+                txb含水率_平均值.Text = CalculateHelper.Avg2(arr1, txb含水率_平均值.ZrFormat);
                 txb含水率_最大值.Text = calculate.GetMaxValue(arr1, txb含水率_最大值.ZrFormat);
             }
         }
@@ -305,12 +303,12 @@ namespace CHK_Brick
             if (cmb含水_试件数量.Text == "3")
             {
                 string[] arr1 = new string[] { txb含水_吸水率1.Text, txb含水_吸水率2.Text, txb含水_吸水率3.Text, };
-                txb含水_吸水率平均值.Text = CalculateHelper.Avg2(arr1, cmb含水_试件数量.ZrFormat);
+                txb含水_吸水率平均值.Text = CalculateHelper.Avg2(arr1, txb含水_吸水率平均值.ZrFormat);
             }
             else
             {
                 string[] arr1 = new string[] { txb含水_吸水率1.Text, txb含水_吸水率2.Text, txb含水_吸水率3.Text, txb含水_吸水率4.Text, txb含水_吸水率5.Text };
-                txb含水_吸水率平均值.Text = CalculateHelper.Avg2(arr1, cmb含水_试件数量.ZrFormat);
+                txb含水_吸水率平均值.Text = CalculateHelper.Avg2(arr1, txb含水_吸水率平均值.ZrFormat);
             }
         }
 

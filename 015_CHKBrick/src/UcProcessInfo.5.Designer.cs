@@ -17,7 +17,7 @@ namespace CHK_Brick
             this.txb抗压_宽度2_15.ZrIsNotNull = false;
             this.txb抗压_宽度2_15.ZrIsReadOnly = false;
             this.txb抗压_宽度2_15.ZrShowLabelName = null;
-            this.txb抗压_宽度2_15.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_宽度2_15.ZrShowMode = 0;
             this.txb抗压_宽度2_15.ZrTable = "T_CHK_Brick2";
             this.txb抗压_宽度2_15.ZrVerify = "";
             // 
@@ -37,7 +37,7 @@ namespace CHK_Brick
             this.txb抗压_长度1_11.ZrIsNotNull = false;
             this.txb抗压_长度1_11.ZrIsReadOnly = false;
             this.txb抗压_长度1_11.ZrShowLabelName = null;
-            this.txb抗压_长度1_11.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_长度1_11.ZrShowMode = 0;
             this.txb抗压_长度1_11.ZrTable = "T_CHK_Brick2";
             this.txb抗压_长度1_11.ZrVerify = "";
             // 
@@ -57,7 +57,7 @@ namespace CHK_Brick
             this.txb抗压_强度值14.ZrIsNotNull = false;
             this.txb抗压_强度值14.ZrIsReadOnly = false;
             this.txb抗压_强度值14.ZrShowLabelName = null;
-            this.txb抗压_强度值14.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_强度值14.ZrShowMode = 0;
             this.txb抗压_强度值14.ZrTable = "T_CHK_Brick2";
             this.txb抗压_强度值14.ZrVerify = "";
             // 
@@ -77,7 +77,7 @@ namespace CHK_Brick
             this.txb抗压_破坏荷载14.ZrIsNotNull = false;
             this.txb抗压_破坏荷载14.ZrIsReadOnly = false;
             this.txb抗压_破坏荷载14.ZrShowLabelName = null;
-            this.txb抗压_破坏荷载14.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_破坏荷载14.ZrShowMode = 0;
             this.txb抗压_破坏荷载14.ZrTable = "T_CHK_Brick2";
             this.txb抗压_破坏荷载14.ZrVerify = "";
             // 
@@ -97,7 +97,7 @@ namespace CHK_Brick
             this.txb抗压_面积14.ZrIsNotNull = false;
             this.txb抗压_面积14.ZrIsReadOnly = false;
             this.txb抗压_面积14.ZrShowLabelName = null;
-            this.txb抗压_面积14.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_面积14.ZrShowMode = 0;
             this.txb抗压_面积14.ZrTable = "T_CHK_Brick2";
             this.txb抗压_面积14.ZrVerify = "";
             // 
@@ -117,7 +117,7 @@ namespace CHK_Brick
             this.txb抗压_平均宽度14.ZrIsNotNull = false;
             this.txb抗压_平均宽度14.ZrIsReadOnly = false;
             this.txb抗压_平均宽度14.ZrShowLabelName = null;
-            this.txb抗压_平均宽度14.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_平均宽度14.ZrShowMode = 0;
             this.txb抗压_平均宽度14.ZrTable = "T_CHK_Brick2";
             this.txb抗压_平均宽度14.ZrVerify = "";
             // 
@@ -137,7 +137,7 @@ namespace CHK_Brick
             this.txb抗压_宽度2_14.ZrIsNotNull = false;
             this.txb抗压_宽度2_14.ZrIsReadOnly = false;
             this.txb抗压_宽度2_14.ZrShowLabelName = null;
-            this.txb抗压_宽度2_14.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_宽度2_14.ZrShowMode = 0;
             this.txb抗压_宽度2_14.ZrTable = "T_CHK_Brick2";
             this.txb抗压_宽度2_14.ZrVerify = "";
             // 
@@ -157,7 +157,7 @@ namespace CHK_Brick
             this.txb抗压_宽度1_14.ZrIsNotNull = false;
             this.txb抗压_宽度1_14.ZrIsReadOnly = false;
             this.txb抗压_宽度1_14.ZrShowLabelName = null;
-            this.txb抗压_宽度1_14.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_宽度1_14.ZrShowMode = 0;
             this.txb抗压_宽度1_14.ZrTable = "T_CHK_Brick2";
             this.txb抗压_宽度1_14.ZrVerify = "";
             // 
@@ -177,7 +177,7 @@ namespace CHK_Brick
             this.txb抗压_平均长度14.ZrIsNotNull = false;
             this.txb抗压_平均长度14.ZrIsReadOnly = false;
             this.txb抗压_平均长度14.ZrShowLabelName = null;
-            this.txb抗压_平均长度14.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_平均长度14.ZrShowMode = 0;
             this.txb抗压_平均长度14.ZrTable = "T_CHK_Brick2";
             this.txb抗压_平均长度14.ZrVerify = "";
             // 
@@ -197,7 +197,7 @@ namespace CHK_Brick
             this.txb抗压_长度2_14.ZrIsNotNull = false;
             this.txb抗压_长度2_14.ZrIsReadOnly = false;
             this.txb抗压_长度2_14.ZrShowLabelName = null;
-            this.txb抗压_长度2_14.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_长度2_14.ZrShowMode = 0;
             this.txb抗压_长度2_14.ZrTable = "T_CHK_Brick2";
             this.txb抗压_长度2_14.ZrVerify = "";
             // 
@@ -217,7 +217,7 @@ namespace CHK_Brick
             this.txb抗压_长度1_14.ZrIsNotNull = false;
             this.txb抗压_长度1_14.ZrIsReadOnly = false;
             this.txb抗压_长度1_14.ZrShowLabelName = null;
-            this.txb抗压_长度1_14.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_长度1_14.ZrShowMode = 0;
             this.txb抗压_长度1_14.ZrTable = "T_CHK_Brick2";
             this.txb抗压_长度1_14.ZrVerify = "";
             // 
@@ -246,7 +246,7 @@ namespace CHK_Brick
             this.txb抗压_强度值13.ZrIsNotNull = false;
             this.txb抗压_强度值13.ZrIsReadOnly = false;
             this.txb抗压_强度值13.ZrShowLabelName = null;
-            this.txb抗压_强度值13.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_强度值13.ZrShowMode = 0;
             this.txb抗压_强度值13.ZrTable = "T_CHK_Brick2";
             this.txb抗压_强度值13.ZrVerify = "";
             // 
@@ -266,7 +266,7 @@ namespace CHK_Brick
             this.txb抗压_破坏荷载13.ZrIsNotNull = false;
             this.txb抗压_破坏荷载13.ZrIsReadOnly = false;
             this.txb抗压_破坏荷载13.ZrShowLabelName = null;
-            this.txb抗压_破坏荷载13.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_破坏荷载13.ZrShowMode = 0;
             this.txb抗压_破坏荷载13.ZrTable = "T_CHK_Brick2";
             this.txb抗压_破坏荷载13.ZrVerify = "";
             // 
@@ -286,7 +286,7 @@ namespace CHK_Brick
             this.txb抗压_面积13.ZrIsNotNull = false;
             this.txb抗压_面积13.ZrIsReadOnly = false;
             this.txb抗压_面积13.ZrShowLabelName = null;
-            this.txb抗压_面积13.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_面积13.ZrShowMode = 0;
             this.txb抗压_面积13.ZrTable = "T_CHK_Brick2";
             this.txb抗压_面积13.ZrVerify = "";
             // 
@@ -306,7 +306,7 @@ namespace CHK_Brick
             this.txb抗压_平均宽度13.ZrIsNotNull = false;
             this.txb抗压_平均宽度13.ZrIsReadOnly = false;
             this.txb抗压_平均宽度13.ZrShowLabelName = null;
-            this.txb抗压_平均宽度13.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_平均宽度13.ZrShowMode = 0;
             this.txb抗压_平均宽度13.ZrTable = "T_CHK_Brick2";
             this.txb抗压_平均宽度13.ZrVerify = "";
             // 
@@ -326,7 +326,7 @@ namespace CHK_Brick
             this.txb抗压_宽度2_13.ZrIsNotNull = false;
             this.txb抗压_宽度2_13.ZrIsReadOnly = false;
             this.txb抗压_宽度2_13.ZrShowLabelName = null;
-            this.txb抗压_宽度2_13.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_宽度2_13.ZrShowMode = 0;
             this.txb抗压_宽度2_13.ZrTable = "T_CHK_Brick2";
             this.txb抗压_宽度2_13.ZrVerify = "";
             // 
@@ -346,7 +346,7 @@ namespace CHK_Brick
             this.txb抗压_宽度1_13.ZrIsNotNull = false;
             this.txb抗压_宽度1_13.ZrIsReadOnly = false;
             this.txb抗压_宽度1_13.ZrShowLabelName = null;
-            this.txb抗压_宽度1_13.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_宽度1_13.ZrShowMode = 0;
             this.txb抗压_宽度1_13.ZrTable = "T_CHK_Brick2";
             this.txb抗压_宽度1_13.ZrVerify = "";
             // 
@@ -366,7 +366,7 @@ namespace CHK_Brick
             this.txb抗压_平均长度13.ZrIsNotNull = false;
             this.txb抗压_平均长度13.ZrIsReadOnly = false;
             this.txb抗压_平均长度13.ZrShowLabelName = null;
-            this.txb抗压_平均长度13.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_平均长度13.ZrShowMode = 0;
             this.txb抗压_平均长度13.ZrTable = "T_CHK_Brick2";
             this.txb抗压_平均长度13.ZrVerify = "";
             // 
@@ -386,7 +386,7 @@ namespace CHK_Brick
             this.txb抗压_长度2_13.ZrIsNotNull = false;
             this.txb抗压_长度2_13.ZrIsReadOnly = false;
             this.txb抗压_长度2_13.ZrShowLabelName = null;
-            this.txb抗压_长度2_13.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_长度2_13.ZrShowMode = 0;
             this.txb抗压_长度2_13.ZrTable = "T_CHK_Brick2";
             this.txb抗压_长度2_13.ZrVerify = "";
             // 
@@ -406,7 +406,7 @@ namespace CHK_Brick
             this.txb抗压_长度1_13.ZrIsNotNull = false;
             this.txb抗压_长度1_13.ZrIsReadOnly = false;
             this.txb抗压_长度1_13.ZrShowLabelName = null;
-            this.txb抗压_长度1_13.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_长度1_13.ZrShowMode = 0;
             this.txb抗压_长度1_13.ZrTable = "T_CHK_Brick2";
             this.txb抗压_长度1_13.ZrVerify = "";
             // 
@@ -435,7 +435,7 @@ namespace CHK_Brick
             this.txb抗压_强度值12.ZrIsNotNull = false;
             this.txb抗压_强度值12.ZrIsReadOnly = false;
             this.txb抗压_强度值12.ZrShowLabelName = null;
-            this.txb抗压_强度值12.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_强度值12.ZrShowMode = 0;
             this.txb抗压_强度值12.ZrTable = "T_CHK_Brick2";
             this.txb抗压_强度值12.ZrVerify = "";
             // 
@@ -455,7 +455,7 @@ namespace CHK_Brick
             this.txb抗压_破坏荷载12.ZrIsNotNull = false;
             this.txb抗压_破坏荷载12.ZrIsReadOnly = false;
             this.txb抗压_破坏荷载12.ZrShowLabelName = null;
-            this.txb抗压_破坏荷载12.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_破坏荷载12.ZrShowMode = 0;
             this.txb抗压_破坏荷载12.ZrTable = "T_CHK_Brick2";
             this.txb抗压_破坏荷载12.ZrVerify = "";
             // 
@@ -475,7 +475,7 @@ namespace CHK_Brick
             this.txb抗压_面积12.ZrIsNotNull = false;
             this.txb抗压_面积12.ZrIsReadOnly = false;
             this.txb抗压_面积12.ZrShowLabelName = null;
-            this.txb抗压_面积12.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_面积12.ZrShowMode = 0;
             this.txb抗压_面积12.ZrTable = "T_CHK_Brick2";
             this.txb抗压_面积12.ZrVerify = "";
             // 
@@ -495,7 +495,7 @@ namespace CHK_Brick
             this.txb抗压_平均宽度12.ZrIsNotNull = false;
             this.txb抗压_平均宽度12.ZrIsReadOnly = false;
             this.txb抗压_平均宽度12.ZrShowLabelName = null;
-            this.txb抗压_平均宽度12.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_平均宽度12.ZrShowMode = 0;
             this.txb抗压_平均宽度12.ZrTable = "T_CHK_Brick2";
             this.txb抗压_平均宽度12.ZrVerify = "";
             // 
@@ -515,7 +515,7 @@ namespace CHK_Brick
             this.txb抗压_宽度2_12.ZrIsNotNull = false;
             this.txb抗压_宽度2_12.ZrIsReadOnly = false;
             this.txb抗压_宽度2_12.ZrShowLabelName = null;
-            this.txb抗压_宽度2_12.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_宽度2_12.ZrShowMode = 0;
             this.txb抗压_宽度2_12.ZrTable = "T_CHK_Brick2";
             this.txb抗压_宽度2_12.ZrVerify = "";
             // 
@@ -535,7 +535,7 @@ namespace CHK_Brick
             this.txb抗压_宽度1_12.ZrIsNotNull = false;
             this.txb抗压_宽度1_12.ZrIsReadOnly = false;
             this.txb抗压_宽度1_12.ZrShowLabelName = null;
-            this.txb抗压_宽度1_12.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_宽度1_12.ZrShowMode = 0;
             this.txb抗压_宽度1_12.ZrTable = "T_CHK_Brick2";
             this.txb抗压_宽度1_12.ZrVerify = "";
             // 
@@ -555,7 +555,7 @@ namespace CHK_Brick
             this.txb抗压_平均长度12.ZrIsNotNull = false;
             this.txb抗压_平均长度12.ZrIsReadOnly = false;
             this.txb抗压_平均长度12.ZrShowLabelName = null;
-            this.txb抗压_平均长度12.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_平均长度12.ZrShowMode = 0;
             this.txb抗压_平均长度12.ZrTable = "T_CHK_Brick2";
             this.txb抗压_平均长度12.ZrVerify = "";
             // 
@@ -575,7 +575,7 @@ namespace CHK_Brick
             this.txb抗压_长度2_12.ZrIsNotNull = false;
             this.txb抗压_长度2_12.ZrIsReadOnly = false;
             this.txb抗压_长度2_12.ZrShowLabelName = null;
-            this.txb抗压_长度2_12.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_长度2_12.ZrShowMode = 0;
             this.txb抗压_长度2_12.ZrTable = "T_CHK_Brick2";
             this.txb抗压_长度2_12.ZrVerify = "";
             // 
@@ -595,7 +595,7 @@ namespace CHK_Brick
             this.txb抗压_长度1_12.ZrIsNotNull = false;
             this.txb抗压_长度1_12.ZrIsReadOnly = false;
             this.txb抗压_长度1_12.ZrShowLabelName = null;
-            this.txb抗压_长度1_12.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_长度1_12.ZrShowMode = 0;
             this.txb抗压_长度1_12.ZrTable = "T_CHK_Brick2";
             this.txb抗压_长度1_12.ZrVerify = "";
             // 
@@ -624,7 +624,7 @@ namespace CHK_Brick
             this.txb抗压_强度值11.ZrIsNotNull = false;
             this.txb抗压_强度值11.ZrIsReadOnly = false;
             this.txb抗压_强度值11.ZrShowLabelName = null;
-            this.txb抗压_强度值11.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_强度值11.ZrShowMode = 0;
             this.txb抗压_强度值11.ZrTable = "T_CHK_Brick2";
             this.txb抗压_强度值11.ZrVerify = "";
             // 
@@ -644,7 +644,7 @@ namespace CHK_Brick
             this.txb抗压_破坏荷载11.ZrIsNotNull = false;
             this.txb抗压_破坏荷载11.ZrIsReadOnly = false;
             this.txb抗压_破坏荷载11.ZrShowLabelName = null;
-            this.txb抗压_破坏荷载11.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_破坏荷载11.ZrShowMode = 0;
             this.txb抗压_破坏荷载11.ZrTable = "T_CHK_Brick2";
             this.txb抗压_破坏荷载11.ZrVerify = "";
             // 
@@ -664,7 +664,7 @@ namespace CHK_Brick
             this.txb抗压_面积11.ZrIsNotNull = false;
             this.txb抗压_面积11.ZrIsReadOnly = false;
             this.txb抗压_面积11.ZrShowLabelName = null;
-            this.txb抗压_面积11.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_面积11.ZrShowMode = 0;
             this.txb抗压_面积11.ZrTable = "T_CHK_Brick2";
             this.txb抗压_面积11.ZrVerify = "";
             // 
@@ -684,7 +684,7 @@ namespace CHK_Brick
             this.txb抗压_平均宽度11.ZrIsNotNull = false;
             this.txb抗压_平均宽度11.ZrIsReadOnly = false;
             this.txb抗压_平均宽度11.ZrShowLabelName = null;
-            this.txb抗压_平均宽度11.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_平均宽度11.ZrShowMode = 0;
             this.txb抗压_平均宽度11.ZrTable = "T_CHK_Brick2";
             this.txb抗压_平均宽度11.ZrVerify = "";
             // 
@@ -704,7 +704,7 @@ namespace CHK_Brick
             this.txb抗压_宽度2_11.ZrIsNotNull = false;
             this.txb抗压_宽度2_11.ZrIsReadOnly = false;
             this.txb抗压_宽度2_11.ZrShowLabelName = null;
-            this.txb抗压_宽度2_11.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_宽度2_11.ZrShowMode = 0;
             this.txb抗压_宽度2_11.ZrTable = "T_CHK_Brick2";
             this.txb抗压_宽度2_11.ZrVerify = "";
             // 
@@ -724,7 +724,7 @@ namespace CHK_Brick
             this.txb抗压_宽度1_11.ZrIsNotNull = false;
             this.txb抗压_宽度1_11.ZrIsReadOnly = false;
             this.txb抗压_宽度1_11.ZrShowLabelName = null;
-            this.txb抗压_宽度1_11.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_宽度1_11.ZrShowMode = 0;
             this.txb抗压_宽度1_11.ZrTable = "T_CHK_Brick2";
             this.txb抗压_宽度1_11.ZrVerify = "";
             // 
@@ -744,7 +744,7 @@ namespace CHK_Brick
             this.txb抗压_平均长度11.ZrIsNotNull = false;
             this.txb抗压_平均长度11.ZrIsReadOnly = false;
             this.txb抗压_平均长度11.ZrShowLabelName = null;
-            this.txb抗压_平均长度11.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_平均长度11.ZrShowMode = 0;
             this.txb抗压_平均长度11.ZrTable = "T_CHK_Brick2";
             this.txb抗压_平均长度11.ZrVerify = "";
             // 
@@ -764,7 +764,7 @@ namespace CHK_Brick
             this.txb抗压_长度2_11.ZrIsNotNull = false;
             this.txb抗压_长度2_11.ZrIsReadOnly = false;
             this.txb抗压_长度2_11.ZrShowLabelName = null;
-            this.txb抗压_长度2_11.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_长度2_11.ZrShowMode = 0;
             this.txb抗压_长度2_11.ZrTable = "T_CHK_Brick2";
             this.txb抗压_长度2_11.ZrVerify = "";
             // 
@@ -794,7 +794,7 @@ namespace CHK_Brick
             this.txb抗压_强度平均值3.ZrIsNotNull = false;
             this.txb抗压_强度平均值3.ZrIsReadOnly = false;
             this.txb抗压_强度平均值3.ZrShowLabelName = null;
-            this.txb抗压_强度平均值3.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_强度平均值3.ZrShowMode = 0;
             this.txb抗压_强度平均值3.ZrTable = "T_CHK_Brick";
             this.txb抗压_强度平均值3.ZrVerify = "";
             // 
@@ -815,7 +815,7 @@ namespace CHK_Brick
             this.txb抗压_强度平均值2.ZrIsNotNull = false;
             this.txb抗压_强度平均值2.ZrIsReadOnly = false;
             this.txb抗压_强度平均值2.ZrShowLabelName = null;
-            this.txb抗压_强度平均值2.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_强度平均值2.ZrShowMode = 0;
             this.txb抗压_强度平均值2.ZrTable = "T_CHK_Brick";
             this.txb抗压_强度平均值2.ZrVerify = "";
             // 
@@ -847,7 +847,7 @@ namespace CHK_Brick
             this.txb抗压_强度平均值1.ZrIsNotNull = false;
             this.txb抗压_强度平均值1.ZrIsReadOnly = false;
             this.txb抗压_强度平均值1.ZrShowLabelName = null;
-            this.txb抗压_强度平均值1.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_强度平均值1.ZrShowMode = 0;
             this.txb抗压_强度平均值1.ZrTable = "T_CHK_Brick";
             this.txb抗压_强度平均值1.ZrVerify = "";
             // 
@@ -884,7 +884,7 @@ namespace CHK_Brick
             this.txb抗压_长度1_10.ZrIsNotNull = false;
             this.txb抗压_长度1_10.ZrIsReadOnly = false;
             this.txb抗压_长度1_10.ZrShowLabelName = null;
-            this.txb抗压_长度1_10.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_长度1_10.ZrShowMode = 0;
             this.txb抗压_长度1_10.ZrTable = "T_CHK_Brick";
             this.txb抗压_长度1_10.ZrVerify = "";
             // 
@@ -904,7 +904,7 @@ namespace CHK_Brick
             this.txb抗压_强度值10.ZrIsNotNull = false;
             this.txb抗压_强度值10.ZrIsReadOnly = false;
             this.txb抗压_强度值10.ZrShowLabelName = null;
-            this.txb抗压_强度值10.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_强度值10.ZrShowMode = 0;
             this.txb抗压_强度值10.ZrTable = "T_CHK_Brick";
             this.txb抗压_强度值10.ZrVerify = "";
             // 
@@ -933,7 +933,7 @@ namespace CHK_Brick
             this.txb抗压_破坏荷载10.ZrIsNotNull = false;
             this.txb抗压_破坏荷载10.ZrIsReadOnly = false;
             this.txb抗压_破坏荷载10.ZrShowLabelName = null;
-            this.txb抗压_破坏荷载10.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_破坏荷载10.ZrShowMode = 0;
             this.txb抗压_破坏荷载10.ZrTable = "T_CHK_Brick";
             this.txb抗压_破坏荷载10.ZrVerify = "";
             // 
@@ -953,7 +953,7 @@ namespace CHK_Brick
             this.txb抗压_长度2_10.ZrIsNotNull = false;
             this.txb抗压_长度2_10.ZrIsReadOnly = false;
             this.txb抗压_长度2_10.ZrShowLabelName = null;
-            this.txb抗压_长度2_10.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_长度2_10.ZrShowMode = 0;
             this.txb抗压_长度2_10.ZrTable = "T_CHK_Brick";
             this.txb抗压_长度2_10.ZrVerify = "";
             // 
@@ -973,7 +973,7 @@ namespace CHK_Brick
             this.txb抗压_面积10.ZrIsNotNull = false;
             this.txb抗压_面积10.ZrIsReadOnly = false;
             this.txb抗压_面积10.ZrShowLabelName = null;
-            this.txb抗压_面积10.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_面积10.ZrShowMode = 0;
             this.txb抗压_面积10.ZrTable = "T_CHK_Brick";
             this.txb抗压_面积10.ZrVerify = "";
             // 
@@ -993,7 +993,7 @@ namespace CHK_Brick
             this.txb抗压_平均长度10.ZrIsNotNull = false;
             this.txb抗压_平均长度10.ZrIsReadOnly = false;
             this.txb抗压_平均长度10.ZrShowLabelName = null;
-            this.txb抗压_平均长度10.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_平均长度10.ZrShowMode = 0;
             this.txb抗压_平均长度10.ZrTable = "T_CHK_Brick";
             this.txb抗压_平均长度10.ZrVerify = "";
             // 
@@ -1013,7 +1013,7 @@ namespace CHK_Brick
             this.txb抗压_平均宽度10.ZrIsNotNull = false;
             this.txb抗压_平均宽度10.ZrIsReadOnly = false;
             this.txb抗压_平均宽度10.ZrShowLabelName = null;
-            this.txb抗压_平均宽度10.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_平均宽度10.ZrShowMode = 0;
             this.txb抗压_平均宽度10.ZrTable = "T_CHK_Brick";
             this.txb抗压_平均宽度10.ZrVerify = "";
             // 
@@ -1033,7 +1033,7 @@ namespace CHK_Brick
             this.txb抗压_宽度1_10.ZrIsNotNull = false;
             this.txb抗压_宽度1_10.ZrIsReadOnly = false;
             this.txb抗压_宽度1_10.ZrShowLabelName = null;
-            this.txb抗压_宽度1_10.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_宽度1_10.ZrShowMode = 0;
             this.txb抗压_宽度1_10.ZrTable = "T_CHK_Brick";
             this.txb抗压_宽度1_10.ZrVerify = "";
             // 
@@ -1053,7 +1053,7 @@ namespace CHK_Brick
             this.txb抗压_宽度2_10.ZrIsNotNull = false;
             this.txb抗压_宽度2_10.ZrIsReadOnly = false;
             this.txb抗压_宽度2_10.ZrShowLabelName = null;
-            this.txb抗压_宽度2_10.ZrShowMode = ZrControl.ZrShowModeType.Normal;
+            this.txb抗压_宽度2_10.ZrShowMode = 0;
         }
     }
 }

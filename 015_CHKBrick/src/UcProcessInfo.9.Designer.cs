@@ -28,7 +28,7 @@ namespace CHK_Brick
             this.txb吸水_试样湿质量4.ZrIsNotNull = false;
             this.txb吸水_试样湿质量4.ZrIsReadOnly = false;
             this.txb吸水_试样湿质量4.ZrShowLabelName = null;
-            this.txb吸水_试样湿质量4.ZrShowMode = ZR_TextV3.ShowModeEnum.EidtOnly;
+            this.txb吸水_试样湿质量4.ZrShowMode = 0;
             this.txb吸水_试样湿质量4.ZrTable = "T_CHK_Brick";
             this.txb吸水_试样湿质量4.ZrVerify = "";
             this.txb吸水_试样干质量4.BorderColor = Color.Red;
@@ -45,7 +45,7 @@ namespace CHK_Brick
             this.txb吸水_试样干质量4.ZrIsNotNull = false;
             this.txb吸水_试样干质量4.ZrIsReadOnly = false;
             this.txb吸水_试样干质量4.ZrShowLabelName = null;
-            this.txb吸水_试样干质量4.ZrShowMode = ZR_TextV3.ShowModeEnum.EidtOnly;
+            this.txb吸水_试样干质量4.ZrShowMode = 0;
             this.txb吸水_试样干质量4.ZrTable = "T_CHK_Brick";
             this.txb吸水_试样干质量4.ZrVerify = "";
             this.lbl4_4.AutoSize = true;
@@ -141,7 +141,7 @@ namespace CHK_Brick
             this.txb吸水_试样质量1.ZrIsNotNull = false;
             this.txb吸水_试样质量1.ZrIsReadOnly = false;
             this.txb吸水_试样质量1.ZrShowLabelName = null;
-            this.txb吸水_试样质量1.ZrShowMode = ZR_TextV3.ShowModeEnum.EidtOnly;
+            this.txb吸水_试样质量1.ZrShowMode = 0;
             this.txb吸水_试样质量1.ZrTable = "T_CHK_Brick";
             this.txb吸水_试样质量1.ZrVerify = "";
             this.txb吸水_试样干质量1.BorderColor = Color.Red;
@@ -158,7 +158,7 @@ namespace CHK_Brick
             this.txb吸水_试样干质量1.ZrIsNotNull = false;
             this.txb吸水_试样干质量1.ZrIsReadOnly = false;
             this.txb吸水_试样干质量1.ZrShowLabelName = null;
-            this.txb吸水_试样干质量1.ZrShowMode = ZR_TextV3.ShowModeEnum.EidtOnly;
+            this.txb吸水_试样干质量1.ZrShowMode = 0;
             this.txb吸水_试样干质量1.ZrTable = "T_CHK_Brick";
             this.txb吸水_试样干质量1.ZrVerify = "";
             this.txb吸水_试样湿质量1.BorderColor = Color.Red;
@@ -175,7 +175,7 @@ namespace CHK_Brick
             this.txb吸水_试样湿质量1.ZrIsNotNull = false;
             this.txb吸水_试样湿质量1.ZrIsReadOnly = false;
             this.txb吸水_试样湿质量1.ZrShowLabelName = null;
-            this.txb吸水_试样湿质量1.ZrShowMode = ZR_TextV3.ShowModeEnum.EidtOnly;
+            this.txb吸水_试样湿质量1.ZrShowMode = 0;
             this.txb吸水_试样湿质量1.ZrTable = "T_CHK_Brick";
             this.txb吸水_试样湿质量1.ZrVerify = "";
             this.txb吸水_吸水率1.BorderColor = Color.Red;
@@ -192,7 +192,7 @@ namespace CHK_Brick
             this.txb吸水_吸水率1.ZrIsNotNull = false;
             this.txb吸水_吸水率1.ZrIsReadOnly = false;
             this.txb吸水_吸水率1.ZrShowLabelName = null;
-            this.txb吸水_吸水率1.ZrShowMode = ZR_TextV3.ShowModeEnum.EidtOnly;
+            this.txb吸水_吸水率1.ZrShowMode = 0;
             this.txb吸水_吸水率1.ZrTable = "T_CHK_Brick";
             this.txb吸水_吸水率1.ZrVerify = "";
             this.txb吸水率_平均值.BorderColor = Color.Red;
@@ -209,7 +209,7 @@ namespace CHK_Brick
             this.txb吸水率_平均值.ZrIsNotNull = false;
             this.txb吸水率_平均值.ZrIsReadOnly = false;
             this.txb吸水率_平均值.ZrShowLabelName = null;
-            this.txb吸水率_平均值.ZrShowMode = ZR_TextV3.ShowModeEnum.EidtOnly;
+            this.txb吸水率_平均值.ZrShowMode = 0;
             this.txb吸水率_平均值.ZrTable = "T_CHK_Brick";
             this.txb吸水率_平均值.ZrVerify = "";
             this.txb吸水率_最大值.BorderColor = Color.Red;
@@ -226,7 +226,7 @@ namespace CHK_Brick
             this.txb吸水率_最大值.ZrIsNotNull = false;
             this.txb吸水率_最大值.ZrIsReadOnly = false;
             this.txb吸水率_最大值.ZrShowLabelName = null;
-            this.txb吸水率_最大值.ZrShowMode = ZR_TextV3.ShowModeEnum.EidtOnly;
+            this.txb吸水率_最大值.ZrShowMode = 0;
             this.txb吸水率_最大值.ZrTable = "T_CHK_Brick";
             this.txb吸水率_最大值.ZrVerify = "";
             this.lbl2_4.AutoSize = true;
@@ -250,7 +250,7 @@ namespace CHK_Brick
             this.txb吸水_试样质量2.ZrIsNotNull = false;
             this.txb吸水_试样质量2.ZrIsReadOnly = false;
             this.txb吸水_试样质量2.ZrShowLabelName = null;
-            this.txb吸水_试样质量2.ZrShowMode = ZR_TextV3.ShowModeEnum.EidtOnly;
+            this.txb吸水_试样质量2.ZrShowMode = 0;
             this.txb吸水_试样质量2.ZrTable = "T_CHK_Brick";
             this.txb吸水_试样质量2.ZrVerify = "";
             this.txb吸水_试样干质量2.BorderColor = Color.Red;
@@ -267,7 +267,7 @@ namespace CHK_Brick
             this.txb吸水_试样干质量2.ZrIsNotNull = false;
             this.txb吸水_试样干质量2.ZrIsReadOnly = false;
             this.txb吸水_试样干质量2.ZrShowLabelName = null;
-            this.txb吸水_试样干质量2.ZrShowMode = ZR_TextV3.ShowModeEnum.EidtOnly;
+            this.txb吸水_试样干质量2.ZrShowMode = 0;
             this.txb吸水_试样干质量2.ZrTable = "T_CHK_Brick";
             this.txb吸水_试样干质量2.ZrVerify = "";
             this.txb吸水_试样湿质量2.BorderColor = Color.Red;
@@ -284,7 +284,7 @@ namespace CHK_Brick
             this.txb吸水_试样湿质量2.ZrIsNotNull = false;
             this.txb吸水_试样湿质量2.ZrIsReadOnly = false;
             this.txb吸水_试样湿质量2.ZrShowLabelName = null;
-            this.txb吸水_试样湿质量2.ZrShowMode = ZR_TextV3.ShowModeEnum.EidtOnly;
+            this.txb吸水_试样湿质量2.ZrShowMode = 0;
             this.txb吸水_试样湿质量2.ZrTable = "T_CHK_Brick";
             this.txb吸水_试样湿质量2.ZrVerify = "";
             this.txb吸水_吸水率2.BorderColor = Color.Red;
@@ -301,7 +301,7 @@ namespace CHK_Brick
             this.txb吸水_吸水率2.ZrIsNotNull = false;
             this.txb吸水_吸水率2.ZrIsReadOnly = false;
             this.txb吸水_吸水率2.ZrShowLabelName = null;
-            this.txb吸水_吸水率2.ZrShowMode = ZR_TextV3.ShowModeEnum.EidtOnly;
+            this.txb吸水_吸水率2.ZrShowMode = 0;
             this.txb吸水_吸水率2.ZrTable = "T_CHK_Brick";
             this.txb吸水_吸水率2.ZrVerify = "";
             this.lbl3_4.AutoSize = true;
@@ -325,7 +325,7 @@ namespace CHK_Brick
             this.txb吸水_试样质量3.ZrIsNotNull = false;
             this.txb吸水_试样质量3.ZrIsReadOnly = false;
             this.txb吸水_试样质量3.ZrShowLabelName = null;
-            this.txb吸水_试样质量3.ZrShowMode = ZR_TextV3.ShowModeEnum.EidtOnly;
+            this.txb吸水_试样质量3.ZrShowMode = 0;
             this.txb吸水_试样质量3.ZrTable = "T_CHK_Brick";
             this.txb吸水_试样质量3.ZrVerify = "";
             this.txb吸水_试样干质量3.BorderColor = Color.Red;
@@ -342,7 +342,7 @@ namespace CHK_Brick
             this.txb吸水_试样干质量3.ZrIsNotNull = false;
             this.txb吸水_试样干质量3.ZrIsReadOnly = false;
             this.txb吸水_试样干质量3.ZrShowLabelName = null;
-            this.txb吸水_试样干质量3.ZrShowMode = ZR_TextV3.ShowModeEnum.EidtOnly;
+            this.txb吸水_试样干质量3.ZrShowMode = 0;
             this.txb吸水_试样干质量3.ZrTable = "T_CHK_Brick";
             this.txb吸水_试样干质量3.ZrVerify = "";
             this.txb吸水_试样湿质量3.BorderColor = Color.Red;
@@ -359,7 +359,7 @@ namespace CHK_Brick
             this.txb吸水_试样湿质量3.ZrIsNotNull = false;
             this.txb吸水_试样湿质量3.ZrIsReadOnly = false;
             this.txb吸水_试样湿质量3.ZrShowLabelName = null;
-            this.txb吸水_试样湿质量3.ZrShowMode = ZR_TextV3.ShowModeEnum.EidtOnly;
+            this.txb吸水_试样湿质量3.ZrShowMode = 0;
             this.txb吸水_试样湿质量3.ZrTable = "T_CHK_Brick";
             this.txb吸水_试样湿质量3.ZrVerify = "";
             this.txb吸水_吸水率3.BorderColor = Color.Red;
@@ -376,7 +376,7 @@ namespace CHK_Brick
             this.txb吸水_吸水率3.ZrIsNotNull = false;
             this.txb吸水_吸水率3.ZrIsReadOnly = false;
             this.txb吸水_吸水率3.ZrShowLabelName = null;
-            this.txb吸水_吸水率3.ZrShowMode = ZR_TextV3.ShowModeEnum.EidtOnly;
+            this.txb吸水_吸水率3.ZrShowMode = 0;
             this.txb吸水_吸水率3.ZrTable = "T_CHK_Brick";
             this.txb吸水_吸水率3.ZrVerify = "";
             this.lbl吸水率检测结论.AutoSize = true;
@@ -420,7 +420,7 @@ namespace CHK_Brick
             this.txb吸水率_判定结果.ZrIsNotNull = false;
             this.txb吸水率_判定结果.ZrIsReadOnly = false;
             this.txb吸水率_判定结果.ZrShowLabelName = null;
-            this.txb吸水率_判定结果.ZrShowMode = ZR_TextV3.ShowModeEnum.EidtOnly;
+            this.txb吸水率_判定结果.ZrShowMode = 0;
             this.txb吸水率_判定结果.ZrTable = "T_CHK_Brick";
             this.txb吸水率_判定结果.ZrVerify = "";
             this.tp饱和系数.AutoScroll = true;
@@ -481,7 +481,7 @@ namespace CHK_Brick
             this.txb饱和_3小时湿质量4.ZrIsNotNull = false;
             this.txb饱和_3小时湿质量4.ZrIsReadOnly = false;
             this.txb饱和_3小时湿质量4.ZrShowLabelName = null;
-            this.txb饱和_3小时湿质量4.ZrShowMode = ZR_TextV3.ShowModeEnum.EidtOnly;
+            this.txb饱和_3小时湿质量4.ZrShowMode = 0;
             this.txb饱和_3小时湿质量4.ZrTable = "T_CHK_Brick";
             this.txb饱和_3小时湿质量4.ZrVerify = "";
             this.txb饱和系数5.BorderColor = Color.Red;
@@ -498,7 +498,7 @@ namespace CHK_Brick
             this.txb饱和系数5.ZrIsNotNull = false;
             this.txb饱和系数5.ZrIsReadOnly = false;
             this.txb饱和系数5.ZrShowLabelName = null;
-            this.txb饱和系数5.ZrShowMode = ZR_TextV3.ShowModeEnum.EidtOnly;
+            this.txb饱和系数5.ZrShowMode = 0;
             this.txb饱和系数5.ZrTable = "T_CHK_Brick";
             this.txb饱和系数5.ZrVerify = "";
             this.txb饱和_5小时湿质量5.BorderColor = Color.Red;
@@ -515,7 +515,7 @@ namespace CHK_Brick
             this.txb饱和_5小时湿质量5.ZrIsNotNull = false;
             this.txb饱和_5小时湿质量5.ZrIsReadOnly = false;
             this.txb饱和_5小时湿质量5.ZrShowLabelName = null;
-            this.txb饱和_5小时湿质量5.ZrShowMode = ZR_TextV3.ShowModeEnum.EidtOnly;
+            this.txb饱和_5小时湿质量5.ZrShowMode = 0;
             this.txb饱和_5小时湿质量5.ZrTable = "T_CHK_Brick";
             this.txb饱和_5小时湿质量5.ZrVerify = "";
             this.txb饱和_3小时湿质量5.BorderColor = Color.Red;
@@ -532,7 +532,7 @@ namespace CHK_Brick
             this.txb饱和_3小时湿质量5.ZrIsNotNull = false;
             this.txb饱和_3小时湿质量5.ZrIsReadOnly = false;
             this.txb饱和_3小时湿质量5.ZrShowLabelName = null;
-            this.txb饱和_3小时湿质量5.ZrShowMode = ZR_TextV3.ShowModeEnum.EidtOnly;
+            this.txb饱和_3小时湿质量5.ZrShowMode = 0;
             this.txb饱和_3小时湿质量5.ZrTable = "T_CHK_Brick";
             this.txb饱和_3小时湿质量5.ZrVerify = "";
             this.lbl5_5.AutoSize = true;
@@ -556,7 +556,7 @@ namespace CHK_Brick
             this.txb饱和系数4.ZrIsNotNull = false;
             this.txb饱和系数4.ZrIsReadOnly = false;
             this.txb饱和系数4.ZrShowLabelName = null;
-            this.txb饱和系数4.ZrShowMode = ZR_TextV3.ShowModeEnum.EidtOnly;
+            this.txb饱和系数4.ZrShowMode = 0;
             this.txb饱和系数4.ZrTable = "T_CHK_Brick";
             this.txb饱和系数4.ZrVerify = "";
             this.txb饱和_5小时湿质量4.BorderColor = Color.Red;
@@ -573,7 +573,7 @@ namespace CHK_Brick
             this.txb饱和_5小时湿质量4.ZrIsNotNull = false;
             this.txb饱和_5小时湿质量4.ZrIsReadOnly = false;
             this.txb饱和_5小时湿质量4.ZrShowLabelName = null;
-            this.txb饱和_5小时湿质量4.ZrShowMode = ZR_TextV3.ShowModeEnum.EidtOnly;
+            this.txb饱和_5小时湿质量4.ZrShowMode = 0;
             this.txb饱和_5小时湿质量4.ZrTable = "T_CHK_Brick";
             this.txb饱和_5小时湿质量4.ZrVerify = "";
             this.lbl4_5.AutoSize = true;
@@ -656,7 +656,7 @@ namespace CHK_Brick
             this.txb饱和_3小时湿质量1.ZrIsNotNull = false;
             this.txb饱和_3小时湿质量1.ZrIsReadOnly = false;
             this.txb饱和_3小时湿质量1.ZrShowLabelName = null;
-            this.txb饱和_3小时湿质量1.ZrShowMode = ZR_TextV3.ShowModeEnum.EidtOnly;
+            this.txb饱和_3小时湿质量1.ZrShowMode = 0;
             this.txb饱和_3小时湿质量1.ZrTable = "T_CHK_Brick";
             this.txb饱和_3小时湿质量1.ZrVerify = "";
             this.txb饱和_5小时湿质量1.BorderColor = Color.Red;
@@ -673,7 +673,7 @@ namespace CHK_Brick
             this.txb饱和_5小时湿质量1.ZrIsNotNull = false;
             this.txb饱和_5小时湿质量1.ZrIsReadOnly = false;
             this.txb饱和_5小时湿质量1.ZrShowLabelName = null;
-            this.txb饱和_5小时湿质量1.ZrShowMode = ZR_TextV3.ShowModeEnum.EidtOnly;
+            this.txb饱和_5小时湿质量1.ZrShowMode = 0;
             this.txb饱和_5小时湿质量1.ZrTable = "T_CHK_Brick";
             this.txb饱和_5小时湿质量1.ZrVerify = "";
             this.txb饱和系数1.BorderColor = Color.Red;
@@ -690,7 +690,7 @@ namespace CHK_Brick
             this.txb饱和系数1.ZrIsNotNull = false;
             this.txb饱和系数1.ZrIsReadOnly = false;
             this.txb饱和系数1.ZrShowLabelName = null;
-            this.txb饱和系数1.ZrShowMode = ZR_TextV3.ShowModeEnum.EidtOnly;
+            this.txb饱和系数1.ZrShowMode = 0;
             this.txb饱和系数1.ZrTable = "T_CHK_Brick";
             this.txb饱和系数1.ZrVerify = "";
             this.txb饱和系数_平均值.BorderColor = Color.Red;
@@ -707,7 +707,7 @@ namespace CHK_Brick
             this.txb饱和系数_平均值.ZrIsNotNull = false;
             this.txb饱和系数_平均值.ZrIsReadOnly = false;
             this.txb饱和系数_平均值.ZrShowLabelName = null;
-            this.txb饱和系数_平均值.ZrShowMode = ZR_TextV3.ShowModeEnum.EidtOnly;
+            this.txb饱和系数_平均值.ZrShowMode = 0;
             this.txb饱和系数_平均值.ZrTable = "T_CHK_Brick";
             this.txb饱和系数_平均值.ZrVerify = "";
             this.txb饱和系数_最大值.BorderColor = Color.Red;
@@ -724,7 +724,7 @@ namespace CHK_Brick
             this.txb饱和系数_最大值.ZrIsNotNull = false;
             this.txb饱和系数_最大值.ZrIsReadOnly = false;
             this.txb饱和系数_最大值.ZrShowLabelName = null;
-            this.txb饱和系数_最大值.ZrShowMode = ZR_TextV3.ShowModeEnum.EidtOnly;
+            this.txb饱和系数_最大值.ZrShowMode = 0;
             this.txb饱和系数_最大值.ZrTable = "T_CHK_Brick";
             this.txb饱和系数_最大值.ZrVerify = "";
             this.lbl2_5.AutoSize = true;
@@ -748,7 +748,7 @@ namespace CHK_Brick
             this.txb饱和_3小时湿质量2.ZrIsNotNull = false;
             this.txb饱和_3小时湿质量2.ZrIsReadOnly = false;
             this.txb饱和_3小时湿质量2.ZrShowLabelName = null;
-            this.txb饱和_3小时湿质量2.ZrShowMode = ZR_TextV3.ShowModeEnum.EidtOnly;
+            this.txb饱和_3小时湿质量2.ZrShowMode = 0;
             this.txb饱和_3小时湿质量2.ZrTable = "T_CHK_Brick";
             this.txb饱和_3小时湿质量2.ZrVerify = "";
             this.txb饱和_5小时湿质量2.BorderColor = Color.Red;
@@ -765,7 +765,7 @@ namespace CHK_Brick
             this.txb饱和_5小时湿质量2.ZrIsNotNull = false;
             this.txb饱和_5小时湿质量2.ZrIsReadOnly = false;
             this.txb饱和_5小时湿质量2.ZrShowLabelName = null;
-            this.txb饱和_5小时湿质量2.ZrShowMode = ZR_TextV3.ShowModeEnum.EidtOnly;
+            this.txb饱和_5小时湿质量2.ZrShowMode = 0;
             this.txb饱和_5小时湿质量2.ZrTable = "T_CHK_Brick";
             this.txb饱和_5小时湿质量2.ZrVerify = "";
             this.txb饱和系数2.BorderColor = Color.Red;
@@ -782,7 +782,7 @@ namespace CHK_Brick
             this.txb饱和系数2.ZrIsNotNull = false;
             this.txb饱和系数2.ZrIsReadOnly = false;
             this.txb饱和系数2.ZrShowLabelName = null;
-            this.txb饱和系数2.ZrShowMode = ZR_TextV3.ShowModeEnum.EidtOnly;
+            this.txb饱和系数2.ZrShowMode = 0;
             this.txb饱和系数2.ZrTable = "T_CHK_Brick";
             this.txb饱和系数2.ZrVerify = "";
             this.lbl3_5.AutoSize = true;
@@ -806,7 +806,7 @@ namespace CHK_Brick
             this.txb饱和_3小时湿质量3.ZrIsNotNull = false;
             this.txb饱和_3小时湿质量3.ZrIsReadOnly = false;
             this.txb饱和_3小时湿质量3.ZrShowLabelName = null;
-            this.txb饱和_3小时湿质量3.ZrShowMode = ZR_TextV3.ShowModeEnum.EidtOnly;
+            this.txb饱和_3小时湿质量3.ZrShowMode = 0;
             this.txb饱和_3小时湿质量3.ZrTable = "T_CHK_Brick";
             this.txb饱和_3小时湿质量3.ZrVerify = "";
             this.txb饱和_5小时湿质量3.BorderColor = Color.Red;
@@ -823,7 +823,7 @@ namespace CHK_Brick
             this.txb饱和_5小时湿质量3.ZrIsNotNull = false;
             this.txb饱和_5小时湿质量3.ZrIsReadOnly = false;
             this.txb饱和_5小时湿质量3.ZrShowLabelName = null;
-            this.txb饱和_5小时湿质量3.ZrShowMode = ZR_TextV3.ShowModeEnum.EidtOnly;
+            this.txb饱和_5小时湿质量3.ZrShowMode = 0;
             this.txb饱和_5小时湿质量3.ZrTable = "T_CHK_Brick";
             this.txb饱和_5小时湿质量3.ZrVerify = "";
             this.txb饱和系数3.BorderColor = Color.Red;
@@ -840,7 +840,7 @@ namespace CHK_Brick
             this.txb饱和系数3.ZrIsNotNull = false;
             this.txb饱和系数3.ZrIsReadOnly = false;
             this.txb饱和系数3.ZrShowLabelName = null;
-            this.txb饱和系数3.ZrShowMode = ZR_TextV3.ShowModeEnum.EidtOnly;
+            this.txb饱和系数3.ZrShowMode = 0;
             this.txb饱和系数3.ZrTable = "T_CHK_Brick";
             this.txb饱和系数3.ZrVerify = "";
             this.lbl饱和系数检测结论.AutoSize = true;
@@ -884,7 +884,7 @@ namespace CHK_Brick
             this.txb饱和系数_判定结果.ZrIsNotNull = false;
             this.txb饱和系数_判定结果.ZrIsReadOnly = false;
             this.txb饱和系数_判定结果.ZrShowLabelName = null;
-            this.txb饱和系数_判定结果.ZrShowMode = ZR_TextV3.ShowModeEnum.EidtOnly;
+            this.txb饱和系数_判定结果.ZrShowMode = 0;
             this.txb饱和系数_判定结果.ZrTable = "T_CHK_Brick";
             this.txb饱和系数_判定结果.ZrVerify = "";
             this.tp含水率.AutoScroll = true;

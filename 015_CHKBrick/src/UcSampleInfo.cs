@@ -221,7 +221,7 @@ namespace CHK_Brick
             this.dtp出厂日期.TabIndex = 10;
             this.dtp出厂日期.ZrAlreadySet = false;
             this.dtp出厂日期.ZrDescription = "出厂日期";
-            this.dtp出厂日期.ZrDisplayModeOfEmpty = ZrControl.DateTimeDisplayModeOfEmpty.Null;
+            this.dtp出厂日期.ZrDisplayModeOfEmpty = 0;
             this.dtp出厂日期.ZrField = "出厂日期";
             this.dtp出厂日期.ZrFormat = null;
             this.dtp出厂日期.ZrTable = "T_CHK_Brick";
@@ -506,7 +506,7 @@ namespace CHK_Brick
             this.dtp生产日期.TabIndex = 33;
             this.dtp生产日期.ZrAlreadySet = false;
             this.dtp生产日期.ZrDescription = "生产日期";
-            this.dtp生产日期.ZrDisplayModeOfEmpty = ZrControl.DateTimeDisplayModeOfEmpty.Null;
+            this.dtp生产日期.ZrDisplayModeOfEmpty = 0;
             this.dtp生产日期.ZrField = "生产日期";
             this.dtp生产日期.ZrFormat = null;
             this.dtp生产日期.ZrTable = "T_CHK_Brick";

@@ -66,7 +66,7 @@ namespace CHK_Cement
             this.dtp强度_破型日期7d.TabIndex = 161;
             this.dtp强度_破型日期7d.ZrAlreadySet = false;
             this.dtp强度_破型日期7d.ZrDescription = "强度_破型日期7d";
-            this.dtp强度_破型日期7d.ZrDisplayModeOfEmpty = ZrControl.DateTimePickerDisplayed_Mode.After;
+            this.dtp强度_破型日期7d.ZrDisplayModeOfEmpty = 0;
             this.dtp强度_破型日期7d.ZrEnumType = 0;
             this.dtp强度_破型日期7d.ZrExplain = null;
             this.dtp强度_破型日期7d.ZrField = "强度_破型日期7d";
@@ -116,7 +116,7 @@ namespace CHK_Cement
             this.dtp强度_破型时间7d.TabIndex = 12;
             this.dtp强度_破型时间7d.ZrAlreadySet = false;
             this.dtp强度_破型时间7d.ZrDescription = "强度_破型时间7d";
-            this.dtp强度_破型时间7d.ZrDisplayModeOfEmpty = ZrControl.DateTimePickerDisplayed_Mode.After;
+            this.dtp强度_破型时间7d.ZrDisplayModeOfEmpty = 0;
             this.dtp强度_破型时间7d.ZrEnumType = 0;
             this.dtp强度_破型时间7d.ZrExplain = null;
             this.dtp强度_破型时间7d.ZrField = "强度_破型时间7d";
@@ -199,7 +199,7 @@ namespace CHK_Cement
             this.txb抗折荷载值7d1.Size = new System.Drawing.Size(100, 21);
             this.txb抗折荷载值7d1.TabIndex = 40;
             this.txb抗折荷载值7d1.ZrDescription = "抗折荷载值7d1";
-            this.txb抗折荷载值7d1.ZrEnumType = ZrControl.ZrEnum.None;
+            this.txb抗折荷载值7d1.ZrEnumType = -1;
             this.txb抗折荷载值7d1.ZrExplain = null;
             this.txb抗折荷载值7d1.ZrField = "抗折荷载值7d1";
             this.txb抗折荷载值7d1.ZrFieldLength = 20;
@@ -207,7 +207,7 @@ namespace CHK_Cement
             this.txb抗折荷载值7d1.ZrIsNotNull = false;
             this.txb抗折荷载值7d1.ZrIsReadOnly = false;
             this.txb抗折荷载值7d1.ZrShowLabelName = null;
-            this.txb抗折荷载值7d1.ZrShowMode = ZrControl.ZrDzbEnum.No;
+            this.txb抗折荷载值7d1.ZrShowMode = 0;
             this.txb抗折荷载值7d1.ZrTable = "T_CHK_Cement";
             this.txb抗折荷载值7d1.ZrVerify = "";
             // 
@@ -219,7 +219,7 @@ namespace CHK_Cement
             this.txb抗折强度值7d1.Size = new System.Drawing.Size(100, 21);
             this.txb抗折强度值7d1.TabIndex = 41;
             this.txb抗折强度值7d1.ZrDescription = "抗折强度值7d1";
-            this.txb抗折强度值7d1.ZrEnumType = ZrControl.ZrEnum.None;
+            this.txb抗折强度值7d1.ZrEnumType = -1;
             this.txb抗折强度值7d1.ZrExplain = null;
             this.txb抗折强度值7d1.ZrField = "抗折强度值7d1";
             this.txb抗折强度值7d1.ZrFieldLength = 20;
@@ -227,7 +227,7 @@ namespace CHK_Cement
             this.txb抗折强度值7d1.ZrIsNotNull = false;
             this.txb抗折强度值7d1.ZrIsReadOnly = false;
             this.txb抗折强度值7d1.ZrShowLabelName = null;
-            this.txb抗折强度值7d1.ZrShowMode = ZrControl.ZrDzbEnum.No;
+            this.txb抗折强度值7d1.ZrShowMode = 0;
             this.txb抗折强度值7d1.ZrTable = "T_CHK_Cement";
             this.txb抗折强度值7d1.ZrVerify = "";
             // 
@@ -249,7 +249,7 @@ namespace CHK_Cement
             this.txb抗压荷载值7d1.Size = new System.Drawing.Size(100, 21);
             this.txb抗压荷载值7d1.TabIndex = 43;
             this.txb抗压荷载值7d1.ZrDescription = "抗压荷载值7d1";
-            this.txb抗压荷载值7d1.ZrEnumType = ZrControl.ZrEnum.None;
+            this.txb抗压荷载值7d1.ZrEnumType = -1;
             this.txb抗压荷载值7d1.ZrExplain = null;
             this.txb抗压荷载值7d1.ZrField = "抗压荷载值7d1";
             this.txb抗压荷载值7d1.ZrFieldLength = 20;
@@ -257,7 +257,7 @@ namespace CHK_Cement
             this.txb抗压荷载值7d1.ZrIsNotNull = false;
             this.txb抗压荷载值7d1.ZrIsReadOnly = false;
             this.txb抗压荷载值7d1.ZrShowLabelName = null;
-            this.txb抗压荷载值7d1.ZrShowMode = ZrControl.ZrDzbEnum.No;
+            this.txb抗压荷载值7d1.ZrShowMode = 0;
             this.txb抗压荷载值7d1.ZrTable = "T_CHK_Cement";
             this.txb抗压荷载值7d1.ZrVerify = "";
             // 
@@ -269,7 +269,7 @@ namespace CHK_Cement
             this.txb抗压强度值7d1.Size = new System.Drawing.Size(100, 21);
             this.txb抗压强度值7d1.TabIndex = 44;
             this.txb抗压强度值7d1.ZrDescription = "抗压强度值7d1";
-            this.txb抗压强度值7d1.ZrEnumType = ZrControl.ZrEnum.None;
+            this.txb抗压强度值7d1.ZrEnumType = -1;
             this.txb抗压强度值7d1.ZrExplain = null;
             this.txb抗压强度值7d1.ZrField = "抗压强度值7d1";
             this.txb抗压强度值7d1.ZrFieldLength = 20;
@@ -277,7 +277,7 @@ namespace CHK_Cement
             this.txb抗压强度值7d1.ZrIsNotNull = false;
             this.txb抗压强度值7d1.ZrIsReadOnly = false;
             this.txb抗压强度值7d1.ZrShowLabelName = null;
-            this.txb抗压强度值7d1.ZrShowMode = ZrControl.ZrDzbEnum.No;
+            this.txb抗压强度值7d1.ZrShowMode = 0;
             this.txb抗压强度值7d1.ZrTable = "T_CHK_Cement";
             this.txb抗压强度值7d1.ZrVerify = "";
             // 
@@ -299,7 +299,7 @@ namespace CHK_Cement
             this.txb抗折荷载值7d2.Size = new System.Drawing.Size(100, 21);
             this.txb抗折荷载值7d2.TabIndex = 58;
             this.txb抗折荷载值7d2.ZrDescription = "抗折荷载值7d2";
-            this.txb抗折荷载值7d2.ZrEnumType = ZrControl.ZrEnum.None;
+            this.txb抗折荷载值7d2.ZrEnumType = -1;
             this.txb抗折荷载值7d2.ZrExplain = null;
             this.txb抗折荷载值7d2.ZrField = "抗折荷载值7d2";
             this.txb抗折荷载值7d2.ZrFieldLength = 20;
@@ -307,7 +307,7 @@ namespace CHK_Cement
             this.txb抗折荷载值7d2.ZrIsNotNull = false;
             this.txb抗折荷载值7d2.ZrIsReadOnly = false;
             this.txb抗折荷载值7d2.ZrShowLabelName = null;
-            this.txb抗折荷载值7d2.ZrShowMode = ZrControl.ZrDzbEnum.No;
+            this.txb抗折荷载值7d2.ZrShowMode = 0;
             this.txb抗折荷载值7d2.ZrTable = "T_CHK_Cement";
             this.txb抗折荷载值7d2.ZrVerify = "";
             // 
@@ -319,7 +319,7 @@ namespace CHK_Cement
             this.txb抗折强度值7d2.Size = new System.Drawing.Size(100, 21);
             this.txb抗折强度值7d2.TabIndex = 59;
             this.txb抗折强度值7d2.ZrDescription = "抗折强度值7d2";
-            this.txb抗折强度值7d2.ZrEnumType = ZrControl.ZrEnum.None;
+            this.txb抗折强度值7d2.ZrEnumType = -1;
             this.txb抗折强度值7d2.ZrExplain = null;
             this.txb抗折强度值7d2.ZrField = "抗折强度值7d2";
             this.txb抗折强度值7d2.ZrFieldLength = 20;
@@ -327,7 +327,7 @@ namespace CHK_Cement
             this.txb抗折强度值7d2.ZrIsNotNull = false;
             this.txb抗折强度值7d2.ZrIsReadOnly = false;
             this.txb抗折强度值7d2.ZrShowLabelName = null;
-            this.txb抗折强度值7d2.ZrShowMode = ZrControl.ZrDzbEnum.No;
+            this.txb抗折强度值7d2.ZrShowMode = 0;
             this.txb抗折强度值7d2.ZrTable = "T_CHK_Cement";
             this.txb抗折强度值7d2.ZrVerify = "";
             // 
@@ -349,7 +349,7 @@ namespace CHK_Cement
             this.txb抗压荷载值7d2.Size = new System.Drawing.Size(100, 21);
             this.txb抗压荷载值7d2.TabIndex = 61;
             this.txb抗压荷载值7d2.ZrDescription = "抗压荷载值7d2";
-            this.txb抗压荷载值7d2.ZrEnumType = ZrControl.ZrEnum.None;
+            this.txb抗压荷载值7d2.ZrEnumType = -1;
             this.txb抗压荷载值7d2.ZrExplain = null;
             this.txb抗压荷载值7d2.ZrField = "抗压荷载值7d2";
             this.txb抗压荷载值7d2.ZrFieldLength = 20;
@@ -357,7 +357,7 @@ namespace CHK_Cement
             this.txb抗压荷载值7d2.ZrIsNotNull = false;
             this.txb抗压荷载值7d2.ZrIsReadOnly = false;
             this.txb抗压荷载值7d2.ZrShowLabelName = null;
-            this.txb抗压荷载值7d2.ZrShowMode = ZrControl.ZrDzbEnum.No;
+            this.txb抗压荷载值7d2.ZrShowMode = 0;
             this.txb抗压荷载值7d2.ZrTable = "T_CHK_Cement";
             this.txb抗压荷载值7d2.ZrVerify = "";
             // 
@@ -369,7 +369,7 @@ namespace CHK_Cement
             this.txb抗压强度值7d2.Size = new System.Drawing.Size(100, 21);
             this.txb抗压强度值7d2.TabIndex = 62;
             this.txb抗压强度值7d2.ZrDescription = "抗压强度值7d2";
-            this.txb抗压强度值7d2.ZrEnumType = ZrControl.ZrEnum.None;
+            this.txb抗压强度值7d2.ZrEnumType = -1;
             this.txb抗压强度值7d2.ZrExplain = null;
             this.txb抗压强度值7d2.ZrField = "抗压强度值7d2";
             this.txb抗压强度值7d2.ZrFieldLength = 20;
@@ -377,7 +377,7 @@ namespace CHK_Cement
             this.txb抗压强度值7d2.ZrIsNotNull = false;
             this.txb抗压强度值7d2.ZrIsReadOnly = false;
             this.txb抗压强度值7d2.ZrShowLabelName = null;
-            this.txb抗压强度值7d2.ZrShowMode = ZrControl.ZrDzbEnum.No;
+            this.txb抗压强度值7d2.ZrShowMode = 0;
             this.txb抗压强度值7d2.ZrTable = "T_CHK_Cement";
             this.txb抗压强度值7d2.ZrVerify = "";
             // 
@@ -399,7 +399,7 @@ namespace CHK_Cement
             this.txb抗折荷载值7d3.Size = new System.Drawing.Size(100, 21);
             this.txb抗折荷载值7d3.TabIndex = 76;
             this.txb抗折荷载值7d3.ZrDescription = "抗折荷载值7d3";
-            this.txb抗折荷载值7d3.ZrEnumType = ZrControl.ZrEnum.None;
+            this.txb抗折荷载值7d3.ZrEnumType = -1;
             this.txb抗折荷载值7d3.ZrExplain = null;
             this.txb抗折荷载值7d3.ZrField = "抗折荷载值7d3";
             this.txb抗折荷载值7d3.ZrFieldLength = 20;
@@ -407,7 +407,7 @@ namespace CHK_Cement
             this.txb抗折荷载值7d3.ZrIsNotNull = false;
             this.txb抗折荷载值7d3.ZrIsReadOnly = false;
             this.txb抗折荷载值7d3.ZrShowLabelName = null;
-            this.txb抗折荷载值7d3.ZrShowMode = ZrControl.ZrDzbEnum.No;
+            this.txb抗折荷载值7d3.ZrShowMode = 0;
             this.txb抗折荷载值7d3.ZrTable = "T_CHK_Cement";
             this.txb抗折荷载值7d3.ZrVerify = "";
             // 
@@ -419,7 +419,7 @@ namespace CHK_Cement
             this.txb抗折强度值7d3.Size = new System.Drawing.Size(100, 21);
             this.txb抗折强度值7d3.TabIndex = 77;
             this.txb抗折强度值7d3.ZrDescription = "抗折强度值7d3";
-            this.txb抗折强度值7d3.ZrEnumType = ZrControl.ZrEnum.None;
+            this.txb抗折强度值7d3.ZrEnumType = -1;
             this.txb抗折强度值7d3.ZrExplain = null;
             this.txb抗折强度值7d3.ZrField = "抗折强度值7d3";
             this.txb抗折强度值7d3.ZrFieldLength = 20;
@@ -427,7 +427,7 @@ namespace CHK_Cement
             this.txb抗折强度值7d3.ZrIsNotNull = false;
             this.txb抗折强度值7d3.ZrIsReadOnly = false;
             this.txb抗折强度值7d3.ZrShowLabelName = null;
-            this.txb抗折强度值7d3.ZrShowMode = ZrControl.ZrDzbEnum.No;
+            this.txb抗折强度值7d3.ZrShowMode = 0;
             this.txb抗折强度值7d3.ZrTable = "T_CHK_Cement";
             this.txb抗折强度值7d3.ZrVerify = "";
             // 
@@ -449,7 +449,7 @@ namespace CHK_Cement
             this.txb抗压荷载值7d3.Size = new System.Drawing.Size(100, 21);
             this.txb抗压荷载值7d3.TabIndex = 79;
             this.txb抗压荷载值7d3.ZrDescription = "抗压荷载值7d3";
-            this.txb抗压荷载值7d3.ZrEnumType = ZrControl.ZrEnum.None;
+            this.txb抗压荷载值7d3.ZrEnumType = -1;
             this.txb抗压荷载值7d3.ZrExplain = null;
             this.txb抗压荷载值7d3.ZrField = "抗压荷载值7d3";
             this.txb抗压荷载值7d3.ZrFieldLength = 20;
@@ -457,7 +457,7 @@ namespace CHK_Cement
             this.txb抗压荷载值7d3.ZrIsNotNull = false;
             this.txb抗压荷载值7d3.ZrIsReadOnly = false;
             this.txb抗压荷载值7d3.ZrShowLabelName = null;
-            this.txb抗压荷载值7d3.ZrShowMode = ZrControl.ZrDzbEnum.No;
+            this.txb抗压荷载值7d3.ZrShowMode = 0;
             this.txb抗压荷载值7d3.ZrTable = "T_CHK_Cement";
             this.txb抗压荷载值7d3.ZrVerify = "";
             // 
@@ -469,7 +469,7 @@ namespace CHK_Cement
             this.txb抗压强度值7d3.Size = new System.Drawing.Size(100, 21);
             this.txb抗压强度值7d3.TabIndex = 80;
             this.txb抗压强度值7d3.ZrDescription = "抗压强度值7d3";
-            this.txb抗压强度值7d3.ZrEnumType = ZrControl.ZrEnum.None;
+            this.txb抗压强度值7d3.ZrEnumType = -1;
             this.txb抗压强度值7d3.ZrExplain = null;
             this.txb抗压强度值7d3.ZrField = "抗压强度值7d3";
             this.txb抗压强度值7d3.ZrFieldLength = 20;
@@ -477,7 +477,7 @@ namespace CHK_Cement
             this.txb抗压强度值7d3.ZrIsNotNull = false;
             this.txb抗压强度值7d3.ZrIsReadOnly = false;
             this.txb抗压强度值7d3.ZrShowLabelName = null;
-            this.txb抗压强度值7d3.ZrShowMode = ZrControl.ZrDzbEnum.No;
+            this.txb抗压强度值7d3.ZrShowMode = 0;
             this.txb抗压强度值7d3.ZrTable = "T_CHK_Cement";
             this.txb抗压强度值7d3.ZrVerify = "";
             // 
@@ -499,7 +499,7 @@ namespace CHK_Cement
             this.txb抗折代表值7d.Size = new System.Drawing.Size(100, 21);
             this.txb抗折代表值7d.TabIndex = 93;
             this.txb抗折代表值7d.ZrDescription = "抗折代表值7d";
-            this.txb抗折代表值7d.ZrEnumType = ZrControl.ZrEnum.None;
+            this.txb抗折代表值7d.ZrEnumType = -1;
             this.txb抗折代表值7d.ZrExplain = null;
             this.txb抗折代表值7d.ZrField = "抗折代表值7d";
             this.txb抗折代表值7d.ZrFieldLength = 20;
@@ -507,7 +507,7 @@ namespace CHK_Cement
             this.txb抗折代表值7d.ZrIsNotNull = false;
             this.txb抗折代表值7d.ZrIsReadOnly = false;
             this.txb抗折代表值7d.ZrShowLabelName = null;
-            this.txb抗折代表值7d.ZrShowMode = ZrControl.ZrDzbEnum.No;
+            this.txb抗折代表值7d.ZrShowMode = 0;
             this.txb抗折代表值7d.ZrTable = "T_CHK_Cement";
             this.txb抗折代表值7d.ZrVerify = "";
             // 
@@ -529,7 +529,7 @@ namespace CHK_Cement
             this.txb抗压荷载值7d4.Size = new System.Drawing.Size(100, 21);
             this.txb抗压荷载值7d4.TabIndex = 95;
             this.txb抗压荷载值7d4.ZrDescription = "抗压荷载值7d4";
-            this.txb抗压荷载值7d4.ZrEnumType = ZrControl.ZrEnum.None;
+            this.txb抗压荷载值7d4.ZrEnumType = -1;
             this.txb抗压荷载值7d4.ZrExplain = null;
             this.txb抗压荷载值7d4.ZrField = "抗压荷载值7d4";
             this.txb抗压荷载值7d4.ZrFieldLength = 20;
@@ -537,7 +537,7 @@ namespace CHK_Cement
             this.txb抗压荷载值7d4.ZrIsNotNull = false;
             this.txb抗压荷载值7d4.ZrIsReadOnly = false;
             this.txb抗压荷载值7d4.ZrShowLabelName = null;
-            this.txb抗压荷载值7d4.ZrShowMode = ZrControl.ZrDzbEnum.No;
+            this.txb抗压荷载值7d4.ZrShowMode = 0;
             this.txb抗压荷载值7d4.ZrTable = "T_CHK_Cement";
             this.txb抗压荷载值7d4.ZrVerify = "";
             // 
@@ -549,7 +549,7 @@ namespace CHK_Cement
             this.txb抗压强度值7d4.Size = new System.Drawing.Size(100, 21);
             this.txb抗压强度值7d4.TabIndex = 96;
             this.txb抗压强度值7d4.ZrDescription = "抗压强度值7d4";
-            this.txb抗压强度值7d4.ZrEnumType = ZrControl.ZrEnum.None;
+            this.txb抗压强度值7d4.ZrEnumType = -1;
             this.txb抗压强度值7d4.ZrExplain = null;
             this.txb抗压强度值7d4.ZrField = "抗压强度值7d4";
             this.txb抗压强度值7d4.ZrFieldLength = 20;
@@ -557,7 +557,7 @@ namespace CHK_Cement
             this.txb抗压强度值7d4.ZrIsNotNull = false;
             this.txb抗压强度值7d4.ZrIsReadOnly = false;
             this.txb抗压强度值7d4.ZrShowLabelName = null;
-            this.txb抗压强度值7d4.ZrShowMode = ZrControl.ZrDzbEnum.No;
+            this.txb抗压强度值7d4.ZrShowMode = 0;
             this.txb抗压强度值7d4.ZrTable = "T_CHK_Cement";
             this.txb抗压强度值7d4.ZrVerify = "";
             // 
@@ -579,7 +579,7 @@ namespace CHK_Cement
             this.txb抗折标准值7d.Size = new System.Drawing.Size(100, 21);
             this.txb抗折标准值7d.TabIndex = 108;
             this.txb抗折标准值7d.ZrDescription = "抗折标准值7d";
-            this.txb抗折标准值7d.ZrEnumType = ZrControl.ZrEnum.None;
+            this.txb抗折标准值7d.ZrEnumType = -1;
             this.txb抗折标准值7d.ZrExplain = null;
             this.txb抗折标准值7d.ZrField = "抗折标准值7d";
             this.txb抗折标准值7d.ZrFieldLength = 20;
@@ -587,7 +587,7 @@ namespace CHK_Cement
             this.txb抗折标准值7d.ZrIsNotNull = false;
             this.txb抗折标准值7d.ZrIsReadOnly = false;
             this.txb抗折标准值7d.ZrShowLabelName = null;
-            this.txb抗折标准值7d.ZrShowMode = ZrControl.ZrDzbEnum.No;
+            this.txb抗折标准值7d.ZrShowMode = 0;
             this.txb抗折标准值7d.ZrTable = "T_CHK_Cement";
             this.txb抗折标准值7d.ZrVerify = "";
             // 
@@ -609,7 +609,7 @@ namespace CHK_Cement
             this.txb抗压荷载值7d5.Size = new System.Drawing.Size(100, 21);
             this.txb抗压荷载值7d5.TabIndex = 110;
             this.txb抗压荷载值7d5.ZrDescription = "抗压荷载值7d5";
-            this.txb抗压荷载值7d5.ZrEnumType = ZrControl.ZrEnum.None;
+            this.txb抗压荷载值7d5.ZrEnumType = -1;
             this.txb抗压荷载值7d5.ZrExplain = null;
             this.txb抗压荷载值7d5.ZrField = "抗压荷载值7d5";
             this.txb抗压荷载值7d5.ZrFieldLength = 20;
@@ -617,7 +617,7 @@ namespace CHK_Cement
             this.txb抗压荷载值7d5.ZrIsNotNull = false;
             this.txb抗压荷载值7d5.ZrIsReadOnly = false;
             this.txb抗压荷载值7d5.ZrShowLabelName = null;
-            this.txb抗压荷载值7d5.ZrShowMode = ZrControl.ZrDzbEnum.No;
+            this.txb抗压荷载值7d5.ZrShowMode = 0;
             this.txb抗压荷载值7d5.ZrTable = "T_CHK_Cement";
             this.txb抗压荷载值7d5.ZrVerify = "";
             // 
@@ -629,7 +629,7 @@ namespace CHK_Cement
             this.txb抗压强度值7d5.Size = new System.Drawing.Size(100, 21);
             this.txb抗压强度值7d5.TabIndex = 111;
             this.txb抗压强度值7d5.ZrDescription = "抗压强度值7d5";
-            this.txb抗压强度值7d5.ZrEnumType = ZrControl.ZrEnum.None;
+            this.txb抗压强度值7d5.ZrEnumType = -1;
             this.txb抗压强度值7d5.ZrExplain = null;
             this.txb抗压强度值7d5.ZrField = "抗压强度值7d5";
             this.txb抗压强度值7d5.ZrFieldLength = 20;
@@ -637,7 +637,7 @@ namespace CHK_Cement
             this.txb抗压强度值7d5.ZrIsNotNull = false;
             this.txb抗压强度值7d5.ZrIsReadOnly = false;
             this.txb抗压强度值7d5.ZrShowLabelName = null;
-            this.txb抗压强度值7d5.ZrShowMode = ZrControl.ZrDzbEnum.No;
+            this.txb抗压强度值7d5.ZrShowMode = 0;
             this.txb抗压强度值7d5.ZrTable = "T_CHK_Cement";
             this.txb抗压强度值7d5.ZrVerify = "";
             // 
@@ -659,7 +659,7 @@ namespace CHK_Cement
             this.txb抗压荷载值7d6.Size = new System.Drawing.Size(100, 21);
             this.txb抗压荷载值7d6.TabIndex = 121;
             this.txb抗压荷载值7d6.ZrDescription = "抗压荷载值7d6";
-            this.txb抗压荷载值7d6.ZrEnumType = ZrControl.ZrEnum.None;
+            this.txb抗压荷载值7d6.ZrEnumType = -1;
             this.txb抗压荷载值7d6.ZrExplain = null;
             this.txb抗压荷载值7d6.ZrField = "抗压荷载值7d6";
             this.txb抗压荷载值7d6.ZrFieldLength = 20;
@@ -667,7 +667,7 @@ namespace CHK_Cement
             this.txb抗压荷载值7d6.ZrIsNotNull = false;
             this.txb抗压荷载值7d6.ZrIsReadOnly = false;
             this.txb抗压荷载值7d6.ZrShowLabelName = null;
-            this.txb抗压荷载值7d6.ZrShowMode = ZrControl.ZrDzbEnum.No;
+            this.txb抗压荷载值7d6.ZrShowMode = 0;
             this.txb抗压荷载值7d6.ZrTable = "T_CHK_Cement";
             this.txb抗压荷载值7d6.ZrVerify = "";
             // 
@@ -679,7 +679,7 @@ namespace CHK_Cement
             this.txb抗压强度值7d6.Size = new System.Drawing.Size(100, 21);
             this.txb抗压强度值7d6.TabIndex = 122;
             this.txb抗压强度值7d6.ZrDescription = "抗压强度值7d6";
-            this.txb抗压强度值7d6.ZrEnumType = ZrControl.ZrEnum.None;
+            this.txb抗压强度值7d6.ZrEnumType = -1;
             this.txb抗压强度值7d6.ZrExplain = null;
             this.txb抗压强度值7d6.ZrField = "抗压强度值7d6";
             this.txb抗压强度值7d6.ZrFieldLength = 20;
@@ -687,7 +687,7 @@ namespace CHK_Cement
             this.txb抗压强度值7d6.ZrIsNotNull = false;
             this.txb抗压强度值7d6.ZrIsReadOnly = false;
             this.txb抗压强度值7d6.ZrShowLabelName = null;
-            this.txb抗压强度值7d6.ZrShowMode = ZrControl.ZrDzbEnum.No;
+            this.txb抗压强度值7d6.ZrShowMode = 0;
             this.txb抗压强度值7d6.ZrTable = "T_CHK_Cement";
             this.txb抗压强度值7d6.ZrVerify = "";
             // 
@@ -709,7 +709,7 @@ namespace CHK_Cement
             this.txb抗压代表值7d.Size = new System.Drawing.Size(100, 21);
             this.txb抗压代表值7d.TabIndex = 129;
             this.txb抗压代表值7d.ZrDescription = "抗压代表值7d";
-            this.txb抗压代表值7d.ZrEnumType = ZrControl.ZrEnum.None;
+            this.txb抗压代表值7d.ZrEnumType = -1;
             this.txb抗压代表值7d.ZrExplain = null;
             this.txb抗压代表值7d.ZrField = "抗压代表值7d";
             this.txb抗压代表值7d.ZrFieldLength = 20;
@@ -717,7 +717,7 @@ namespace CHK_Cement
             this.txb抗压代表值7d.ZrIsNotNull = false;
             this.txb抗压代表值7d.ZrIsReadOnly = false;
             this.txb抗压代表值7d.ZrShowLabelName = null;
-            this.txb抗压代表值7d.ZrShowMode = ZrControl.ZrDzbEnum.No;
+            this.txb抗压代表值7d.ZrShowMode = 0;
             this.txb抗压代表值7d.ZrTable = "T_CHK_Cement";
             this.txb抗压代表值7d.ZrVerify = "";
             // 
@@ -739,7 +739,7 @@ namespace CHK_Cement
             this.txb抗压标准值7d.Size = new System.Drawing.Size(100, 21);
             this.txb抗压标准值7d.TabIndex = 135;
             this.txb抗压标准值7d.ZrDescription = "抗压标准值7d";
-            this.txb抗压标准值7d.ZrEnumType = ZrControl.ZrEnum.None;
+            this.txb抗压标准值7d.ZrEnumType = -1;
             this.txb抗压标准值7d.ZrExplain = null;
             this.txb抗压标准值7d.ZrField = "抗压标准值7d";
             this.txb抗压标准值7d.ZrFieldLength = 20;
@@ -747,7 +747,7 @@ namespace CHK_Cement
             this.txb抗压标准值7d.ZrIsNotNull = false;
             this.txb抗压标准值7d.ZrIsReadOnly = false;
             this.txb抗压标准值7d.ZrShowLabelName = null;
-            this.txb抗压标准值7d.ZrShowMode = ZrControl.ZrDzbEnum.No;
+            this.txb抗压标准值7d.ZrShowMode = 0;
             this.txb抗压标准值7d.ZrTable = "T_CHK_Cement";
             this.txb抗压标准值7d.ZrVerify = "";
             // 
@@ -769,7 +769,7 @@ namespace CHK_Cement
             this.cmb抗折检测结论7d.Size = new System.Drawing.Size(100, 20);
             this.cmb抗折检测结论7d.TabIndex = 143;
             this.cmb抗折检测结论7d.ZrDescription = "抗折检测结论7d";
-            this.cmb抗折检测结论7d.ZrEnumType = ZrControl.ZrEnum.None;
+            this.cmb抗折检测结论7d.ZrEnumType = -1;
             this.cmb抗折检测结论7d.ZrExplain = null;
             this.cmb抗折检测结论7d.ZrField = "抗折检测结论7d";
             this.cmb抗折检测结论7d.ZrFieldLength = 20;
@@ -797,7 +797,7 @@ namespace CHK_Cement
             this.cmb抗压检测结论7d.Size = new System.Drawing.Size(100, 20);
             this.cmb抗压检测结论7d.TabIndex = 145;
             this.cmb抗压检测结论7d.ZrDescription = "抗压检测结论7d";
-            this.cmb抗压检测结论7d.ZrEnumType = ZrControl.ZrEnum.None;
+            this.cmb抗压检测结论7d.ZrEnumType = -1;
             this.cmb抗压检测结论7d.ZrExplain = null;
             this.cmb抗压检测结论7d.ZrField = "抗压检测结论7d";
             this.cmb抗压检测结论7d.ZrFieldLength = 20;
@@ -826,7 +826,7 @@ namespace CHK_Cement
             this.txb抗折判定结果7d.Size = new System.Drawing.Size(100, 21);
             this.txb抗折判定结果7d.TabIndex = 155;
             this.txb抗折判定结果7d.ZrDescription = "7天抗折强度";
-            this.txb抗折判定结果7d.ZrEnumType = ZrControl.ZrEnum.None;
+            this.txb抗折判定结果7d.ZrEnumType = -1;
             this.txb抗折判定结果7d.ZrExplain = null;
             this.txb抗折判定结果7d.ZrField = "抗折判定结果7d";
             this.txb抗折判定结果7d.ZrFieldLength = 0;
@@ -834,7 +834,7 @@ namespace CHK_Cement
             this.txb抗折判定结果7d.ZrIsNotNull = false;
             this.txb抗折判定结果7d.ZrIsReadOnly = true;
             this.txb抗折判定结果7d.ZrShowLabelName = null;
-            this.txb抗折判定结果7d.ZrShowMode = ZrControl.ZrDzbEnum.No;
+            this.txb抗折判定结果7d.ZrShowMode = 0;
             this.txb抗折判定结果7d.ZrTable = "T_CHK_Cement";
             this.txb抗折判定结果7d.ZrVerify = "";
             // 
@@ -857,7 +857,7 @@ namespace CHK_Cement
             this.txb抗压判定结果7d.Size = new System.Drawing.Size(100, 21);
             this.txb抗压判定结果7d.TabIndex = 157;
             this.txb抗压判定结果7d.ZrDescription = "7天抗压强度";
-            this.txb抗压判定结果7d.ZrEnumType = ZrControl.ZrEnum.None;
+            this.txb抗压判定结果7d.ZrEnumType = -1;
             this.txb抗压判定结果7d.ZrExplain = null;
             this.txb抗压判定结果7d.ZrField = "抗压判定结果7d";
             this.txb抗压判定结果7d.ZrFieldLength = 0;
@@ -865,7 +865,7 @@ namespace CHK_Cement
             this.txb抗压判定结果7d.ZrIsNotNull = false;
             this.txb抗压判定结果7d.ZrIsReadOnly = true;
             this.txb抗压判定结果7d.ZrShowLabelName = null;
-            this.txb抗压判定结果7d.ZrShowMode = ZrControl.ZrDzbEnum.No;
+            this.txb抗压判定结果7d.ZrShowMode = 0;
             this.txb抗压判定结果7d.ZrTable = "T_CHK_Cement";
             this.txb抗压判定结果7d.ZrVerify = "";
             // 
@@ -953,7 +953,7 @@ namespace CHK_Cement
             this.dtp强度_破型日期28d.TabIndex = 165;
             this.dtp强度_破型日期28d.ZrAlreadySet = false;
             this.dtp强度_破型日期28d.ZrDescription = "强度_破型日期28d";
-            this.dtp强度_破型日期28d.ZrDisplayModeOfEmpty = ZrControl.DateTimePickerDisplayed_Mode.After;
+            this.dtp强度_破型日期28d.ZrDisplayModeOfEmpty = 0;
             this.dtp强度_破型日期28d.ZrEnumType = 0;
             this.dtp强度_破型日期28d.ZrExplain = null;
             this.dtp强度_破型日期28d.ZrField = "强度_破型日期28d";
@@ -1003,7 +1003,7 @@ namespace CHK_Cement
             this.dtp强度_破型时间28d.TabIndex = 14;
             this.dtp强度_破型时间28d.ZrAlreadySet = false;
             this.dtp强度_破型时间28d.ZrDescription = "强度_破型时间28d";
-            this.dtp强度_破型时间28d.ZrDisplayModeOfEmpty = ZrControl.DateTimePickerDisplayed_Mode.After;
+            this.dtp强度_破型时间28d.ZrDisplayModeOfEmpty = 0;
             this.dtp强度_破型时间28d.ZrEnumType = 0;
             this.dtp强度_破型时间28d.ZrExplain = null;
             this.dtp强度_破型时间28d.ZrField = "强度_破型时间28d";
@@ -1086,7 +1086,7 @@ namespace CHK_Cement
             this.txb抗折荷载值28d1.Size = new System.Drawing.Size(100, 21);
             this.txb抗折荷载值28d1.TabIndex = 46;
             this.txb抗折荷载值28d1.ZrDescription = "抗折荷载值28d1";
-            this.txb抗折荷载值28d1.ZrEnumType = ZrControl.ZrEnum.None;
+            this.txb抗折荷载值28d1.ZrEnumType = -1;
             this.txb抗折荷载值28d1.ZrExplain = null;
             this.txb抗折荷载值28d1.ZrField = "抗折荷载值28d1";
         }

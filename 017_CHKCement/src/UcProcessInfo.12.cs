@@ -503,8 +503,8 @@ namespace CHK_Cement
             this.dtp凝结时间_加水时间.TabIndex = 27;
             this.dtp凝结时间_加水时间.ZrAlreadySet = false;
             this.dtp凝结时间_加水时间.ZrDescription = "凝结时间_加水时间";
-            this.dtp凝结时间_加水时间.ZrDisplayModeOfEmpty = UCDateTimePicker.DisplayModeOfEmpty.Empty;
-            this.dtp凝结时间_加水时间.ZrEnumType = UCDateTimePicker.EnumType.TimeHHmm;
+            this.dtp凝结时间_加水时间.ZrDisplayModeOfEmpty = 0;
+            this.dtp凝结时间_加水时间.ZrEnumType = 0;
             this.dtp凝结时间_加水时间.ZrExplain = null;
             this.dtp凝结时间_加水时间.ZrField = "凝结时间_加水时间";
             this.dtp凝结时间_加水时间.ZrFieldLength = 0;
@@ -537,8 +537,8 @@ namespace CHK_Cement
             this.dtp凝结时间_初凝时间.TabIndex = 30;
             this.dtp凝结时间_初凝时间.ZrAlreadySet = false;
             this.dtp凝结时间_初凝时间.ZrDescription = "凝结时间_初凝时间";
-            this.dtp凝结时间_初凝时间.ZrDisplayModeOfEmpty = UCDateTimePicker.DisplayModeOfEmpty.Empty;
-            this.dtp凝结时间_初凝时间.ZrEnumType = UCDateTimePicker.EnumType.TimeHHmm;
+            this.dtp凝结时间_初凝时间.ZrDisplayModeOfEmpty = 0;
+            this.dtp凝结时间_初凝时间.ZrEnumType = 0;
             this.dtp凝结时间_初凝时间.ZrExplain = null;
             this.dtp凝结时间_初凝时间.ZrField = "凝结时间_初凝时间";
             this.dtp凝结时间_初凝时间.ZrFieldLength = 0;
@@ -600,8 +600,8 @@ namespace CHK_Cement
             this.dtp凝结时间_终凝时间.TabIndex = 36;
             this.dtp凝结时间_终凝时间.ZrAlreadySet = false;
             this.dtp凝结时间_终凝时间.ZrDescription = "凝结时间_终凝时间";
-            this.dtp凝结时间_终凝时间.ZrDisplayModeOfEmpty = UCDateTimePicker.DisplayModeOfEmpty.Empty;
-            this.dtp凝结时间_终凝时间.ZrEnumType = UCDateTimePicker.EnumType.TimeHHmm;
+            this.dtp凝结时间_终凝时间.ZrDisplayModeOfEmpty = 0;
+            this.dtp凝结时间_终凝时间.ZrEnumType = 0;
             this.dtp凝结时间_终凝时间.ZrExplain = null;
             this.dtp凝结时间_终凝时间.ZrField = "凝结时间_终凝时间";
             this.dtp凝结时间_终凝时间.ZrFieldLength = 0;

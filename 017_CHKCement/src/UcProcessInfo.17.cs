@@ -22,7 +22,7 @@ namespace CHK_Cement
             this.txb不溶物_质量2.Size = new System.Drawing.Size(100, 21);
             this.txb不溶物_质量2.TabIndex = 23;
             this.txb不溶物_质量2.ZrDescription = "不溶物_质量2";
-            this.txb不溶物_质量2.ZrEnumType = ZrCHKFormBase.EnumType.Null;
+            this.txb不溶物_质量2.ZrEnumType = -1;
             this.txb不溶物_质量2.ZrExplain = null;
             this.txb不溶物_质量2.ZrField = "不溶物_质量2";
             this.txb不溶物_质量2.ZrFieldLength = 20;
@@ -30,7 +30,7 @@ namespace CHK_Cement
             this.txb不溶物_质量2.ZrIsNotNull = false;
             this.txb不溶物_质量2.ZrIsReadOnly = false;
             this.txb不溶物_质量2.ZrShowLabelName = null;
-            this.txb不溶物_质量2.ZrShowMode = ZrCHKFormBase.ShowMode.Default;
+            this.txb不溶物_质量2.ZrShowMode = 0;
             this.txb不溶物_质量2.ZrTable = "T_CHK_Cement";
             this.txb不溶物_质量2.ZrVerify = "";
             this.txb不溶物_坩埚质量2.BorderColor = System.Drawing.Color.Red;
@@ -39,7 +39,7 @@ namespace CHK_Cement
             this.txb不溶物_坩埚质量2.Size = new System.Drawing.Size(100, 21);
             this.txb不溶物_坩埚质量2.TabIndex = 24;
             this.txb不溶物_坩埚质量2.ZrDescription = "不溶物_坩埚质量2";
-            this.txb不溶物_坩埚质量2.ZrEnumType = ZrCHKFormBase.EnumType.Null;
+            this.txb不溶物_坩埚质量2.ZrEnumType = -1;
             this.txb不溶物_坩埚质量2.ZrExplain = null;
             this.txb不溶物_坩埚质量2.ZrField = "不溶物_坩埚质量2";
             this.txb不溶物_坩埚质量2.ZrFieldLength = 20;
@@ -47,7 +47,7 @@ namespace CHK_Cement
             this.txb不溶物_坩埚质量2.ZrIsNotNull = false;
             this.txb不溶物_坩埚质量2.ZrIsReadOnly = false;
             this.txb不溶物_坩埚质量2.ZrShowLabelName = null;
-            this.txb不溶物_坩埚质量2.ZrShowMode = ZrCHKFormBase.ShowMode.Default;
+            this.txb不溶物_坩埚质量2.ZrShowMode = 0;
             this.txb不溶物_坩埚质量2.ZrTable = "T_CHK_Cement";
             this.txb不溶物_坩埚质量2.ZrVerify = "";
             this.txb不溶物_不溶物和坩埚质量1_2.BorderColor = System.Drawing.Color.Red;
@@ -56,7 +56,7 @@ namespace CHK_Cement
             this.txb不溶物_不溶物和坩埚质量1_2.Size = new System.Drawing.Size(100, 21);
             this.txb不溶物_不溶物和坩埚质量1_2.TabIndex = 25;
             this.txb不溶物_不溶物和坩埚质量1_2.ZrDescription = "不溶物_不溶物和坩埚质量1_2";
-            this.txb不溶物_不溶物和坩埚质量1_2.ZrEnumType = ZrCHKFormBase.EnumType.Null;
+            this.txb不溶物_不溶物和坩埚质量1_2.ZrEnumType = -1;
             this.txb不溶物_不溶物和坩埚质量1_2.ZrExplain = null;
             this.txb不溶物_不溶物和坩埚质量1_2.ZrField = "不溶物_不溶物和坩埚质量1_2";
             this.txb不溶物_不溶物和坩埚质量1_2.ZrFieldLength = 20;
@@ -64,7 +64,7 @@ namespace CHK_Cement
             this.txb不溶物_不溶物和坩埚质量1_2.ZrIsNotNull = false;
             this.txb不溶物_不溶物和坩埚质量1_2.ZrIsReadOnly = false;
             this.txb不溶物_不溶物和坩埚质量1_2.ZrShowLabelName = null;
-            this.txb不溶物_不溶物和坩埚质量1_2.ZrShowMode = ZrCHKFormBase.ShowMode.Default;
+            this.txb不溶物_不溶物和坩埚质量1_2.ZrShowMode = 0;
             this.txb不溶物_不溶物和坩埚质量1_2.ZrTable = "T_CHK_Cement";
             this.txb不溶物_不溶物和坩埚质量1_2.ZrVerify = "";
             this.txb不溶物_不溶物和坩埚质量2_2.BorderColor = System.Drawing.Color.Red;
@@ -73,7 +73,7 @@ namespace CHK_Cement
             this.txb不溶物_不溶物和坩埚质量2_2.Size = new System.Drawing.Size(100, 21);
             this.txb不溶物_不溶物和坩埚质量2_2.TabIndex = 26;
             this.txb不溶物_不溶物和坩埚质量2_2.ZrDescription = "不溶物_不溶物和坩埚质量2_2";
-            this.txb不溶物_不溶物和坩埚质量2_2.ZrEnumType = ZrCHKFormBase.EnumType.Null;
+            this.txb不溶物_不溶物和坩埚质量2_2.ZrEnumType = -1;
             this.txb不溶物_不溶物和坩埚质量2_2.ZrExplain = null;
             this.txb不溶物_不溶物和坩埚质量2_2.ZrField = "不溶物_不溶物和坩埚质量2_2";
             this.txb不溶物_不溶物和坩埚质量2_2.ZrFieldLength = 20;
@@ -81,7 +81,7 @@ namespace CHK_Cement
             this.txb不溶物_不溶物和坩埚质量2_2.ZrIsNotNull = false;
             this.txb不溶物_不溶物和坩埚质量2_2.ZrIsReadOnly = false;
             this.txb不溶物_不溶物和坩埚质量2_2.ZrShowLabelName = null;
-            this.txb不溶物_不溶物和坩埚质量2_2.ZrShowMode = ZrCHKFormBase.ShowMode.Default;
+            this.txb不溶物_不溶物和坩埚质量2_2.ZrShowMode = 0;
             this.txb不溶物_不溶物和坩埚质量2_2.ZrTable = "T_CHK_Cement";
             this.txb不溶物_不溶物和坩埚质量2_2.ZrVerify = "";
             this.txb不溶物_不溶物和坩埚质量3_2.BorderColor = System.Drawing.Color.Red;
@@ -90,7 +90,7 @@ namespace CHK_Cement
             this.txb不溶物_不溶物和坩埚质量3_2.Size = new System.Drawing.Size(100, 21);
             this.txb不溶物_不溶物和坩埚质量3_2.TabIndex = 27;
             this.txb不溶物_不溶物和坩埚质量3_2.ZrDescription = "不溶物_不溶物和坩埚质量3_2";
-            this.txb不溶物_不溶物和坩埚质量3_2.ZrEnumType = ZrCHKFormBase.EnumType.Null;
+            this.txb不溶物_不溶物和坩埚质量3_2.ZrEnumType = -1;
             this.txb不溶物_不溶物和坩埚质量3_2.ZrExplain = null;
             this.txb不溶物_不溶物和坩埚质量3_2.ZrField = "不溶物_不溶物和坩埚质量3_2";
             this.txb不溶物_不溶物和坩埚质量3_2.ZrFieldLength = 20;
@@ -98,7 +98,7 @@ namespace CHK_Cement
             this.txb不溶物_不溶物和坩埚质量3_2.ZrIsNotNull = false;
             this.txb不溶物_不溶物和坩埚质量3_2.ZrIsReadOnly = false;
             this.txb不溶物_不溶物和坩埚质量3_2.ZrShowLabelName = null;
-            this.txb不溶物_不溶物和坩埚质量3_2.ZrShowMode = ZrCHKFormBase.ShowMode.Default;
+            this.txb不溶物_不溶物和坩埚质量3_2.ZrShowMode = 0;
             this.txb不溶物_不溶物和坩埚质量3_2.ZrTable = "T_CHK_Cement";
             this.txb不溶物_不溶物和坩埚质量3_2.ZrVerify = "";
             this.txb不溶物质量2.BorderColor = System.Drawing.Color.Red;
@@ -107,7 +107,7 @@ namespace CHK_Cement
             this.txb不溶物质量2.Size = new System.Drawing.Size(100, 21);
             this.txb不溶物质量2.TabIndex = 28;
             this.txb不溶物质量2.ZrDescription = "不溶物质量2";
-            this.txb不溶物质量2.ZrEnumType = ZrCHKFormBase.EnumType.Null;
+            this.txb不溶物质量2.ZrEnumType = -1;
             this.txb不溶物质量2.ZrExplain = null;
             this.txb不溶物质量2.ZrField = "不溶物质量2";
             this.txb不溶物质量2.ZrFieldLength = 20;
@@ -115,7 +115,7 @@ namespace CHK_Cement
             this.txb不溶物质量2.ZrIsNotNull = false;
             this.txb不溶物质量2.ZrIsReadOnly = false;
             this.txb不溶物质量2.ZrShowLabelName = null;
-            this.txb不溶物质量2.ZrShowMode = ZrCHKFormBase.ShowMode.Default;
+            this.txb不溶物质量2.ZrShowMode = 0;
             this.txb不溶物质量2.ZrTable = "T_CHK_Cement";
             this.txb不溶物质量2.ZrVerify = "";
             this.txb不溶物含量2.BorderColor = System.Drawing.Color.Red;
@@ -124,7 +124,7 @@ namespace CHK_Cement
             this.txb不溶物含量2.Size = new System.Drawing.Size(100, 21);
             this.txb不溶物含量2.TabIndex = 29;
             this.txb不溶物含量2.ZrDescription = "不溶物含量2";
-            this.txb不溶物含量2.ZrEnumType = ZrCHKFormBase.EnumType.Null;
+            this.txb不溶物含量2.ZrEnumType = -1;
             this.txb不溶物含量2.ZrExplain = null;
             this.txb不溶物含量2.ZrField = "不溶物含量2";
             this.txb不溶物含量2.ZrFieldLength = 20;
@@ -132,7 +132,7 @@ namespace CHK_Cement
             this.txb不溶物含量2.ZrIsNotNull = false;
             this.txb不溶物含量2.ZrIsReadOnly = false;
             this.txb不溶物含量2.ZrShowLabelName = null;
-            this.txb不溶物含量2.ZrShowMode = ZrCHKFormBase.ShowMode.Default;
+            this.txb不溶物含量2.ZrShowMode = 0;
             this.txb不溶物含量2.ZrTable = "T_CHK_Cement";
             this.txb不溶物含量2.ZrVerify = "";
             this.lbl检测结论_23.AutoSize = true;
@@ -148,7 +148,7 @@ namespace CHK_Cement
             this.cmb不溶物_检测结论.Size = new System.Drawing.Size(100, 20);
             this.cmb不溶物_检测结论.TabIndex = 31;
             this.cmb不溶物_检测结论.ZrDescription = "不溶物_检测结论";
-            this.cmb不溶物_检测结论.ZrEnumType = ZrCHKFormBase.EnumType.Null;
+            this.cmb不溶物_检测结论.ZrEnumType = -1;
             this.cmb不溶物_检测结论.ZrExplain = null;
             this.cmb不溶物_检测结论.ZrField = "不溶物_检测结论";
             this.cmb不溶物_检测结论.ZrFieldLength = 20;
@@ -171,7 +171,7 @@ namespace CHK_Cement
             this.txb不溶物_判定结果.Size = new System.Drawing.Size(100, 21);
             this.txb不溶物_判定结果.TabIndex = 33;
             this.txb不溶物_判定结果.ZrDescription = "不溶物_判定结果";
-            this.txb不溶物_判定结果.ZrEnumType = ZrCHKFormBase.EnumType.Null;
+            this.txb不溶物_判定结果.ZrEnumType = -1;
             this.txb不溶物_判定结果.ZrExplain = null;
             this.txb不溶物_判定结果.ZrField = "不溶物_判定结果";
             this.txb不溶物_判定结果.ZrFieldLength = 0;
@@ -179,7 +179,7 @@ namespace CHK_Cement
             this.txb不溶物_判定结果.ZrIsNotNull = false;
             this.txb不溶物_判定结果.ZrIsReadOnly = true;
             this.txb不溶物_判定结果.ZrShowLabelName = null;
-            this.txb不溶物_判定结果.ZrShowMode = ZrCHKFormBase.ShowMode.Default;
+            this.txb不溶物_判定结果.ZrShowMode = 0;
             this.txb不溶物_判定结果.ZrTable = "T_CHK_Cement";
             this.txb不溶物_判定结果.ZrVerify = "";
             this.tp铝酸三钙.Controls.Add(this.lbl铝酸三钙指标要求);
@@ -208,7 +208,7 @@ namespace CHK_Cement
             this.txb铝酸三钙_指标要求.Size = new System.Drawing.Size(100, 21);
             this.txb铝酸三钙_指标要求.TabIndex = 2;
             this.txb铝酸三钙_指标要求.ZrDescription = "铝酸三钙_指标要求";
-            this.txb铝酸三钙_指标要求.ZrEnumType = ZrCHKFormBase.EnumType.IndicatorValue;
+            this.txb铝酸三钙_指标要求.ZrEnumType = 1;
             this.txb铝酸三钙_指标要求.ZrExplain = null;
             this.txb铝酸三钙_指标要求.ZrField = "铝酸三钙_指标要求";
             this.txb铝酸三钙_指标要求.ZrFieldLength = 20;
@@ -216,7 +216,7 @@ namespace CHK_Cement
             this.txb铝酸三钙_指标要求.ZrIsNotNull = false;
             this.txb铝酸三钙_指标要求.ZrIsReadOnly = false;
             this.txb铝酸三钙_指标要求.ZrShowLabelName = null;
-            this.txb铝酸三钙_指标要求.ZrShowMode = ZrCHKFormBase.ShowMode.Default;
+            this.txb铝酸三钙_指标要求.ZrShowMode = 0;
             this.txb铝酸三钙_指标要求.ZrTable = "T_CHK_Cement";
             this.txb铝酸三钙_指标要求.ZrVerify = "";
             this.lbl铝酸三钙结果值.AutoSize = true;
@@ -232,7 +232,7 @@ namespace CHK_Cement
             this.txb铝酸三钙_结果值.Size = new System.Drawing.Size(100, 21);
             this.txb铝酸三钙_结果值.TabIndex = 4;
             this.txb铝酸三钙_结果值.ZrDescription = "铝酸三钙_结果值";
-            this.txb铝酸三钙_结果值.ZrEnumType = ZrCHKFormBase.EnumType.Null;
+            this.txb铝酸三钙_结果值.ZrEnumType = -1;
             this.txb铝酸三钙_结果值.ZrExplain = null;
             this.txb铝酸三钙_结果值.ZrField = "铝酸三钙_结果值";
             this.txb铝酸三钙_结果值.ZrFieldLength = 20;
@@ -240,7 +240,7 @@ namespace CHK_Cement
             this.txb铝酸三钙_结果值.ZrIsNotNull = false;
             this.txb铝酸三钙_结果值.ZrIsReadOnly = false;
             this.txb铝酸三钙_结果值.ZrShowLabelName = null;
-            this.txb铝酸三钙_结果值.ZrShowMode = ZrCHKFormBase.ShowMode.Default;
+            this.txb铝酸三钙_结果值.ZrShowMode = 0;
             this.txb铝酸三钙_结果值.ZrTable = "T_CHK_Cement";
             this.txb铝酸三钙_结果值.ZrVerify = "";
             this.lbl检测结论_24.AutoSize = true;
@@ -256,7 +256,7 @@ namespace CHK_Cement
             this.cmb铝酸三钙_检测结论.Size = new System.Drawing.Size(100, 20);
             this.cmb铝酸三钙_检测结论.TabIndex = 6;
             this.cmb铝酸三钙_检测结论.ZrDescription = "铝酸三钙_检测结论";
-            this.cmb铝酸三钙_检测结论.ZrEnumType = ZrCHKFormBase.EnumType.Null;
+            this.cmb铝酸三钙_检测结论.ZrEnumType = -1;
             this.cmb铝酸三钙_检测结论.ZrExplain = null;
             this.cmb铝酸三钙_检测结论.ZrField = "铝酸三钙_检测结论";
             this.cmb铝酸三钙_检测结论.ZrFieldLength = 20;
@@ -279,7 +279,7 @@ namespace CHK_Cement
             this.txb铝酸三钙_判定结果.Size = new System.Drawing.Size(100, 21);
             this.txb铝酸三钙_判定结果.TabIndex = 8;
             this.txb铝酸三钙_判定结果.ZrDescription = "铝酸三钙_判定结果";
-            this.txb铝酸三钙_判定结果.ZrEnumType = ZrCHKFormBase.EnumType.Null;
+            this.txb铝酸三钙_判定结果.ZrEnumType = -1;
             this.txb铝酸三钙_判定结果.ZrExplain = null;
             this.txb铝酸三钙_判定结果.ZrField = "铝酸三钙_判定结果";
             this.txb铝酸三钙_判定结果.ZrFieldLength = 0;
@@ -287,7 +287,7 @@ namespace CHK_Cement
             this.txb铝酸三钙_判定结果.ZrIsNotNull = false;
             this.txb铝酸三钙_判定结果.ZrIsReadOnly = true;
             this.txb铝酸三钙_判定结果.ZrShowLabelName = null;
-            this.txb铝酸三钙_判定结果.ZrShowMode = ZrCHKFormBase.ShowMode.Default;
+            this.txb铝酸三钙_判定结果.ZrShowMode = 0;
             this.txb铝酸三钙_判定结果.ZrTable = "T_CHK_Cement";
             this.txb铝酸三钙_判定结果.ZrVerify = "";
             // 
@@ -327,7 +327,7 @@ namespace CHK_Cement
             this.稠度_指标要求.Size = new System.Drawing.Size(100, 21);
             this.稠度_指标要求.TabIndex = 10;
             this.稠度_指标要求.ZrDescription = "稠度_指标要求";
-            this.稠度_指标要求.ZrEnumType = ZrCHKFormBase.EnumType.IndicatorValue;
+            this.稠度_指标要求.ZrEnumType = 1;
             this.稠度_指标要求.ZrExplain = null;
             this.稠度_指标要求.ZrField = "稠度_指标要求";
             this.稠度_指标要求.ZrFieldLength = 20;
@@ -335,7 +335,7 @@ namespace CHK_Cement
             this.稠度_指标要求.ZrIsNotNull = false;
             this.稠度_指标要求.ZrIsReadOnly = false;
             this.稠度_指标要求.ZrShowLabelName = null;
-            this.稠度_指标要求.ZrShowMode = ZrCHKFormBase.ShowMode.Default;
+            this.稠度_指标要求.ZrShowMode = 0;
             this.稠度_指标要求.ZrTable = "T_CHK_Cement";
             this.稠度_指标要求.ZrVerify = "";
             // 
@@ -357,7 +357,7 @@ namespace CHK_Cement
             this.稠度_结果值.Size = new System.Drawing.Size(100, 21);
             this.稠度_结果值.TabIndex = 12;
             this.稠度_结果值.ZrDescription = "稠度_结果值";
-            this.稠度_结果值.ZrEnumType = ZrCHKFormBase.EnumType.Null;
+            this.稠度_结果值.ZrEnumType = -1;
             this.稠度_结果值.ZrExplain = null;
             this.稠度_结果值.ZrField = "稠度_结果值";
             this.稠度_结果值.ZrFieldLength = 20;
@@ -365,7 +365,7 @@ namespace CHK_Cement
             this.稠度_结果值.ZrIsNotNull = false;
             this.稠度_结果值.ZrIsReadOnly = false;
             this.稠度_结果值.ZrShowLabelName = null;
-            this.稠度_结果值.ZrShowMode = ZrCHKFormBase.ShowMode.Default;
+            this.稠度_结果值.ZrShowMode = 0;
             this.稠度_结果值.ZrTable = "T_CHK_Cement";
             this.稠度_结果值.ZrVerify = "";
             // 
@@ -387,7 +387,7 @@ namespace CHK_Cement
             this.稠度_检测结论.Size = new System.Drawing.Size(100, 20);
             this.稠度_检测结论.TabIndex = 14;
             this.稠度_检测结论.ZrDescription = "稠度_检测结论";
-            this.稠度_检测结论.ZrEnumType = ZrCHKFormBase.EnumType.Null;
+            this.稠度_检测结论.ZrEnumType = -1;
             this.稠度_检测结论.ZrExplain = null;
             this.稠度_检测结论.ZrField = "稠度_检测结论";
             this.稠度_检测结论.ZrFieldLength = 20;
@@ -416,7 +416,7 @@ namespace CHK_Cement
             this.稠度_判定结果.Size = new System.Drawing.Size(100, 21);
             this.稠度_判定结果.TabIndex = 16;
             this.稠度_判定结果.ZrDescription = "稠度_判定结果";
-            this.稠度_判定结果.ZrEnumType = ZrCHKFormBase.EnumType.Null;
+            this.稠度_判定结果.ZrEnumType = -1;
             this.稠度_判定结果.ZrExplain = null;
             this.稠度_判定结果.ZrField = "稠度_判定结果";
             this.稠度_判定结果.ZrFieldLength = 0;
@@ -424,7 +424,7 @@ namespace CHK_Cement
             this.稠度_判定结果.ZrIsNotNull = false;
             this.稠度_判定结果.ZrIsReadOnly = true;
             this.稠度_判定结果.ZrShowLabelName = null;
-            this.稠度_判定结果.ZrShowMode = ZrCHKFormBase.ShowMode.Default;
+            this.稠度_判定结果.ZrShowMode = 0;
             this.稠度_判定结果.ZrTable = "T_CHK_Cement";
             this.稠度_判定结果.ZrVerify = "";
             // 
@@ -464,7 +464,7 @@ namespace CHK_Cement
             this.化学指标_指标要求.Size = new System.Drawing.Size(100, 21);
             this.化学指标_指标要求.TabIndex = 18;
             this.化学指标_指标要求.ZrDescription = "化学指标_指标要求";
-            this.化学指标_指标要求.ZrEnumType = ZrCHKFormBase.EnumType.IndicatorValue;
+            this.化学指标_指标要求.ZrEnumType = 1;
             this.化学指标_指标要求.ZrExplain = null;
             this.化学指标_指标要求.ZrField = "化学指标_指标要求";
             this.化学指标_指标要求.ZrFieldLength = 20;
@@ -472,7 +472,7 @@ namespace CHK_Cement
             this.化学指标_指标要求.ZrIsNotNull = false;
             this.化学指标_指标要求.ZrIsReadOnly = false;
             this.化学指标_指标要求.ZrShowLabelName = null;
-            this.化学指标_指标要求.ZrShowMode = ZrCHKFormBase.ShowMode.Default;
+            this.化学指标_指标要求.ZrShowMode = 0;
             this.化学指标_指标要求.ZrTable = "T_CHK_Cement";
             this.化学指标_指标要求.ZrVerify = "";
             // 
@@ -494,7 +494,7 @@ namespace CHK_Cement
             this.化学指标_结果值.Size = new System.Drawing.Size(100, 21);
             this.化学指标_结果值.TabIndex = 20;
             this.化学指标_结果值.ZrDescription = "化学指标_结果值";
-            this.化学指标_结果值.ZrEnumType = ZrCHKFormBase.EnumType.Null;
+            this.化学指标_结果值.ZrEnumType = -1;
             this.化学指标_结果值.ZrExplain = null;
             this.化学指标_结果值.ZrField = "化学指标_结果值";
             this.化学指标_结果值.ZrFieldLength = 20;
@@ -502,7 +502,7 @@ namespace CHK_Cement
             this.化学指标_结果值.ZrIsNotNull = false;
             this.化学指标_结果值.ZrIsReadOnly = false;
             this.化学指标_结果值.ZrShowLabelName = null;
-            this.化学指标_结果值.ZrShowMode = ZrCHKFormBase.ShowMode.Default;
+            this.化学指标_结果值.ZrShowMode = 0;
             this.化学指标_结果值.ZrTable = "T_CHK_Cement";
             this.化学指标_结果值.ZrVerify = "";
             // 
@@ -524,7 +524,7 @@ namespace CHK_Cement
             this.化学指标_检测结论.Size = new System.Drawing.Size(100, 20);
             this.化学指标_检测结论.TabIndex = 22;
             this.化学指标_检测结论.ZrDescription = "化学指标_检测结论";
-            this.化学指标_检测结论.ZrEnumType = ZrCHKFormBase.EnumType.Null;
+            this.化学指标_检测结论.ZrEnumType = -1;
             this.化学指标_检测结论.ZrExplain = null;
             this.化学指标_检测结论.ZrField = "化学指标_检测结论";
             this.化学指标_检测结论.ZrFieldLength = 20;
@@ -553,7 +553,7 @@ namespace CHK_Cement
             this.化学指标_判定结果.Size = new System.Drawing.Size(100, 21);
             this.化学指标_判定结果.TabIndex = 24;
             this.化学指标_判定结果.ZrDescription = "化学指标_判定结果";
-            this.化学指标_判定结果.ZrEnumType = ZrCHKFormBase.EnumType.Null;
+            this.化学指标_判定结果.ZrEnumType = -1;
             this.化学指标_判定结果.ZrExplain = null;
             this.化学指标_判定结果.ZrField = "化学指标_判定结果";
             this.化学指标_判定结果.ZrFieldLength = 0;
@@ -561,7 +561,7 @@ namespace CHK_Cement
             this.化学指标_判定结果.ZrIsNotNull = false;
             this.化学指标_判定结果.ZrIsReadOnly = true;
             this.化学指标_判定结果.ZrShowLabelName = null;
-            this.化学指标_判定结果.ZrShowMode = ZrCHKFormBase.ShowMode.Default;
+            this.化学指标_判定结果.ZrShowMode = 0;
             this.化学指标_判定结果.ZrTable = "T_CHK_Cement";
             this.化学指标_判定结果.ZrVerify = "";
             // 
@@ -634,7 +634,7 @@ namespace CHK_Cement
             this.txb砂浆含水率1.Size = new System.Drawing.Size(100, 21);
             this.txb砂浆含水率1.TabIndex = 103;
             this.txb砂浆含水率1.ZrDescription = "砂浆含水率1";
-            this.txb砂浆含水率1.ZrEnumType = ZrCHKFormBase.EnumType.Null;
+            this.txb砂浆含水率1.ZrEnumType = -1;
             this.txb砂浆含水率1.ZrExplain = null;
             this.txb砂浆含水率1.ZrField = "砂浆含水率1";
             this.txb砂浆含水率1.ZrFieldLength = 20;
@@ -642,7 +642,7 @@ namespace CHK_Cement
             this.txb砂浆含水率1.ZrIsNotNull = false;
             this.txb砂浆含水率1.ZrIsReadOnly = false;
             this.txb砂浆含水率1.ZrShowLabelName = null;
-            this.txb砂浆含水率1.ZrShowMode = ZrCHKFormBase.ShowMode.Default;
+            this.txb砂浆含水率1.ZrShowMode = 0;
             this.txb砂浆含水率1.ZrTable = "T_CHK_Cement";
             this.txb砂浆含水率1.ZrVerify = "";
             // 
@@ -654,7 +654,7 @@ namespace CHK_Cement
             this.txb含水率平均值.Size = new System.Drawing.Size(100, 21);
             this.txb含水率平均值.TabIndex = 104;
             this.txb含水率平均值.ZrDescription = "含水率平均值";
-            this.txb含水率平均值.ZrEnumType = ZrCHKFormBase.EnumType.Null;
+            this.txb含水率平均值.ZrEnumType = -1;
             this.txb含水率平均值.ZrExplain = null;
             this.txb含水率平均值.ZrField = "含水率平均值";
             this.txb含水率平均值.ZrFieldLength = 20;
@@ -662,7 +662,7 @@ namespace CHK_Cement
             this.txb含水率平均值.ZrIsNotNull = false;
             this.txb含水率平均值.ZrIsReadOnly = false;
             this.txb含水率平均值.ZrShowLabelName = null;
-            this.txb含水率平均值.ZrShowMode = ZrCHKFormBase.ShowMode.Default;
+            this.txb含水率平均值.ZrShowMode = 0;
             this.txb含水率平均值.ZrTable = "T_CHK_Cement";
             this.txb含水率平均值.ZrVerify = "";
             // 
@@ -674,7 +674,7 @@ namespace CHK_Cement
             this.txb砂浆含水率2.Size = new System.Drawing.Size(100, 21);
             this.txb砂浆含水率2.TabIndex = 105;
             this.txb砂浆含水率2.ZrDescription = "砂浆含水率2";
-            this.txb砂浆含水率2.ZrEnumType = ZrCHKFormBase.EnumType.Null;
+            this.txb砂浆含水率2.ZrEnumType = -1;
             this.txb砂浆含水率2.ZrExplain = null;
             this.txb砂浆含水率2.ZrField = "砂浆含水率2";
             this.txb砂浆含水率2.ZrFieldLength = 20;
@@ -682,7 +682,7 @@ namespace CHK_Cement
             this.txb砂浆含水率2.ZrIsNotNull = false;
             this.txb砂浆含水率2.ZrIsReadOnly = false;
             this.txb砂浆含水率2.ZrShowLabelName = null;
-            this.txb砂浆含水率2.ZrShowMode = ZrCHKFormBase.ShowMode.Default;
+            this.txb砂浆含水率2.ZrShowMode = 0;
             this.txb砂浆含水率2.ZrTable = "T_CHK_Cement";
             this.txb砂浆含水率2.ZrVerify = "";
             // 
@@ -704,7 +704,7 @@ namespace CHK_Cement
             this.txb保水率_指标要求.Size = new System.Drawing.Size(100, 21);
             this.txb保水率_指标要求.TabIndex = 94;
             this.txb保水率_指标要求.ZrDescription = "保水率_指标要求";
-            this.txb保水率_指标要求.ZrEnumType = ZrCHKFormBase.EnumType.IndicatorValue;
+            this.txb保水率_指标要求.ZrEnumType = 1;
             this.txb保水率_指标要求.ZrExplain = null;
             this.txb保水率_指标要求.ZrField = "保水率_指标要求";
             this.txb保水率_指标要求.ZrFieldLength = 20;
@@ -712,7 +712,7 @@ namespace CHK_Cement
             this.txb保水率_指标要求.ZrIsNotNull = false;
             this.txb保水率_指标要求.ZrIsReadOnly = false;
             this.txb保水率_指标要求.ZrShowLabelName = null;
-            this.txb保水率_指标要求.ZrShowMode = ZrCHKFormBase.ShowMode.Default;
+            this.txb保水率_指标要求.ZrShowMode = 0;
             this.txb保水率_指标要求.ZrTable = "T_CHK_Cement";
             this.txb保水率_指标要求.ZrVerify = "";
             // 
@@ -734,7 +734,7 @@ namespace CHK_Cement
             this.cmb保水率_检测结论.Size = new System.Drawing.Size(100, 20);
             this.cmb保水率_检测结论.TabIndex = 98;
             this.cmb保水率_检测结论.ZrDescription = "保水率_检测结论";
-            this.cmb保水率_检测结论.ZrEnumType = ZrCHKFormBase.EnumType.Null;
+            this.cmb保水率_检测结论.ZrEnumType = -1;
             this.cmb保水率_检测结论.ZrExplain = null;
             this.cmb保水率_检测结论.ZrField = "保水率_检测结论";
             this.cmb保水率_检测结论.ZrFieldLength = 20;
@@ -763,7 +763,7 @@ namespace CHK_Cement
             this.txb保水率_判定结果.Size = new System.Drawing.Size(100, 21);
             this.txb保水率_判定结果.TabIndex = 100;
             this.txb保水率_判定结果.ZrDescription = "保水率_判定结果";
-            this.txb保水率_判定结果.ZrEnumType = ZrCHKFormBase.EnumType.Null;
+            this.txb保水率_判定结果.ZrEnumType = -1;
             this.txb保水率_判定结果.ZrExplain = null;
             this.txb保水率_判定结果.ZrField = "保水率_判定结果";
             this.txb保水率_判定结果.ZrFieldLength = 0;
@@ -771,7 +771,7 @@ namespace CHK_Cement
             this.txb保水率_判定结果.ZrIsNotNull = false;
             this.txb保水率_判定结果.ZrIsReadOnly = true;
             this.txb保水率_判定结果.ZrShowLabelName = null;
-            this.txb保水率_判定结果.ZrShowMode = ZrCHKFormBase.ShowMode.Default;
+            this.txb保水率_判定结果.ZrShowMode = 0;
             this.txb保水率_判定结果.ZrTable = "T_CHK_Cement";
             this.txb保水率_判定结果.ZrVerify = "";
             // 
@@ -852,7 +852,7 @@ namespace CHK_Cement
             this.txb砂浆用水量1.Size = new System.Drawing.Size(100, 21);
             this.txb砂浆用水量1.TabIndex = 79;
             this.txb砂浆用水量1.ZrDescription = "砂浆用水量1";
-            this.txb砂浆用水量1.ZrEnumType = ZrCHKFormBase.EnumType.Null;
+            this.txb砂浆用水量1.ZrEnumType = -1;
             this.txb砂浆用水量1.ZrExplain = null;
             this.txb砂浆用水量1.ZrField = "砂浆用水量1";
             this.txb砂浆用水量1.ZrFieldLength = 20;
@@ -860,7 +860,7 @@ namespace CHK_Cement
             this.txb砂浆用水量1.ZrIsNotNull = false;
             this.txb砂浆用水量1.ZrIsReadOnly = false;
             this.txb砂浆用水量1.ZrShowLabelName = null;
-            this.txb砂浆用水量1.ZrShowMode = ZrCHKFormBase.ShowMode.Default;
+            this.txb砂浆用水量1.ZrShowMode = 0;
             this.txb砂浆用水量1.ZrTable = "T_CHK_Cement";
             this.txb砂浆用水量1.ZrVerify = "";
             // 
@@ -872,7 +872,7 @@ namespace CHK_Cement
             this.txb干灶试模质量1.Size = new System.Drawing.Size(100, 21);
             this.txb干灶试模质量1.TabIndex = 80;
             this.txb干灶试模质量1.ZrDescription = "干灶试模质量1";
-            this.txb干灶试模质量1.ZrEnumType = ZrCHKFormBase.EnumType.Null;
+            this.txb干灶试模质量1.ZrEnumType = -1;
             this.txb干灶试模质量1.ZrExplain = null;
             this.txb干灶试模质量1.ZrField = "干灶试模质量1";
             this.txb干灶试模质量1.ZrFieldLength = 20;
@@ -880,7 +880,7 @@ namespace CHK_Cement
             this.txb干灶试模质量1.ZrIsNotNull = false;
             this.txb干灶试模质量1.ZrIsReadOnly = false;
             this.txb干灶试模质量1.ZrShowLabelName = null;
-            this.txb干灶试模质量1.ZrShowMode = ZrCHKFormBase.ShowMode.Default;
+            this.txb干灶试模质量1.ZrShowMode = 0;
             this.txb干灶试模质量1.ZrTable = "T_CHK_Cement";
             this.txb干灶试模质量1.ZrVerify = "";
             // 
@@ -892,7 +892,7 @@ namespace CHK_Cement
             this.txb装满砂的试模质量1.Size = new System.Drawing.Size(100, 21);
             this.txb装满砂的试模质量1.TabIndex = 81;
             this.txb装满砂的试模质量1.ZrDescription = "装满砂的试模质量1";
-            this.txb装满砂的试模质量1.ZrEnumType = ZrCHKFormBase.EnumType.Null;
+            this.txb装满砂的试模质量1.ZrEnumType = -1;
             this.txb装满砂的试模质量1.ZrExplain = null;
             this.txb装满砂的试模质量1.ZrField = "装满砂的试模质量1";
             this.txb装满砂的试模质量1.ZrFieldLength = 20;
@@ -900,7 +900,7 @@ namespace CHK_Cement
             this.txb装满砂的试模质量1.ZrIsNotNull = false;
             this.txb装满砂的试模质量1.ZrIsReadOnly = false;
             this.txb装满砂的试模质量1.ZrShowLabelName = null;
-            this.txb装满砂的试模质量1.ZrShowMode = ZrCHKFormBase.ShowMode.Default;
+            this.txb装满砂的试模质量1.ZrShowMode = 0;
             this.txb装满砂的试模质量1.ZrTable = "T_CHK_Cement";
             this.txb装满砂的试模质量1.ZrVerify = "";
             // 
@@ -912,7 +912,7 @@ namespace CHK_Cement
             this.txb八张滤纸吸水前质量1.Size = new System.Drawing.Size(100, 21);
             this.txb八张滤纸吸水前质量1.TabIndex = 82;
             this.txb八张滤纸吸水前质量1.ZrDescription = "八张滤纸吸水前质量1";
-            this.txb八张滤纸吸水前质量1.ZrEnumType = ZrCHKFormBase.EnumType.Null;
+            this.txb八张滤纸吸水前质量1.ZrEnumType = -1;
             this.txb八张滤纸吸水前质量1.ZrExplain = null;
             this.txb八张滤纸吸水前质量1.ZrField = "八张滤纸吸水前质量1";
             this.txb八张滤纸吸水前质量1.ZrFieldLength = 20;
@@ -920,7 +920,7 @@ namespace CHK_Cement
             this.txb八张滤纸吸水前质量1.ZrIsNotNull = false;
             this.txb八张滤纸吸水前质量1.ZrIsReadOnly = false;
             this.txb八张滤纸吸水前质量1.ZrShowLabelName = null;
-            this.txb八张滤纸吸水前质量1.ZrShowMode = ZrCHKFormBase.ShowMode.Default;
+            this.txb八张滤纸吸水前质量1.ZrShowMode = 0;
             this.txb八张滤纸吸水前质量1.ZrTable = "T_CHK_Cement";
             this.txb八张滤纸吸水前质量1.ZrVerify = "";
             // 

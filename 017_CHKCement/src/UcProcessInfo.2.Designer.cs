@@ -9,7 +9,7 @@ namespace CHK_Cement
             this.txb抗折荷载值28d1.ZrIsNotNull = false;
             this.txb抗折荷载值28d1.ZrIsReadOnly = false;
             this.txb抗折荷载值28d1.ZrShowLabelName = null;
-            this.txb抗折荷载值28d1.ZrShowMode = ZrControl.ShowModeEnum.WorkProgress;
+            this.txb抗折荷载值28d1.ZrShowMode = 0;
             this.txb抗折荷载值28d1.ZrTable = "T_CHK_Cement";
             this.txb抗折荷载值28d1.ZrVerify = "";
             this.txb抗折强度值28d1.BorderColor = System.Drawing.Color.Red;
@@ -26,7 +26,7 @@ namespace CHK_Cement
             this.txb抗折强度值28d1.ZrIsNotNull = false;
             this.txb抗折强度值28d1.ZrIsReadOnly = false;
             this.txb抗折强度值28d1.ZrShowLabelName = null;
-            this.txb抗折强度值28d1.ZrShowMode = ZrControl.ShowModeEnum.WorkProgress;
+            this.txb抗折强度值28d1.ZrShowMode = 0;
             this.txb抗折强度值28d1.ZrTable = "T_CHK_Cement";
             this.txb抗折强度值28d1.ZrVerify = "";
             this.lbl检测1_6.AutoSize = true;
@@ -50,7 +50,7 @@ namespace CHK_Cement
             this.txb抗压荷载值28d1.ZrIsNotNull = false;
             this.txb抗压荷载值28d1.ZrIsReadOnly = false;
             this.txb抗压荷载值28d1.ZrShowLabelName = null;
-            this.txb抗压荷载值28d1.ZrShowMode = ZrControl.ShowModeEnum.WorkProgress;
+            this.txb抗压荷载值28d1.ZrShowMode = 0;
             this.txb抗压荷载值28d1.ZrTable = "T_CHK_Cement";
             this.txb抗压荷载值28d1.ZrVerify = "";
             this.txb抗压强度值28d1.BorderColor = System.Drawing.Color.Red;
@@ -67,7 +67,7 @@ namespace CHK_Cement
             this.txb抗压强度值28d1.ZrIsNotNull = false;
             this.txb抗压强度值28d1.ZrIsReadOnly = false;
             this.txb抗压强度值28d1.ZrShowLabelName = null;
-            this.txb抗压强度值28d1.ZrShowMode = ZrControl.ShowModeEnum.WorkProgress;
+            this.txb抗压强度值28d1.ZrShowMode = 0;
             this.txb抗压强度值28d1.ZrTable = "T_CHK_Cement";
             this.txb抗压强度值28d1.ZrVerify = "";
             this.lbl检测2_5.AutoSize = true;
@@ -91,7 +91,7 @@ namespace CHK_Cement
             this.txb抗折荷载值28d2.ZrIsNotNull = false;
             this.txb抗折荷载值28d2.ZrIsReadOnly = false;
             this.txb抗折荷载值28d2.ZrShowLabelName = null;
-            this.txb抗折荷载值28d2.ZrShowMode = ZrControl.ShowModeEnum.WorkProgress;
+            this.txb抗折荷载值28d2.ZrShowMode = 0;
             this.txb抗折荷载值28d2.ZrTable = "T_CHK_Cement";
             this.txb抗折荷载值28d2.ZrVerify = "";
             this.txb抗折强度值28d2.BorderColor = System.Drawing.Color.Red;
@@ -108,7 +108,7 @@ namespace CHK_Cement
             this.txb抗折强度值28d2.ZrIsNotNull = false;
             this.txb抗折强度值28d2.ZrIsReadOnly = false;
             this.txb抗折强度值28d2.ZrShowLabelName = null;
-            this.txb抗折强度值28d2.ZrShowMode = ZrControl.ShowModeEnum.WorkProgress;
+            this.txb抗折强度值28d2.ZrShowMode = 0;
             this.txb抗折强度值28d2.ZrTable = "T_CHK_Cement";
             this.txb抗折强度值28d2.ZrVerify = "";
             this.lbl检测2_6.AutoSize = true;
@@ -132,7 +132,7 @@ namespace CHK_Cement
             this.txb抗压荷载值28d2.ZrIsNotNull = false;
             this.txb抗压荷载值28d2.ZrIsReadOnly = false;
             this.txb抗压荷载值28d2.ZrShowLabelName = null;
-            this.txb抗压荷载值28d2.ZrShowMode = ZrControl.ShowModeEnum.WorkProgress;
+            this.txb抗压荷载值28d2.ZrShowMode = 0;
             this.txb抗压荷载值28d2.ZrTable = "T_CHK_Cement";
             this.txb抗压荷载值28d2.ZrVerify = "";
             this.txb抗压强度值28d2.BorderColor = System.Drawing.Color.Red;
@@ -149,7 +149,7 @@ namespace CHK_Cement
             this.txb抗压强度值28d2.ZrIsNotNull = false;
             this.txb抗压强度值28d2.ZrIsReadOnly = false;
             this.txb抗压强度值28d2.ZrShowLabelName = null;
-            this.txb抗压强度值28d2.ZrShowMode = ZrControl.ShowModeEnum.WorkProgress;
+            this.txb抗压强度值28d2.ZrShowMode = 0;
             this.txb抗压强度值28d2.ZrTable = "T_CHK_Cement";
             this.txb抗压强度值28d2.ZrVerify = "";
             this.lbl检测3_5.AutoSize = true;
@@ -173,7 +173,7 @@ namespace CHK_Cement
             this.txb抗折荷载值28d3.ZrIsNotNull = false;
             this.txb抗折荷载值28d3.ZrIsReadOnly = false;
             this.txb抗折荷载值28d3.ZrShowLabelName = null;
-            this.txb抗折荷载值28d3.ZrShowMode = ZrControl.ShowModeEnum.WorkProgress;
+            this.txb抗折荷载值28d3.ZrShowMode = 0;
             this.txb抗折荷载值28d3.ZrTable = "T_CHK_Cement";
             this.txb抗折荷载值28d3.ZrVerify = "";
             this.txb抗折强度值28d3.BorderColor = System.Drawing.Color.Red;
@@ -190,7 +190,7 @@ namespace CHK_Cement
             this.txb抗折强度值28d3.ZrIsNotNull = false;
             this.txb抗折强度值28d3.ZrIsReadOnly = false;
             this.txb抗折强度值28d3.ZrShowLabelName = null;
-            this.txb抗折强度值28d3.ZrShowMode = ZrControl.ShowModeEnum.WorkProgress;
+            this.txb抗折强度值28d3.ZrShowMode = 0;
             this.txb抗折强度值28d3.ZrTable = "T_CHK_Cement";
             this.txb抗折强度值28d3.ZrVerify = "";
             this.lbl检测3_6.AutoSize = true;
@@ -214,7 +214,7 @@ namespace CHK_Cement
             this.txb抗压荷载值28d3.ZrIsNotNull = false;
             this.txb抗压荷载值28d3.ZrIsReadOnly = false;
             this.txb抗压荷载值28d3.ZrShowLabelName = null;
-            this.txb抗压荷载值28d3.ZrShowMode = ZrControl.ShowModeEnum.WorkProgress;
+            this.txb抗压荷载值28d3.ZrShowMode = 0;
             this.txb抗压荷载值28d3.ZrTable = "T_CHK_Cement";
             this.txb抗压荷载值28d3.ZrVerify = "";
             this.txb抗压强度值28d3.BorderColor = System.Drawing.Color.Red;
@@ -231,7 +231,7 @@ namespace CHK_Cement
             this.txb抗压强度值28d3.ZrIsNotNull = false;
             this.txb抗压强度值28d3.ZrIsReadOnly = false;
             this.txb抗压强度值28d3.ZrShowLabelName = null;
-            this.txb抗压强度值28d3.ZrShowMode = ZrControl.ShowModeEnum.WorkProgress;
+            this.txb抗压强度值28d3.ZrShowMode = 0;
             this.txb抗压强度值28d3.ZrTable = "T_CHK_Cement";
             this.txb抗压强度值28d3.ZrVerify = "";
             this.lbl代表值MPa_3.AutoSize = true;
@@ -255,7 +255,7 @@ namespace CHK_Cement
             this.txb抗折代表值28d.ZrIsNotNull = false;
             this.txb抗折代表值28d.ZrIsReadOnly = false;
             this.txb抗折代表值28d.ZrShowLabelName = null;
-            this.txb抗折代表值28d.ZrShowMode = ZrControl.ShowModeEnum.WorkProgress;
+            this.txb抗折代表值28d.ZrShowMode = 0;
             this.txb抗折代表值28d.ZrTable = "T_CHK_Cement";
             this.txb抗折代表值28d.ZrVerify = "";
             this.lbl检测4_3.AutoSize = true;
@@ -279,7 +279,7 @@ namespace CHK_Cement
             this.txb抗压荷载值28d4.ZrIsNotNull = false;
             this.txb抗压荷载值28d4.ZrIsReadOnly = false;
             this.txb抗压荷载值28d4.ZrShowLabelName = null;
-            this.txb抗压荷载值28d4.ZrShowMode = ZrControl.ShowModeEnum.WorkProgress;
+            this.txb抗压荷载值28d4.ZrShowMode = 0;
             this.txb抗压荷载值28d4.ZrTable = "T_CHK_Cement";
             this.txb抗压荷载值28d4.ZrVerify = "";
             this.txb抗压强度值28d4.BorderColor = System.Drawing.Color.Red;
@@ -296,7 +296,7 @@ namespace CHK_Cement
             this.txb抗压强度值28d4.ZrIsNotNull = false;
             this.txb抗压强度值28d4.ZrIsReadOnly = false;
             this.txb抗压强度值28d4.ZrShowLabelName = null;
-            this.txb抗压强度值28d4.ZrShowMode = ZrControl.ShowModeEnum.WorkProgress;
+            this.txb抗压强度值28d4.ZrShowMode = 0;
             this.txb抗压强度值28d4.ZrTable = "T_CHK_Cement";
             this.txb抗压强度值28d4.ZrVerify = "";
             this.lbl标准值MPa_3.AutoSize = true;
@@ -320,7 +320,7 @@ namespace CHK_Cement
             this.txb抗折标准值28d.ZrIsNotNull = false;
             this.txb抗折标准值28d.ZrIsReadOnly = false;
             this.txb抗折标准值28d.ZrShowLabelName = null;
-            this.txb抗折标准值28d.ZrShowMode = ZrControl.ShowModeEnum.WorkProgress;
+            this.txb抗折标准值28d.ZrShowMode = 0;
             this.txb抗折标准值28d.ZrTable = "T_CHK_Cement";
             this.txb抗折标准值28d.ZrVerify = "";
             this.lbl检测5_3.AutoSize = true;
@@ -344,7 +344,7 @@ namespace CHK_Cement
             this.txb抗压荷载值28d5.ZrIsNotNull = false;
             this.txb抗压荷载值28d5.ZrIsReadOnly = false;
             this.txb抗压荷载值28d5.ZrShowLabelName = null;
-            this.txb抗压荷载值28d5.ZrShowMode = ZrControl.ShowModeEnum.WorkProgress;
+            this.txb抗压荷载值28d5.ZrShowMode = 0;
             this.txb抗压荷载值28d5.ZrTable = "T_CHK_Cement";
             this.txb抗压荷载值28d5.ZrVerify = "";
             this.txb抗压强度值28d5.BorderColor = System.Drawing.Color.Red;
@@ -361,7 +361,7 @@ namespace CHK_Cement
             this.txb抗压强度值28d5.ZrIsNotNull = false;
             this.txb抗压强度值28d5.ZrIsReadOnly = false;
             this.txb抗压强度值28d5.ZrShowLabelName = null;
-            this.txb抗压强度值28d5.ZrShowMode = ZrControl.ShowModeEnum.WorkProgress;
+            this.txb抗压强度值28d5.ZrShowMode = 0;
             this.txb抗压强度值28d5.ZrTable = "T_CHK_Cement";
             this.txb抗压强度值28d5.ZrVerify = "";
             this.lbl检测6_3.AutoSize = true;
@@ -385,7 +385,7 @@ namespace CHK_Cement
             this.txb抗压荷载值28d6.ZrIsNotNull = false;
             this.txb抗压荷载值28d6.ZrIsReadOnly = false;
             this.txb抗压荷载值28d6.ZrShowLabelName = null;
-            this.txb抗压荷载值28d6.ZrShowMode = ZrControl.ShowModeEnum.WorkProgress;
+            this.txb抗压荷载值28d6.ZrShowMode = 0;
             this.txb抗压荷载值28d6.ZrTable = "T_CHK_Cement";
             this.txb抗压荷载值28d6.ZrVerify = "";
             this.txb抗压强度值28d6.BorderColor = System.Drawing.Color.Red;
@@ -402,7 +402,7 @@ namespace CHK_Cement
             this.txb抗压强度值28d6.ZrIsNotNull = false;
             this.txb抗压强度值28d6.ZrIsReadOnly = false;
             this.txb抗压强度值28d6.ZrShowLabelName = null;
-            this.txb抗压强度值28d6.ZrShowMode = ZrControl.ShowModeEnum.WorkProgress;
+            this.txb抗压强度值28d6.ZrShowMode = 0;
             this.txb抗压强度值28d6.ZrTable = "T_CHK_Cement";
             this.txb抗压强度值28d6.ZrVerify = "";
             this.lbl代表值MPa_6.AutoSize = true;
@@ -426,7 +426,7 @@ namespace CHK_Cement
             this.txb抗压代表值28d.ZrIsNotNull = false;
             this.txb抗压代表值28d.ZrIsReadOnly = false;
             this.txb抗压代表值28d.ZrShowLabelName = null;
-            this.txb抗压代表值28d.ZrShowMode = ZrControl.ShowModeEnum.WorkProgress;
+            this.txb抗压代表值28d.ZrShowMode = 0;
             this.txb抗压代表值28d.ZrTable = "T_CHK_Cement";
             this.txb抗压代表值28d.ZrVerify = "";
             this.lbl标准值MPa_6.AutoSize = true;
@@ -450,7 +450,7 @@ namespace CHK_Cement
             this.txb抗压标准值28d.ZrIsNotNull = false;
             this.txb抗压标准值28d.ZrIsReadOnly = false;
             this.txb抗压标准值28d.ZrShowLabelName = null;
-            this.txb抗压标准值28d.ZrShowMode = ZrControl.ShowModeEnum.WorkProgress;
+            this.txb抗压标准值28d.ZrShowMode = 0;
             this.txb抗压标准值28d.ZrTable = "T_CHK_Cement";
             this.txb抗压标准值28d.ZrVerify = "";
             this.lbl检测结论_5.AutoSize = true;
@@ -519,7 +519,7 @@ namespace CHK_Cement
             this.txb抗折判定结果28d.ZrIsNotNull = false;
             this.txb抗折判定结果28d.ZrIsReadOnly = true;
             this.txb抗折判定结果28d.ZrShowLabelName = null;
-            this.txb抗折判定结果28d.ZrShowMode = ZrControl.ShowModeEnum.WorkProgress;
+            this.txb抗折判定结果28d.ZrShowMode = 0;
             this.txb抗折判定结果28d.ZrTable = "T_CHK_Cement";
             this.txb抗折判定结果28d.ZrVerify = "";
             this.lbl判定结果_6.AutoSize = true;
@@ -544,7 +544,7 @@ namespace CHK_Cement
             this.txb抗压判定结果28d.ZrIsNotNull = false;
             this.txb抗压判定结果28d.ZrIsReadOnly = true;
             this.txb抗压判定结果28d.ZrShowLabelName = null;
-            this.txb抗压判定结果28d.ZrShowMode = ZrControl.ShowModeEnum.WorkProgress;
+            this.txb抗压判定结果28d.ZrShowMode = 0;
             this.txb抗压判定结果28d.ZrTable = "T_CHK_Cement";
             this.txb抗压判定结果28d.ZrVerify = "";
             this.tp细度.AutoScroll = true;
@@ -728,7 +728,7 @@ namespace CHK_Cement
             this.txb细度_试样重量1.ZrIsNotNull = false;
             this.txb细度_试样重量1.ZrIsReadOnly = false;
             this.txb细度_试样重量1.ZrShowLabelName = null;
-            this.txb细度_试样重量1.ZrShowMode = ZrControl.ShowModeEnum.WorkProgress;
+            this.txb细度_试样重量1.ZrShowMode = 0;
             this.txb细度_试样重量1.ZrTable = "T_CHK_Cement";
             this.txb细度_试样重量1.ZrVerify = "";
             this.txb细度_筛余量1.BorderColor = System.Drawing.Color.Red;
@@ -745,7 +745,7 @@ namespace CHK_Cement
             this.txb细度_筛余量1.ZrIsNotNull = false;
             this.txb细度_筛余量1.ZrIsReadOnly = false;
             this.txb细度_筛余量1.ZrShowLabelName = null;
-            this.txb细度_筛余量1.ZrShowMode = ZrControl.ShowModeEnum.WorkProgress;
+            this.txb细度_筛余量1.ZrShowMode = 0;
             this.txb细度_筛余量1.ZrTable = "T_CHK_Cement";
             this.txb细度_筛余量1.ZrVerify = "";
             this.txb细度_修正系数1.BorderColor = System.Drawing.Color.Red;
@@ -762,7 +762,7 @@ namespace CHK_Cement
             this.txb细度_修正系数1.ZrIsNotNull = false;
             this.txb细度_修正系数1.ZrIsReadOnly = false;
             this.txb细度_修正系数1.ZrShowLabelName = null;
-            this.txb细度_修正系数1.ZrShowMode = ZrControl.ShowModeEnum.WorkProgress;
+            this.txb细度_修正系数1.ZrShowMode = 0;
             this.txb细度_修正系数1.ZrTable = "T_CHK_Cement";
             this.txb细度_修正系数1.ZrVerify = "";
             this.txb细度值1.BorderColor = System.Drawing.Color.Red;
@@ -779,7 +779,7 @@ namespace CHK_Cement
             this.txb细度值1.ZrIsNotNull = false;
             this.txb细度值1.ZrIsReadOnly = false;
             this.txb细度值1.ZrShowLabelName = null;
-            this.txb细度值1.ZrShowMode = ZrControl.ShowModeEnum.WorkProgress;
+            this.txb细度值1.ZrShowMode = 0;
             this.txb细度值1.ZrTable = "T_CHK_Cement";
             this.txb细度值1.ZrVerify = "";
             this.txb细度平均值.BorderColor = System.Drawing.Color.Red;
@@ -796,7 +796,7 @@ namespace CHK_Cement
             this.txb细度平均值.ZrIsNotNull = false;
             this.txb细度平均值.ZrIsReadOnly = false;
             this.txb细度平均值.ZrShowLabelName = null;
-            this.txb细度平均值.ZrShowMode = ZrControl.ShowModeEnum.WorkProgress;
+            this.txb细度平均值.ZrShowMode = 0;
             this.txb细度平均值.ZrTable = "T_CHK_Cement";
             this.txb细度平均值.ZrVerify = "";
             this.lbl2_2.AutoSize = true;
@@ -821,7 +821,7 @@ namespace CHK_Cement
             this.txb细度_试样重量2.ZrIsNotNull = false;
             this.txb细度_试样重量2.ZrIsReadOnly = false;
             this.txb细度_试样重量2.ZrShowLabelName = null;
-            this.txb细度_试样重量2.ZrShowMode = ZrControl.ShowModeEnum.WorkProgress;
+            this.txb细度_试样重量2.ZrShowMode = 0;
             this.txb细度_试样重量2.ZrTable = "T_CHK_Cement";
             this.txb细度_试样重量2.ZrVerify = "";
             this.txb细度_筛余量2.BorderColor = System.Drawing.Color.Red;
@@ -838,7 +838,7 @@ namespace CHK_Cement
             this.txb细度_筛余量2.ZrIsNotNull = false;
             this.txb细度_筛余量2.ZrIsReadOnly = false;
             this.txb细度_筛余量2.ZrShowLabelName = null;
-            this.txb细度_筛余量2.ZrShowMode = ZrControl.ShowModeEnum.WorkProgress;
+            this.txb细度_筛余量2.ZrShowMode = 0;
             this.txb细度_筛余量2.ZrTable = "T_CHK_Cement";
             this.txb细度_筛余量2.ZrVerify = "";
             this.txb细度值2.BorderColor = System.Drawing.Color.Red;
@@ -855,7 +855,7 @@ namespace CHK_Cement
             this.txb细度值2.ZrIsNotNull = false;
             this.txb细度值2.ZrIsReadOnly = false;
             this.txb细度值2.ZrShowLabelName = null;
-            this.txb细度值2.ZrShowMode = ZrControl.ShowModeEnum.WorkProgress;
+            this.txb细度值2.ZrShowMode = 0;
             this.txb细度值2.ZrTable = "T_CHK_Cement";
             this.txb细度值2.ZrVerify = "";
             this.lbl检测结论_7.AutoSize = true;

@@ -21,7 +21,7 @@ namespace CHK_Cement
             this.txb八张滤纸吸水后质量1.ZrIsNotNull = false;
             this.txb八张滤纸吸水后质量1.ZrIsReadOnly = false;
             this.txb八张滤纸吸水后质量1.ZrShowLabelName = null;
-            this.txb八张滤纸吸水后质量1.ZrShowMode = ZrControl.EnumShowMode.NonReadNonLabel;
+            this.txb八张滤纸吸水后质量1.ZrShowMode = 0;
             this.txb八张滤纸吸水后质量1.ZrTable = "T_CHK_Cement";
             this.txb八张滤纸吸水后质量1.ZrVerify = "";
             //
@@ -41,7 +41,7 @@ namespace CHK_Cement
             this.txb砂浆保水率1.ZrIsNotNull = false;
             this.txb砂浆保水率1.ZrIsReadOnly = false;
             this.txb砂浆保水率1.ZrShowLabelName = null;
-            this.txb砂浆保水率1.ZrShowMode = ZrControl.EnumShowMode.NonReadNonLabel;
+            this.txb砂浆保水率1.ZrShowMode = 0;
             this.txb砂浆保水率1.ZrTable = "T_CHK_Cement";
             this.txb砂浆保水率1.ZrVerify = "";
             //
@@ -61,7 +61,7 @@ namespace CHK_Cement
             this.txb保水率平均值.ZrIsNotNull = false;
             this.txb保水率平均值.ZrIsReadOnly = false;
             this.txb保水率平均值.ZrShowLabelName = null;
-            this.txb保水率平均值.ZrShowMode = ZrControl.EnumShowMode.NonReadNonLabel;
+            this.txb保水率平均值.ZrShowMode = 0;
             this.txb保水率平均值.ZrTable = "T_CHK_Cement";
             this.txb保水率平均值.ZrVerify = "";
             //
@@ -90,7 +90,7 @@ namespace CHK_Cement
             this.txb砂浆用水量2.ZrIsNotNull = false;
             this.txb砂浆用水量2.ZrIsReadOnly = false;
             this.txb砂浆用水量2.ZrShowLabelName = null;
-            this.txb砂浆用水量2.ZrShowMode = ZrControl.EnumShowMode.NonReadNonLabel;
+            this.txb砂浆用水量2.ZrShowMode = 0;
             this.txb砂浆用水量2.ZrTable = "T_CHK_Cement";
             this.txb砂浆用水量2.ZrVerify = "";
             //
@@ -110,7 +110,7 @@ namespace CHK_Cement
             this.txb干灶试模质量2.ZrIsNotNull = false;
             this.txb干灶试模质量2.ZrIsReadOnly = false;
             this.txb干灶试模质量2.ZrShowLabelName = null;
-            this.txb干灶试模质量2.ZrShowMode = ZrControl.EnumShowMode.NonReadNonLabel;
+            this.txb干灶试模质量2.ZrShowMode = 0;
             this.txb干灶试模质量2.ZrTable = "T_CHK_Cement";
             this.txb干灶试模质量2.ZrVerify = "";
             //
@@ -130,7 +130,7 @@ namespace CHK_Cement
             this.txb装满砂的试模质量2.ZrIsNotNull = false;
             this.txb装满砂的试模质量2.ZrIsReadOnly = false;
             this.txb装满砂的试模质量2.ZrShowLabelName = null;
-            this.txb装满砂的试模质量2.ZrShowMode = ZrControl.EnumShowMode.NonReadNonLabel;
+            this.txb装满砂的试模质量2.ZrShowMode = 0;
             this.txb装满砂的试模质量2.ZrTable = "T_CHK_Cement";
             this.txb装满砂的试模质量2.ZrVerify = "";
             //
@@ -150,7 +150,7 @@ namespace CHK_Cement
             this.txb八张滤纸吸水前质量2.ZrIsNotNull = false;
             this.txb八张滤纸吸水前质量2.ZrIsReadOnly = false;
             this.txb八张滤纸吸水前质量2.ZrShowLabelName = null;
-            this.txb八张滤纸吸水前质量2.ZrShowMode = ZrControl.EnumShowMode.NonReadNonLabel;
+            this.txb八张滤纸吸水前质量2.ZrShowMode = 0;
             this.txb八张滤纸吸水前质量2.ZrTable = "T_CHK_Cement";
             this.txb八张滤纸吸水前质量2.ZrVerify = "";
             //
@@ -170,7 +170,7 @@ namespace CHK_Cement
             this.txb八张滤纸吸水后质量2.ZrIsNotNull = false;
             this.txb八张滤纸吸水后质量2.ZrIsReadOnly = false;
             this.txb八张滤纸吸水后质量2.ZrShowLabelName = null;
-            this.txb八张滤纸吸水后质量2.ZrShowMode = ZrControl.EnumShowMode.NonReadNonLabel;
+            this.txb八张滤纸吸水后质量2.ZrShowMode = 0;
             this.txb八张滤纸吸水后质量2.ZrTable = "T_CHK_Cement";
             this.txb八张滤纸吸水后质量2.ZrVerify = "";
             //
@@ -190,7 +190,7 @@ namespace CHK_Cement
             this.txb砂浆保水率2.ZrIsNotNull = false;
             this.txb砂浆保水率2.ZrIsReadOnly = false;
             this.txb砂浆保水率2.ZrShowLabelName = null;
-            this.txb砂浆保水率2.ZrShowMode = ZrControl.EnumShowMode.NonReadNonLabel;
+            this.txb砂浆保水率2.ZrShowMode = 0;
             this.txb砂浆保水率2.ZrTable = "T_CHK_Cement";
             this.txb砂浆保水率2.ZrVerify = "";
             //

@@ -13,7 +13,7 @@ namespace CHK_Cement
         /// </summary>
         private void InitializeComponentPart3()
         {
-            this.txb抗折分母值.ZrShowMode = ZrControl.ShowMode.ShowData;
+            this.txb抗折分母值.ZrShowMode = 0;
             this.txb抗折分母值.ZrTable = "T_CHK_Cement";
             this.txb抗折分母值.ZrVerify = "";
             // 
@@ -39,8 +39,8 @@ namespace CHK_Cement
             this.dtp强度_成型时间.TabIndex = 2;
             this.dtp强度_成型时间.ZrAlreadySet = false;
             this.dtp强度_成型时间.ZrDescription = "强度_成型时间";
-            this.dtp强度_成型时间.ZrDisplayModeOfEmpty = ZrCHKTextBox.DisplayModeOfEmpty.ShowNull;
-            this.dtp强度_成型时间.ZrEnumType = ZrCHKTextBox.EnumType.Null;
+            this.dtp强度_成型时间.ZrDisplayModeOfEmpty = 0;
+            this.dtp强度_成型时间.ZrEnumType = -1;
             this.dtp强度_成型时间.ZrExplain = null;
             this.dtp强度_成型时间.ZrField = "强度_成型时间";
             this.dtp强度_成型时间.ZrFieldLength = 0;
@@ -72,8 +72,8 @@ namespace CHK_Cement
             this.dtp强度_脱模时间.TabIndex = 4;
             this.dtp强度_脱模时间.ZrAlreadySet = false;
             this.dtp强度_脱模时间.ZrDescription = "强度_脱模时间";
-            this.dtp强度_脱模时间.ZrDisplayModeOfEmpty = ZrCHKTextBox.DisplayModeOfEmpty.ShowNull;
-            this.dtp强度_脱模时间.ZrEnumType = ZrCHKTextBox.EnumType.Null;
+            this.dtp强度_脱模时间.ZrDisplayModeOfEmpty = 0;
+            this.dtp强度_脱模时间.ZrEnumType = -1;
             this.dtp强度_脱模时间.ZrExplain = null;
             this.dtp强度_脱模时间.ZrField = "强度_脱模时间";
             this.dtp强度_脱模时间.ZrFieldLength = 0;
@@ -101,7 +101,7 @@ namespace CHK_Cement
             this.txb强度_样品情况.Size = new System.Drawing.Size(100, 21);
             this.txb强度_样品情况.TabIndex = 6;
             this.txb强度_样品情况.ZrDescription = "强度_样品情况";
-            this.txb强度_样品情况.ZrEnumType = ZrCHKTextBox.EnumType.NotSet;
+            this.txb强度_样品情况.ZrEnumType = -1;
             this.txb强度_样品情况.ZrExplain = null;
             this.txb强度_样品情况.ZrField = "强度_样品情况";
             this.txb强度_样品情况.ZrFieldLength = 100;
@@ -109,7 +109,7 @@ namespace CHK_Cement
             this.txb强度_样品情况.ZrIsNotNull = false;
             this.txb强度_样品情况.ZrIsReadOnly = false;
             this.txb强度_样品情况.ZrShowLabelName = null;
-            this.txb强度_样品情况.ZrShowMode = ZrControl.ShowMode.ShowData;
+            this.txb强度_样品情况.ZrShowMode = 0;
             this.txb强度_样品情况.ZrTable = "T_CHK_Cement";
             this.txb强度_样品情况.ZrVerify = "";
             // 
@@ -131,7 +131,7 @@ namespace CHK_Cement
             this.txb强度_存放池号.Size = new System.Drawing.Size(100, 21);
             this.txb强度_存放池号.TabIndex = 8;
             this.txb强度_存放池号.ZrDescription = "强度_存放池号";
-            this.txb强度_存放池号.ZrEnumType = ZrCHKTextBox.EnumType.NotSet;
+            this.txb强度_存放池号.ZrEnumType = -1;
             this.txb强度_存放池号.ZrExplain = null;
             this.txb强度_存放池号.ZrField = "强度_存放池号";
             this.txb强度_存放池号.ZrFieldLength = 20;
@@ -139,7 +139,7 @@ namespace CHK_Cement
             this.txb强度_存放池号.ZrIsNotNull = false;
             this.txb强度_存放池号.ZrIsReadOnly = false;
             this.txb强度_存放池号.ZrShowLabelName = null;
-            this.txb强度_存放池号.ZrShowMode = ZrControl.ShowMode.ShowData;
+            this.txb强度_存放池号.ZrShowMode = 0;
             this.txb强度_存放池号.ZrTable = "T_CHK_Cement";
             this.txb强度_存放池号.ZrVerify = "";
             // 
@@ -238,8 +238,8 @@ namespace CHK_Cement
             this.dtp强度_破型日期3d.TabIndex = 157;
             this.dtp强度_破型日期3d.ZrAlreadySet = false;
             this.dtp强度_破型日期3d.ZrDescription = "强度_破型日期3d";
-            this.dtp强度_破型日期3d.ZrDisplayModeOfEmpty = ZrCHKTextBox.DisplayModeOfEmpty.ShowNull;
-            this.dtp强度_破型日期3d.ZrEnumType = ZrCHKTextBox.EnumType.Null;
+            this.dtp强度_破型日期3d.ZrDisplayModeOfEmpty = 0;
+            this.dtp强度_破型日期3d.ZrEnumType = -1;
             this.dtp强度_破型日期3d.ZrExplain = null;
             this.dtp强度_破型日期3d.ZrField = "强度_破型日期3d";
             this.dtp强度_破型日期3d.ZrFieldLength = 0;
@@ -288,8 +288,8 @@ namespace CHK_Cement
             this.dtp强度_破型时间3d.TabIndex = 10;
             this.dtp强度_破型时间3d.ZrAlreadySet = false;
             this.dtp强度_破型时间3d.ZrDescription = "强度_破型时间3d";
-            this.dtp强度_破型时间3d.ZrDisplayModeOfEmpty = ZrCHKTextBox.DisplayModeOfEmpty.ShowNull;
-            this.dtp强度_破型时间3d.ZrEnumType = ZrCHKTextBox.EnumType.Null;
+            this.dtp强度_破型时间3d.ZrDisplayModeOfEmpty = 0;
+            this.dtp强度_破型时间3d.ZrEnumType = -1;
             this.dtp强度_破型时间3d.ZrExplain = null;
             this.dtp强度_破型时间3d.ZrField = "强度_破型时间3d";
             this.dtp强度_破型时间3d.ZrFieldLength = 0;
@@ -371,7 +371,7 @@ namespace CHK_Cement
             this.txb抗折荷载值3d1.Size = new System.Drawing.Size(100, 21);
             this.txb抗折荷载值3d1.TabIndex = 34;
             this.txb抗折荷载值3d1.ZrDescription = "抗折荷载值3d1";
-            this.txb抗折荷载值3d1.ZrEnumType = ZrCHKTextBox.EnumType.NotSet;
+            this.txb抗折荷载值3d1.ZrEnumType = -1;
             this.txb抗折荷载值3d1.ZrExplain = null;
             this.txb抗折荷载值3d1.ZrField = "抗折荷载值3d1";
             this.txb抗折荷载值3d1.ZrFieldLength = 20;
@@ -379,7 +379,7 @@ namespace CHK_Cement
             this.txb抗折荷载值3d1.ZrIsNotNull = false;
             this.txb抗折荷载值3d1.ZrIsReadOnly = false;
             this.txb抗折荷载值3d1.ZrShowLabelName = null;
-            this.txb抗折荷载值3d1.ZrShowMode = ZrControl.ShowMode.ShowData;
+            this.txb抗折荷载值3d1.ZrShowMode = 0;
             this.txb抗折荷载值3d1.ZrTable = "T_CHK_Cement";
             this.txb抗折荷载值3d1.ZrVerify = "";
             // 
@@ -391,7 +391,7 @@ namespace CHK_Cement
             this.txb抗折强度值3d1.Size = new System.Drawing.Size(100, 21);
             this.txb抗折强度值3d1.TabIndex = 35;
             this.txb抗折强度值3d1.ZrDescription = "抗折强度值3d1";
-            this.txb抗折强度值3d1.ZrEnumType = ZrCHKTextBox.EnumType.NotSet;
+            this.txb抗折强度值3d1.ZrEnumType = -1;
             this.txb抗折强度值3d1.ZrExplain = null;
             this.txb抗折强度值3d1.ZrField = "抗折强度值3d1";
             this.txb抗折强度值3d1.ZrFieldLength = 20;
@@ -399,7 +399,7 @@ namespace CHK_Cement
             this.txb抗折强度值3d1.ZrIsNotNull = false;
             this.txb抗折强度值3d1.ZrIsReadOnly = false;
             this.txb抗折强度值3d1.ZrShowLabelName = null;
-            this.txb抗折强度值3d1.ZrShowMode = ZrControl.ShowMode.ShowData;
+            this.txb抗折强度值3d1.ZrShowMode = 0;
             this.txb抗折强度值3d1.ZrTable = "T_CHK_Cement";
             this.txb抗折强度值3d1.ZrVerify = "";
             // 
@@ -421,7 +421,7 @@ namespace CHK_Cement
             this.txb抗压荷载值3d1.Size = new System.Drawing.Size(100, 21);
             this.txb抗压荷载值3d1.TabIndex = 37;
             this.txb抗压荷载值3d1.ZrDescription = "抗压荷载值3d1";
-            this.txb抗压荷载值3d1.ZrEnumType = ZrCHKTextBox.EnumType.NotSet;
+            this.txb抗压荷载值3d1.ZrEnumType = -1;
             this.txb抗压荷载值3d1.ZrExplain = null;
             this.txb抗压荷载值3d1.ZrField = "抗压荷载值3d1";
             this.txb抗压荷载值3d1.ZrFieldLength = 20;
@@ -429,7 +429,7 @@ namespace CHK_Cement
             this.txb抗压荷载值3d1.ZrIsNotNull = false;
             this.txb抗压荷载值3d1.ZrIsReadOnly = false;
             this.txb抗压荷载值3d1.ZrShowLabelName = null;
-            this.txb抗压荷载值3d1.ZrShowMode = ZrControl.ShowMode.ShowData;
+            this.txb抗压荷载值3d1.ZrShowMode = 0;
             this.txb抗压荷载值3d1.ZrTable = "T_CHK_Cement";
             this.txb抗压荷载值3d1.ZrVerify = "";
             // 
@@ -441,7 +441,7 @@ namespace CHK_Cement
             this.txb抗压强度值3d1.Size = new System.Drawing.Size(100, 21);
             this.txb抗压强度值3d1.TabIndex = 38;
             this.txb抗压强度值3d1.ZrDescription = "抗压强度值3d1";
-            this.txb抗压强度值3d1.ZrEnumType = ZrCHKTextBox.EnumType.NotSet;
+            this.txb抗压强度值3d1.ZrEnumType = -1;
             this.txb抗压强度值3d1.ZrExplain = null;
             this.txb抗压强度值3d1.ZrField = "抗压强度值3d1";
             this.txb抗压强度值3d1.ZrFieldLength = 20;
@@ -449,7 +449,7 @@ namespace CHK_Cement
             this.txb抗压强度值3d1.ZrIsNotNull = false;
             this.txb抗压强度值3d1.ZrIsReadOnly = false;
             this.txb抗压强度值3d1.ZrShowLabelName = null;
-            this.txb抗压强度值3d1.ZrShowMode = ZrControl.ShowMode.ShowData;
+            this.txb抗压强度值3d1.ZrShowMode = 0;
             this.txb抗压强度值3d1.ZrTable = "T_CHK_Cement";
             this.txb抗压强度值3d1.ZrVerify = "";
             // 
@@ -471,7 +471,7 @@ namespace CHK_Cement
             this.txb抗折荷载值3d2.Size = new System.Drawing.Size(100, 21);
             this.txb抗折荷载值3d2.TabIndex = 52;
             this.txb抗折荷载值3d2.ZrDescription = "抗折荷载值3d2";
-            this.txb抗折荷载值3d2.ZrEnumType = ZrCHKTextBox.EnumType.NotSet;
+            this.txb抗折荷载值3d2.ZrEnumType = -1;
             this.txb抗折荷载值3d2.ZrExplain = null;
             this.txb抗折荷载值3d2.ZrField = "抗折荷载值3d2";
             this.txb抗折荷载值3d2.ZrFieldLength = 20;
@@ -479,7 +479,7 @@ namespace CHK_Cement
             this.txb抗折荷载值3d2.ZrIsNotNull = false;
             this.txb抗折荷载值3d2.ZrIsReadOnly = false;
             this.txb抗折荷载值3d2.ZrShowLabelName = null;
-            this.txb抗折荷载值3d2.ZrShowMode = ZrControl.ShowMode.ShowData;
+            this.txb抗折荷载值3d2.ZrShowMode = 0;
             this.txb抗折荷载值3d2.ZrTable = "T_CHK_Cement";
             this.txb抗折荷载值3d2.ZrVerify = "";
             // 
@@ -491,7 +491,7 @@ namespace CHK_Cement
             this.txb抗折强度值3d2.Size = new System.Drawing.Size(100, 21);
             this.txb抗折强度值3d2.TabIndex = 53;
             this.txb抗折强度值3d2.ZrDescription = "抗折强度值3d2";
-            this.txb抗折强度值3d2.ZrEnumType = ZrCHKTextBox.EnumType.NotSet;
+            this.txb抗折强度值3d2.ZrEnumType = -1;
             this.txb抗折强度值3d2.ZrExplain = null;
             this.txb抗折强度值3d2.ZrField = "抗折强度值3d2";
             this.txb抗折强度值3d2.ZrFieldLength = 20;
@@ -499,7 +499,7 @@ namespace CHK_Cement
             this.txb抗折强度值3d2.ZrIsNotNull = false;
             this.txb抗折强度值3d2.ZrIsReadOnly = false;
             this.txb抗折强度值3d2.ZrShowLabelName = null;
-            this.txb抗折强度值3d2.ZrShowMode = ZrControl.ShowMode.ShowData;
+            this.txb抗折强度值3d2.ZrShowMode = 0;
             this.txb抗折强度值3d2.ZrTable = "T_CHK_Cement";
             this.txb抗折强度值3d2.ZrVerify = "";
             // 
@@ -521,7 +521,7 @@ namespace CHK_Cement
             this.txb抗压荷载值3d2.Size = new System.Drawing.Size(100, 21);
             this.txb抗压荷载值3d2.TabIndex = 55;
             this.txb抗压荷载值3d2.ZrDescription = "抗压荷载值3d2";
-            this.txb抗压荷载值3d2.ZrEnumType = ZrCHKTextBox.EnumType.NotSet;
+            this.txb抗压荷载值3d2.ZrEnumType = -1;
             this.txb抗压荷载值3d2.ZrExplain = null;
             this.txb抗压荷载值3d2.ZrField = "抗压荷载值3d2";
             this.txb抗压荷载值3d2.ZrFieldLength = 20;
@@ -529,7 +529,7 @@ namespace CHK_Cement
             this.txb抗压荷载值3d2.ZrIsNotNull = false;
             this.txb抗压荷载值3d2.ZrIsReadOnly = false;
             this.txb抗压荷载值3d2.ZrShowLabelName = null;
-            this.txb抗压荷载值3d2.ZrShowMode = ZrControl.ShowMode.ShowData;
+            this.txb抗压荷载值3d2.ZrShowMode = 0;
             this.txb抗压荷载值3d2.ZrTable = "T_CHK_Cement";
             this.txb抗压荷载值3d2.ZrVerify = "";
             // 
@@ -541,7 +541,7 @@ namespace CHK_Cement
             this.txb抗压强度值3d2.Size = new System.Drawing.Size(100, 21);
             this.txb抗压强度值3d2.TabIndex = 56;
             this.txb抗压强度值3d2.ZrDescription = "抗压强度值3d2";
-            this.txb抗压强度值3d2.ZrEnumType = ZrCHKTextBox.EnumType.NotSet;
+            this.txb抗压强度值3d2.ZrEnumType = -1;
             this.txb抗压强度值3d2.ZrExplain = null;
             this.txb抗压强度值3d2.ZrField = "抗压强度值3d2";
             this.txb抗压强度值3d2.ZrFieldLength = 20;
@@ -549,7 +549,7 @@ namespace CHK_Cement
             this.txb抗压强度值3d2.ZrIsNotNull = false;
             this.txb抗压强度值3d2.ZrIsReadOnly = false;
             this.txb抗压强度值3d2.ZrShowLabelName = null;
-            this.txb抗压强度值3d2.ZrShowMode = ZrControl.ShowMode.ShowData;
+            this.txb抗压强度值3d2.ZrShowMode = 0;
             this.txb抗压强度值3d2.ZrTable = "T_CHK_Cement";
             this.txb抗压强度值3d2.ZrVerify = "";
             // 
@@ -571,7 +571,7 @@ namespace CHK_Cement
             this.txb抗折荷载值3d3.Size = new System.Drawing.Size(100, 21);
             this.txb抗折荷载值3d3.TabIndex = 70;
             this.txb抗折荷载值3d3.ZrDescription = "抗折荷载值3d3";
-            this.txb抗折荷载值3d3.ZrEnumType = ZrCHKTextBox.EnumType.NotSet;
+            this.txb抗折荷载值3d3.ZrEnumType = -1;
             this.txb抗折荷载值3d3.ZrExplain = null;
             this.txb抗折荷载值3d3.ZrField = "抗折荷载值3d3";
             this.txb抗折荷载值3d3.ZrFieldLength = 20;
@@ -579,7 +579,7 @@ namespace CHK_Cement
             this.txb抗折荷载值3d3.ZrIsNotNull = false;
             this.txb抗折荷载值3d3.ZrIsReadOnly = false;
             this.txb抗折荷载值3d3.ZrShowLabelName = null;
-            this.txb抗折荷载值3d3.ZrShowMode = ZrControl.ShowMode.ShowData;
+            this.txb抗折荷载值3d3.ZrShowMode = 0;
             this.txb抗折荷载值3d3.ZrTable = "T_CHK_Cement";
             this.txb抗折荷载值3d3.ZrVerify = "";
             // 
@@ -591,7 +591,7 @@ namespace CHK_Cement
             this.txb抗折强度值3d3.Size = new System.Drawing.Size(100, 21);
             this.txb抗折强度值3d3.TabIndex = 71;
             this.txb抗折强度值3d3.ZrDescription = "抗折强度值3d3";
-            this.txb抗折强度值3d3.ZrEnumType = ZrCHKTextBox.EnumType.NotSet;
+            this.txb抗折强度值3d3.ZrEnumType = -1;
             this.txb抗折强度值3d3.ZrExplain = null;
             this.txb抗折强度值3d3.ZrField = "抗折强度值3d3";
             this.txb抗折强度值3d3.ZrFieldLength = 20;
@@ -599,7 +599,7 @@ namespace CHK_Cement
             this.txb抗折强度值3d3.ZrIsNotNull = false;
             this.txb抗折强度值3d3.ZrIsReadOnly = false;
             this.txb抗折强度值3d3.ZrShowLabelName = null;
-            this.txb抗折强度值3d3.ZrShowMode = ZrControl.ShowMode.ShowData;
+            this.txb抗折强度值3d3.ZrShowMode = 0;
             this.txb抗折强度值3d3.ZrTable = "T_CHK_Cement";
             this.txb抗折强度值3d3.ZrVerify = "";
             // 
@@ -621,7 +621,7 @@ namespace CHK_Cement
             this.txb抗压荷载值3d3.Size = new System.Drawing.Size(100, 21);
             this.txb抗压荷载值3d3.TabIndex = 73;
             this.txb抗压荷载值3d3.ZrDescription = "抗压荷载值3d3";
-            this.txb抗压荷载值3d3.ZrEnumType = ZrCHKTextBox.EnumType.NotSet;
+            this.txb抗压荷载值3d3.ZrEnumType = -1;
             this.txb抗压荷载值3d3.ZrExplain = null;
             this.txb抗压荷载值3d3.ZrField = "抗压荷载值3d3";
             this.txb抗压荷载值3d3.ZrFieldLength = 20;
@@ -629,7 +629,7 @@ namespace CHK_Cement
             this.txb抗压荷载值3d3.ZrIsNotNull = false;
             this.txb抗压荷载值3d3.ZrIsReadOnly = false;
             this.txb抗压荷载值3d3.ZrShowLabelName = null;
-            this.txb抗压荷载值3d3.ZrShowMode = ZrControl.ShowMode.ShowData;
+            this.txb抗压荷载值3d3.ZrShowMode = 0;
             this.txb抗压荷载值3d3.ZrTable = "T_CHK_Cement";
             this.txb抗压荷载值3d3.ZrVerify = "";
             // 
@@ -641,7 +641,7 @@ namespace CHK_Cement
             this.txb抗压强度值3d3.Size = new System.Drawing.Size(100, 21);
             this.txb抗压强度值3d3.TabIndex = 74;
             this.txb抗压强度值3d3.ZrDescription = "抗压强度值3d3";
-            this.txb抗压强度值3d3.ZrEnumType = ZrCHKTextBox.EnumType.NotSet;
+            this.txb抗压强度值3d3.ZrEnumType = -1;
             this.txb抗压强度值3d3.ZrExplain = null;
             this.txb抗压强度值3d3.ZrField = "抗压强度值3d3";
             this.txb抗压强度值3d3.ZrFieldLength = 20;
@@ -649,7 +649,7 @@ namespace CHK_Cement
             this.txb抗压强度值3d3.ZrIsNotNull = false;
             this.txb抗压强度值3d3.ZrIsReadOnly = false;
             this.txb抗压强度值3d3.ZrShowLabelName = null;
-            this.txb抗压强度值3d3.ZrShowMode = ZrControl.ShowMode.ShowData;
+            this.txb抗压强度值3d3.ZrShowMode = 0;
             this.txb抗压强度值3d3.ZrTable = "T_CHK_Cement";
             this.txb抗压强度值3d3.ZrVerify = "";
             // 
@@ -671,7 +671,7 @@ namespace CHK_Cement
             this.txb抗折代表值3d.Size = new System.Drawing.Size(100, 21);
             this.txb抗折代表值3d.TabIndex = 88;
             this.txb抗折代表值3d.ZrDescription = "抗折代表值3d";
-            this.txb抗折代表值3d.ZrEnumType = ZrCHKTextBox.EnumType.NotSet;
+            this.txb抗折代表值3d.ZrEnumType = -1;
             this.txb抗折代表值3d.ZrExplain = null;
             this.txb抗折代表值3d.ZrField = "抗折代表值3d";
             this.txb抗折代表值3d.ZrFieldLength = 20;
@@ -679,7 +679,7 @@ namespace CHK_Cement
             this.txb抗折代表值3d.ZrIsNotNull = false;
             this.txb抗折代表值3d.ZrIsReadOnly = false;
             this.txb抗折代表值3d.ZrShowLabelName = null;
-            this.txb抗折代表值3d.ZrShowMode = ZrControl.ShowMode.ShowData;
+            this.txb抗折代表值3d.ZrShowMode = 0;
             this.txb抗折代表值3d.ZrTable = "T_CHK_Cement";
             this.txb抗折代表值3d.ZrVerify = "";
             // 
@@ -701,7 +701,7 @@ namespace CHK_Cement
             this.txb抗压荷载值3d4.Size = new System.Drawing.Size(100, 21);
             this.txb抗压荷载值3d4.TabIndex = 90;
             this.txb抗压荷载值3d4.ZrDescription = "抗压荷载值3d4";
-            this.txb抗压荷载值3d4.ZrEnumType = ZrCHKTextBox.EnumType.NotSet;
+            this.txb抗压荷载值3d4.ZrEnumType = -1;
             this.txb抗压荷载值3d4.ZrExplain = null;
             this.txb抗压荷载值3d4.ZrField = "抗压荷载值3d4";
             this.txb抗压荷载值3d4.ZrFieldLength = 20;
@@ -709,7 +709,7 @@ namespace CHK_Cement
             this.txb抗压荷载值3d4.ZrIsNotNull = false;
             this.txb抗压荷载值3d4.ZrIsReadOnly = false;
             this.txb抗压荷载值3d4.ZrShowLabelName = null;
-            this.txb抗压荷载值3d4.ZrShowMode = ZrControl.ShowMode.ShowData;
+            this.txb抗压荷载值3d4.ZrShowMode = 0;
             this.txb抗压荷载值3d4.ZrTable = "T_CHK_Cement";
             this.txb抗压荷载值3d4.ZrVerify = "";
             // 
@@ -721,7 +721,7 @@ namespace CHK_Cement
             this.txb抗压强度值3d4.Size = new System.Drawing.Size(100, 21);
             this.txb抗压强度值3d4.TabIndex = 91;
             this.txb抗压强度值3d4.ZrDescription = "抗压强度值3d4";
-            this.txb抗压强度值3d4.ZrEnumType = ZrCHKTextBox.EnumType.NotSet;
+            this.txb抗压强度值3d4.ZrEnumType = -1;
             this.txb抗压强度值3d4.ZrExplain = null;
             this.txb抗压强度值3d4.ZrField = "抗压强度值3d4";
             this.txb抗压强度值3d4.ZrFieldLength = 20;
@@ -729,7 +729,7 @@ namespace CHK_Cement
             this.txb抗压强度值3d4.ZrIsNotNull = false;
             this.txb抗压强度值3d4.ZrIsReadOnly = false;
             this.txb抗压强度值3d4.ZrShowLabelName = null;
-            this.txb抗压强度值3d4.ZrShowMode = ZrControl.ShowMode.ShowData;
+            this.txb抗压强度值3d4.ZrShowMode = 0;
             this.txb抗压强度值3d4.ZrTable = "T_CHK_Cement";
             this.txb抗压强度值3d4.ZrVerify = "";
             // 
@@ -751,7 +751,7 @@ namespace CHK_Cement
             this.txb抗折标准值3d.Size = new System.Drawing.Size(100, 21);
             this.txb抗折标准值3d.TabIndex = 103;
             this.txb抗折标准值3d.ZrDescription = "抗折标准值3d";
-            this.txb抗折标准值3d.ZrEnumType = ZrCHKTextBox.EnumType.NotSet;
+            this.txb抗折标准值3d.ZrEnumType = -1;
             this.txb抗折标准值3d.ZrExplain = null;
             this.txb抗折标准值3d.ZrField = "抗折标准值3d";
             this.txb抗折标准值3d.ZrFieldLength = 20;
@@ -759,7 +759,7 @@ namespace CHK_Cement
             this.txb抗折标准值3d.ZrIsNotNull = false;
             this.txb抗折标准值3d.ZrIsReadOnly = false;
             this.txb抗折标准值3d.ZrShowLabelName = null;
-            this.txb抗折标准值3d.ZrShowMode = ZrControl.ShowMode.ShowData;
+            this.txb抗折标准值3d.ZrShowMode = 0;
             this.txb抗折标准值3d.ZrTable = "T_CHK_Cement";
             this.txb抗折标准值3d.ZrVerify = "";
             // 
@@ -781,7 +781,7 @@ namespace CHK_Cement
             this.txb抗压荷载值3d5.Size = new System.Drawing.Size(100, 21);
             this.txb抗压荷载值3d5.TabIndex = 105;
             this.txb抗压荷载值3d5.ZrDescription = "抗压荷载值3d5";
-            this.txb抗压荷载值3d5.ZrEnumType = ZrCHKTextBox.EnumType.NotSet;
+            this.txb抗压荷载值3d5.ZrEnumType = -1;
             this.txb抗压荷载值3d5.ZrExplain = null;
             this.txb抗压荷载值3d5.ZrField = "抗压荷载值3d5";
             this.txb抗压荷载值3d5.ZrFieldLength = 20;
@@ -789,7 +789,7 @@ namespace CHK_Cement
             this.txb抗压荷载值3d5.ZrIsNotNull = false;
             this.txb抗压荷载值3d5.ZrIsReadOnly = false;
             this.txb抗压荷载值3d5.ZrShowLabelName = null;
-            this.txb抗压荷载值3d5.ZrShowMode = ZrControl.ShowMode.ShowData;
+            this.txb抗压荷载值3d5.ZrShowMode = 0;
             this.txb抗压荷载值3d5.ZrTable = "T_CHK_Cement";
             this.txb抗压荷载值3d5.ZrVerify = "";
             // 
@@ -801,7 +801,7 @@ namespace CHK_Cement
             this.txb抗压强度值3d5.Size = new System.Drawing.Size(100, 21);
             this.txb抗压强度值3d5.TabIndex = 106;
             this.txb抗压强度值3d5.ZrDescription = "抗压强度值3d5";
-            this.txb抗压强度值3d5.ZrEnumType = ZrCHKTextBox.EnumType.NotSet;
+            this.txb抗压强度值3d5.ZrEnumType = -1;
             this.txb抗压强度值3d5.ZrExplain = null;
             this.txb抗压强度值3d5.ZrField = "抗压强度值3d5";
             this.txb抗压强度值3d5.ZrFieldLength = 20;
@@ -809,7 +809,7 @@ namespace CHK_Cement
             this.txb抗压强度值3d5.ZrIsNotNull = false;
             this.txb抗压强度值3d5.ZrIsReadOnly = false;
             this.txb抗压强度值3d5.ZrShowLabelName = null;
-            this.txb抗压强度值3d5.ZrShowMode = ZrControl.ShowMode.ShowData;
+            this.txb抗压强度值3d5.ZrShowMode = 0;
             this.txb抗压强度值3d5.ZrTable = "T_CHK_Cement";
             this.txb抗压强度值3d5.ZrVerify = "";
             // 
@@ -831,7 +831,7 @@ namespace CHK_Cement
             this.txb抗压荷载值3d6.Size = new System.Drawing.Size(100, 21);
             this.txb抗压荷载值3d6.TabIndex = 118;
             this.txb抗压荷载值3d6.ZrDescription = "抗压荷载值3d6";
-            this.txb抗压荷载值3d6.ZrEnumType = ZrCHKTextBox.EnumType.NotSet;
+            this.txb抗压荷载值3d6.ZrEnumType = -1;
             this.txb抗压荷载值3d6.ZrExplain = null;
             this.txb抗压荷载值3d6.ZrField = "抗压荷载值3d6";
             this.txb抗压荷载值3d6.ZrFieldLength = 20;
@@ -839,7 +839,7 @@ namespace CHK_Cement
             this.txb抗压荷载值3d6.ZrIsNotNull = false;
             this.txb抗压荷载值3d6.ZrIsReadOnly = false;
             this.txb抗压荷载值3d6.ZrShowLabelName = null;
-            this.txb抗压荷载值3d6.ZrShowMode = ZrControl.ShowMode.ShowData;
+            this.txb抗压荷载值3d6.ZrShowMode = 0;
             this.txb抗压荷载值3d6.ZrTable = "T_CHK_Cement";
             this.txb抗压荷载值3d6.ZrVerify = "";
             // 
@@ -851,7 +851,7 @@ namespace CHK_Cement
             this.txb抗压强度值3d6.Size = new System.Drawing.Size(100, 21);
             this.txb抗压强度值3d6.TabIndex = 119;
             this.txb抗压强度值3d6.ZrDescription = "抗压强度值3d6";
-            this.txb抗压强度值3d6.ZrEnumType = ZrCHKTextBox.EnumType.NotSet;
+            this.txb抗压强度值3d6.ZrEnumType = -1;
             this.txb抗压强度值3d6.ZrExplain = null;
             this.txb抗压强度值3d6.ZrField = "抗压强度值3d6";
             this.txb抗压强度值3d6.ZrFieldLength = 20;
@@ -859,7 +859,7 @@ namespace CHK_Cement
             this.txb抗压强度值3d6.ZrIsNotNull = false;
             this.txb抗压强度值3d6.ZrIsReadOnly = false;
             this.txb抗压强度值3d6.ZrShowLabelName = null;
-            this.txb抗压强度值3d6.ZrShowMode = ZrControl.ShowMode.ShowData;
+            this.txb抗压强度值3d6.ZrShowMode = 0;
             this.txb抗压强度值3d6.ZrTable = "T_CHK_Cement";
             this.txb抗压强度值3d6.ZrVerify = "";
             // 
@@ -881,7 +881,7 @@ namespace CHK_Cement
             this.txb抗压代表值3d.Size = new System.Drawing.Size(100, 21);
             this.txb抗压代表值3d.TabIndex = 127;
             this.txb抗压代表值3d.ZrDescription = "抗压代表值3d";
-            this.txb抗压代表值3d.ZrEnumType = ZrCHKTextBox.EnumType.NotSet;
+            this.txb抗压代表值3d.ZrEnumType = -1;
             this.txb抗压代表值3d.ZrExplain = null;
             this.txb抗压代表值3d.ZrField = "抗压代表值3d";
             this.txb抗压代表值3d.ZrFieldLength = 20;
@@ -889,7 +889,7 @@ namespace CHK_Cement
             this.txb抗压代表值3d.ZrIsNotNull = false;
             this.txb抗压代表值3d.ZrIsReadOnly = false;
             this.txb抗压代表值3d.ZrShowLabelName = null;
-            this.txb抗压代表值3d.ZrShowMode = ZrControl.ShowMode.ShowData;
+            this.txb抗压代表值3d.ZrShowMode = 0;
             this.txb抗压代表值3d.ZrTable = "T_CHK_Cement";
             this.txb抗压代表值3d.ZrVerify = "";
             // 
@@ -911,7 +911,7 @@ namespace CHK_Cement
             this.txb抗压标准值3d.Size = new System.Drawing.Size(100, 21);
             this.txb抗压标准值3d.TabIndex = 133;
             this.txb抗压标准值3d.ZrDescription = "抗压标准值3d";
-            this.txb抗压标准值3d.ZrEnumType = ZrCHKTextBox.EnumType.NotSet;
+            this.txb抗压标准值3d.ZrEnumType = -1;
             this.txb抗压标准值3d.ZrExplain = null;
             this.txb抗压标准值3d.ZrField = "抗压标准值3d";
             this.txb抗压标准值3d.ZrFieldLength = 20;
@@ -919,7 +919,7 @@ namespace CHK_Cement
             this.txb抗压标准值3d.ZrIsNotNull = false;
             this.txb抗压标准值3d.ZrIsReadOnly = false;
             this.txb抗压标准值3d.ZrShowLabelName = null;
-            this.txb抗压标准值3d.ZrShowMode = ZrControl.ShowMode.ShowData;
+            this.txb抗压标准值3d.ZrShowMode = 0;
             this.txb抗压标准值3d.ZrTable = "T_CHK_Cement";
             this.txb抗压标准值3d.ZrVerify = "";
             // 
@@ -941,7 +941,7 @@ namespace CHK_Cement
             this.cmb抗折检测结论3d.Size = new System.Drawing.Size(100, 20);
             this.cmb抗折检测结论3d.TabIndex = 139;
             this.cmb抗折检测结论3d.ZrDescription = "抗折检测结论3d";
-            this.cmb抗折检测结论3d.ZrEnumType = ZrCHKTextBox.EnumType.NotSet;
+            this.cmb抗折检测结论3d.ZrEnumType = -1;
             this.cmb抗折检测结论3d.ZrExplain = null;
             this.cmb抗折检测结论3d.ZrField = "抗折检测结论3d";
             this.cmb抗折检测结论3d.ZrFieldLength = 20;
@@ -969,7 +969,7 @@ namespace CHK_Cement
             this.cmb抗压检测结论3d.Size = new System.Drawing.Size(100, 20);
             this.cmb抗压检测结论3d.TabIndex = 141;
             this.cmb抗压检测结论3d.ZrDescription = "抗压检测结论3d";
-            this.cmb抗压检测结论3d.ZrEnumType = ZrCHKTextBox.EnumType.NotSet;
+            this.cmb抗压检测结论3d.ZrEnumType = -1;
             this.cmb抗压检测结论3d.ZrExplain = null;
             this.cmb抗压检测结论3d.ZrField = "抗压检测结论3d";
             this.cmb抗压检测结论3d.ZrFieldLength = 20;
@@ -998,7 +998,7 @@ namespace CHK_Cement
             this.txb抗折判定结果3d.Size = new System.Drawing.Size(100, 21);
             this.txb抗折判定结果3d.TabIndex = 151;
             this.txb抗折判定结果3d.ZrDescription = "3天抗折强度";
-            this.txb抗折判定结果3d.ZrEnumType = ZrCHKTextBox.EnumType.NotSet;
+            this.txb抗折判定结果3d.ZrEnumType = -1;
             this.txb抗折判定结果3d.ZrExplain = null;
             this.txb抗折判定结果3d.ZrField = "抗折判定结果3d";
             this.txb抗折判定结果3d.ZrFieldLength = 0;
@@ -1006,7 +1006,7 @@ namespace CHK_Cement
             this.txb抗折判定结果3d.ZrIsNotNull = false;
             this.txb抗折判定结果3d.ZrIsReadOnly = true;
             this.txb抗折判定结果3d.ZrShowLabelName = null;
-            this.txb抗折判定结果3d.ZrShowMode = ZrControl.ShowMode.ShowData;
+            this.txb抗折判定结果3d.ZrShowMode = 0;
             this.txb抗折判定结果3d.ZrTable = "T_CHK_Cement";
             this.txb抗折判定结果3d.ZrVerify = "";
             // 
@@ -1029,7 +1029,7 @@ namespace CHK_Cement
             this.txb抗压判定结果3d.Size = new System.Drawing.Size(100, 21);
             this.txb抗压判定结果3d.TabIndex = 153;
             this.txb抗压判定结果3d.ZrDescription = "3天抗压强度";
-            this.txb抗压判定结果3d.ZrEnumType = ZrCHKTextBox.EnumType.NotSet;
+            this.txb抗压判定结果3d.ZrEnumType = -1;
             this.txb抗压判定结果3d.ZrExplain = null;
             this.txb抗压判定结果3d.ZrField = "抗压判定结果3d";
             this.txb抗压判定结果3d.ZrFieldLength = 0;
@@ -1037,7 +1037,7 @@ namespace CHK_Cement
             this.txb抗压判定结果3d.ZrIsNotNull = false;
             this.txb抗压判定结果3d.ZrIsReadOnly = true;
             this.txb抗压判定结果3d.ZrShowLabelName = null;
-            this.txb抗压判定结果3d.ZrShowMode = ZrControl.ShowMode.ShowData;
+            this.txb抗压判定结果3d.ZrShowMode = 0;
             this.txb抗压判定结果3d.ZrTable = "T_CHK_Cement";
             this.txb抗压判定结果3d.ZrVerify = "";
             // 

@@ -52,7 +52,7 @@ namespace CHK_Coal
             this.txb含水量_指标要求.Size = new System.Drawing.Size(100, 21);
             this.txb含水量_指标要求.TabIndex = 2;
             this.txb含水量_指标要求.ZrDescription = "含水量_指标要求";
-            this.txb含水量_指标要求.ZrEnumType = BRARITOR.Model.ZrEnumType.无;
+            this.txb含水量_指标要求.ZrEnumType = -1;
             this.txb含水量_指标要求.ZrExplain = null;
             this.txb含水量_指标要求.ZrField = "含水量_指标要求";
             this.txb含水量_指标要求.ZrFieldLength = 20;
@@ -60,7 +60,7 @@ namespace CHK_Coal
             this.txb含水量_指标要求.ZrIsNotNull = false;
             this.txb含水量_指标要求.ZrIsReadOnly = false;
             this.txb含水量_指标要求.ZrShowLabelName = null;
-            this.txb含水量_指标要求.ZrShowMode = BRARITOR.Model.FormShowMode.Normal;
+            this.txb含水量_指标要求.ZrShowMode = 0;
             this.txb含水量_指标要求.ZrTable = "T_CHK_Coal";
             this.txb含水量_指标要求.ZrVerify = "";
             // 
@@ -118,7 +118,7 @@ namespace CHK_Coal
             this.txb含水量_烘干前质量1.Size = new System.Drawing.Size(100, 21);
             this.txb含水量_烘干前质量1.TabIndex = 8;
             this.txb含水量_烘干前质量1.ZrDescription = "含水量_烘干前质量1";
-            this.txb含水量_烘干前质量1.ZrEnumType = BRARITOR.Model.ZrEnumType.无;
+            this.txb含水量_烘干前质量1.ZrEnumType = -1;
             this.txb含水量_烘干前质量1.ZrExplain = null;
             this.txb含水量_烘干前质量1.ZrField = "含水量_烘干前质量1";
             this.txb含水量_烘干前质量1.ZrFieldLength = 20;
@@ -126,7 +126,7 @@ namespace CHK_Coal
             this.txb含水量_烘干前质量1.ZrIsNotNull = false;
             this.txb含水量_烘干前质量1.ZrIsReadOnly = false;
             this.txb含水量_烘干前质量1.ZrShowLabelName = null;
-            this.txb含水量_烘干前质量1.ZrShowMode = BRARITOR.Model.FormShowMode.Normal;
+            this.txb含水量_烘干前质量1.ZrShowMode = 0;
             this.txb含水量_烘干前质量1.ZrTable = "T_CHK_Coal";
             this.txb含水量_烘干前质量1.ZrVerify = "";
             // 
@@ -138,7 +138,7 @@ namespace CHK_Coal
             this.txb含水量_烘干后质量1.Size = new System.Drawing.Size(100, 21);
             this.txb含水量_烘干后质量1.TabIndex = 9;
             this.txb含水量_烘干后质量1.ZrDescription = "含水量_烘干后质量1";
-            this.txb含水量_烘干后质量1.ZrEnumType = BRARITOR.Model.ZrEnumType.无;
+            this.txb含水量_烘干后质量1.ZrEnumType = -1;
             this.txb含水量_烘干后质量1.ZrExplain = null;
             this.txb含水量_烘干后质量1.ZrField = "含水量_烘干后质量1";
             this.txb含水量_烘干后质量1.ZrFieldLength = 20;
@@ -146,7 +146,7 @@ namespace CHK_Coal
             this.txb含水量_烘干后质量1.ZrIsNotNull = false;
             this.txb含水量_烘干后质量1.ZrIsReadOnly = false;
             this.txb含水量_烘干后质量1.ZrShowLabelName = null;
-            this.txb含水量_烘干后质量1.ZrShowMode = BRARITOR.Model.FormShowMode.Normal;
+            this.txb含水量_烘干后质量1.ZrShowMode = 0;
             this.txb含水量_烘干后质量1.ZrTable = "T_CHK_Coal";
             this.txb含水量_烘干后质量1.ZrVerify = "";
             // 
@@ -158,7 +158,7 @@ namespace CHK_Coal
             this.txb含水量1.Size = new System.Drawing.Size(100, 21);
             this.txb含水量1.TabIndex = 10;
             this.txb含水量1.ZrDescription = "含水量1";
-            this.txb含水量1.ZrEnumType = BRARITOR.Model.ZrEnumType.无;
+            this.txb含水量1.ZrEnumType = -1;
             this.txb含水量1.ZrExplain = null;
             this.txb含水量1.ZrField = "含水量1";
             this.txb含水量1.ZrFieldLength = 20;
@@ -166,7 +166,7 @@ namespace CHK_Coal
             this.txb含水量1.ZrIsNotNull = false;
             this.txb含水量1.ZrIsReadOnly = false;
             this.txb含水量1.ZrShowLabelName = null;
-            this.txb含水量1.ZrShowMode = BRARITOR.Model.FormShowMode.Normal;
+            this.txb含水量1.ZrShowMode = 0;
             this.txb含水量1.ZrTable = "T_CHK_Coal";
             this.txb含水量1.ZrVerify = "";
             // 
@@ -178,7 +178,7 @@ namespace CHK_Coal
             this.txb含水量平均值.Size = new System.Drawing.Size(100, 21);
             this.txb含水量平均值.TabIndex = 11;
             this.txb含水量平均值.ZrDescription = "含水量平均值";
-            this.txb含水量平均值.ZrEnumType = BRARITOR.Model.ZrEnumType.无;
+            this.txb含水量平均值.ZrEnumType = -1;
             this.txb含水量平均值.ZrExplain = null;
             this.txb含水量平均值.ZrField = "含水量平均值";
             this.txb含水量平均值.ZrFieldLength = 20;
@@ -186,7 +186,7 @@ namespace CHK_Coal
             this.txb含水量平均值.ZrIsNotNull = false;
             this.txb含水量平均值.ZrIsReadOnly = false;
             this.txb含水量平均值.ZrShowLabelName = null;
-            this.txb含水量平均值.ZrShowMode = BRARITOR.Model.FormShowMode.Normal;
+            this.txb含水量平均值.ZrShowMode = 0;
             this.txb含水量平均值.ZrTable = "T_CHK_Coal";
             this.txb含水量平均值.ZrVerify = "";
             // 
@@ -208,7 +208,7 @@ namespace CHK_Coal
             this.txb含水量_烘干前质量2.Size = new System.Drawing.Size(100, 21);
             this.txb含水量_烘干前质量2.TabIndex = 13;
             this.txb含水量_烘干前质量2.ZrDescription = "含水量_烘干前质量2";
-            this.txb含水量_烘干前质量2.ZrEnumType = BRARITOR.Model.ZrEnumType.无;
+            this.txb含水量_烘干前质量2.ZrEnumType = -1;
             this.txb含水量_烘干前质量2.ZrExplain = null;
             this.txb含水量_烘干前质量2.ZrField = "含水量_烘干前质量2";
             this.txb含水量_烘干前质量2.ZrFieldLength = 20;
@@ -216,7 +216,7 @@ namespace CHK_Coal
             this.txb含水量_烘干前质量2.ZrIsNotNull = false;
             this.txb含水量_烘干前质量2.ZrIsReadOnly = false;
             this.txb含水量_烘干前质量2.ZrShowLabelName = null;
-            this.txb含水量_烘干前质量2.ZrShowMode = BRARITOR.Model.FormShowMode.Normal;
+            this.txb含水量_烘干前质量2.ZrShowMode = 0;
             this.txb含水量_烘干前质量2.ZrTable = "T_CHK_Coal";
             this.txb含水量_烘干前质量2.ZrVerify = "";
             // 
@@ -228,7 +228,7 @@ namespace CHK_Coal
             this.txb含水量_烘干后质量2.Size = new System.Drawing.Size(100, 21);
             this.txb含水量_烘干后质量2.TabIndex = 14;
             this.txb含水量_烘干后质量2.ZrDescription = "含水量_烘干后质量2";
-            this.txb含水量_烘干后质量2.ZrEnumType = BRARITOR.Model.ZrEnumType.无;
+            this.txb含水量_烘干后质量2.ZrEnumType = -1;
             this.txb含水量_烘干后质量2.ZrExplain = null;
             this.txb含水量_烘干后质量2.ZrField = "含水量_烘干后质量2";
             this.txb含水量_烘干后质量2.ZrFieldLength = 20;
@@ -236,7 +236,7 @@ namespace CHK_Coal
             this.txb含水量_烘干后质量2.ZrIsNotNull = false;
             this.txb含水量_烘干后质量2.ZrIsReadOnly = false;
             this.txb含水量_烘干后质量2.ZrShowLabelName = null;
-            this.txb含水量_烘干后质量2.ZrShowMode = BRARITOR.Model.FormShowMode.Normal;
+            this.txb含水量_烘干后质量2.ZrShowMode = 0;
             this.txb含水量_烘干后质量2.ZrTable = "T_CHK_Coal";
             this.txb含水量_烘干后质量2.ZrVerify = "";
             // 
@@ -248,7 +248,7 @@ namespace CHK_Coal
             this.txb含水量2.Size = new System.Drawing.Size(100, 21);
             this.txb含水量2.TabIndex = 15;
             this.txb含水量2.ZrDescription = "含水量2";
-            this.txb含水量2.ZrEnumType = BRARITOR.Model.ZrEnumType.无;
+            this.txb含水量2.ZrEnumType = -1;
             this.txb含水量2.ZrExplain = null;
             this.txb含水量2.ZrField = "含水量2";
             this.txb含水量2.ZrFieldLength = 20;
@@ -256,7 +256,7 @@ namespace CHK_Coal
             this.txb含水量2.ZrIsNotNull = false;
             this.txb含水量2.ZrIsReadOnly = false;
             this.txb含水量2.ZrShowLabelName = null;
-            this.txb含水量2.ZrShowMode = BRARITOR.Model.FormShowMode.Normal;
+            this.txb含水量2.ZrShowMode = 0;
             this.txb含水量2.ZrTable = "T_CHK_Coal";
             this.txb含水量2.ZrVerify = "";
             // 
@@ -278,7 +278,7 @@ namespace CHK_Coal
             this.cmb含水量_检测结论.Size = new System.Drawing.Size(100, 20);
             this.cmb含水量_检测结论.TabIndex = 17;
             this.cmb含水量_检测结论.ZrDescription = "含水量_检测结论";
-            this.cmb含水量_检测结论.ZrEnumType = BRARITOR.Model.ZrEnumType.枚举_检测结论;
+            this.cmb含水量_检测结论.ZrEnumType = 1;
             this.cmb含水量_检测结论.ZrExplain = null;
             this.cmb含水量_检测结论.ZrField = "含水量_检测结论";
             this.cmb含水量_检测结论.ZrFieldLength = 10;
@@ -307,7 +307,7 @@ namespace CHK_Coal
             this.txb含水量_判定结果.Size = new System.Drawing.Size(100, 21);
             this.txb含水量_判定结果.TabIndex = 19;
             this.txb含水量_判定结果.ZrDescription = "含水量_判定结果";
-            this.txb含水量_判定结果.ZrEnumType = BRARITOR.Model.ZrEnumType.无;
+            this.txb含水量_判定结果.ZrEnumType = -1;
             this.txb含水量_判定结果.ZrExplain = null;
             this.txb含水量_判定结果.ZrField = "含水量_判定结果";
             this.txb含水量_判定结果.ZrFieldLength = 0;
@@ -315,7 +315,7 @@ namespace CHK_Coal
             this.txb含水量_判定结果.ZrIsNotNull = false;
             this.txb含水量_判定结果.ZrIsReadOnly = true;
             this.txb含水量_判定结果.ZrShowLabelName = null;
-            this.txb含水量_判定结果.ZrShowMode = BRARITOR.Model.FormShowMode.Normal;
+            this.txb含水量_判定结果.ZrShowMode = 0;
             this.txb含水量_判定结果.ZrTable = "T_CHK_Coal";
             this.txb含水量_判定结果.ZrVerify = "";
 
@@ -417,7 +417,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钠mL1.Size = new System.Drawing.Size(100, 21);
             this.txb碱含量_标定氧化钠mL1.TabIndex = 44;
             this.txb碱含量_标定氧化钠mL1.ZrDescription = "碱含量_标定氧化钠mL1";
-            this.txb碱含量_标定氧化钠mL1.ZrEnumType = BRARITOR.Model.ZrEnumType.无;
+            this.txb碱含量_标定氧化钠mL1.ZrEnumType = -1;
             this.txb碱含量_标定氧化钠mL1.ZrExplain = null;
             this.txb碱含量_标定氧化钠mL1.ZrField = "碱含量_标定氧化钠mL1";
             this.txb碱含量_标定氧化钠mL1.ZrFieldLength = 20;
@@ -425,7 +425,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钠mL1.ZrIsNotNull = false;
             this.txb碱含量_标定氧化钠mL1.ZrIsReadOnly = false;
             this.txb碱含量_标定氧化钠mL1.ZrShowLabelName = null;
-            this.txb碱含量_标定氧化钠mL1.ZrShowMode = BRARITOR.Model.FormShowMode.Normal;
+            this.txb碱含量_标定氧化钠mL1.ZrShowMode = 0;
             this.txb碱含量_标定氧化钠mL1.ZrTable = "T_CHK_Coal";
             this.txb碱含量_标定氧化钠mL1.ZrVerify = "";
             // 
@@ -437,7 +437,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钠E值6.Size = new System.Drawing.Size(100, 21);
             this.txb碱含量_标定氧化钠E值6.TabIndex = 63;
             this.txb碱含量_标定氧化钠E值6.ZrDescription = "碱含量_标定氧化钠E值6";
-            this.txb碱含量_标定氧化钠E值6.ZrEnumType = BRARITOR.Model.ZrEnumType.无;
+            this.txb碱含量_标定氧化钠E值6.ZrEnumType = -1;
             this.txb碱含量_标定氧化钠E值6.ZrExplain = null;
             this.txb碱含量_标定氧化钠E值6.ZrField = "碱含量_标定氧化钠E值6";
             this.txb碱含量_标定氧化钠E值6.ZrFieldLength = 20;
@@ -445,7 +445,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钠E值6.ZrIsNotNull = false;
             this.txb碱含量_标定氧化钠E值6.ZrIsReadOnly = false;
             this.txb碱含量_标定氧化钠E值6.ZrShowLabelName = null;
-            this.txb碱含量_标定氧化钠E值6.ZrShowMode = BRARITOR.Model.FormShowMode.Normal;
+            this.txb碱含量_标定氧化钠E值6.ZrShowMode = 0;
             this.txb碱含量_标定氧化钠E值6.ZrTable = "T_CHK_Coal";
             this.txb碱含量_标定氧化钠E值6.ZrVerify = "";
             // 
@@ -457,7 +457,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钠E值5.Size = new System.Drawing.Size(100, 21);
             this.txb碱含量_标定氧化钠E值5.TabIndex = 62;
             this.txb碱含量_标定氧化钠E值5.ZrDescription = "碱含量_标定氧化钠E值5";
-            this.txb碱含量_标定氧化钠E值5.ZrEnumType = BRARITOR.Model.ZrEnumType.无;
+            this.txb碱含量_标定氧化钠E值5.ZrEnumType = -1;
             this.txb碱含量_标定氧化钠E值5.ZrExplain = null;
             this.txb碱含量_标定氧化钠E值5.ZrField = "碱含量_标定氧化钠E值5";
             this.txb碱含量_标定氧化钠E值5.ZrFieldLength = 20;
@@ -465,7 +465,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钠E值5.ZrIsNotNull = false;
             this.txb碱含量_标定氧化钠E值5.ZrIsReadOnly = false;
             this.txb碱含量_标定氧化钠E值5.ZrShowLabelName = null;
-            this.txb碱含量_标定氧化钠E值5.ZrShowMode = BRARITOR.Model.FormShowMode.Normal;
+            this.txb碱含量_标定氧化钠E值5.ZrShowMode = 0;
             this.txb碱含量_标定氧化钠E值5.ZrTable = "T_CHK_Coal";
             this.txb碱含量_标定氧化钠E值5.ZrVerify = "";
             // 
@@ -477,7 +477,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钠E值4.Size = new System.Drawing.Size(100, 21);
             this.txb碱含量_标定氧化钠E值4.TabIndex = 61;
             this.txb碱含量_标定氧化钠E值4.ZrDescription = "碱含量_标定氧化钠E值4";
-            this.txb碱含量_标定氧化钠E值4.ZrEnumType = BRARITOR.Model.ZrEnumType.无;
+            this.txb碱含量_标定氧化钠E值4.ZrEnumType = -1;
             this.txb碱含量_标定氧化钠E值4.ZrExplain = null;
             this.txb碱含量_标定氧化钠E值4.ZrField = "碱含量_标定氧化钠E值4";
             this.txb碱含量_标定氧化钠E值4.ZrFieldLength = 20;
@@ -485,7 +485,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钠E值4.ZrIsNotNull = false;
             this.txb碱含量_标定氧化钠E值4.ZrIsReadOnly = false;
             this.txb碱含量_标定氧化钠E值4.ZrShowLabelName = null;
-            this.txb碱含量_标定氧化钠E值4.ZrShowMode = BRARITOR.Model.FormShowMode.Normal;
+            this.txb碱含量_标定氧化钠E值4.ZrShowMode = 0;
             this.txb碱含量_标定氧化钠E值4.ZrTable = "T_CHK_Coal";
             this.txb碱含量_标定氧化钠E值4.ZrVerify = "";
             // 
@@ -497,7 +497,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钠E值3.Size = new System.Drawing.Size(100, 21);
             this.txb碱含量_标定氧化钠E值3.TabIndex = 60;
             this.txb碱含量_标定氧化钠E值3.ZrDescription = "碱含量_标定氧化钠E值3";
-            this.txb碱含量_标定氧化钠E值3.ZrEnumType = BRARITOR.Model.ZrEnumType.无;
+            this.txb碱含量_标定氧化钠E值3.ZrEnumType = -1;
             this.txb碱含量_标定氧化钠E值3.ZrExplain = null;
             this.txb碱含量_标定氧化钠E值3.ZrField = "碱含量_标定氧化钠E值3";
             this.txb碱含量_标定氧化钠E值3.ZrFieldLength = 20;
@@ -505,7 +505,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钠E值3.ZrIsNotNull = false;
             this.txb碱含量_标定氧化钠E值3.ZrIsReadOnly = false;
             this.txb碱含量_标定氧化钠E值3.ZrShowLabelName = null;
-            this.txb碱含量_标定氧化钠E值3.ZrShowMode = BRARITOR.Model.FormShowMode.Normal;
+            this.txb碱含量_标定氧化钠E值3.ZrShowMode = 0;
             this.txb碱含量_标定氧化钠E值3.ZrTable = "T_CHK_Coal";
             this.txb碱含量_标定氧化钠E值3.ZrVerify = "";
             // 
@@ -527,7 +527,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钠E值2.Size = new System.Drawing.Size(100, 21);
             this.txb碱含量_标定氧化钠E值2.TabIndex = 59;
             this.txb碱含量_标定氧化钠E值2.ZrDescription = "碱含量_标定氧化钠E值2";
-            this.txb碱含量_标定氧化钠E值2.ZrEnumType = BRARITOR.Model.ZrEnumType.无;
+            this.txb碱含量_标定氧化钠E值2.ZrEnumType = -1;
             this.txb碱含量_标定氧化钠E值2.ZrExplain = null;
             this.txb碱含量_标定氧化钠E值2.ZrField = "碱含量_标定氧化钠E值2";
             this.txb碱含量_标定氧化钠E值2.ZrFieldLength = 20;
@@ -535,7 +535,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钠E值2.ZrIsNotNull = false;
             this.txb碱含量_标定氧化钠E值2.ZrIsReadOnly = false;
             this.txb碱含量_标定氧化钠E值2.ZrShowLabelName = null;
-            this.txb碱含量_标定氧化钠E值2.ZrShowMode = BRARITOR.Model.FormShowMode.Normal;
+            this.txb碱含量_标定氧化钠E值2.ZrShowMode = 0;
             this.txb碱含量_标定氧化钠E值2.ZrTable = "T_CHK_Coal";
             this.txb碱含量_标定氧化钠E值2.ZrVerify = "";
             // 
@@ -556,7 +556,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钠E值1.Size = new System.Drawing.Size(100, 21);
             this.txb碱含量_标定氧化钠E值1.TabIndex = 58;
             this.txb碱含量_标定氧化钠E值1.ZrDescription = "碱含量_标定氧化钠E值1";
-            this.txb碱含量_标定氧化钠E值1.ZrEnumType = BRARITOR.Model.ZrEnumType.无;
+            this.txb碱含量_标定氧化钠E值1.ZrEnumType = -1;
             this.txb碱含量_标定氧化钠E值1.ZrExplain = null;
             this.txb碱含量_标定氧化钠E值1.ZrField = "碱含量_标定氧化钠E值1";
             this.txb碱含量_标定氧化钠E值1.ZrFieldLength = 20;
@@ -564,7 +564,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钠E值1.ZrIsNotNull = false;
             this.txb碱含量_标定氧化钠E值1.ZrIsReadOnly = false;
             this.txb碱含量_标定氧化钠E值1.ZrShowLabelName = null;
-            this.txb碱含量_标定氧化钠E值1.ZrShowMode = BRARITOR.Model.FormShowMode.Normal;
+            this.txb碱含量_标定氧化钠E值1.ZrShowMode = 0;
             this.txb碱含量_标定氧化钠E值1.ZrTable = "T_CHK_Coal";
             this.txb碱含量_标定氧化钠E值1.ZrVerify = "";
             // 
@@ -604,7 +604,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钠mg6.Size = new System.Drawing.Size(100, 21);
             this.txb碱含量_标定氧化钠mg6.TabIndex = 56;
             this.txb碱含量_标定氧化钠mg6.ZrDescription = "碱含量_标定氧化钠mg6";
-            this.txb碱含量_标定氧化钠mg6.ZrEnumType = BRARITOR.Model.ZrEnumType.无;
+            this.txb碱含量_标定氧化钠mg6.ZrEnumType = -1;
             this.txb碱含量_标定氧化钠mg6.ZrExplain = null;
             this.txb碱含量_标定氧化钠mg6.ZrField = "碱含量_标定氧化钠mg6";
             this.txb碱含量_标定氧化钠mg6.ZrFieldLength = 20;
@@ -612,7 +612,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钠mg6.ZrIsNotNull = false;
             this.txb碱含量_标定氧化钠mg6.ZrIsReadOnly = false;
             this.txb碱含量_标定氧化钠mg6.ZrShowLabelName = null;
-            this.txb碱含量_标定氧化钠mg6.ZrShowMode = BRARITOR.Model.FormShowMode.Normal;
+            this.txb碱含量_标定氧化钠mg6.ZrShowMode = 0;
             this.txb碱含量_标定氧化钠mg6.ZrTable = "T_CHK_Coal";
             this.txb碱含量_标定氧化钠mg6.ZrVerify = "";
             // 
@@ -633,7 +633,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钠mg5.Size = new System.Drawing.Size(100, 21);
             this.txb碱含量_标定氧化钠mg5.TabIndex = 55;
             this.txb碱含量_标定氧化钠mg5.ZrDescription = "碱含量_标定氧化钠mg5";
-            this.txb碱含量_标定氧化钠mg5.ZrEnumType = BRARITOR.Model.ZrEnumType.无;
+            this.txb碱含量_标定氧化钠mg5.ZrEnumType = -1;
             this.txb碱含量_标定氧化钠mg5.ZrExplain = null;
             this.txb碱含量_标定氧化钠mg5.ZrField = "碱含量_标定氧化钠mg5";
             this.txb碱含量_标定氧化钠mg5.ZrFieldLength = 20;
@@ -641,7 +641,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钠mg5.ZrIsNotNull = false;
             this.txb碱含量_标定氧化钠mg5.ZrIsReadOnly = false;
             this.txb碱含量_标定氧化钠mg5.ZrShowLabelName = null;
-            this.txb碱含量_标定氧化钠mg5.ZrShowMode = BRARITOR.Model.FormShowMode.Normal;
+            this.txb碱含量_标定氧化钠mg5.ZrShowMode = 0;
             this.txb碱含量_标定氧化钠mg5.ZrTable = "T_CHK_Coal";
             this.txb碱含量_标定氧化钠mg5.ZrVerify = "";
             // 
@@ -662,7 +662,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钠mg4.Size = new System.Drawing.Size(100, 21);
             this.txb碱含量_标定氧化钠mg4.TabIndex = 54;
             this.txb碱含量_标定氧化钠mg4.ZrDescription = "碱含量_标定氧化钠mg4";
-            this.txb碱含量_标定氧化钠mg4.ZrEnumType = BRARITOR.Model.ZrEnumType.无;
+            this.txb碱含量_标定氧化钠mg4.ZrEnumType = -1;
             this.txb碱含量_标定氧化钠mg4.ZrExplain = null;
             this.txb碱含量_标定氧化钠mg4.ZrField = "碱含量_标定氧化钠mg4";
             this.txb碱含量_标定氧化钠mg4.ZrFieldLength = 20;
@@ -670,7 +670,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钠mg4.ZrIsNotNull = false;
             this.txb碱含量_标定氧化钠mg4.ZrIsReadOnly = false;
             this.txb碱含量_标定氧化钠mg4.ZrShowLabelName = null;
-            this.txb碱含量_标定氧化钠mg4.ZrShowMode = BRARITOR.Model.FormShowMode.Normal;
+            this.txb碱含量_标定氧化钠mg4.ZrShowMode = 0;
             this.txb碱含量_标定氧化钠mg4.ZrTable = "T_CHK_Coal";
             this.txb碱含量_标定氧化钠mg4.ZrVerify = "";
             // 
@@ -691,7 +691,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钠mg3.Size = new System.Drawing.Size(100, 21);
             this.txb碱含量_标定氧化钠mg3.TabIndex = 53;
             this.txb碱含量_标定氧化钠mg3.ZrDescription = "碱含量_标定氧化钠mg3";
-            this.txb碱含量_标定氧化钠mg3.ZrEnumType = BRARITOR.Model.ZrEnumType.无;
+            this.txb碱含量_标定氧化钠mg3.ZrEnumType = -1;
             this.txb碱含量_标定氧化钠mg3.ZrExplain = null;
             this.txb碱含量_标定氧化钠mg3.ZrField = "碱含量_标定氧化钠mg3";
             this.txb碱含量_标定氧化钠mg3.ZrFieldLength = 20;
@@ -699,7 +699,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钠mg3.ZrIsNotNull = false;
             this.txb碱含量_标定氧化钠mg3.ZrIsReadOnly = false;
             this.txb碱含量_标定氧化钠mg3.ZrShowLabelName = null;
-            this.txb碱含量_标定氧化钠mg3.ZrShowMode = BRARITOR.Model.FormShowMode.Normal;
+            this.txb碱含量_标定氧化钠mg3.ZrShowMode = 0;
             this.txb碱含量_标定氧化钠mg3.ZrTable = "T_CHK_Coal";
             this.txb碱含量_标定氧化钠mg3.ZrVerify = "";
             // 
@@ -711,7 +711,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钠mg2.Size = new System.Drawing.Size(100, 21);
             this.txb碱含量_标定氧化钠mg2.TabIndex = 52;
             this.txb碱含量_标定氧化钠mg2.ZrDescription = "碱含量_标定氧化钠mg2";
-            this.txb碱含量_标定氧化钠mg2.ZrEnumType = BRARITOR.Model.ZrEnumType.无;
+            this.txb碱含量_标定氧化钠mg2.ZrEnumType = -1;
             this.txb碱含量_标定氧化钠mg2.ZrExplain = null;
             this.txb碱含量_标定氧化钠mg2.ZrField = "碱含量_标定氧化钠mg2";
             this.txb碱含量_标定氧化钠mg2.ZrFieldLength = 20;
@@ -719,7 +719,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钠mg2.ZrIsNotNull = false;
             this.txb碱含量_标定氧化钠mg2.ZrIsReadOnly = false;
             this.txb碱含量_标定氧化钠mg2.ZrShowLabelName = null;
-            this.txb碱含量_标定氧化钠mg2.ZrShowMode = BRARITOR.Model.FormShowMode.Normal;
+            this.txb碱含量_标定氧化钠mg2.ZrShowMode = 0;
             this.txb碱含量_标定氧化钠mg2.ZrTable = "T_CHK_Coal";
             this.txb碱含量_标定氧化钠mg2.ZrVerify = "";
             // 
@@ -741,7 +741,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钠mg1.Size = new System.Drawing.Size(100, 21);
             this.txb碱含量_标定氧化钠mg1.TabIndex = 51;
             this.txb碱含量_标定氧化钠mg1.ZrDescription = "碱含量_标定氧化钠mg1";
-            this.txb碱含量_标定氧化钠mg1.ZrEnumType = BRARITOR.Model.ZrEnumType.无;
+            this.txb碱含量_标定氧化钠mg1.ZrEnumType = -1;
             this.txb碱含量_标定氧化钠mg1.ZrExplain = null;
             this.txb碱含量_标定氧化钠mg1.ZrField = "碱含量_标定氧化钠mg1";
             this.txb碱含量_标定氧化钠mg1.ZrFieldLength = 20;
@@ -749,7 +749,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钠mg1.ZrIsNotNull = false;
             this.txb碱含量_标定氧化钠mg1.ZrIsReadOnly = false;
             this.txb碱含量_标定氧化钠mg1.ZrShowLabelName = null;
-            this.txb碱含量_标定氧化钠mg1.ZrShowMode = BRARITOR.Model.FormShowMode.Normal;
+            this.txb碱含量_标定氧化钠mg1.ZrShowMode = 0;
             this.txb碱含量_标定氧化钠mg1.ZrTable = "T_CHK_Coal";
             this.txb碱含量_标定氧化钠mg1.ZrVerify = "";
             // 
@@ -771,7 +771,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钠mL2.Size = new System.Drawing.Size(100, 21);
             this.txb碱含量_标定氧化钠mL2.TabIndex = 45;
             this.txb碱含量_标定氧化钠mL2.ZrDescription = "碱含量_标定氧化钠mL2";
-            this.txb碱含量_标定氧化钠mL2.ZrEnumType = BRARITOR.Model.ZrEnumType.无;
+            this.txb碱含量_标定氧化钠mL2.ZrEnumType = -1;
             this.txb碱含量_标定氧化钠mL2.ZrExplain = null;
             this.txb碱含量_标定氧化钠mL2.ZrField = "碱含量_标定氧化钠mL2";
             this.txb碱含量_标定氧化钠mL2.ZrFieldLength = 20;
@@ -779,7 +779,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钠mL2.ZrIsNotNull = false;
             this.txb碱含量_标定氧化钠mL2.ZrIsReadOnly = false;
             this.txb碱含量_标定氧化钠mL2.ZrShowLabelName = null;
-            this.txb碱含量_标定氧化钠mL2.ZrShowMode = BRARITOR.Model.FormShowMode.Normal;
+            this.txb碱含量_标定氧化钠mL2.ZrShowMode = 0;
             this.txb碱含量_标定氧化钠mL2.ZrTable = "T_CHK_Coal";
             this.txb碱含量_标定氧化钠mL2.ZrVerify = "";
             // 
@@ -791,7 +791,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钠mL6.Size = new System.Drawing.Size(100, 21);
             this.txb碱含量_标定氧化钠mL6.TabIndex = 49;
             this.txb碱含量_标定氧化钠mL6.ZrDescription = "碱含量_标定氧化钠mL6";
-            this.txb碱含量_标定氧化钠mL6.ZrEnumType = BRARITOR.Model.ZrEnumType.无;
+            this.txb碱含量_标定氧化钠mL6.ZrEnumType = -1;
             this.txb碱含量_标定氧化钠mL6.ZrExplain = null;
             this.txb碱含量_标定氧化钠mL6.ZrField = "碱含量_标定氧化钠mL6";
             this.txb碱含量_标定氧化钠mL6.ZrFieldLength = 20;
@@ -799,7 +799,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钠mL6.ZrIsNotNull = false;
             this.txb碱含量_标定氧化钠mL6.ZrIsReadOnly = false;
             this.txb碱含量_标定氧化钠mL6.ZrShowLabelName = null;
-            this.txb碱含量_标定氧化钠mL6.ZrShowMode = BRARITOR.Model.FormShowMode.Normal;
+            this.txb碱含量_标定氧化钠mL6.ZrShowMode = 0;
             this.txb碱含量_标定氧化钠mL6.ZrTable = "T_CHK_Coal";
             this.txb碱含量_标定氧化钠mL6.ZrVerify = "";
             // 
@@ -811,7 +811,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钠mL3.Size = new System.Drawing.Size(100, 21);
             this.txb碱含量_标定氧化钠mL3.TabIndex = 46;
             this.txb碱含量_标定氧化钠mL3.ZrDescription = "碱含量_标定氧化钠mL3";
-            this.txb碱含量_标定氧化钠mL3.ZrEnumType = BRARITOR.Model.ZrEnumType.无;
+            this.txb碱含量_标定氧化钠mL3.ZrEnumType = -1;
             this.txb碱含量_标定氧化钠mL3.ZrExplain = null;
             this.txb碱含量_标定氧化钠mL3.ZrField = "碱含量_标定氧化钠mL3";
             this.txb碱含量_标定氧化钠mL3.ZrFieldLength = 20;
@@ -819,7 +819,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钠mL3.ZrIsNotNull = false;
             this.txb碱含量_标定氧化钠mL3.ZrIsReadOnly = false;
             this.txb碱含量_标定氧化钠mL3.ZrShowLabelName = null;
-            this.txb碱含量_标定氧化钠mL3.ZrShowMode = BRARITOR.Model.FormShowMode.Normal;
+            this.txb碱含量_标定氧化钠mL3.ZrShowMode = 0;
             this.txb碱含量_标定氧化钠mL3.ZrTable = "T_CHK_Coal";
             this.txb碱含量_标定氧化钠mL3.ZrVerify = "";
             // 
@@ -831,7 +831,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钠mL5.Size = new System.Drawing.Size(100, 21);
             this.txb碱含量_标定氧化钠mL5.TabIndex = 48;
             this.txb碱含量_标定氧化钠mL5.ZrDescription = "碱含量_标定氧化钠mL5";
-            this.txb碱含量_标定氧化钠mL5.ZrEnumType = BRARITOR.Model.ZrEnumType.无;
+            this.txb碱含量_标定氧化钠mL5.ZrEnumType = -1;
             this.txb碱含量_标定氧化钠mL5.ZrExplain = null;
             this.txb碱含量_标定氧化钠mL5.ZrField = "碱含量_标定氧化钠mL5";
             this.txb碱含量_标定氧化钠mL5.ZrFieldLength = 20;
@@ -839,7 +839,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钠mL5.ZrIsNotNull = false;
             this.txb碱含量_标定氧化钠mL5.ZrIsReadOnly = false;
             this.txb碱含量_标定氧化钠mL5.ZrShowLabelName = null;
-            this.txb碱含量_标定氧化钠mL5.ZrShowMode = BRARITOR.Model.FormShowMode.Normal;
+            this.txb碱含量_标定氧化钠mL5.ZrShowMode = 0;
             this.txb碱含量_标定氧化钠mL5.ZrTable = "T_CHK_Coal";
             this.txb碱含量_标定氧化钠mL5.ZrVerify = "";
             // 
@@ -851,7 +851,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钠mL4.Size = new System.Drawing.Size(100, 21);
             this.txb碱含量_标定氧化钠mL4.TabIndex = 47;
             this.txb碱含量_标定氧化钠mL4.ZrDescription = "碱含量_标定氧化钠mL4";
-            this.txb碱含量_标定氧化钠mL4.ZrEnumType = BRARITOR.Model.ZrEnumType.无;
+            this.txb碱含量_标定氧化钠mL4.ZrEnumType = -1;
             this.txb碱含量_标定氧化钠mL4.ZrExplain = null;
             this.txb碱含量_标定氧化钠mL4.ZrField = "碱含量_标定氧化钠mL4";
             this.txb碱含量_标定氧化钠mL4.ZrFieldLength = 20;
@@ -859,7 +859,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钠mL4.ZrIsNotNull = false;
             this.txb碱含量_标定氧化钠mL4.ZrIsReadOnly = false;
             this.txb碱含量_标定氧化钠mL4.ZrShowLabelName = null;
-            this.txb碱含量_标定氧化钠mL4.ZrShowMode = BRARITOR.Model.FormShowMode.Normal;
+            this.txb碱含量_标定氧化钠mL4.ZrShowMode = 0;
             this.txb碱含量_标定氧化钠mL4.ZrTable = "T_CHK_Coal";
             this.txb碱含量_标定氧化钠mL4.ZrVerify = "";
 
@@ -909,7 +909,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钾mL1.Size = new System.Drawing.Size(100, 21);
             this.txb碱含量_标定氧化钾mL1.TabIndex = 14;
             this.txb碱含量_标定氧化钾mL1.ZrDescription = "碱含量_标定氧化钾mL1";
-            this.txb碱含量_标定氧化钾mL1.ZrEnumType = BRARITOR.Model.ZrEnumType.无;
+            this.txb碱含量_标定氧化钾mL1.ZrEnumType = -1;
             this.txb碱含量_标定氧化钾mL1.ZrExplain = null;
             this.txb碱含量_标定氧化钾mL1.ZrField = "碱含量_标定氧化钾mL1";
             this.txb碱含量_标定氧化钾mL1.ZrFieldLength = 20;
@@ -917,7 +917,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钾mL1.ZrIsNotNull = false;
             this.txb碱含量_标定氧化钾mL1.ZrIsReadOnly = false;
             this.txb碱含量_标定氧化钾mL1.ZrShowLabelName = null;
-            this.txb碱含量_标定氧化钾mL1.ZrShowMode = BRARITOR.Model.FormShowMode.Normal;
+            this.txb碱含量_标定氧化钾mL1.ZrShowMode = 0;
             this.txb碱含量_标定氧化钾mL1.ZrTable = "T_CHK_Coal";
             this.txb碱含量_标定氧化钾mL1.ZrVerify = "";
             // 
@@ -929,7 +929,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钾E值6.Size = new System.Drawing.Size(100, 21);
             this.txb碱含量_标定氧化钾E值6.TabIndex = 33;
             this.txb碱含量_标定氧化钾E值6.ZrDescription = "碱含量_标定氧化钾E值6";
-            this.txb碱含量_标定氧化钾E值6.ZrEnumType = BRARITOR.Model.ZrEnumType.无;
+            this.txb碱含量_标定氧化钾E值6.ZrEnumType = -1;
             this.txb碱含量_标定氧化钾E值6.ZrExplain = null;
             this.txb碱含量_标定氧化钾E值6.ZrField = "碱含量_标定氧化钾E值6";
             this.txb碱含量_标定氧化钾E值6.ZrFieldLength = 20;
@@ -937,7 +937,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钾E值6.ZrIsNotNull = false;
             this.txb碱含量_标定氧化钾E值6.ZrIsReadOnly = false;
             this.txb碱含量_标定氧化钾E值6.ZrShowLabelName = null;
-            this.txb碱含量_标定氧化钾E值6.ZrShowMode = BRARITOR.Model.FormShowMode.Normal;
+            this.txb碱含量_标定氧化钾E值6.ZrShowMode = 0;
             this.txb碱含量_标定氧化钾E值6.ZrTable = "T_CHK_Coal";
             this.txb碱含量_标定氧化钾E值6.ZrVerify = "";
             // 
@@ -949,7 +949,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钾E值5.Size = new System.Drawing.Size(100, 21);
             this.txb碱含量_标定氧化钾E值5.TabIndex = 32;
             this.txb碱含量_标定氧化钾E值5.ZrDescription = "碱含量_标定氧化钾E值5";
-            this.txb碱含量_标定氧化钾E值5.ZrEnumType = BRARITOR.Model.ZrEnumType.无;
+            this.txb碱含量_标定氧化钾E值5.ZrEnumType = -1;
             this.txb碱含量_标定氧化钾E值5.ZrExplain = null;
             this.txb碱含量_标定氧化钾E值5.ZrField = "碱含量_标定氧化钾E值5";
             this.txb碱含量_标定氧化钾E值5.ZrFieldLength = 20;
@@ -957,7 +957,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钾E值5.ZrIsNotNull = false;
             this.txb碱含量_标定氧化钾E值5.ZrIsReadOnly = false;
             this.txb碱含量_标定氧化钾E值5.ZrShowLabelName = null;
-            this.txb碱含量_标定氧化钾E值5.ZrShowMode = BRARITOR.Model.FormShowMode.Normal;
+            this.txb碱含量_标定氧化钾E值5.ZrShowMode = 0;
             this.txb碱含量_标定氧化钾E值5.ZrTable = "T_CHK_Coal";
             this.txb碱含量_标定氧化钾E值5.ZrVerify = "";
             // 
@@ -969,7 +969,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钾E值4.Size = new System.Drawing.Size(100, 21);
             this.txb碱含量_标定氧化钾E值4.TabIndex = 31;
             this.txb碱含量_标定氧化钾E值4.ZrDescription = "碱含量_标定氧化钾E值4";
-            this.txb碱含量_标定氧化钾E值4.ZrEnumType = BRARITOR.Model.ZrEnumType.无;
+            this.txb碱含量_标定氧化钾E值4.ZrEnumType = -1;
             this.txb碱含量_标定氧化钾E值4.ZrExplain = null;
             this.txb碱含量_标定氧化钾E值4.ZrField = "碱含量_标定氧化钾E值4";
             this.txb碱含量_标定氧化钾E值4.ZrFieldLength = 20;
@@ -977,7 +977,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钾E值4.ZrIsNotNull = false;
             this.txb碱含量_标定氧化钾E值4.ZrIsReadOnly = false;
             this.txb碱含量_标定氧化钾E值4.ZrShowLabelName = null;
-            this.txb碱含量_标定氧化钾E值4.ZrShowMode = BRARITOR.Model.FormShowMode.Normal;
+            this.txb碱含量_标定氧化钾E值4.ZrShowMode = 0;
             this.txb碱含量_标定氧化钾E值4.ZrTable = "T_CHK_Coal";
             this.txb碱含量_标定氧化钾E值4.ZrVerify = "";
             // 
@@ -989,7 +989,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钾E值3.Size = new System.Drawing.Size(100, 21);
             this.txb碱含量_标定氧化钾E值3.TabIndex = 30;
             this.txb碱含量_标定氧化钾E值3.ZrDescription = "碱含量_标定氧化钾E值3";
-            this.txb碱含量_标定氧化钾E值3.ZrEnumType = BRARITOR.Model.ZrEnumType.无;
+            this.txb碱含量_标定氧化钾E值3.ZrEnumType = -1;
             this.txb碱含量_标定氧化钾E值3.ZrExplain = null;
             this.txb碱含量_标定氧化钾E值3.ZrField = "碱含量_标定氧化钾E值3";
             this.txb碱含量_标定氧化钾E值3.ZrFieldLength = 20;
@@ -997,7 +997,7 @@ namespace CHK_Coal
             this.txb碱含量_标定氧化钾E值3.ZrIsNotNull = false;
             this.txb碱含量_标定氧化钾E值3.ZrIsReadOnly = false;
             this.txb碱含量_标定氧化钾E值3.ZrShowLabelName = null;
-            this.txb碱含量_标定氧化钾E值3.ZrShowMode = BRARITOR.Model.FormShowMode.Normal;
+            this.txb碱含量_标定氧化钾E值3.ZrShowMode = 0;
             this.txb碱含量_标定氧化钾E值3.ZrTable = "T_CHK_Coal";
         }
     }

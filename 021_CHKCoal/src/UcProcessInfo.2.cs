@@ -857,7 +857,7 @@ namespace CHK_Coal
             this.dtp强度活性指数_成型日期.Value = new System.DateTime(2017, 7, 10, 0, 0, 0, 0);
             this.dtp强度活性指数_成型日期.ZrAlreadySet = false;
             this.dtp强度活性指数_成型日期.ZrDescription = "强度活性指数_成型日期";
-            this.dtp强度活性指数_成型日期.ZrDisplayModeOfEmpty = ZrControl.EnmDisplayModeOfEmpty.NullString;
+            this.dtp强度活性指数_成型日期.ZrDisplayModeOfEmpty = 0;
             this.dtp强度活性指数_成型日期.ZrEnumType = 0;
             this.dtp强度活性指数_成型日期.ZrExplain = null;
             this.dtp强度活性指数_成型日期.ZrField = "强度活性指数_成型日期";
@@ -940,7 +940,7 @@ namespace CHK_Coal
             this.cmb强度活性指数_粉煤灰对比质量.Size = new System.Drawing.Size(100, 20);
             this.cmb强度活性指数_粉煤灰对比质量.TabIndex = 12;
             this.cmb强度活性指数_粉煤灰对比质量.ZrDescription = "强度活性指数_粉煤灰对比质量";
-            this.cmb强度活性指数_粉煤灰对比质量.ZrEnumType = ZR.ControlExtend.EnmControlEnumType.ZrDbType;
+            this.cmb强度活性指数_粉煤灰对比质量.ZrEnumType = 1;
             this.cmb强度活性指数_粉煤灰对比质量.ZrExplain = null;
             this.cmb强度活性指数_粉煤灰对比质量.ZrField = "强度活性指数_粉煤灰对比质量";
             this.cmb强度活性指数_粉煤灰对比质量.ZrFieldLength = 20;
@@ -958,7 +958,7 @@ namespace CHK_Coal
             this.cmb强度活性指数_水泥对比质量.Size = new System.Drawing.Size(100, 20);
             this.cmb强度活性指数_水泥对比质量.TabIndex = 13;
             this.cmb强度活性指数_水泥对比质量.ZrDescription = "强度活性指数_水泥对比质量";
-            this.cmb强度活性指数_水泥对比质量.ZrEnumType = ZR.ControlExtend.EnmControlEnumType.ZrDbType;
+            this.cmb强度活性指数_水泥对比质量.ZrEnumType = 1;
             this.cmb强度活性指数_水泥对比质量.ZrExplain = null;
             this.cmb强度活性指数_水泥对比质量.ZrField = "强度活性指数_水泥对比质量";
             this.cmb强度活性指数_水泥对比质量.ZrFieldLength = 20;
@@ -976,7 +976,7 @@ namespace CHK_Coal
             this.cmb强度活性指数_砂对比质量.Size = new System.Drawing.Size(100, 20);
             this.cmb强度活性指数_砂对比质量.TabIndex = 14;
             this.cmb强度活性指数_砂对比质量.ZrDescription = "强度活性指数_砂对比质量";
-            this.cmb强度活性指数_砂对比质量.ZrEnumType = ZR.ControlExtend.EnmControlEnumType.ZrDbType;
+            this.cmb强度活性指数_砂对比质量.ZrEnumType = 1;
             this.cmb强度活性指数_砂对比质量.ZrExplain = null;
             this.cmb强度活性指数_砂对比质量.ZrField = "强度活性指数_砂对比质量";
             this.cmb强度活性指数_砂对比质量.ZrFieldLength = 20;
@@ -994,7 +994,7 @@ namespace CHK_Coal
             this.cmb强度活性指数_水对比质量.Size = new System.Drawing.Size(100, 20);
             this.cmb强度活性指数_水对比质量.TabIndex = 15;
             this.cmb强度活性指数_水对比质量.ZrDescription = "强度活性指数_水对比质量";
-            this.cmb强度活性指数_水对比质量.ZrEnumType = ZR.ControlExtend.EnmControlEnumType.ZrDbType;
+            this.cmb强度活性指数_水对比质量.ZrEnumType = 1;
             this.cmb强度活性指数_水对比质量.ZrExplain = null;
             this.cmb强度活性指数_水对比质量.ZrField = "强度活性指数_水对比质量";
             this.cmb强度活性指数_水对比质量.ZrFieldLength = 20;
@@ -1016,7 +1016,7 @@ namespace CHK_Coal
             this.dtp强度活性指数_对比破型日期.Value = new System.DateTime(2017, 7, 10, 0, 0, 0, 0);
             this.dtp强度活性指数_对比破型日期.ZrAlreadySet = false;
             this.dtp强度活性指数_对比破型日期.ZrDescription = "强度活性指数_对比破型日期";
-            this.dtp强度活性指数_对比破型日期.ZrDisplayModeOfEmpty = ZrControl.EnmDisplayModeOfEmpty.NullString;
+            this.dtp强度活性指数_对比破型日期.ZrDisplayModeOfEmpty = 0;
             this.dtp强度活性指数_对比破型日期.ZrEnumType = 0;
             this.dtp强度活性指数_对比破型日期.ZrExplain = null;
             this.dtp强度活性指数_对比破型日期.ZrField = "强度活性指数_对比破型日期";
@@ -1054,7 +1054,7 @@ namespace CHK_Coal
             this.cmb强度活性指数_粉煤灰试验质量.Size = new System.Drawing.Size(100, 20);
             this.cmb强度活性指数_粉煤灰试验质量.TabIndex = 19;
             this.cmb强度活性指数_粉煤灰试验质量.ZrDescription = "强度活性指数_粉煤灰试验质量";
-            this.cmb强度活性指数_粉煤灰试验质量.ZrEnumType = ZR.ControlExtend.EnmControlEnumType.ZrDbType;
+            this.cmb强度活性指数_粉煤灰试验质量.ZrEnumType = 1;
             this.cmb强度活性指数_粉煤灰试验质量.ZrExplain = null;
             this.cmb强度活性指数_粉煤灰试验质量.ZrField = "强度活性指数_粉煤灰试验质量";
             this.cmb强度活性指数_粉煤灰试验质量.ZrFieldLength = 20;

@@ -22,7 +22,7 @@ namespace CHK_Coal
             this.cmb强度活性指数_水泥试验质量.Size = new System.Drawing.Size(100, 20);
             this.cmb强度活性指数_水泥试验质量.TabIndex = 20;
             this.cmb强度活性指数_水泥试验质量.ZrDescription = "强度活性指数_水泥试验质量";
-            this.cmb强度活性指数_水泥试验质量.ZrEnumType = ZrCommon.VarEnumType.String;
+            this.cmb强度活性指数_水泥试验质量.ZrEnumType = -1;
             this.cmb强度活性指数_水泥试验质量.ZrExplain = null;
             this.cmb强度活性指数_水泥试验质量.ZrField = "强度活性指数_水泥试验质量";
             this.cmb强度活性指数_水泥试验质量.ZrFieldLength = 20;
@@ -40,7 +40,7 @@ namespace CHK_Coal
             this.cmb强度活性指数_砂试验质量.Size = new System.Drawing.Size(100, 20);
             this.cmb强度活性指数_砂试验质量.TabIndex = 21;
             this.cmb强度活性指数_砂试验质量.ZrDescription = "强度活性指数_砂试验质量";
-            this.cmb强度活性指数_砂试验质量.ZrEnumType = ZrCommon.VarEnumType.String;
+            this.cmb强度活性指数_砂试验质量.ZrEnumType = -1;
             this.cmb强度活性指数_砂试验质量.ZrExplain = null;
             this.cmb强度活性指数_砂试验质量.ZrField = "强度活性指数_砂试验质量";
             this.cmb强度活性指数_砂试验质量.ZrFieldLength = 20;
@@ -58,7 +58,7 @@ namespace CHK_Coal
             this.cmb强度活性指数_水试验质量.Size = new System.Drawing.Size(100, 20);
             this.cmb强度活性指数_水试验质量.TabIndex = 22;
             this.cmb强度活性指数_水试验质量.ZrDescription = "强度活性指数_水试验质量";
-            this.cmb强度活性指数_水试验质量.ZrEnumType = ZrCommon.VarEnumType.String;
+            this.cmb强度活性指数_水试验质量.ZrEnumType = -1;
             this.cmb强度活性指数_水试验质量.ZrExplain = null;
             this.cmb强度活性指数_水试验质量.ZrField = "强度活性指数_水试验质量";
             this.cmb强度活性指数_水试验质量.ZrFieldLength = 20;
@@ -80,8 +80,8 @@ namespace CHK_Coal
             this.dtp强度活性指数_试验破型日期.Value = new System.DateTime(2017, 7, 10, 0, 0, 0, 0);
             this.dtp强度活性指数_试验破型日期.ZrAlreadySet = false;
             this.dtp强度活性指数_试验破型日期.ZrDescription = "强度活性指数_试验破型日期";
-            this.dtp强度活性指数_试验破型日期.ZrDisplayModeOfEmpty = ZrControl.DisplayModeOfValueEmpty.DisplayCurrentDate;
-            this.dtp强度活性指数_试验破型日期.ZrEnumType = ZrCommon.VarEnumType.DateTime;
+            this.dtp强度活性指数_试验破型日期.ZrDisplayModeOfEmpty = 1;
+            this.dtp强度活性指数_试验破型日期.ZrEnumType = 0;
             this.dtp强度活性指数_试验破型日期.ZrExplain = null;
             this.dtp强度活性指数_试验破型日期.ZrField = "强度活性指数_试验破型日期";
             this.dtp强度活性指数_试验破型日期.ZrFieldLength = 0;
@@ -109,7 +109,7 @@ namespace CHK_Coal
             this.cmb强度活性指数_检测结论.Size = new System.Drawing.Size(100, 20);
             this.cmb强度活性指数_检测结论.TabIndex = 75;
             this.cmb强度活性指数_检测结论.ZrDescription = "强度活性指数_检测结论";
-            this.cmb强度活性指数_检测结论.ZrEnumType = ZrCommon.VarEnumType.EnumType;
+            this.cmb强度活性指数_检测结论.ZrEnumType = 1;
             this.cmb强度活性指数_检测结论.ZrExplain = null;
             this.cmb强度活性指数_检测结论.ZrField = "强度活性指数_检测结论";
             this.cmb强度活性指数_检测结论.ZrFieldLength = 10;
@@ -138,7 +138,7 @@ namespace CHK_Coal
             this.txb强度活性指数_判定结果.Size = new System.Drawing.Size(100, 21);
             this.txb强度活性指数_判定结果.TabIndex = 77;
             this.txb强度活性指数_判定结果.ZrDescription = "强度活性指数_判定结果";
-            this.txb强度活性指数_判定结果.ZrEnumType = ZrCommon.VarEnumType.String;
+            this.txb强度活性指数_判定结果.ZrEnumType = -1;
             this.txb强度活性指数_判定结果.ZrExplain = null;
             this.txb强度活性指数_判定结果.ZrField = "强度活性指数_判定结果";
             this.txb强度活性指数_判定结果.ZrFieldLength = 0;
@@ -206,7 +206,7 @@ namespace CHK_Coal
             this.txb安定性_指标要求.Size = new System.Drawing.Size(100, 21);
             this.txb安定性_指标要求.TabIndex = 2;
             this.txb安定性_指标要求.ZrDescription = "安定性_指标要求";
-            this.txb安定性_指标要求.ZrEnumType = ZrCommon.VarEnumType.String;
+            this.txb安定性_指标要求.ZrEnumType = -1;
             this.txb安定性_指标要求.ZrExplain = null;
             this.txb安定性_指标要求.ZrField = "安定性_指标要求";
             this.txb安定性_指标要求.ZrFieldLength = 20;
@@ -236,7 +236,7 @@ namespace CHK_Coal
             this.cmb安定性_水泥质量.Size = new System.Drawing.Size(100, 20);
             this.cmb安定性_水泥质量.TabIndex = 4;
             this.cmb安定性_水泥质量.ZrDescription = "安定性_水泥质量";
-            this.cmb安定性_水泥质量.ZrEnumType = ZrCommon.VarEnumType.String;
+            this.cmb安定性_水泥质量.ZrEnumType = -1;
             this.cmb安定性_水泥质量.ZrExplain = null;
             this.cmb安定性_水泥质量.ZrField = "安定性_水泥质量";
             this.cmb安定性_水泥质量.ZrFieldLength = 20;
@@ -268,8 +268,8 @@ namespace CHK_Coal
             this.dtp安定性_煮沸开始时间.Value = new System.DateTime(2017, 7, 10, 0, 0, 0, 0);
             this.dtp安定性_煮沸开始时间.ZrAlreadySet = false;
             this.dtp安定性_煮沸开始时间.ZrDescription = "安定性_煮沸开始时间";
-            this.dtp安定性_煮沸开始时间.ZrDisplayModeOfEmpty = ZrControl.DisplayModeOfValueEmpty.DisplayCurrentDate;
-            this.dtp安定性_煮沸开始时间.ZrEnumType = ZrCommon.VarEnumType.DateTime;
+            this.dtp安定性_煮沸开始时间.ZrDisplayModeOfEmpty = 1;
+            this.dtp安定性_煮沸开始时间.ZrEnumType = 0;
             this.dtp安定性_煮沸开始时间.ZrExplain = null;
             this.dtp安定性_煮沸开始时间.ZrField = "安定性_煮沸开始时间";
             this.dtp安定性_煮沸开始时间.ZrFieldLength = 0;
@@ -297,7 +297,7 @@ namespace CHK_Coal
             this.cmb安定性_粉煤灰质量.Size = new System.Drawing.Size(100, 20);
             this.cmb安定性_粉煤灰质量.TabIndex = 8;
             this.cmb安定性_粉煤灰质量.ZrDescription = "安定性_粉煤灰质量";
-            this.cmb安定性_粉煤灰质量.ZrEnumType = ZrCommon.VarEnumType.String;
+            this.cmb安定性_粉煤灰质量.ZrEnumType = -1;
             this.cmb安定性_粉煤灰质量.ZrExplain = null;
             this.cmb安定性_粉煤灰质量.ZrField = "安定性_粉煤灰质量";
             this.cmb安定性_粉煤灰质量.ZrFieldLength = 20;
@@ -329,8 +329,8 @@ namespace CHK_Coal
             this.dtp安定性_煮沸结束时间.Value = new System.DateTime(2017, 7, 10, 0, 0, 0, 0);
             this.dtp安定性_煮沸结束时间.ZrAlreadySet = false;
             this.dtp安定性_煮沸结束时间.ZrDescription = "安定性_煮沸结束时间";
-            this.dtp安定性_煮沸结束时间.ZrDisplayModeOfEmpty = ZrControl.DisplayModeOfValueEmpty.DisplayCurrentDate;
-            this.dtp安定性_煮沸结束时间.ZrEnumType = ZrCommon.VarEnumType.DateTime;
+            this.dtp安定性_煮沸结束时间.ZrDisplayModeOfEmpty = 1;
+            this.dtp安定性_煮沸结束时间.ZrEnumType = 0;
             this.dtp安定性_煮沸结束时间.ZrExplain = null;
             this.dtp安定性_煮沸结束时间.ZrField = "安定性_煮沸结束时间";
             this.dtp安定性_煮沸结束时间.ZrFieldLength = 0;
@@ -358,7 +358,7 @@ namespace CHK_Coal
             this.cmb安定性_水质量.Size = new System.Drawing.Size(100, 20);
             this.cmb安定性_水质量.TabIndex = 12;
             this.cmb安定性_水质量.ZrDescription = "安定性_水质量";
-            this.cmb安定性_水质量.ZrEnumType = ZrCommon.VarEnumType.String;
+            this.cmb安定性_水质量.ZrEnumType = -1;
             this.cmb安定性_水质量.ZrExplain = null;
             this.cmb安定性_水质量.ZrField = "安定性_水质量";
             this.cmb安定性_水质量.ZrFieldLength = 20;
@@ -422,7 +422,7 @@ namespace CHK_Coal
             this.txb安定性_煮沸前距离A1.Size = new System.Drawing.Size(100, 21);
             this.txb安定性_煮沸前距离A1.TabIndex = 18;
             this.txb安定性_煮沸前距离A1.ZrDescription = "安定性_煮沸前距离A1";
-            this.txb安定性_煮沸前距离A1.ZrEnumType = ZrCommon.VarEnumType.String;
+            this.txb安定性_煮沸前距离A1.ZrEnumType = -1;
             this.txb安定性_煮沸前距离A1.ZrExplain = null;
             this.txb安定性_煮沸前距离A1.ZrField = "安定性_煮沸前距离A1";
             this.txb安定性_煮沸前距离A1.ZrFieldLength = 20;
@@ -442,7 +442,7 @@ namespace CHK_Coal
             this.txb安定性_煮沸后距离C1.Size = new System.Drawing.Size(100, 21);
             this.txb安定性_煮沸后距离C1.TabIndex = 19;
             this.txb安定性_煮沸后距离C1.ZrDescription = "安定性_煮沸后距离C1";
-            this.txb安定性_煮沸后距离C1.ZrEnumType = ZrCommon.VarEnumType.String;
+            this.txb安定性_煮沸后距离C1.ZrEnumType = -1;
             this.txb安定性_煮沸后距离C1.ZrExplain = null;
             this.txb安定性_煮沸后距离C1.ZrField = "安定性_煮沸后距离C1";
             this.txb安定性_煮沸后距离C1.ZrFieldLength = 20;
@@ -462,7 +462,7 @@ namespace CHK_Coal
             this.txb安定性_CA1.Size = new System.Drawing.Size(100, 21);
             this.txb安定性_CA1.TabIndex = 20;
             this.txb安定性_CA1.ZrDescription = "安定性_CA1";
-            this.txb安定性_CA1.ZrEnumType = ZrCommon.VarEnumType.String;
+            this.txb安定性_CA1.ZrEnumType = -1;
             this.txb安定性_CA1.ZrExplain = null;
             this.txb安定性_CA1.ZrField = "安定性_CA1";
             this.txb安定性_CA1.ZrFieldLength = 20;
@@ -482,7 +482,7 @@ namespace CHK_Coal
             this.txb安定性_平均值.Size = new System.Drawing.Size(100, 21);
             this.txb安定性_平均值.TabIndex = 21;
             this.txb安定性_平均值.ZrDescription = "安定性_平均值";
-            this.txb安定性_平均值.ZrEnumType = ZrCommon.VarEnumType.String;
+            this.txb安定性_平均值.ZrEnumType = -1;
             this.txb安定性_平均值.ZrExplain = null;
             this.txb安定性_平均值.ZrField = "安定性_平均值";
             this.txb安定性_平均值.ZrFieldLength = 20;
@@ -512,7 +512,7 @@ namespace CHK_Coal
             this.txb安定性_煮沸前距离A2.Size = new System.Drawing.Size(100, 21);
             this.txb安定性_煮沸前距离A2.TabIndex = 23;
             this.txb安定性_煮沸前距离A2.ZrDescription = "安定性_煮沸前距离A2";
-            this.txb安定性_煮沸前距离A2.ZrEnumType = ZrCommon.VarEnumType.String;
+            this.txb安定性_煮沸前距离A2.ZrEnumType = -1;
             this.txb安定性_煮沸前距离A2.ZrExplain = null;
             this.txb安定性_煮沸前距离A2.ZrField = "安定性_煮沸前距离A2";
             this.txb安定性_煮沸前距离A2.ZrFieldLength = 20;
@@ -532,7 +532,7 @@ namespace CHK_Coal
             this.txb安定性_煮沸后距离C2.Size = new System.Drawing.Size(100, 21);
             this.txb安定性_煮沸后距离C2.TabIndex = 24;
             this.txb安定性_煮沸后距离C2.ZrDescription = "安定性_煮沸后距离C2";
-            this.txb安定性_煮沸后距离C2.ZrEnumType = ZrCommon.VarEnumType.String;
+            this.txb安定性_煮沸后距离C2.ZrEnumType = -1;
             this.txb安定性_煮沸后距离C2.ZrExplain = null;
             this.txb安定性_煮沸后距离C2.ZrField = "安定性_煮沸后距离C2";
             this.txb安定性_煮沸后距离C2.ZrFieldLength = 20;
@@ -552,7 +552,7 @@ namespace CHK_Coal
             this.txb安定性_CA2.Size = new System.Drawing.Size(100, 21);
             this.txb安定性_CA2.TabIndex = 25;
             this.txb安定性_CA2.ZrDescription = "安定性_CA2";
-            this.txb安定性_CA2.ZrEnumType = ZrCommon.VarEnumType.String;
+            this.txb安定性_CA2.ZrEnumType = -1;
             this.txb安定性_CA2.ZrExplain = null;
             this.txb安定性_CA2.ZrField = "安定性_CA2";
             this.txb安定性_CA2.ZrFieldLength = 20;
@@ -582,7 +582,7 @@ namespace CHK_Coal
             this.cmb安定性_检测结论.Size = new System.Drawing.Size(100, 20);
             this.cmb安定性_检测结论.TabIndex = 27;
             this.cmb安定性_检测结论.ZrDescription = "安定性_检测结论";
-            this.cmb安定性_检测结论.ZrEnumType = ZrCommon.VarEnumType.EnumType;
+            this.cmb安定性_检测结论.ZrEnumType = 1;
             this.cmb安定性_检测结论.ZrExplain = null;
             this.cmb安定性_检测结论.ZrField = "安定性_检测结论";
             this.cmb安定性_检测结论.ZrFieldLength = 10;
@@ -611,7 +611,7 @@ namespace CHK_Coal
             this.txb安定性_判定结果.Size = new System.Drawing.Size(100, 21);
             this.txb安定性_判定结果.TabIndex = 29;
             this.txb安定性_判定结果.ZrDescription = "安定性_判定结果";
-            this.txb安定性_判定结果.ZrEnumType = ZrCommon.VarEnumType.String;
+            this.txb安定性_判定结果.ZrEnumType = -1;
             this.txb安定性_判定结果.ZrExplain = null;
             this.txb安定性_判定结果.ZrField = "安定性_判定结果";
             this.txb安定性_判定结果.ZrFieldLength = 0;
@@ -676,7 +676,7 @@ namespace CHK_Coal
             this.txb需水量比_指标要求.Size = new System.Drawing.Size(100, 21);
             this.txb需水量比_指标要求.TabIndex = 2;
             this.txb需水量比_指标要求.ZrDescription = "需水量比_指标要求";
-            this.txb需水量比_指标要求.ZrEnumType = ZrCommon.VarEnumType.String;
+            this.txb需水量比_指标要求.ZrEnumType = -1;
             this.txb需水量比_指标要求.ZrExplain = null;
             this.txb需水量比_指标要求.ZrField = "需水量比_指标要求";
             this.txb需水量比_指标要求.ZrFieldLength = 20;
@@ -760,7 +760,7 @@ namespace CHK_Coal
             this.cmb需水量比_对比水泥质量.Size = new System.Drawing.Size(100, 20);
             this.cmb需水量比_对比水泥质量.TabIndex = 10;
             this.cmb需水量比_对比水泥质量.ZrDescription = "需水量比_对比水泥质量";
-            this.cmb需水量比_对比水泥质量.ZrEnumType = ZrCommon.VarEnumType.String;
+            this.cmb需水量比_对比水泥质量.ZrEnumType = -1;
             this.cmb需水量比_对比水泥质量.ZrExplain = null;
             this.cmb需水量比_对比水泥质量.ZrField = "需水量比_对比水泥质量";
             this.cmb需水量比_对比水泥质量.ZrFieldLength = 20;
@@ -778,7 +778,7 @@ namespace CHK_Coal
             this.cmb需水量比_对比砂质量.Size = new System.Drawing.Size(100, 20);
             this.cmb需水量比_对比砂质量.TabIndex = 11;
             this.cmb需水量比_对比砂质量.ZrDescription = "需水量比_对比砂质量";
-            this.cmb需水量比_对比砂质量.ZrEnumType = ZrCommon.VarEnumType.String;
+            this.cmb需水量比_对比砂质量.ZrEnumType = -1;
             this.cmb需水量比_对比砂质量.ZrExplain = null;
             this.cmb需水量比_对比砂质量.ZrField = "需水量比_对比砂质量";
             this.cmb需水量比_对比砂质量.ZrFieldLength = 20;
@@ -796,7 +796,7 @@ namespace CHK_Coal
             this.cmb需水量比_对比粉煤灰质量.Size = new System.Drawing.Size(100, 20);
             this.cmb需水量比_对比粉煤灰质量.TabIndex = 12;
             this.cmb需水量比_对比粉煤灰质量.ZrDescription = "需水量比_对比粉煤灰质量";
-            this.cmb需水量比_对比粉煤灰质量.ZrEnumType = ZrCommon.VarEnumType.String;
+            this.cmb需水量比_对比粉煤灰质量.ZrEnumType = -1;
             this.cmb需水量比_对比粉煤灰质量.ZrExplain = null;
             this.cmb需水量比_对比粉煤灰质量.ZrField = "需水量比_对比粉煤灰质量";
             this.cmb需水量比_对比粉煤灰质量.ZrFieldLength = 20;
@@ -814,7 +814,7 @@ namespace CHK_Coal
             this.txb需水量比_对比流动度.Size = new System.Drawing.Size(100, 21);
             this.txb需水量比_对比流动度.TabIndex = 13;
             this.txb需水量比_对比流动度.ZrDescription = "需水量比_对比流动度";
-            this.txb需水量比_对比流动度.ZrEnumType = ZrCommon.VarEnumType.String;
+            this.txb需水量比_对比流动度.ZrEnumType = -1;
             this.txb需水量比_对比流动度.ZrExplain = null;
             this.txb需水量比_对比流动度.ZrField = "需水量比_对比流动度";
             this.txb需水量比_对比流动度.ZrFieldLength = 20;
@@ -834,7 +834,7 @@ namespace CHK_Coal
             this.txb对比需水量.Size = new System.Drawing.Size(100, 21);
             this.txb对比需水量.TabIndex = 14;
             this.txb对比需水量.ZrDescription = "对比需水量";
-            this.txb对比需水量.ZrEnumType = ZrCommon.VarEnumType.String;
+            this.txb对比需水量.ZrEnumType = -1;
             this.txb对比需水量.ZrExplain = null;
             this.txb对比需水量.ZrField = "对比需水量";
             this.txb对比需水量.ZrFieldLength = 20;
@@ -854,7 +854,7 @@ namespace CHK_Coal
             this.txb需水量比值.Size = new System.Drawing.Size(100, 21);
             this.txb需水量比值.TabIndex = 15;
             this.txb需水量比值.ZrDescription = "需水量比值";
-            this.txb需水量比值.ZrEnumType = ZrCommon.VarEnumType.String;
+            this.txb需水量比值.ZrEnumType = -1;
             this.txb需水量比值.ZrExplain = null;
             this.txb需水量比值.ZrField = "需水量比值";
             this.txb需水量比值.ZrFieldLength = 20;
@@ -884,7 +884,7 @@ namespace CHK_Coal
             this.cmb需水量比_试验水泥质量.Size = new System.Drawing.Size(100, 20);
             this.cmb需水量比_试验水泥质量.TabIndex = 17;
             this.cmb需水量比_试验水泥质量.ZrDescription = "需水量比_试验水泥质量";
-            this.cmb需水量比_试验水泥质量.ZrEnumType = ZrCommon.VarEnumType.String;
+            this.cmb需水量比_试验水泥质量.ZrEnumType = -1;
             this.cmb需水量比_试验水泥质量.ZrExplain = null;
             this.cmb需水量比_试验水泥质量.ZrField = "需水量比_试验水泥质量";
             this.cmb需水量比_试验水泥质量.ZrFieldLength = 20;
@@ -902,7 +902,7 @@ namespace CHK_Coal
             this.cmb需水量比_试验砂质量.Size = new System.Drawing.Size(100, 20);
             this.cmb需水量比_试验砂质量.TabIndex = 18;
             this.cmb需水量比_试验砂质量.ZrDescription = "需水量比_试验砂质量";
-            this.cmb需水量比_试验砂质量.ZrEnumType = ZrCommon.VarEnumType.String;
+            this.cmb需水量比_试验砂质量.ZrEnumType = -1;
             this.cmb需水量比_试验砂质量.ZrExplain = null;
             this.cmb需水量比_试验砂质量.ZrField = "需水量比_试验砂质量";
             this.cmb需水量比_试验砂质量.ZrFieldLength = 20;
@@ -920,7 +920,7 @@ namespace CHK_Coal
             this.cmb需水量比_试验粉煤灰质量.Size = new System.Drawing.Size(100, 20);
             this.cmb需水量比_试验粉煤灰质量.TabIndex = 19;
             this.cmb需水量比_试验粉煤灰质量.ZrDescription = "需水量比_试验粉煤灰质量";
-            this.cmb需水量比_试验粉煤灰质量.ZrEnumType = ZrCommon.VarEnumType.String;
+            this.cmb需水量比_试验粉煤灰质量.ZrEnumType = -1;
             this.cmb需水量比_试验粉煤灰质量.ZrExplain = null;
             this.cmb需水量比_试验粉煤灰质量.ZrField = "需水量比_试验粉煤灰质量";
             this.cmb需水量比_试验粉煤灰质量.ZrFieldLength = 20;
@@ -938,7 +938,7 @@ namespace CHK_Coal
             this.txb需水量比_试验流动度.Size = new System.Drawing.Size(100, 21);
             this.txb需水量比_试验流动度.TabIndex = 20;
             this.txb需水量比_试验流动度.ZrDescription = "需水量比_试验流动度";
-            this.txb需水量比_试验流动度.ZrEnumType = ZrCommon.VarEnumType.String;
+            this.txb需水量比_试验流动度.ZrEnumType = -1;
             this.txb需水量比_试验流动度.ZrExplain = null;
             this.txb需水量比_试验流动度.ZrField = "需水量比_试验流动度";
             this.txb需水量比_试验流动度.ZrFieldLength = 20;
@@ -958,7 +958,7 @@ namespace CHK_Coal
             this.txb试验需水量.Size = new System.Drawing.Size(100, 21);
             this.txb试验需水量.TabIndex = 21;
             this.txb试验需水量.ZrDescription = "试验需水量";
-            this.txb试验需水量.ZrEnumType = ZrCommon.VarEnumType.String;
+            this.txb试验需水量.ZrEnumType = -1;
             this.txb试验需水量.ZrExplain = null;
             this.txb试验需水量.ZrField = "试验需水量";
             this.txb试验需水量.ZrFieldLength = 20;
@@ -988,7 +988,7 @@ namespace CHK_Coal
             this.cmb需水量比_检测结论.Size = new System.Drawing.Size(100, 20);
             this.cmb需水量比_检测结论.TabIndex = 23;
             this.cmb需水量比_检测结论.ZrDescription = "需水量比_检测结论";
-            this.cmb需水量比_检测结论.ZrEnumType = ZrCommon.VarEnumType.EnumType;
+            this.cmb需水量比_检测结论.ZrEnumType = 1;
             this.cmb需水量比_检测结论.ZrExplain = null;
             this.cmb需水量比_检测结论.ZrField = "需水量比_检测结论";
             this.cmb需水量比_检测结论.ZrFieldLength = 10;
@@ -1017,7 +1017,7 @@ namespace CHK_Coal
             this.txb需水量比_判定结果.Size = new System.Drawing.Size(100, 21);
             this.txb需水量比_判定结果.TabIndex = 25;
             this.txb需水量比_判定结果.ZrDescription = "需水量比_判定结果";
-            this.txb需水量比_判定结果.ZrEnumType = ZrCommon.VarEnumType.String;
+            this.txb需水量比_判定结果.ZrEnumType = -1;
             this.txb需水量比_判定结果.ZrExplain = null;
             this.txb需水量比_判定结果.ZrField = "需水量比_判定结果";
             this.txb需水量比_判定结果.ZrFieldLength = 0;

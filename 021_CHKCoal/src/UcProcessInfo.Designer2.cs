@@ -73,7 +73,7 @@ namespace CHK_Coal
             txb细度_样品质量1.Size = new System.Drawing.Size(100, 21);
             txb细度_样品质量1.TabIndex = 14;
             txb细度_样品质量1.ZrDescription = "细度_样品质量1";
-            txb细度_样品质量1.ZrEnumType = BRARITOR.Model.ColumnEntity.ZrEnumType.String;
+            txb细度_样品质量1.ZrEnumType = -1;
             txb细度_样品质量1.ZrExplain = null;
             txb细度_样品质量1.ZrField = "细度_样品质量1";
             txb细度_样品质量1.ZrFieldLength = 20;
@@ -81,7 +81,7 @@ namespace CHK_Coal
             txb细度_样品质量1.ZrIsNotNull = false;
             txb细度_样品质量1.ZrIsReadOnly = false;
             txb细度_样品质量1.ZrShowLabelName = null;
-            txb细度_样品质量1.ZrShowMode = BRARITOR.Model.ColumnEntity.ZrControlType.Lbl;
+            txb细度_样品质量1.ZrShowMode = 0;
             txb细度_样品质量1.ZrTable = "T_CHK_Coal";
             txb细度_样品质量1.ZrVerify = "";
             // 
@@ -93,7 +93,7 @@ namespace CHK_Coal
             txb细度_筛余质量1.Size = new System.Drawing.Size(100, 21);
             txb细度_筛余质量1.TabIndex = 15;
             txb细度_筛余质量1.ZrDescription = "细度_筛余质量1";
-            txb细度_筛余质量1.ZrEnumType = BRARITOR.Model.ColumnEntity.ZrEnumType.String;
+            txb细度_筛余质量1.ZrEnumType = -1;
             txb细度_筛余质量1.ZrExplain = null;
             txb细度_筛余质量1.ZrField = "细度_筛余质量1";
             txb细度_筛余质量1.ZrFieldLength = 20;
@@ -101,7 +101,7 @@ namespace CHK_Coal
             txb细度_筛余质量1.ZrIsNotNull = false;
             txb细度_筛余质量1.ZrIsReadOnly = false;
             txb细度_筛余质量1.ZrShowLabelName = null;
-            txb细度_筛余质量1.ZrShowMode = BRARITOR.Model.ColumnEntity.ZrControlType.Lbl;
+            txb细度_筛余质量1.ZrShowMode = 0;
             txb细度_筛余质量1.ZrTable = "T_CHK_Coal";
             txb细度_筛余质量1.ZrVerify = "";
             // 
@@ -113,7 +113,7 @@ namespace CHK_Coal
             txb细度_筛余1.Size = new System.Drawing.Size(100, 21);
             txb细度_筛余1.TabIndex = 16;
             txb细度_筛余1.ZrDescription = "细度_筛余1";
-            txb细度_筛余1.ZrEnumType = BRARITOR.Model.ColumnEntity.ZrEnumType.String;
+            txb细度_筛余1.ZrEnumType = -1;
             txb细度_筛余1.ZrExplain = null;
             txb细度_筛余1.ZrField = "细度_筛余1";
             txb细度_筛余1.ZrFieldLength = 20;
@@ -121,7 +121,7 @@ namespace CHK_Coal
             txb细度_筛余1.ZrIsNotNull = false;
             txb细度_筛余1.ZrIsReadOnly = false;
             txb细度_筛余1.ZrShowLabelName = null;
-            txb细度_筛余1.ZrShowMode = BRARITOR.Model.ColumnEntity.ZrControlType.Lbl;
+            txb细度_筛余1.ZrShowMode = 0;
             txb细度_筛余1.ZrTable = "T_CHK_Coal";
             txb细度_筛余1.ZrVerify = "";
             // 
@@ -133,7 +133,7 @@ namespace CHK_Coal
             txb细度_筛余校正系数1.Size = new System.Drawing.Size(100, 21);
             txb细度_筛余校正系数1.TabIndex = 17;
             txb细度_筛余校正系数1.ZrDescription = "细度_筛余校正系数1";
-            txb细度_筛余校正系数1.ZrEnumType = BRARITOR.Model.ColumnEntity.ZrEnumType.String;
+            txb细度_筛余校正系数1.ZrEnumType = -1;
             txb细度_筛余校正系数1.ZrExplain = null;
             txb细度_筛余校正系数1.ZrField = "细度_筛余校正系数1";
             txb细度_筛余校正系数1.ZrFieldLength = 20;
@@ -141,7 +141,7 @@ namespace CHK_Coal
             txb细度_筛余校正系数1.ZrIsNotNull = false;
             txb细度_筛余校正系数1.ZrIsReadOnly = false;
             txb细度_筛余校正系数1.ZrShowLabelName = null;
-            txb细度_筛余校正系数1.ZrShowMode = BRARITOR.Model.ColumnEntity.ZrControlType.Lbl;
+            txb细度_筛余校正系数1.ZrShowMode = 0;
             txb细度_筛余校正系数1.ZrTable = "T_CHK_Coal";
             txb细度_筛余校正系数1.ZrVerify = "";
             // 
@@ -153,7 +153,7 @@ namespace CHK_Coal
             txb细度值1.Size = new System.Drawing.Size(100, 21);
             txb细度值1.TabIndex = 18;
             txb细度值1.ZrDescription = "细度值1";
-            txb细度值1.ZrEnumType = BRARITOR.Model.ColumnEntity.ZrEnumType.String;
+            txb细度值1.ZrEnumType = -1;
             txb细度值1.ZrExplain = null;
             txb细度值1.ZrField = "细度值1";
             txb细度值1.ZrFieldLength = 20;
@@ -161,7 +161,7 @@ namespace CHK_Coal
             txb细度值1.ZrIsNotNull = false;
             txb细度值1.ZrIsReadOnly = false;
             txb细度值1.ZrShowLabelName = null;
-            txb细度值1.ZrShowMode = BRARITOR.Model.ColumnEntity.ZrControlType.Lbl;
+            txb细度值1.ZrShowMode = 0;
             txb细度值1.ZrTable = "T_CHK_Coal";
             txb细度值1.ZrVerify = "";
             // 
@@ -173,7 +173,7 @@ namespace CHK_Coal
             txb细度平均值.Size = new System.Drawing.Size(100, 21);
             txb细度平均值.TabIndex = 19;
             txb细度平均值.ZrDescription = "细度平均值";
-            txb细度平均值.ZrEnumType = BRARITOR.Model.ColumnEntity.ZrEnumType.String;
+            txb细度平均值.ZrEnumType = -1;
             txb细度平均值.ZrExplain = null;
             txb细度平均值.ZrField = "细度平均值";
             txb细度平均值.ZrFieldLength = 20;
@@ -181,7 +181,7 @@ namespace CHK_Coal
             txb细度平均值.ZrIsNotNull = false;
             txb细度平均值.ZrIsReadOnly = false;
             txb细度平均值.ZrShowLabelName = null;
-            txb细度平均值.ZrShowMode = BRARITOR.Model.ColumnEntity.ZrControlType.Lbl;
+            txb细度平均值.ZrShowMode = 0;
             txb细度平均值.ZrTable = "T_CHK_Coal";
             txb细度平均值.ZrVerify = "";
             // 
@@ -203,7 +203,7 @@ namespace CHK_Coal
             txb细度_样品质量2.Size = new System.Drawing.Size(100, 21);
             txb细度_样品质量2.TabIndex = 21;
             txb细度_样品质量2.ZrDescription = "细度_样品质量2";
-            txb细度_样品质量2.ZrEnumType = BRARITOR.Model.ColumnEntity.ZrEnumType.String;
+            txb细度_样品质量2.ZrEnumType = -1;
             txb细度_样品质量2.ZrExplain = null;
             txb细度_样品质量2.ZrField = "细度_样品质量2";
             txb细度_样品质量2.ZrFieldLength = 20;
@@ -211,7 +211,7 @@ namespace CHK_Coal
             txb细度_样品质量2.ZrIsNotNull = false;
             txb细度_样品质量2.ZrIsReadOnly = false;
             txb细度_样品质量2.ZrShowLabelName = null;
-            txb细度_样品质量2.ZrShowMode = BRARITOR.Model.ColumnEntity.ZrControlType.Lbl;
+            txb细度_样品质量2.ZrShowMode = 0;
             txb细度_样品质量2.ZrTable = "T_CHK_Coal";
             txb细度_样品质量2.ZrVerify = "";
             // 
@@ -223,7 +223,7 @@ namespace CHK_Coal
             txb细度_筛余质量2.Size = new System.Drawing.Size(100, 21);
             txb细度_筛余质量2.TabIndex = 22;
             txb细度_筛余质量2.ZrDescription = "细度_筛余质量2";
-            txb细度_筛余质量2.ZrEnumType = BRARITOR.Model.ColumnEntity.ZrEnumType.String;
+            txb细度_筛余质量2.ZrEnumType = -1;
             txb细度_筛余质量2.ZrExplain = null;
             txb细度_筛余质量2.ZrField = "细度_筛余质量2";
             txb细度_筛余质量2.ZrFieldLength = 20;
@@ -231,7 +231,7 @@ namespace CHK_Coal
             txb细度_筛余质量2.ZrIsNotNull = false;
             txb细度_筛余质量2.ZrIsReadOnly = false;
             txb细度_筛余质量2.ZrShowLabelName = null;
-            txb细度_筛余质量2.ZrShowMode = BRARITOR.Model.ColumnEntity.ZrControlType.Lbl;
+            txb细度_筛余质量2.ZrShowMode = 0;
             txb细度_筛余质量2.ZrTable = "T_CHK_Coal";
             txb细度_筛余质量2.ZrVerify = "";
             // 
@@ -243,7 +243,7 @@ namespace CHK_Coal
             txb细度_筛余2.Size = new System.Drawing.Size(100, 21);
             txb细度_筛余2.TabIndex = 23;
             txb细度_筛余2.ZrDescription = "细度_筛余2";
-            txb细度_筛余2.ZrEnumType = BRARITOR.Model.ColumnEntity.ZrEnumType.String;
+            txb细度_筛余2.ZrEnumType = -1;
             txb细度_筛余2.ZrExplain = null;
             txb细度_筛余2.ZrField = "细度_筛余2";
             txb细度_筛余2.ZrFieldLength = 20;
@@ -251,7 +251,7 @@ namespace CHK_Coal
             txb细度_筛余2.ZrIsNotNull = false;
             txb细度_筛余2.ZrIsReadOnly = false;
             txb细度_筛余2.ZrShowLabelName = null;
-            txb细度_筛余2.ZrShowMode = BRARITOR.Model.ColumnEntity.ZrControlType.Lbl;
+            txb细度_筛余2.ZrShowMode = 0;
             txb细度_筛余2.ZrTable = "T_CHK_Coal";
             txb细度_筛余2.ZrVerify = "";
             // 
@@ -263,7 +263,7 @@ namespace CHK_Coal
             txb细度_筛余校正系数2.Size = new System.Drawing.Size(100, 21);
             txb细度_筛余校正系数2.TabIndex = 24;
             txb细度_筛余校正系数2.ZrDescription = "细度_筛余校正系数2";
-            txb细度_筛余校正系数2.ZrEnumType = BRARITOR.Model.ColumnEntity.ZrEnumType.String;
+            txb细度_筛余校正系数2.ZrEnumType = -1;
             txb细度_筛余校正系数2.ZrExplain = null;
             txb细度_筛余校正系数2.ZrField = "细度_筛余校正系数2";
             txb细度_筛余校正系数2.ZrFieldLength = 20;
@@ -271,7 +271,7 @@ namespace CHK_Coal
             txb细度_筛余校正系数2.ZrIsNotNull = false;
             txb细度_筛余校正系数2.ZrIsReadOnly = false;
             txb细度_筛余校正系数2.ZrShowLabelName = null;
-            txb细度_筛余校正系数2.ZrShowMode = BRARITOR.Model.ColumnEntity.ZrControlType.Lbl;
+            txb细度_筛余校正系数2.ZrShowMode = 0;
             txb细度_筛余校正系数2.ZrTable = "T_CHK_Coal";
             txb细度_筛余校正系数2.ZrVerify = "";
             // 
@@ -283,7 +283,7 @@ namespace CHK_Coal
             txb细度值2.Size = new System.Drawing.Size(100, 21);
             txb细度值2.TabIndex = 25;
             txb细度值2.ZrDescription = "细度值2";
-            txb细度值2.ZrEnumType = BRARITOR.Model.ColumnEntity.ZrEnumType.String;
+            txb细度值2.ZrEnumType = -1;
             txb细度值2.ZrExplain = null;
             txb细度值2.ZrField = "细度值2";
             txb细度值2.ZrFieldLength = 20;
@@ -291,7 +291,7 @@ namespace CHK_Coal
             txb细度值2.ZrIsNotNull = false;
             txb细度值2.ZrIsReadOnly = false;
             txb细度值2.ZrShowLabelName = null;
-            txb细度值2.ZrShowMode = BRARITOR.Model.ColumnEntity.ZrControlType.Lbl;
+            txb细度值2.ZrShowMode = 0;
             txb细度值2.ZrTable = "T_CHK_Coal";
             txb细度值2.ZrVerify = "";
             // 
@@ -313,7 +313,7 @@ namespace CHK_Coal
             cmb细度_检测结论.Size = new System.Drawing.Size(100, 20);
             cmb细度_检测结论.TabIndex = 27;
             cmb细度_检测结论.ZrDescription = "细度_检测结论";
-            cmb细度_检测结论.ZrEnumType = BRARITOR.Model.ColumnEntity.ZrEnumType.Bool;
+            cmb细度_检测结论.ZrEnumType = -1;
             cmb细度_检测结论.ZrExplain = null;
             cmb细度_检测结论.ZrField = "细度_检测结论";
             cmb细度_检测结论.ZrFieldLength = 10;
@@ -342,7 +342,7 @@ namespace CHK_Coal
             txb细度_判定结果.Size = new System.Drawing.Size(100, 21);
             txb细度_判定结果.TabIndex = 29;
             txb细度_判定结果.ZrDescription = "细度_判定结果";
-            txb细度_判定结果.ZrEnumType = BRARITOR.Model.ColumnEntity.ZrEnumType.String;
+            txb细度_判定结果.ZrEnumType = -1;
             txb细度_判定结果.ZrExplain = null;
             txb细度_判定结果.ZrField = "细度_判定结果";
             txb细度_判定结果.ZrFieldLength = 0;
@@ -350,7 +350,7 @@ namespace CHK_Coal
             txb细度_判定结果.ZrIsNotNull = false;
             txb细度_判定结果.ZrIsReadOnly = true;
             txb细度_判定结果.ZrShowLabelName = null;
-            txb细度_判定结果.ZrShowMode = BRARITOR.Model.ColumnEntity.ZrControlType.Lbl;
+            txb细度_判定结果.ZrShowMode = 0;
             txb细度_判定结果.ZrTable = "T_CHK_Coal";
             txb细度_判定结果.ZrVerify = "";
             // 
@@ -425,7 +425,7 @@ namespace CHK_Coal
             this.txb烧失量_指标要求.Size = new System.Drawing.Size(100, 21);
             this.txb烧失量_指标要求.TabIndex = 2;
             this.txb烧失量_指标要求.ZrDescription = "烧失量_指标要求";
-            this.txb烧失量_指标要求.ZrEnumType = BRARITOR.Model.ColumnEntity.ZrEnumType.String;
+            this.txb烧失量_指标要求.ZrEnumType = -1;
             this.txb烧失量_指标要求.ZrExplain = null;
             this.txb烧失量_指标要求.ZrField = "烧失量_指标要求";
             this.txb烧失量_指标要求.ZrFieldLength = 20;
@@ -433,7 +433,7 @@ namespace CHK_Coal
             this.txb烧失量_指标要求.ZrIsNotNull = false;
             this.txb烧失量_指标要求.ZrIsReadOnly = false;
             this.txb烧失量_指标要求.ZrShowLabelName = null;
-            this.txb烧失量_指标要求.ZrShowMode = BRARITOR.Model.ColumnEntity.ZrControlType.Lbl;
+            this.txb烧失量_指标要求.ZrShowMode = 0;
             this.txb烧失量_指标要求.ZrTable = "T_CHK_Coal";
             this.txb烧失量_指标要求.ZrVerify = "";
             // 
@@ -590,7 +590,7 @@ namespace CHK_Coal
             this.txb烧失量_坩埚质量m1_1.Size = new System.Drawing.Size(100, 21);
             this.txb烧失量_坩埚质量m1_1.TabIndex = 19;
             this.txb烧失量_坩埚质量m1_1.ZrDescription = "烧失量_坩埚质量m1_1";
-            this.txb烧失量_坩埚质量m1_1.ZrEnumType = BRARITOR.Model.ColumnEntity.ZrEnumType.String;
+            this.txb烧失量_坩埚质量m1_1.ZrEnumType = -1;
             this.txb烧失量_坩埚质量m1_1.ZrExplain = null;
             this.txb烧失量_坩埚质量m1_1.ZrField = "烧失量_坩埚质量m1_1";
             this.txb烧失量_坩埚质量m1_1.ZrFieldLength = 20;
@@ -598,7 +598,7 @@ namespace CHK_Coal
             this.txb烧失量_坩埚质量m1_1.ZrIsNotNull = false;
             this.txb烧失量_坩埚质量m1_1.ZrIsReadOnly = false;
             this.txb烧失量_坩埚质量m1_1.ZrShowLabelName = null;
-            this.txb烧失量_坩埚质量m1_1.ZrShowMode = BRARITOR.Model.ColumnEntity.ZrControlType.Lbl;
+            this.txb烧失量_坩埚质量m1_1.ZrShowMode = 0;
             this.txb烧失量_坩埚质量m1_1.ZrTable = "T_CHK_Coal";
             this.txb烧失量_坩埚质量m1_1.ZrVerify = "";
             // 
@@ -610,7 +610,7 @@ namespace CHK_Coal
             this.txb烧失量_坩埚质量m2_1.Size = new System.Drawing.Size(100, 21);
             this.txb烧失量_坩埚质量m2_1.TabIndex = 20;
             this.txb烧失量_坩埚质量m2_1.ZrDescription = "烧失量_坩埚质量m2_1";
-            this.txb烧失量_坩埚质量m2_1.ZrEnumType = BRARITOR.Model.ColumnEntity.ZrEnumType.String;
+            this.txb烧失量_坩埚质量m2_1.ZrEnumType = -1;
             this.txb烧失量_坩埚质量m2_1.ZrExplain = null;
             this.txb烧失量_坩埚质量m2_1.ZrField = "烧失量_坩埚质量m2_1";
             this.txb烧失量_坩埚质量m2_1.ZrFieldLength = 20;
@@ -618,7 +618,7 @@ namespace CHK_Coal
             this.txb烧失量_坩埚质量m2_1.ZrIsNotNull = false;
             this.txb烧失量_坩埚质量m2_1.ZrIsReadOnly = false;
             this.txb烧失量_坩埚质量m2_1.ZrShowLabelName = null;
-            this.txb烧失量_坩埚质量m2_1.ZrShowMode = BRARITOR.Model.ColumnEntity.ZrControlType.Lbl;
+            this.txb烧失量_坩埚质量m2_1.ZrShowMode = 0;
             this.txb烧失量_坩埚质量m2_1.ZrTable = "T_CHK_Coal";
             this.txb烧失量_坩埚质量m2_1.ZrVerify = "";
             // 
@@ -630,7 +630,7 @@ namespace CHK_Coal
             this.txb烧失量_坩埚质量m3_1.Size = new System.Drawing.Size(100, 21);
             this.txb烧失量_坩埚质量m3_1.TabIndex = 21;
             this.txb烧失量_坩埚质量m3_1.ZrDescription = "烧失量_坩埚质量m3_1";
-            this.txb烧失量_坩埚质量m3_1.ZrEnumType = BRARITOR.Model.ColumnEntity.ZrEnumType.String;
+            this.txb烧失量_坩埚质量m3_1.ZrEnumType = -1;
             this.txb烧失量_坩埚质量m3_1.ZrExplain = null;
             this.txb烧失量_坩埚质量m3_1.ZrField = "烧失量_坩埚质量m3_1";
             this.txb烧失量_坩埚质量m3_1.ZrFieldLength = 20;
@@ -638,7 +638,7 @@ namespace CHK_Coal
             this.txb烧失量_坩埚质量m3_1.ZrIsNotNull = false;
             this.txb烧失量_坩埚质量m3_1.ZrIsReadOnly = false;
             this.txb烧失量_坩埚质量m3_1.ZrShowLabelName = null;
-            this.txb烧失量_坩埚质量m3_1.ZrShowMode = BRARITOR.Model.ColumnEntity.ZrControlType.Lbl;
+            this.txb烧失量_坩埚质量m3_1.ZrShowMode = 0;
             this.txb烧失量_坩埚质量m3_1.ZrTable = "T_CHK_Coal";
             this.txb烧失量_坩埚质量m3_1.ZrVerify = "";
             // 
@@ -650,7 +650,7 @@ namespace CHK_Coal
             this.txb烧失量_试样质量1.Size = new System.Drawing.Size(100, 21);
             this.txb烧失量_试样质量1.TabIndex = 22;
             this.txb烧失量_试样质量1.ZrDescription = "烧失量_试样质量1";
-            this.txb烧失量_试样质量1.ZrEnumType = BRARITOR.Model.ColumnEntity.ZrEnumType.String;
+            this.txb烧失量_试样质量1.ZrEnumType = -1;
             this.txb烧失量_试样质量1.ZrExplain = null;
             this.txb烧失量_试样质量1.ZrField = "烧失量_试样质量1";
             this.txb烧失量_试样质量1.ZrFieldLength = 20;
@@ -658,7 +658,7 @@ namespace CHK_Coal
             this.txb烧失量_试样质量1.ZrIsNotNull = false;
             this.txb烧失量_试样质量1.ZrIsReadOnly = false;
             this.txb烧失量_试样质量1.ZrShowLabelName = null;
-            this.txb烧失量_试样质量1.ZrShowMode = BRARITOR.Model.ColumnEntity.ZrControlType.Lbl;
+            this.txb烧失量_试样质量1.ZrShowMode = 0;
             this.txb烧失量_试样质量1.ZrTable = "T_CHK_Coal";
             this.txb烧失量_试样质量1.ZrVerify = "";
             // 
@@ -670,7 +670,7 @@ namespace CHK_Coal
             this.txb烧失量_坩埚和试样质量1.Size = new System.Drawing.Size(100, 21);
             this.txb烧失量_坩埚和试样质量1.TabIndex = 23;
             this.txb烧失量_坩埚和试样质量1.ZrDescription = "烧失量_坩埚和试样质量1";
-            this.txb烧失量_坩埚和试样质量1.ZrEnumType = BRARITOR.Model.ColumnEntity.ZrEnumType.String;
+            this.txb烧失量_坩埚和试样质量1.ZrEnumType = -1;
             this.txb烧失量_坩埚和试样质量1.ZrExplain = null;
             this.txb烧失量_坩埚和试样质量1.ZrField = "烧失量_坩埚和试样质量1";
             this.txb烧失量_坩埚和试样质量1.ZrFieldLength = 20;
@@ -678,7 +678,7 @@ namespace CHK_Coal
             this.txb烧失量_坩埚和试样质量1.ZrIsNotNull = false;
             this.txb烧失量_坩埚和试样质量1.ZrIsReadOnly = false;
             this.txb烧失量_坩埚和试样质量1.ZrShowLabelName = null;
-            this.txb烧失量_坩埚和试样质量1.ZrShowMode = BRARITOR.Model.ColumnEntity.ZrControlType.Lbl;
+            this.txb烧失量_坩埚和试样质量1.ZrShowMode = 0;
             this.txb烧失量_坩埚和试样质量1.ZrTable = "T_CHK_Coal";
             this.txb烧失量_坩埚和试样质量1.ZrVerify = "";
             // 
@@ -690,7 +690,7 @@ namespace CHK_Coal
             this.txb烧失量_坩埚和试样质量p1_1.Size = new System.Drawing.Size(100, 21);
             this.txb烧失量_坩埚和试样质量p1_1.TabIndex = 24;
             this.txb烧失量_坩埚和试样质量p1_1.ZrDescription = "烧失量_坩埚和试样质量p1_1";
-            this.txb烧失量_坩埚和试样质量p1_1.ZrEnumType = BRARITOR.Model.ColumnEntity.ZrEnumType.String;
+            this.txb烧失量_坩埚和试样质量p1_1.ZrEnumType = -1;
             this.txb烧失量_坩埚和试样质量p1_1.ZrExplain = null;
             this.txb烧失量_坩埚和试样质量p1_1.ZrField = "烧失量_坩埚和试样质量p1_1";
             this.txb烧失量_坩埚和试样质量p1_1.ZrFieldLength = 20;
@@ -698,7 +698,7 @@ namespace CHK_Coal
             this.txb烧失量_坩埚和试样质量p1_1.ZrIsNotNull = false;
             this.txb烧失量_坩埚和试样质量p1_1.ZrIsReadOnly = false;
             this.txb烧失量_坩埚和试样质量p1_1.ZrShowLabelName = null;
-            this.txb烧失量_坩埚和试样质量p1_1.ZrShowMode = BRARITOR.Model.ColumnEntity.ZrControlType.Lbl;
+            this.txb烧失量_坩埚和试样质量p1_1.ZrShowMode = 0;
             this.txb烧失量_坩埚和试样质量p1_1.ZrTable = "T_CHK_Coal";
             this.txb烧失量_坩埚和试样质量p1_1.ZrVerify = "";
             // 
@@ -710,7 +710,7 @@ namespace CHK_Coal
             this.txb烧失量_坩埚和试样质量p2_1.Size = new System.Drawing.Size(100, 21);
             this.txb烧失量_坩埚和试样质量p2_1.TabIndex = 25;
             this.txb烧失量_坩埚和试样质量p2_1.ZrDescription = "烧失量_坩埚和试样质量p2_1";
-            this.txb烧失量_坩埚和试样质量p2_1.ZrEnumType = BRARITOR.Model.ColumnEntity.ZrEnumType.String;
+            this.txb烧失量_坩埚和试样质量p2_1.ZrEnumType = -1;
             this.txb烧失量_坩埚和试样质量p2_1.ZrExplain = null;
             this.txb烧失量_坩埚和试样质量p2_1.ZrField = "烧失量_坩埚和试样质量p2_1";
             this.txb烧失量_坩埚和试样质量p2_1.ZrFieldLength = 20;
@@ -718,7 +718,7 @@ namespace CHK_Coal
             this.txb烧失量_坩埚和试样质量p2_1.ZrIsNotNull = false;
             this.txb烧失量_坩埚和试样质量p2_1.ZrIsReadOnly = false;
             this.txb烧失量_坩埚和试样质量p2_1.ZrShowLabelName = null;
-            this.txb烧失量_坩埚和试样质量p2_1.ZrShowMode = BRARITOR.Model.ColumnEntity.ZrControlType.Lbl;
+            this.txb烧失量_坩埚和试样质量p2_1.ZrShowMode = 0;
             this.txb烧失量_坩埚和试样质量p2_1.ZrTable = "T_CHK_Coal";
             this.txb烧失量_坩埚和试样质量p2_1.ZrVerify = "";
             // 
@@ -730,7 +730,7 @@ namespace CHK_Coal
             this.txb烧失量_坩埚和试样质量p3_1.Size = new System.Drawing.Size(100, 21);
             this.txb烧失量_坩埚和试样质量p3_1.TabIndex = 26;
             this.txb烧失量_坩埚和试样质量p3_1.ZrDescription = "烧失量_坩埚和试样质量p3_1";
-            this.txb烧失量_坩埚和试样质量p3_1.ZrEnumType = BRARITOR.Model.ColumnEntity.ZrEnumType.String;
+            this.txb烧失量_坩埚和试样质量p3_1.ZrEnumType = -1;
             this.txb烧失量_坩埚和试样质量p3_1.ZrExplain = null;
             this.txb烧失量_坩埚和试样质量p3_1.ZrField = "烧失量_坩埚和试样质量p3_1";
             this.txb烧失量_坩埚和试样质量p3_1.ZrFieldLength = 20;
@@ -738,7 +738,7 @@ namespace CHK_Coal
             this.txb烧失量_坩埚和试样质量p3_1.ZrIsNotNull = false;
             this.txb烧失量_坩埚和试样质量p3_1.ZrIsReadOnly = false;
             this.txb烧失量_坩埚和试样质量p3_1.ZrShowLabelName = null;
-            this.txb烧失量_坩埚和试样质量p3_1.ZrShowMode = BRARITOR.Model.ColumnEntity.ZrControlType.Lbl;
+            this.txb烧失量_坩埚和试样质量p3_1.ZrShowMode = 0;
             this.txb烧失量_坩埚和试样质量p3_1.ZrTable = "T_CHK_Coal";
             this.txb烧失量_坩埚和试样质量p3_1.ZrVerify = "";
             // 
@@ -750,7 +750,7 @@ namespace CHK_Coal
             this.txb烧失量_灼烧后试样质量1.Size = new System.Drawing.Size(100, 21);
             this.txb烧失量_灼烧后试样质量1.TabIndex = 27;
             this.txb烧失量_灼烧后试样质量1.ZrDescription = "烧失量_灼烧后试样质量1";
-            this.txb烧失量_灼烧后试样质量1.ZrEnumType = BRARITOR.Model.ColumnEntity.ZrEnumType.String;
+            this.txb烧失量_灼烧后试样质量1.ZrEnumType = -1;
             this.txb烧失量_灼烧后试样质量1.ZrExplain = null;
             this.txb烧失量_灼烧后试样质量1.ZrField = "烧失量_灼烧后试样质量1";
             this.txb烧失量_灼烧后试样质量1.ZrFieldLength = 20;
@@ -758,7 +758,7 @@ namespace CHK_Coal
             this.txb烧失量_灼烧后试样质量1.ZrIsNotNull = false;
             this.txb烧失量_灼烧后试样质量1.ZrIsReadOnly = false;
             this.txb烧失量_灼烧后试样质量1.ZrShowLabelName = null;
-            this.txb烧失量_灼烧后试样质量1.ZrShowMode = BRARITOR.Model.ColumnEntity.ZrControlType.Lbl;
+            this.txb烧失量_灼烧后试样质量1.ZrShowMode = 0;
             this.txb烧失量_灼烧后试样质量1.ZrTable = "T_CHK_Coal";
             this.txb烧失量_灼烧后试样质量1.ZrVerify = "";
             // 
@@ -770,7 +770,7 @@ namespace CHK_Coal
             this.txb烧失量_质量分数1.Size = new System.Drawing.Size(100, 21);
             this.txb烧失量_质量分数1.TabIndex = 28;
             this.txb烧失量_质量分数1.ZrDescription = "烧失量_质量分数1";
-            this.txb烧失量_质量分数1.ZrEnumType = BRARITOR.Model.ColumnEntity.ZrEnumType.String;
+            this.txb烧失量_质量分数1.ZrEnumType = -1;
             this.txb烧失量_质量分数1.ZrExplain = null;
             this.txb烧失量_质量分数1.ZrField = "烧失量_质量分数1";
             this.txb烧失量_质量分数1.ZrFieldLength = 20;
@@ -778,7 +778,7 @@ namespace CHK_Coal
             this.txb烧失量_质量分数1.ZrIsNotNull = false;
             this.txb烧失量_质量分数1.ZrIsReadOnly = false;
             this.txb烧失量_质量分数1.ZrShowLabelName = null;
-            this.txb烧失量_质量分数1.ZrShowMode = BRARITOR.Model.ColumnEntity.ZrControlType.Lbl;
+            this.txb烧失量_质量分数1.ZrShowMode = 0;
             this.txb烧失量_质量分数1.ZrTable = "T_CHK_Coal";
             this.txb烧失量_质量分数1.ZrVerify = "";
             // 
@@ -790,7 +790,7 @@ namespace CHK_Coal
             this.txb烧失量平均值.Size = new System.Drawing.Size(100, 21);
             this.txb烧失量平均值.TabIndex = 29;
             this.txb烧失量平均值.ZrDescription = "烧失量平均值";
-            this.txb烧失量平均值.ZrEnumType = BRARITOR.Model.ColumnEntity.ZrEnumType.String;
+            this.txb烧失量平均值.ZrEnumType = -1;
             this.txb烧失量平均值.ZrExplain = null;
             this.txb烧失量平均值.ZrField = "烧失量平均值";
             this.txb烧失量平均值.ZrFieldLength = 20;
@@ -798,7 +798,7 @@ namespace CHK_Coal
             this.txb烧失量平均值.ZrIsNotNull = false;
             this.txb烧失量平均值.ZrIsReadOnly = false;
             this.txb烧失量平均值.ZrShowLabelName = null;
-            this.txb烧失量平均值.ZrShowMode = BRARITOR.Model.ColumnEntity.ZrControlType.Lbl;
+            this.txb烧失量平均值.ZrShowMode = 0;
             this.txb烧失量平均值.ZrTable = "T_CHK_Coal";
             this.txb烧失量平均值.ZrVerify = "";
             // 
@@ -820,7 +820,7 @@ namespace CHK_Coal
             this.txb烧失量_坩埚质量m1_2.Size = new System.Drawing.Size(100, 21);
             this.txb烧失量_坩埚质量m1_2.TabIndex = 31;
             this.txb烧失量_坩埚质量m1_2.ZrDescription = "烧失量_坩埚质量m1_2";
-            this.txb烧失量_坩埚质量m1_2.ZrEnumType = BRARITOR.Model.ColumnEntity.ZrEnumType.String;
+            this.txb烧失量_坩埚质量m1_2.ZrEnumType = -1;
             this.txb烧失量_坩埚质量m1_2.ZrExplain = null;
             this.txb烧失量_坩埚质量m1_2.ZrField = "烧失量_坩埚质量m1_2";
             this.txb烧失量_坩埚质量m1_2.ZrFieldLength = 20;
@@ -828,7 +828,7 @@ namespace CHK_Coal
             this.txb烧失量_坩埚质量m1_2.ZrIsNotNull = false;
             this.txb烧失量_坩埚质量m1_2.ZrIsReadOnly = false;
             this.txb烧失量_坩埚质量m1_2.ZrShowLabelName = null;
-            this.txb烧失量_坩埚质量m1_2.ZrShowMode = BRARITOR.Model.ColumnEntity.ZrControlType.Lbl;
+            this.txb烧失量_坩埚质量m1_2.ZrShowMode = 0;
             this.txb烧失量_坩埚质量m1_2.ZrTable = "T_CHK_Coal";
             this.txb烧失量_坩埚质量m1_2.ZrVerify = "";
             // 
@@ -840,7 +840,7 @@ namespace CHK_Coal
             this.txb烧失量_坩埚质量m2_2.Size = new System.Drawing.Size(100, 21);
             this.txb烧失量_坩埚质量m2_2.TabIndex = 32;
             this.txb烧失量_坩埚质量m2_2.ZrDescription = "烧失量_坩埚质量m2_2";
-            this.txb烧失量_坩埚质量m2_2.ZrEnumType = BRARITOR.Model.ColumnEntity.ZrEnumType.String;
+            this.txb烧失量_坩埚质量m2_2.ZrEnumType = -1;
             this.txb烧失量_坩埚质量m2_2.ZrExplain = null;
             this.txb烧失量_坩埚质量m2_2.ZrField = "烧失量_坩埚质量m2_2";
             this.txb烧失量_坩埚质量m2_2.ZrFieldLength = 20;
@@ -848,7 +848,7 @@ namespace CHK_Coal
             this.txb烧失量_坩埚质量m2_2.ZrIsNotNull = false;
             this.txb烧失量_坩埚质量m2_2.ZrIsReadOnly = false;
             this.txb烧失量_坩埚质量m2_2.ZrShowLabelName = null;
-            this.txb烧失量_坩埚质量m2_2.ZrShowMode = BRARITOR.Model.ColumnEntity.ZrControlType.Lbl;
+            this.txb烧失量_坩埚质量m2_2.ZrShowMode = 0;
             this.txb烧失量_坩埚质量m2_2.ZrTable = "T_CHK_Coal";
             this.txb烧失量_坩埚质量m2_2.ZrVerify = "";
             // 
@@ -860,7 +860,7 @@ namespace CHK_Coal
             this.txb烧失量_坩埚质量m3_2.Size = new System.Drawing.Size(100, 21);
             this.txb烧失量_坩埚质量m3_2.TabIndex = 33;
             this.txb烧失量_坩埚质量m3_2.ZrDescription = "烧失量_坩埚质量m3_2";
-            this.txb烧失量_坩埚质量m3_2.ZrEnumType = BRARITOR.Model.ColumnEntity.ZrEnumType.String;
+            this.txb烧失量_坩埚质量m3_2.ZrEnumType = -1;
             this.txb烧失量_坩埚质量m3_2.ZrExplain = null;
             this.txb烧失量_坩埚质量m3_2.ZrField = "烧失量_坩埚质量m3_2";
             this.txb烧失量_坩埚质量m3_2.ZrFieldLength = 20;
@@ -868,7 +868,7 @@ namespace CHK_Coal
             this.txb烧失量_坩埚质量m3_2.ZrIsNotNull = false;
             this.txb烧失量_坩埚质量m3_2.ZrIsReadOnly = false;
             this.txb烧失量_坩埚质量m3_2.ZrShowLabelName = null;
-            this.txb烧失量_坩埚质量m3_2.ZrShowMode = BRARITOR.Model.ColumnEntity.ZrControlType.Lbl;
+            this.txb烧失量_坩埚质量m3_2.ZrShowMode = 0;
             this.txb烧失量_坩埚质量m3_2.ZrTable = "T_CHK_Coal";
             this.txb烧失量_坩埚质量m3_2.ZrVerify = "";
             // 
@@ -880,7 +880,7 @@ namespace CHK_Coal
             this.txb烧失量_试样质量2.Size = new System.Drawing.Size(100, 21);
             this.txb烧失量_试样质量2.TabIndex = 34;
             this.txb烧失量_试样质量2.ZrDescription = "烧失量_试样质量2";
-            this.txb烧失量_试样质量2.ZrEnumType = BRARITOR.Model.ColumnEntity.ZrEnumType.String;
+            this.txb烧失量_试样质量2.ZrEnumType = -1;
             this.txb烧失量_试样质量2.ZrExplain = null;
             this.txb烧失量_试样质量2.ZrField = "烧失量_试样质量2";
             this.txb烧失量_试样质量2.ZrFieldLength = 20;
@@ -888,7 +888,7 @@ namespace CHK_Coal
             this.txb烧失量_试样质量2.ZrIsNotNull = false;
             this.txb烧失量_试样质量2.ZrIsReadOnly = false;
             this.txb烧失量_试样质量2.ZrShowLabelName = null;
-            this.txb烧失量_试样质量2.ZrShowMode = BRARITOR.Model.ColumnEntity.ZrControlType.Lbl;
+            this.txb烧失量_试样质量2.ZrShowMode = 0;
             this.txb烧失量_试样质量2.ZrTable = "T_CHK_Coal";
             this.txb烧失量_试样质量2.ZrVerify = "";
             // 
@@ -900,7 +900,7 @@ namespace CHK_Coal
             this.txb烧失量_坩埚和试样质量2.Size = new System.Drawing.Size(100, 21);
             this.txb烧失量_坩埚和试样质量2.TabIndex = 35;
             this.txb烧失量_坩埚和试样质量2.ZrDescription = "烧失量_坩埚和试样质量2";
-            this.txb烧失量_坩埚和试样质量2.ZrEnumType = BRARITOR.Model.ColumnEntity.ZrEnumType.String;
+            this.txb烧失量_坩埚和试样质量2.ZrEnumType = -1;
             this.txb烧失量_坩埚和试样质量2.ZrExplain = null;
             this.txb烧失量_坩埚和试样质量2.ZrField = "烧失量_坩埚和试样质量2";
             this.txb烧失量_坩埚和试样质量2.ZrFieldLength = 20;
@@ -908,7 +908,7 @@ namespace CHK_Coal
             this.txb烧失量_坩埚和试样质量2.ZrIsNotNull = false;
             this.txb烧失量_坩埚和试样质量2.ZrIsReadOnly = false;
             this.txb烧失量_坩埚和试样质量2.ZrShowLabelName = null;
-            this.txb烧失量_坩埚和试样质量2.ZrShowMode = BRARITOR.Model.ColumnEntity.ZrControlType.Lbl;
+            this.txb烧失量_坩埚和试样质量2.ZrShowMode = 0;
             this.txb烧失量_坩埚和试样质量2.ZrTable = "T_CHK_Coal";
             this.txb烧失量_坩埚和试样质量2.ZrVerify = "";
             // 
@@ -920,7 +920,7 @@ namespace CHK_Coal
             this.txb烧失量_坩埚和试样质量p1_2.Size = new System.Drawing.Size(100, 21);
             this.txb烧失量_坩埚和试样质量p1_2.TabIndex = 36;
             this.txb烧失量_坩埚和试样质量p1_2.ZrDescription = "烧失量_坩埚和试样质量p1_2";
-            this.txb烧失量_坩埚和试样质量p1_2.ZrEnumType = BRARITOR.Model.ColumnEntity.ZrEnumType.String;
+            this.txb烧失量_坩埚和试样质量p1_2.ZrEnumType = -1;
             this.txb烧失量_坩埚和试样质量p1_2.ZrExplain = null;
             this.txb烧失量_坩埚和试样质量p1_2.ZrField = "烧失量_坩埚和试样质量p1_2";
             this.txb烧失量_坩埚和试样质量p1_2.ZrFieldLength = 20;
@@ -928,7 +928,7 @@ namespace CHK_Coal
             this.txb烧失量_坩埚和试样质量p1_2.ZrIsNotNull = false;
             this.txb烧失量_坩埚和试样质量p1_2.ZrIsReadOnly = false;
             this.txb烧失量_坩埚和试样质量p1_2.ZrShowLabelName = null;
-            this.txb烧失量_坩埚和试样质量p1_2.ZrShowMode = BRARITOR.Model.ColumnEntity.ZrControlType.Lbl;
+            this.txb烧失量_坩埚和试样质量p1_2.ZrShowMode = 0;
             this.txb烧失量_坩埚和试样质量p1_2.ZrTable = "T_CHK_Coal";
             this.txb烧失量_坩埚和试样质量p1_2.ZrVerify = "";
             // 
@@ -940,7 +940,7 @@ namespace CHK_Coal
             this.txb烧失量_坩埚和试样质量p2_2.Size = new System.Drawing.Size(100, 21);
             this.txb烧失量_坩埚和试样质量p2_2.TabIndex = 37;
             this.txb烧失量_坩埚和试样质量p2_2.ZrDescription = "烧失量_坩埚和试样质量p2_2";
-            this.txb烧失量_坩埚和试样质量p2_2.ZrEnumType = BRARITOR.Model.ColumnEntity.ZrEnumType.String;
+            this.txb烧失量_坩埚和试样质量p2_2.ZrEnumType = -1;
             this.txb烧失量_坩埚和试样质量p2_2.ZrExplain = null;
             this.txb烧失量_坩埚和试样质量p2_2.ZrField = "烧失量_坩埚和试样质量p2_2";
             this.txb烧失量_坩埚和试样质量p2_2.ZrFieldLength = 20;
@@ -948,7 +948,7 @@ namespace CHK_Coal
             this.txb烧失量_坩埚和试样质量p2_2.ZrIsNotNull = false;
             this.txb烧失量_坩埚和试样质量p2_2.ZrIsReadOnly = false;
             this.txb烧失量_坩埚和试样质量p2_2.ZrShowLabelName = null;
-            this.txb烧失量_坩埚和试样质量p2_2.ZrShowMode = BRARITOR.Model.ColumnEntity.ZrControlType.Lbl;
+            this.txb烧失量_坩埚和试样质量p2_2.ZrShowMode = 0;
             this.txb烧失量_坩埚和试样质量p2_2.ZrTable = "T_CHK_Coal";
             this.txb烧失量_坩埚和试样质量p2_2.ZrVerify = "";
             // 
@@ -960,7 +960,7 @@ namespace CHK_Coal
             this.txb烧失量_坩埚和试样质量p3_2.Size = new System.Drawing.Size(100, 21);
             this.txb烧失量_坩埚和试样质量p3_2.TabIndex = 38;
             this.txb烧失量_坩埚和试样质量p3_2.ZrDescription = "烧失量_坩埚和试样质量p3_2";
-            this.txb烧失量_坩埚和试样质量p3_2.ZrEnumType = BRARITOR.Model.ColumnEntity.ZrEnumType.String;
+            this.txb烧失量_坩埚和试样质量p3_2.ZrEnumType = -1;
             this.txb烧失量_坩埚和试样质量p3_2.ZrExplain = null;
             this.txb烧失量_坩埚和试样质量p3_2.ZrField = "烧失量_坩埚和试样质量p3_2";
             this.txb烧失量_坩埚和试样质量p3_2.ZrFieldLength = 20;
@@ -968,7 +968,7 @@ namespace CHK_Coal
             this.txb烧失量_坩埚和试样质量p3_2.ZrIsNotNull = false;
             this.txb烧失量_坩埚和试样质量p3_2.ZrIsReadOnly = false;
             this.txb烧失量_坩埚和试样质量p3_2.ZrShowLabelName = null;
-            this.txb烧失量_坩埚和试样质量p3_2.ZrShowMode = BRARITOR.Model.ColumnEntity.ZrControlType.Lbl;
+            this.txb烧失量_坩埚和试样质量p3_2.ZrShowMode = 0;
             this.txb烧失量_坩埚和试样质量p3_2.ZrTable = "T_CHK_Coal";
             this.txb烧失量_坩埚和试样质量p3_2.ZrVerify = "";
             // 
@@ -980,7 +980,7 @@ namespace CHK_Coal
             this.txb烧失量_灼烧后试样质量2.Size = new System.Drawing.Size(100, 21);
             this.txb烧失量_灼烧后试样质量2.TabIndex = 39;
             this.txb烧失量_灼烧后试样质量2.ZrDescription = "烧失量_灼烧后试样质量2";
-            this.txb烧失量_灼烧后试样质量2.ZrEnumType = BRARITOR.Model.ColumnEntity.ZrEnumType.String;
+            this.txb烧失量_灼烧后试样质量2.ZrEnumType = -1;
             this.txb烧失量_灼烧后试样质量2.ZrExplain = null;
             this.txb烧失量_灼烧后试样质量2.ZrField = "烧失量_灼烧后试样质量2";
             this.txb烧失量_灼烧后试样质量2.ZrFieldLength = 20;
@@ -988,7 +988,7 @@ namespace CHK_Coal
             this.txb烧失量_灼烧后试样质量2.ZrIsNotNull = false;
             this.txb烧失量_灼烧后试样质量2.ZrIsReadOnly = false;
             this.txb烧失量_灼烧后试样质量2.ZrShowLabelName = null;
-            this.txb烧失量_灼烧后试样质量2.ZrShowMode = BRARITOR.Model.ColumnEntity.ZrControlType.Lbl;
+            this.txb烧失量_灼烧后试样质量2.ZrShowMode = 0;
             this.txb烧失量_灼烧后试样质量2.ZrTable = "T_CHK_Coal";
             this.txb烧失量_灼烧后试样质量2.ZrVerify = "";
             // 
@@ -1000,7 +1000,7 @@ namespace CHK_Coal
             this.txb烧失量_质量分数2.Size = new System.Drawing.Size(100, 21);
             this.txb烧失量_质量分数2.TabIndex = 40;
             this.txb烧失量_质量分数2.ZrDescription = "烧失量_质量分数2";
-            this.txb烧失量_质量分数2.ZrEnumType = BRARITOR.Model.ColumnEntity.ZrEnumType.String;
+            this.txb烧失量_质量分数2.ZrEnumType = -1;
             this.txb烧失量_质量分数2.ZrExplain = null;
             this.txb烧失量_质量分数2.ZrField = "烧失量_质量分数2";
             this.txb烧失量_质量分数2.ZrFieldLength = 20;
@@ -1008,7 +1008,7 @@ namespace CHK_Coal
             this.txb烧失量_质量分数2.ZrIsNotNull = false;
             this.txb烧失量_质量分数2.ZrIsReadOnly = false;
             this.txb烧失量_质量分数2.ZrShowLabelName = null;
-            this.txb烧失量_质量分数2.ZrShowMode = BRARITOR.Model.ColumnEntity.ZrControlType.Lbl;
+            this.txb烧失量_质量分数2.ZrShowMode = 0;
             this.txb烧失量_质量分数2.ZrTable = "T_CHK_Coal";
             this.txb烧失量_质量分数2.ZrVerify = "";
             // 
@@ -1030,7 +1030,7 @@ namespace CHK_Coal
             this.cmb烧失量_检测结论.Size = new System.Drawing.Size(100, 20);
             this.cmb烧失量_检测结论.TabIndex = 42;
             this.cmb烧失量_检测结论.ZrDescription = "烧失量_检测结论";
-            this.cmb烧失量_检测结论.ZrEnumType = BRARITOR.Model.ColumnEntity.ZrEnumType.Bool;
+            this.cmb烧失量_检测结论.ZrEnumType = -1;
             this.cmb烧失量_检测结论.ZrExplain = null;
             this.cmb烧失量_检测结论.ZrField = "烧失量_检测结论";
             this.cmb烧失量_检测结论.ZrFieldLength = 10;
@@ -1059,7 +1059,7 @@ namespace CHK_Coal
             this.txb烧失量_判定结果.Size = new System.Drawing.Size(100, 21);
             this.txb烧失量_判定结果.TabIndex = 44;
             this.txb烧失量_判定结果.ZrDescription = "烧失量_判定结果";
-            this.txb烧失量_判定结果.ZrEnumType = BRARITOR.Model.ColumnEntity.ZrEnumType.String;
+            this.txb烧失量_判定结果.ZrEnumType = -1;
             this.txb烧失量_判定结果.ZrExplain = null;
             this.txb烧失量_判定结果.ZrField = "烧失量_判定结果";
             this.txb烧失量_判定结果.ZrFieldLength = 0;
@@ -1067,7 +1067,7 @@ namespace CHK_Coal
             this.txb烧失量_判定结果.ZrIsNotNull = false;
             this.txb烧失量_判定结果.ZrIsReadOnly = true;
             this.txb烧失量_判定结果.ZrShowLabelName = null;
-            this.txb烧失量_判定结果.ZrShowMode = BRARITOR.Model.ColumnEntity.ZrControlType.Lbl;
+            this.txb烧失量_判定结果.ZrShowMode = 0;
             this.txb烧失量_判定结果.ZrTable = "T_CHK_Coal";
             this.txb烧失量_判定结果.ZrVerify = "";
             // 

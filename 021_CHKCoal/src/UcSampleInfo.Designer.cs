@@ -395,7 +395,7 @@ namespace CHK_Coal
             this.dtp出厂日期.TabIndex = 305;
             this.dtp出厂日期.ZrAlreadySet = false;
             this.dtp出厂日期.ZrDescription = "出厂日期";
-            this.dtp出厂日期.ZrDisplayModeOfEmpty = ZrControl.DisplayModeOfEmpty_Enum.是否沿用上次日期;
+            this.dtp出厂日期.ZrDisplayModeOfEmpty = 0;
             this.dtp出厂日期.ZrField = "出厂日期";
             this.dtp出厂日期.ZrFormat = null;
             this.dtp出厂日期.ZrTable = "T_CHK_Coal";
@@ -411,7 +411,7 @@ namespace CHK_Coal
             this.dtp生产日期.TabIndex = 309;
             this.dtp生产日期.ZrAlreadySet = false;
             this.dtp生产日期.ZrDescription = "生产日期";
-            this.dtp生产日期.ZrDisplayModeOfEmpty = ZrControl.DisplayModeOfEmpty_Enum.是否沿用上次日期;
+            this.dtp生产日期.ZrDisplayModeOfEmpty = 0;
             this.dtp生产日期.ZrField = "生产日期";
             this.dtp生产日期.ZrFormat = null;
             this.dtp生产日期.ZrTable = "T_CHK_Coal";

@@ -138,7 +138,7 @@ namespace CHK_ExpansiveAgent
           this.dtp凝结_加水时间.TabIndex = 2;
           this.dtp凝结_加水时间.ZrAlreadySet = false;
           this.dtp凝结_加水时间.ZrDescription = "凝结_加水时间";
-          this.dtp凝结_加水时间.ZrDisplayModeOfEmpty = ZrHolidayTextBox.DisplayModeOfEmpty.无效全清除;
+          this.dtp凝结_加水时间.ZrDisplayModeOfEmpty = 0;
           this.dtp凝结_加水时间.ZrField = "凝结_加水时间";
           this.dtp凝结_加水时间.ZrFormat = null;
           this.dtp凝结_加水时间.ZrTable = "T_CHK_ExpansiveAgent";
@@ -437,7 +437,7 @@ namespace CHK_ExpansiveAgent
           this.dtp凝结_初凝时间1.TabIndex = 26;
           this.dtp凝结_初凝时间1.ZrAlreadySet = false;
           this.dtp凝结_初凝时间1.ZrDescription = "凝结_初凝时间1";
-          this.dtp凝结_初凝时间1.ZrDisplayModeOfEmpty = ZrHolidayTextBox.DisplayModeOfEmpty.无效全清除;
+          this.dtp凝结_初凝时间1.ZrDisplayModeOfEmpty = 0;
           this.dtp凝结_初凝时间1.ZrField = "凝结_初凝时间1";
           this.dtp凝结_初凝时间1.ZrFormat = null;
           this.dtp凝结_初凝时间1.ZrTable = "T_CHK_ExpansiveAgent";
@@ -481,7 +481,7 @@ namespace CHK_ExpansiveAgent
           this.dtp凝结_终凝时间1.TabIndex = 29;
           this.dtp凝结_终凝时间1.ZrAlreadySet = false;
           this.dtp凝结_终凝时间1.ZrDescription = "凝结_终凝时间1";
-          this.dtp凝结_终凝时间1.ZrDisplayModeOfEmpty = ZrHolidayTextBox.DisplayModeOfEmpty.无效全清除;
+          this.dtp凝结_终凝时间1.ZrDisplayModeOfEmpty = 0;
           this.dtp凝结_终凝时间1.ZrField = "凝结_终凝时间1";
           this.dtp凝结_终凝时间1.ZrFormat = null;
           this.dtp凝结_终凝时间1.ZrTable = "T_CHK_ExpansiveAgent";
@@ -525,7 +525,7 @@ namespace CHK_ExpansiveAgent
           this.dtp凝结_初凝时间2.TabIndex = 32;
           this.dtp凝结_初凝时间2.ZrAlreadySet = false;
           this.dtp凝结_初凝时间2.ZrDescription = "凝结_初凝时间2";
-          this.dtp凝结_初凝时间2.ZrDisplayModeOfEmpty = ZrHolidayTextBox.DisplayModeOfEmpty.无效全清除;
+          this.dtp凝结_初凝时间2.ZrDisplayModeOfEmpty = 0;
           this.dtp凝结_初凝时间2.ZrField = "凝结_初凝时间2";
           this.dtp凝结_初凝时间2.ZrFormat = null;
           this.dtp凝结_初凝时间2.ZrTable = "T_CHK_ExpansiveAgent";
@@ -569,7 +569,7 @@ namespace CHK_ExpansiveAgent
           this.dtp凝结_终凝时间2.TabIndex = 35;
           this.dtp凝结_终凝时间2.ZrAlreadySet = false;
           this.dtp凝结_终凝时间2.ZrDescription = "凝结_终凝时间2";
-          this.dtp凝结_终凝时间2.ZrDisplayModeOfEmpty = ZrHolidayTextBox.DisplayModeOfEmpty.无效全清除;
+          this.dtp凝结_终凝时间2.ZrDisplayModeOfEmpty = 0;
           this.dtp凝结_终凝时间2.ZrField = "凝结_终凝时间2";
           this.dtp凝结_终凝时间2.ZrFormat = null;
           this.dtp凝结_终凝时间2.ZrTable = "T_CHK_ExpansiveAgent";
@@ -613,7 +613,7 @@ namespace CHK_ExpansiveAgent
           this.dtp凝结_初凝时间3.TabIndex = 38;
           this.dtp凝结_初凝时间3.ZrAlreadySet = false;
           this.dtp凝结_初凝时间3.ZrDescription = "凝结_初凝时间3";
-          this.dtp凝结_初凝时间3.ZrDisplayModeOfEmpty = ZrHolidayTextBox.DisplayModeOfEmpty.无效全清除;
+          this.dtp凝结_初凝时间3.ZrDisplayModeOfEmpty = 0;
           this.dtp凝结_初凝时间3.ZrField = "凝结_初凝时间3";
           this.dtp凝结_初凝时间3.ZrFormat = null;
           this.dtp凝结_初凝时间3.ZrTable = "T_CHK_ExpansiveAgent";
@@ -657,7 +657,7 @@ namespace CHK_ExpansiveAgent
           this.dtp凝结_终凝时间3.TabIndex = 41;
           this.dtp凝结_终凝时间3.ZrAlreadySet = false;
           this.dtp凝结_终凝时间3.ZrDescription = "凝结_终凝时间3";
-          this.dtp凝结_终凝时间3.ZrDisplayModeOfEmpty = ZrHolidayTextBox.DisplayModeOfEmpty.无效全清除;
+          this.dtp凝结_终凝时间3.ZrDisplayModeOfEmpty = 0;
           this.dtp凝结_终凝时间3.ZrField = "凝结_终凝时间3";
           this.dtp凝结_终凝时间3.ZrFormat = null;
           this.dtp凝结_终凝时间3.ZrTable = "T_CHK_ExpansiveAgent";
@@ -701,7 +701,7 @@ namespace CHK_ExpansiveAgent
           this.dtp凝结_初凝时间4.TabIndex = 44;
           this.dtp凝结_初凝时间4.ZrAlreadySet = false;
           this.dtp凝结_初凝时间4.ZrDescription = "凝结_初凝时间4";
-          this.dtp凝结_初凝时间4.ZrDisplayModeOfEmpty = ZrHolidayTextBox.DisplayModeOfEmpty.无效全清除;
+          this.dtp凝结_初凝时间4.ZrDisplayModeOfEmpty = 0;
           this.dtp凝结_初凝时间4.ZrField = "凝结_初凝时间4";
           this.dtp凝结_初凝时间4.ZrFormat = null;
           this.dtp凝结_初凝时间4.ZrTable = "T_CHK_ExpansiveAgent";
@@ -745,7 +745,7 @@ namespace CHK_ExpansiveAgent
           this.dtp凝结_终凝时间4.TabIndex = 47;
           this.dtp凝结_终凝时间4.ZrAlreadySet = false;
           this.dtp凝结_终凝时间4.ZrDescription = "凝结_终凝时间4";
-          this.dtp凝结_终凝时间4.ZrDisplayModeOfEmpty = ZrHolidayTextBox.DisplayModeOfEmpty.无效全清除;
+          this.dtp凝结_终凝时间4.ZrDisplayModeOfEmpty = 0;
           this.dtp凝结_终凝时间4.ZrField = "凝结_终凝时间4";
           this.dtp凝结_终凝时间4.ZrFormat = null;
           this.dtp凝结_终凝时间4.ZrTable = "T_CHK_ExpansiveAgent";
@@ -789,7 +789,7 @@ namespace CHK_ExpansiveAgent
           this.dtp凝结_初凝时间5.TabIndex = 50;
           this.dtp凝结_初凝时间5.ZrAlreadySet = false;
           this.dtp凝结_初凝时间5.ZrDescription = "凝结_初凝时间5";
-          this.dtp凝结_初凝时间5.ZrDisplayModeOfEmpty = ZrHolidayTextBox.DisplayModeOfEmpty.无效全清除;
+          this.dtp凝结_初凝时间5.ZrDisplayModeOfEmpty = 0;
           this.dtp凝结_初凝时间5.ZrField = "凝结_初凝时间5";
           this.dtp凝结_初凝时间5.ZrFormat = null;
           this.dtp凝结_初凝时间5.ZrTable = "T_CHK_ExpansiveAgent";
@@ -833,7 +833,7 @@ namespace CHK_ExpansiveAgent
           this.dtp凝结_终凝时间5.TabIndex = 53;
           this.dtp凝结_终凝时间5.ZrAlreadySet = false;
           this.dtp凝结_终凝时间5.ZrDescription = "凝结_终凝时间5";
-          this.dtp凝结_终凝时间5.ZrDisplayModeOfEmpty = ZrHolidayTextBox.DisplayModeOfEmpty.无效全清除;
+          this.dtp凝结_终凝时间5.ZrDisplayModeOfEmpty = 0;
           this.dtp凝结_终凝时间5.ZrField = "凝结_终凝时间5";
           this.dtp凝结_终凝时间5.ZrFormat = null;
           this.dtp凝结_终凝时间5.ZrTable = "T_CHK_ExpansiveAgent";
@@ -877,7 +877,7 @@ namespace CHK_ExpansiveAgent
           this.dtp凝结_初凝状态时间.TabIndex = 56;
           this.dtp凝结_初凝状态时间.ZrAlreadySet = false;
           this.dtp凝结_初凝状态时间.ZrDescription = "凝结_初凝状态时间";
-          this.dtp凝结_初凝状态时间.ZrDisplayModeOfEmpty = ZrHolidayTextBox.DisplayModeOfEmpty.无效全清除;
+          this.dtp凝结_初凝状态时间.ZrDisplayModeOfEmpty = 0;
           this.dtp凝结_初凝状态时间.ZrField = "凝结_初凝状态时间";
           this.dtp凝结_初凝状态时间.ZrFormat = null;
           this.dtp凝结_初凝状态时间.ZrTable = "T_CHK_ExpansiveAgent";
@@ -905,7 +905,7 @@ namespace CHK_ExpansiveAgent
           this.dtp凝结_终凝状态时间.TabIndex = 58;
           this.dtp凝结_终凝状态时间.ZrAlreadySet = false;
           this.dtp凝结_终凝状态时间.ZrDescription = "凝结_终凝状态时间";
-          this.dtp凝结_终凝状态时间.ZrDisplayModeOfEmpty = ZrHolidayTextBox.DisplayModeOfEmpty.无效全清除;
+          this.dtp凝结_终凝状态时间.ZrDisplayModeOfEmpty = 0;
           this.dtp凝结_终凝状态时间.ZrField = "凝结_终凝状态时间";
           this.dtp凝结_终凝状态时间.ZrFormat = null;
           this.dtp凝结_终凝状态时间.ZrTable = "T_CHK_ExpansiveAgent";

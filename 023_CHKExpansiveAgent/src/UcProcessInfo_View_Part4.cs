@@ -96,7 +96,7 @@ namespace CHK_ExpansiveAgent
             this.dtp膨胀率_成型时间.TabIndex =         2;
             this.dtp膨胀率_成型时间.ZrAlreadySet =     false;
             this.dtp膨胀率_成型时间.ZrDescription =   "膨胀率_成型时间";
-            this.dtp膨胀率_成型时间.ZrDisplayModeOfEmpty = ZrControl.ZrUcDateEmptyDisplayMode.DateTimeMinValue;
+            this.dtp膨胀率_成型时间.ZrDisplayModeOfEmpty = 0;
             this.dtp膨胀率_成型时间.ZrField =         "膨胀率_成型时间";
             this.dtp膨胀率_成型时间.ZrFormat = null;
             this.dtp膨胀率_成型时间.ZrTable =         "T_CHK_ExpansiveAgent";
@@ -119,7 +119,7 @@ namespace CHK_ExpansiveAgent
             this.txb膨胀率_水泥质量.Size =                new System.Drawing.Size(100, 21);
             this.txb膨胀率_水泥质量.TabIndex =            4;
             this.txb膨胀率_水泥质量.ZrDescription =      "膨胀率_水泥质量";
-            this.txb膨胀率_水泥质量.ZrEnumType =          ZrControl.ZrEnumType.null类型不可用;
+            this.txb膨胀率_水泥质量.ZrEnumType =          -1;
             this.txb膨胀率_水泥质量.ZrField =            "膨胀率_水泥质量";
             this.txb膨胀率_水泥质量.ZrFieldLength =       10;
             this.txb膨胀率_水泥质量.ZrFormat =           "";
@@ -146,7 +146,7 @@ namespace CHK_ExpansiveAgent
             this.txb膨胀率_膨胀剂质量.Size =                new System.Drawing.Size(100, 21);
             this.txb膨胀率_膨胀剂质量.TabIndex =            6;
             this.txb膨胀率_膨胀剂质量.ZrDescription =      "膨胀率_膨胀剂质量";
-            this.txb膨胀率_膨胀剂质量.ZrEnumType =          ZrControl.ZrEnumType.null类型不可用;
+            this.txb膨胀率_膨胀剂质量.ZrEnumType =          -1;
             this.txb膨胀率_膨胀剂质量.ZrField =            "膨胀率_膨胀剂质量";
             this.txb膨胀率_膨胀剂质量.ZrFieldLength =       10;
             this.txb膨胀率_膨胀剂质量.ZrFormat =           "";
@@ -173,7 +173,7 @@ namespace CHK_ExpansiveAgent
             this.txb膨胀率_标准砂质量.Size =                new System.Drawing.Size(100, 21);
             this.txb膨胀率_标准砂质量.TabIndex =            8;
             this.txb膨胀率_标准砂质量.ZrDescription =      "膨胀率_标准砂质量";
-            this.txb膨胀率_标准砂质量.ZrEnumType =          ZrControl.ZrEnumType.null类型不可用;
+            this.txb膨胀率_标准砂质量.ZrEnumType =          -1;
             this.txb膨胀率_标准砂质量.ZrField =            "膨胀率_标准砂质量";
             this.txb膨胀率_标准砂质量.ZrFieldLength =       10;
             this.txb膨胀率_标准砂质量.ZrFormat =           "";
@@ -204,7 +204,7 @@ namespace CHK_ExpansiveAgent
             this.dtp膨胀率_拆模时间.TabIndex =         10;
             this.dtp膨胀率_拆模时间.ZrAlreadySet =     false;
             this.dtp膨胀率_拆模时间.ZrDescription =   "膨胀率_拆模时间";
-            this.dtp膨胀率_拆模时间.ZrDisplayModeOfEmpty = ZrControl.ZrUcDateEmptyDisplayMode.DateTimeMinValue;
+            this.dtp膨胀率_拆模时间.ZrDisplayModeOfEmpty = 0;
             this.dtp膨胀率_拆模时间.ZrField =         "膨胀率_拆模时间";
             this.dtp膨胀率_拆模时间.ZrFormat = null;
             this.dtp膨胀率_拆模时间.ZrTable =         "T_CHK_ExpansiveAgent";
@@ -227,7 +227,7 @@ namespace CHK_ExpansiveAgent
             this.txb膨胀率_用水量.Size =                new System.Drawing.Size(100, 21);
             this.txb膨胀率_用水量.TabIndex =            12;
             this.txb膨胀率_用水量.ZrDescription =      "膨胀率_用水量";
-            this.txb膨胀率_用水量.ZrEnumType =          ZrControl.ZrEnumType.null类型不可用;
+            this.txb膨胀率_用水量.ZrEnumType =          -1;
             this.txb膨胀率_用水量.ZrField =            "膨胀率_用水量";
             this.txb膨胀率_用水量.ZrFieldLength =       10;
             this.txb膨胀率_用水量.ZrFormat =           "";
@@ -254,7 +254,7 @@ namespace CHK_ExpansiveAgent
             this.txb膨胀率_相对湿度.Size =                new System.Drawing.Size(100, 21);
             this.txb膨胀率_相对湿度.TabIndex =            14;
             this.txb膨胀率_相对湿度.ZrDescription =      "膨胀率_相对湿度";
-            this.txb膨胀率_相对湿度.ZrEnumType =          ZrControl.ZrEnumType.null类型不可用;
+            this.txb膨胀率_相对湿度.ZrEnumType =          -1;
             this.txb膨胀率_相对湿度.ZrField =            "膨胀率_相对湿度";
             this.txb膨胀率_相对湿度.ZrFieldLength =       10;
             this.txb膨胀率_相对湿度.ZrFormat =           "";
@@ -281,7 +281,7 @@ namespace CHK_ExpansiveAgent
             this.txb膨胀率_实验室温度.Size =                new System.Drawing.Size(100, 21);
             this.txb膨胀率_实验室温度.TabIndex =            16;
             this.txb膨胀率_实验室温度.ZrDescription =      "膨胀率_实验室温度";
-            this.txb膨胀率_实验室温度.ZrEnumType =          ZrControl.ZrEnumType.null类型不可用;
+            this.txb膨胀率_实验室温度.ZrEnumType =          -1;
             this.txb膨胀率_实验室温度.ZrField =            "膨胀率_实验室温度";
             this.txb膨胀率_实验室温度.ZrFieldLength =       10;
             this.txb膨胀率_实验室温度.ZrFormat =           "";
@@ -308,7 +308,7 @@ namespace CHK_ExpansiveAgent
             this.txb膨胀率_7天指标要求.Size =                new System.Drawing.Size(100, 21);
             this.txb膨胀率_7天指标要求.TabIndex =            18;
             this.txb膨胀率_7天指标要求.ZrDescription =      "膨胀率_7天指标要求";
-            this.txb膨胀率_7天指标要求.ZrEnumType =          ZrControl.ZrEnumType.null类型不可用;
+            this.txb膨胀率_7天指标要求.ZrEnumType =          -1;
             this.txb膨胀率_7天指标要求.ZrField =            "膨胀率_7天指标要求";
             this.txb膨胀率_7天指标要求.ZrFieldLength =       20;
             this.txb膨胀率_7天指标要求.ZrFormat =           "";
@@ -335,7 +335,7 @@ namespace CHK_ExpansiveAgent
             this.txb膨胀率_21天指标要求.Size =                new System.Drawing.Size(100, 21);
             this.txb膨胀率_21天指标要求.TabIndex =            20;
             this.txb膨胀率_21天指标要求.ZrDescription =      "膨胀率_21天指标要求";
-            this.txb膨胀率_21天指标要求.ZrEnumType =          ZrControl.ZrEnumType.null类型不可用;
+            this.txb膨胀率_21天指标要求.ZrEnumType =          -1;
             this.txb膨胀率_21天指标要求.ZrField =            "膨胀率_21天指标要求";
             this.txb膨胀率_21天指标要求.ZrFieldLength =       20;
             this.txb膨胀率_21天指标要求.ZrFormat =           "";
@@ -435,7 +435,7 @@ namespace CHK_ExpansiveAgent
             this.txb膨胀率_基准长度.TabIndex =            30;
             this.txb膨胀率_基准长度.Text =               "140";
             this.txb膨胀率_基准长度.ZrDescription =      "膨胀率_基准长度";
-            this.txb膨胀率_基准长度.ZrEnumType =          ZrControl.ZrEnumType.null类型不可用;
+            this.txb膨胀率_基准长度.ZrEnumType =          -1;
             this.txb膨胀率_基准长度.ZrField =            "膨胀率_基准长度";
             this.txb膨胀率_基准长度.ZrFieldLength =       10;
             this.txb膨胀率_基准长度.ZrFormat =           "";
@@ -453,7 +453,7 @@ namespace CHK_ExpansiveAgent
             this.txb膨胀率_初始长度1.Size =                new System.Drawing.Size(100, 21);
             this.txb膨胀率_初始长度1.TabIndex =            31;
             this.txb膨胀率_初始长度1.ZrDescription =      "膨胀率_初始长度1";
-            this.txb膨胀率_初始长度1.ZrEnumType =          ZrControl.ZrEnumType.null类型不可用;
+            this.txb膨胀率_初始长度1.ZrEnumType =          -1;
             this.txb膨胀率_初始长度1.ZrField =            "膨胀率_初始长度1";
             this.txb膨胀率_初始长度1.ZrFieldLength =       10;
             this.txb膨胀率_初始长度1.ZrFormat =           "";
@@ -470,7 +470,7 @@ namespace CHK_ExpansiveAgent
             this.txb膨胀率_试件7天长度1.Size =                new System.Drawing.Size(100, 21);
             this.txb膨胀率_试件7天长度1.TabIndex =            32;
             this.txb膨胀率_试件7天长度1.ZrDescription =      "膨胀率_试件7天长度1";
-            this.txb膨胀率_试件7天长度1.ZrEnumType =          ZrControl.ZrEnumType.null类型不可用;
+            this.txb膨胀率_试件7天长度1.ZrEnumType =          -1;
             this.txb膨胀率_试件7天长度1.ZrField =            "膨胀率_试件7天长度1";
             this.txb膨胀率_试件7天长度1.ZrFieldLength =       10;
             this.txb膨胀率_试件7天长度1.ZrFormat =           "";
@@ -488,7 +488,7 @@ namespace CHK_ExpansiveAgent
             this.txb膨胀率_7天膨胀率1.Size =                new System.Drawing.Size(100, 21);
             this.txb膨胀率_7天膨胀率1.TabIndex =            33;
             this.txb膨胀率_7天膨胀率1.ZrDescription =      "膨胀率_7天膨胀率1";
-            this.txb膨胀率_7天膨胀率1.ZrEnumType =          ZrControl.ZrEnumType.null类型不可用;
+            this.txb膨胀率_7天膨胀率1.ZrEnumType =          -1;
             this.txb膨胀率_7天膨胀率1.ZrField =            "膨胀率_7天膨胀率1";
             this.txb膨胀率_7天膨胀率1.ZrFieldLength =       10;
             this.txb膨胀率_7天膨胀率1.ZrFormat =           "0.001d";
@@ -507,7 +507,7 @@ namespace CHK_ExpansiveAgent
             this.txb膨胀率_7天平均值.Size =                new System.Drawing.Size(100, 21);
             this.txb膨胀率_7天平均值.TabIndex =            34;
             this.txb膨胀率_7天平均值.ZrDescription =      "膨胀率_7天平均值";
-            this.txb膨胀率_7天平均值.ZrEnumType =          ZrControl.ZrEnumType.null类型不可用;
+            this.txb膨胀率_7天平均值.ZrEnumType =          -1;
             this.txb膨胀率_7天平均值.ZrField =            "膨胀率_7天平均值";
             this.txb膨胀率_7天平均值.ZrFieldLength =       10;
             this.txb膨胀率_7天平均值.ZrFormat =           "0.001d";
@@ -524,7 +524,7 @@ namespace CHK_ExpansiveAgent
             this.txb膨胀率_试件21天长度1.Size =                new System.Drawing.Size(100, 21);
             this.txb膨胀率_试件21天长度1.TabIndex =            35;
             this.txb膨胀率_试件21天长度1.ZrDescription =      "膨胀率_试件21天长度1";
-            this.txb膨胀率_试件21天长度1.ZrEnumType =          ZrControl.ZrEnumType.null类型不可用;
+            this.txb膨胀率_试件21天长度1.ZrEnumType =          -1;
             this.txb膨胀率_试件21天长度1.ZrField =            "膨胀率_试件21天长度1";
             this.txb膨胀率_试件21天长度1.ZrFieldLength =       10;
             this.txb膨胀率_试件21天长度1.ZrFormat =           "";
@@ -542,7 +542,7 @@ namespace CHK_ExpansiveAgent
             this.txb膨胀率_21天膨胀率1.Size =                new System.Drawing.Size(100, 21);
             this.txb膨胀率_21天膨胀率1.TabIndex =            36;
             this.txb膨胀率_21天膨胀率1.ZrDescription =      "膨胀率_21天膨胀率1";
-            this.txb膨胀率_21天膨胀率1.ZrEnumType =          ZrControl.ZrEnumType.null类型不可用;
+            this.txb膨胀率_21天膨胀率1.ZrEnumType =          -1;
             this.txb膨胀率_21天膨胀率1.ZrField =            "膨胀率_21天膨胀率1";
             this.txb膨胀率_21天膨胀率1.ZrFieldLength =       10;
             this.txb膨胀率_21天膨胀率1.ZrFormat =           "0.001d";
@@ -561,7 +561,7 @@ namespace CHK_ExpansiveAgent
             this.txb膨胀率_21天平均值.Size =                new System.Drawing.Size(100, 21);
             this.txb膨胀率_21天平均值.TabIndex =            37;
             this.txb膨胀率_21天平均值.ZrDescription =      "膨胀率_21天平均值";
-            this.txb膨胀率_21天平均值.ZrEnumType =          ZrControl.ZrEnumType.null类型不可用;
+            this.txb膨胀率_21天平均值.ZrEnumType =          -1;
             this.txb膨胀率_21天平均值.ZrField =            "膨胀率_21天平均值";
             this.txb膨胀率_21天平均值.ZrFieldLength =       10;
             this.txb膨胀率_21天平均值.ZrFormat =           "0.001d";
@@ -588,7 +588,7 @@ namespace CHK_ExpansiveAgent
             this.txb膨胀率_初始长度2.Size =                new System.Drawing.Size(100, 21);
             this.txb膨胀率_初始长度2.TabIndex =            39;
             this.txb膨胀率_初始长度2.ZrDescription =      "膨胀率_初始长度2";
-            this.txb膨胀率_初始长度2.ZrEnumType =          ZrControl.ZrEnumType.null类型不可用;
+            this.txb膨胀率_初始长度2.ZrEnumType =          -1;
             this.txb膨胀率_初始长度2.ZrField =            "膨胀率_初始长度2";
             this.txb膨胀率_初始长度2.ZrFieldLength =       10;
             this.txb膨胀率_初始长度2.ZrFormat =           "";
@@ -605,7 +605,7 @@ namespace CHK_ExpansiveAgent
             this.txb膨胀率_试件7天长度2.Size =                new System.Drawing.Size(100, 21);
             this.txb膨胀率_试件7天长度2.TabIndex =            40;
             this.txb膨胀率_试件7天长度2.ZrDescription =      "膨胀率_试件7天长度2";
-            this.txb膨胀率_试件7天长度2.ZrEnumType =          ZrControl.ZrEnumType.null类型不可用;
+            this.txb膨胀率_试件7天长度2.ZrEnumType =          -1;
             this.txb膨胀率_试件7天长度2.ZrField =            "膨胀率_试件7天长度2";
             this.txb膨胀率_试件7天长度2.ZrFieldLength =       10;
             this.txb膨胀率_试件7天长度2.ZrFormat =           "";
@@ -623,7 +623,7 @@ namespace CHK_ExpansiveAgent
             this.txb膨胀率_7天膨胀率2.Size =                new System.Drawing.Size(100, 21);
             this.txb膨胀率_7天膨胀率2.TabIndex =            41;
             this.txb膨胀率_7天膨胀率2.ZrDescription =      "膨胀率_7天膨胀率2";
-            this.txb膨胀率_7天膨胀率2.ZrEnumType =          ZrControl.ZrEnumType.null类型不可用;
+            this.txb膨胀率_7天膨胀率2.ZrEnumType =          -1;
             this.txb膨胀率_7天膨胀率2.ZrField =            "膨胀率_7天膨胀率2";
             this.txb膨胀率_7天膨胀率2.ZrFieldLength =       10;
             this.txb膨胀率_7天膨胀率2.ZrFormat =           "0.001d";
@@ -641,7 +641,7 @@ namespace CHK_ExpansiveAgent
             this.txb膨胀率_试件21天长度2.Size =                new System.Drawing.Size(100, 21);
             this.txb膨胀率_试件21天长度2.TabIndex =            42;
             this.txb膨胀率_试件21天长度2.ZrDescription =      "膨胀率_试件21天长度2";
-            this.txb膨胀率_试件21天长度2.ZrEnumType =          ZrControl.ZrEnumType.null类型不可用;
+            this.txb膨胀率_试件21天长度2.ZrEnumType =          -1;
             this.txb膨胀率_试件21天长度2.ZrField =            "膨胀率_试件21天长度2";
             this.txb膨胀率_试件21天长度2.ZrFieldLength =       10;
             this.txb膨胀率_试件21天长度2.ZrFormat =           "";
@@ -659,7 +659,7 @@ namespace CHK_ExpansiveAgent
             this.txb膨胀率_21天膨胀率2.Size =                new System.Drawing.Size(100, 21);
             this.txb膨胀率_21天膨胀率2.TabIndex =            43;
             this.txb膨胀率_21天膨胀率2.ZrDescription =      "膨胀率_21天膨胀率2";
-            this.txb膨胀率_21天膨胀率2.ZrEnumType =          ZrControl.ZrEnumType.null类型不可用;
+            this.txb膨胀率_21天膨胀率2.ZrEnumType =          -1;
             this.txb膨胀率_21天膨胀率2.ZrField =            "膨胀率_21天膨胀率2";
             this.txb膨胀率_21天膨胀率2.ZrFieldLength =       10;
             this.txb膨胀率_21天膨胀率2.ZrFormat =           "0.001d";
@@ -687,7 +687,7 @@ namespace CHK_ExpansiveAgent
             this.txb膨胀率_初始长度3.Size =                new System.Drawing.Size(100, 21);
             this.txb膨胀率_初始长度3.TabIndex =            45;
             this.txb膨胀率_初始长度3.ZrDescription =      "膨胀率_初始长度3";
-            this.txb膨胀率_初始长度3.ZrEnumType =          ZrControl.ZrEnumType.null类型不可用;
+            this.txb膨胀率_初始长度3.ZrEnumType =          -1;
             this.txb膨胀率_初始长度3.ZrField =            "膨胀率_初始长度3";
             this.txb膨胀率_初始长度3.ZrFieldLength =       10;
             this.txb膨胀率_初始长度3.ZrFormat =           "";
@@ -704,7 +704,7 @@ namespace CHK_ExpansiveAgent
             this.txb膨胀率_试件7天长度3.Size =                new System.Drawing.Size(100, 21);
             this.txb膨胀率_试件7天长度3.TabIndex =            46;
             this.txb膨胀率_试件7天长度3.ZrDescription =      "膨胀率_试件7天长度3";
-            this.txb膨胀率_试件7天长度3.ZrEnumType =          ZrControl.ZrEnumType.null类型不可用;
+            this.txb膨胀率_试件7天长度3.ZrEnumType =          -1;
             this.txb膨胀率_试件7天长度3.ZrField =            "膨胀率_试件7天长度3";
             this.txb膨胀率_试件7天长度3.ZrFieldLength =       10;
             this.txb膨胀率_试件7天长度3.ZrFormat =           "";
@@ -722,7 +722,7 @@ namespace CHK_ExpansiveAgent
             this.txb膨胀率_7天膨胀率3.Size =                new System.Drawing.Size(100, 21);
             this.txb膨胀率_7天膨胀率3.TabIndex =            47;
             this.txb膨胀率_7天膨胀率3.ZrDescription =      "膨胀率_7天膨胀率3";
-            this.txb膨胀率_7天膨胀率3.ZrEnumType =          ZrControl.ZrEnumType.null类型不可用;
+            this.txb膨胀率_7天膨胀率3.ZrEnumType =          -1;
             this.txb膨胀率_7天膨胀率3.ZrField =            "膨胀率_7天膨胀率3";
             this.txb膨胀率_7天膨胀率3.ZrFieldLength =       10;
             this.txb膨胀率_7天膨胀率3.ZrFormat =           "0.001d";
@@ -740,7 +740,7 @@ namespace CHK_ExpansiveAgent
             this.txb膨胀率_试件21天长度3.Size =                new System.Drawing.Size(100, 21);
             this.txb膨胀率_试件21天长度3.TabIndex =            48;
             this.txb膨胀率_试件21天长度3.ZrDescription =      "膨胀率_试件21天长度3";
-            this.txb膨胀率_试件21天长度3.ZrEnumType =          ZrControl.ZrEnumType.null类型不可用;
+            this.txb膨胀率_试件21天长度3.ZrEnumType =          -1;
             this.txb膨胀率_试件21天长度3.ZrField =            "膨胀率_试件21天长度3";
             this.txb膨胀率_试件21天长度3.ZrFieldLength =       10;
             this.txb膨胀率_试件21天长度3.ZrFormat =           "";
@@ -758,7 +758,7 @@ namespace CHK_ExpansiveAgent
             this.txb膨胀率_21天膨胀率3.Size =                new System.Drawing.Size(100, 21);
             this.txb膨胀率_21天膨胀率3.TabIndex =            49;
             this.txb膨胀率_21天膨胀率3.ZrDescription =      "膨胀率_21天膨胀率3";
-            this.txb膨胀率_21天膨胀率3.ZrEnumType =          ZrControl.ZrEnumType.null类型不可用;
+            this.txb膨胀率_21天膨胀率3.ZrEnumType =          -1;
             this.txb膨胀率_21天膨胀率3.ZrField =            "膨胀率_21天膨胀率3";
             this.txb膨胀率_21天膨胀率3.ZrFieldLength =       10;
             this.txb膨胀率_21天膨胀率3.ZrFormat =           "0.001d";
@@ -786,7 +786,7 @@ namespace CHK_ExpansiveAgent
             this.cmb膨胀率_检测结论.Size =                new System.Drawing.Size(100, 20);
             this.cmb膨胀率_检测结论.TabIndex =            51;
             this.cmb膨胀率_检测结论.ZrDescription =      "膨胀率_检测结论";
-            this.cmb膨胀率_检测结论.ZrEnumType =          ZrControl.ZrEnumType.null类型不可用;
+            this.cmb膨胀率_检测结论.ZrEnumType =          -1;
             this.cmb膨胀率_检测结论.ZrField =            "膨胀率_检测结论";
             this.cmb膨胀率_检测结论.ZrFieldLength =       20;
             this.cmb膨胀率_检测结论.ZrFormat =           "";
@@ -813,7 +813,7 @@ namespace CHK_ExpansiveAgent
             this.txb膨胀率_判定结果.Size =                new System.Drawing.Size(100, 21);
             this.txb膨胀率_判定结果.TabIndex =            53;
             this.txb膨胀率_判定结果.ZrDescription =      "膨胀率_判定结果";
-            this.txb膨胀率_判定结果.ZrEnumType =          ZrControl.ZrEnumType.null类型不可用;
+            this.txb膨胀率_判定结果.ZrEnumType =          -1;
             this.txb膨胀率_判定结果.ZrField =            "膨胀率_判定结果";
             this.txb膨胀率_判定结果.ZrFieldLength =       10;
             this.txb膨胀率_判定结果.ZrFormat =           "";
@@ -916,7 +916,7 @@ namespace CHK_ExpansiveAgent
             this.txb胶砂_7天指标要求.Size = new System.Drawing.Size(133, 21);
             this.txb胶砂_7天指标要求.TabIndex = 18;
             this.txb胶砂_7天指标要求.ZrDescription = "胶砂_7天指标要求";
-            this.txb胶砂_7天指标要求.ZrEnumType = ZrControl.ZrEnumType.null类型不可用;
+            this.txb胶砂_7天指标要求.ZrEnumType = -1;
             this.txb胶砂_7天指标要求.ZrField = "胶砂_7天指标要求";
             this.txb胶砂_7天指标要求.ZrFieldLength = 20;
             this.txb胶砂_7天指标要求.ZrFormat = "";
@@ -947,7 +947,7 @@ namespace CHK_ExpansiveAgent
             this.dtp胶砂_7天破型时间.TabIndex = 22;
             this.dtp胶砂_7天破型时间.ZrAlreadySet = false;
             this.dtp胶砂_7天破型时间.ZrDescription = "胶砂_7天破型时间";
-            this.dtp胶砂_7天破型时间.ZrDisplayModeOfEmpty = ZrControl.ZrUcDateEmptyDisplayMode.DateTimeMinValue;
+            this.dtp胶砂_7天破型时间.ZrDisplayModeOfEmpty = 0;
             this.dtp胶砂_7天破型时间.ZrField = "胶砂_7天破型时间";
             this.dtp胶砂_7天破型时间.ZrFormat = null;
             this.dtp胶砂_7天破型时间.ZrTable = "T_CHK_ExpansiveAgent";
@@ -988,7 +988,7 @@ namespace CHK_ExpansiveAgent
             this.txb胶砂_7天荷载1.Size = new System.Drawing.Size(100, 21);
             this.txb胶砂_7天荷载1.TabIndex = 30;
             this.txb胶砂_7天荷载1.ZrDescription = "胶砂_7天荷载1";
-            this.txb胶砂_7天荷载1.ZrEnumType = ZrControl.ZrEnumType.null类型不可用;
+            this.txb胶砂_7天荷载1.ZrEnumType = -1;
             this.txb胶砂_7天荷载1.ZrField = "胶砂_7天荷载1";
             this.txb胶砂_7天荷载1.ZrFieldLength = 10;
             this.txb胶砂_7天荷载1.ZrFormat = "";
@@ -1007,7 +1007,7 @@ namespace CHK_ExpansiveAgent
             this.txb胶砂_7天强度1.Size = new System.Drawing.Size(100, 21);
             this.txb胶砂_7天强度1.TabIndex = 31;
             this.txb胶砂_7天强度1.ZrDescription = "胶砂_7天强度1";
-            this.txb胶砂_7天强度1.ZrEnumType = ZrControl.ZrEnumType.null类型不可用;
+            this.txb胶砂_7天强度1.ZrEnumType = -1;
             this.txb胶砂_7天强度1.ZrField = "胶砂_7天强度1";
             this.txb胶砂_7天强度1.ZrFieldLength = 10;
             this.txb胶砂_7天强度1.ZrFormat = "0.1d";
@@ -1034,7 +1034,7 @@ namespace CHK_ExpansiveAgent
             this.txb胶砂_7天荷载2.Size = new System.Drawing.Size(100, 21);
             this.txb胶砂_7天荷载2.TabIndex = 36;
             this.txb胶砂_7天荷载2.ZrDescription = "胶砂_7天荷载2";
-            this.txb胶砂_7天荷载2.ZrEnumType = ZrControl.ZrEnumType.null类型不可用;
+            this.txb胶砂_7天荷载2.ZrEnumType = -1;
             this.txb胶砂_7天荷载2.ZrField = "胶砂_7天荷载2";
         }
         #endregion

@@ -83,8 +83,8 @@ namespace CHK_Geogrid
                 return "";
             }
             if (CalculateHelper.TryToDouble(standard)+CalculateHelper.TryToDouble(nominally)==0) return "";
-            // Scaled by 1000, not 100; e.g. (12 - 10) / (10 + 10) * 1000 gives 100.
-            return ((CalculateHelper.TryToDouble(maxForce) - CalculateHelper.TryToDouble(standard)) / (CalculateHelper.TryToDouble(standard)+ CalculateHelper.TryToDouble(nominally))*1000).ToString();
+            // In percent, as the summary says; e.g. (12 - 10) / (10 + 10) * 100 gives 10.
+            return ((CalculateHelper.TryToDouble(maxForce) - CalculateHelper.TryToDouble(standard)) / (CalculateHelper.TryToDouble(standard)+ CalculateHelper.TryToDouble(nominally))*100).ToString();
         }
         /// <summary>
         /// 蠕变伸长率=蠕变伸长量/标距

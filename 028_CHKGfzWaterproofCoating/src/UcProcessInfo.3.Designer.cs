@@ -265,7 +265,7 @@ namespace CHK_GfzWaterproofCoating
             this.dtp粘结强度_制备试件时间.TabIndex = 2;
             this.dtp粘结强度_制备试件时间.ZrAlreadySet = false;
             this.dtp粘结强度_制备试件时间.ZrDescription = "粘结强度_制备试件时间";
-            this.dtp粘结强度_制备试件时间.ZrDisplayModeOfEmpty = CommonCtrl.DateTimePickerCtr.DisplayModeOfEmpty.Null;
+            this.dtp粘结强度_制备试件时间.ZrDisplayModeOfEmpty = 0;
             this.dtp粘结强度_制备试件时间.ZrField = "粘结强度_制备试件时间";
             this.dtp粘结强度_制备试件时间.ZrTable = "T_CHK_GfzWaterproofCoating";
             this.lbl粘结强度指标要求.AutoSize = true;

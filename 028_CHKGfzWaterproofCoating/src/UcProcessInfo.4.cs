@@ -21,7 +21,7 @@ namespace CHK_GfzWaterproofCoating
             this.dtp撕裂强度_放置时间2.TabIndex = 4;
             this.dtp撕裂强度_放置时间2.ZrAlreadySet = false;
             this.dtp撕裂强度_放置时间2.ZrDescription = "撕裂强度_放置时间2";
-            this.dtp撕裂强度_放置时间2.ZrDisplayModeOfEmpty = Intelligence_Center.Windows.CommonControls.DateTimePickerEx.DisplayModeEnum.EmptyString;
+            this.dtp撕裂强度_放置时间2.ZrDisplayModeOfEmpty = 0;
             this.dtp撕裂强度_放置时间2.ZrField = "撕裂强度_放置时间2";
             this.dtp撕裂强度_放置时间2.ZrTable = "T_CHK_GfzWaterproofCoating";
             // 
@@ -43,7 +43,7 @@ namespace CHK_GfzWaterproofCoating
             this.txb撕裂强度_指标要求.Size = new System.Drawing.Size(100, 21);
             this.txb撕裂强度_指标要求.TabIndex = 6;
             this.txb撕裂强度_指标要求.ZrDescription = "撕裂强度_指标要求";
-            this.txb撕裂强度_指标要求.ZrEnumType = ZrControl.ZrEnumType.NULL;
+            this.txb撕裂强度_指标要求.ZrEnumType = -1;
             this.txb撕裂强度_指标要求.ZrField = "撕裂强度_指标要求";
             this.txb撕裂强度_指标要求.ZrFieldLength = 20;
             this.txb撕裂强度_指标要求.ZrFormat = "";
@@ -142,7 +142,7 @@ namespace CHK_GfzWaterproofCoating
             this.txb撕裂强度_拉力1.Size = new System.Drawing.Size(100, 21);
             this.txb撕裂强度_拉力1.TabIndex = 16;
             this.txb撕裂强度_拉力1.ZrDescription = "撕裂强度_拉力1";
-            this.txb撕裂强度_拉力1.ZrEnumType = ZrControl.ZrEnumType.NULL;
+            this.txb撕裂强度_拉力1.ZrEnumType = -1;
             this.txb撕裂强度_拉力1.ZrField = "撕裂强度_拉力1";
             this.txb撕裂强度_拉力1.ZrFieldLength = 20;
             this.txb撕裂强度_拉力1.ZrFormat = "0.01d";
@@ -159,7 +159,7 @@ namespace CHK_GfzWaterproofCoating
             this.txb撕裂强度_厚度d1_1.Size = new System.Drawing.Size(100, 21);
             this.txb撕裂强度_厚度d1_1.TabIndex = 17;
             this.txb撕裂强度_厚度d1_1.ZrDescription = "撕裂强度_厚度d1_1";
-            this.txb撕裂强度_厚度d1_1.ZrEnumType = ZrControl.ZrEnumType.NULL;
+            this.txb撕裂强度_厚度d1_1.ZrEnumType = -1;
             this.txb撕裂强度_厚度d1_1.ZrField = "撕裂强度_厚度d1_1";
             this.txb撕裂强度_厚度d1_1.ZrFieldLength = 20;
             this.txb撕裂强度_厚度d1_1.ZrFormat = "0.01d";
@@ -176,7 +176,7 @@ namespace CHK_GfzWaterproofCoating
             this.txb撕裂强度_厚度d2_1.Size = new System.Drawing.Size(100, 21);
             this.txb撕裂强度_厚度d2_1.TabIndex = 18;
             this.txb撕裂强度_厚度d2_1.ZrDescription = "撕裂强度_厚度d2_1";
-            this.txb撕裂强度_厚度d2_1.ZrEnumType = ZrControl.ZrEnumType.NULL;
+            this.txb撕裂强度_厚度d2_1.ZrEnumType = -1;
             this.txb撕裂强度_厚度d2_1.ZrField = "撕裂强度_厚度d2_1";
             this.txb撕裂强度_厚度d2_1.ZrFieldLength = 20;
             this.txb撕裂强度_厚度d2_1.ZrFormat = "0.01d";
@@ -193,7 +193,7 @@ namespace CHK_GfzWaterproofCoating
             this.txb撕裂强度_厚度d3_1.Size = new System.Drawing.Size(100, 21);
             this.txb撕裂强度_厚度d3_1.TabIndex = 19;
             this.txb撕裂强度_厚度d3_1.ZrDescription = "撕裂强度_厚度d3_1";
-            this.txb撕裂强度_厚度d3_1.ZrEnumType = ZrControl.ZrEnumType.NULL;
+            this.txb撕裂强度_厚度d3_1.ZrEnumType = -1;
             this.txb撕裂强度_厚度d3_1.ZrField = "撕裂强度_厚度d3_1";
             this.txb撕裂强度_厚度d3_1.ZrFieldLength = 20;
             this.txb撕裂强度_厚度d3_1.ZrFormat = "0.01d";
@@ -211,7 +211,7 @@ namespace CHK_GfzWaterproofCoating
             this.txb撕裂强度_中值1.Size = new System.Drawing.Size(100, 21);
             this.txb撕裂强度_中值1.TabIndex = 20;
             this.txb撕裂强度_中值1.ZrDescription = "撕裂强度_中值1";
-            this.txb撕裂强度_中值1.ZrEnumType = ZrControl.ZrEnumType.NULL;
+            this.txb撕裂强度_中值1.ZrEnumType = -1;
             this.txb撕裂强度_中值1.ZrField = "撕裂强度_中值1";
             this.txb撕裂强度_中值1.ZrFieldLength = 20;
             this.txb撕裂强度_中值1.ZrFormat = "0.01d";
@@ -229,7 +229,7 @@ namespace CHK_GfzWaterproofCoating
             this.txb撕裂强度1.Size = new System.Drawing.Size(100, 21);
             this.txb撕裂强度1.TabIndex = 21;
             this.txb撕裂强度1.ZrDescription = "撕裂强度1";
-            this.txb撕裂强度1.ZrEnumType = ZrControl.ZrEnumType.NULL;
+            this.txb撕裂强度1.ZrEnumType = -1;
             this.txb撕裂强度1.ZrField = "撕裂强度1";
             this.txb撕裂强度1.ZrFieldLength = 20;
             this.txb撕裂强度1.ZrFormat = "1d";
@@ -247,7 +247,7 @@ namespace CHK_GfzWaterproofCoating
             this.txb撕裂强度平均值.Size = new System.Drawing.Size(100, 21);
             this.txb撕裂强度平均值.TabIndex = 22;
             this.txb撕裂强度平均值.ZrDescription = "撕裂强度平均值";
-            this.txb撕裂强度平均值.ZrEnumType = ZrControl.ZrEnumType.NULL;
+            this.txb撕裂强度平均值.ZrEnumType = -1;
             this.txb撕裂强度平均值.ZrField = "撕裂强度平均值";
             this.txb撕裂强度平均值.ZrFieldLength = 20;
             this.txb撕裂强度平均值.ZrFormat = "1d";
@@ -274,7 +274,7 @@ namespace CHK_GfzWaterproofCoating
             this.txb撕裂强度_拉力2.Size = new System.Drawing.Size(100, 21);
             this.txb撕裂强度_拉力2.TabIndex = 24;
             this.txb撕裂强度_拉力2.ZrDescription = "撕裂强度_拉力2";
-            this.txb撕裂强度_拉力2.ZrEnumType = ZrControl.ZrEnumType.NULL;
+            this.txb撕裂强度_拉力2.ZrEnumType = -1;
             this.txb撕裂强度_拉力2.ZrField = "撕裂强度_拉力2";
             this.txb撕裂强度_拉力2.ZrFieldLength = 20;
             this.txb撕裂强度_拉力2.ZrFormat = "0.01d";
@@ -291,7 +291,7 @@ namespace CHK_GfzWaterproofCoating
             this.txb撕裂强度_厚度d1_2.Size = new System.Drawing.Size(100, 21);
             this.txb撕裂强度_厚度d1_2.TabIndex = 25;
             this.txb撕裂强度_厚度d1_2.ZrDescription = "撕裂强度_厚度d1_2";
-            this.txb撕裂强度_厚度d1_2.ZrEnumType = ZrControl.ZrEnumType.NULL;
+            this.txb撕裂强度_厚度d1_2.ZrEnumType = -1;
             this.txb撕裂强度_厚度d1_2.ZrField = "撕裂强度_厚度d1_2";
             this.txb撕裂强度_厚度d1_2.ZrFieldLength = 20;
             this.txb撕裂强度_厚度d1_2.ZrFormat = "0.01d";
@@ -308,7 +308,7 @@ namespace CHK_GfzWaterproofCoating
             this.txb撕裂强度_厚度d2_2.Size = new System.Drawing.Size(100, 21);
             this.txb撕裂强度_厚度d2_2.TabIndex = 26;
             this.txb撕裂强度_厚度d2_2.ZrDescription = "撕裂强度_厚度d2_2";
-            this.txb撕裂强度_厚度d2_2.ZrEnumType = ZrControl.ZrEnumType.NULL;
+            this.txb撕裂强度_厚度d2_2.ZrEnumType = -1;
             this.txb撕裂强度_厚度d2_2.ZrField = "撕裂强度_厚度d2_2";
             this.txb撕裂强度_厚度d2_2.ZrFieldLength = 20;
             this.txb撕裂强度_厚度d2_2.ZrFormat = "0.01d";
@@ -325,7 +325,7 @@ namespace CHK_GfzWaterproofCoating
             this.txb撕裂强度_厚度d3_2.Size = new System.Drawing.Size(100, 21);
             this.txb撕裂强度_厚度d3_2.TabIndex = 27;
             this.txb撕裂强度_厚度d3_2.ZrDescription = "撕裂强度_厚度d3_2";
-            this.txb撕裂强度_厚度d3_2.ZrEnumType = ZrControl.ZrEnumType.NULL;
+            this.txb撕裂强度_厚度d3_2.ZrEnumType = -1;
             this.txb撕裂强度_厚度d3_2.ZrField = "撕裂强度_厚度d3_2";
             this.txb撕裂强度_厚度d3_2.ZrFieldLength = 20;
             this.txb撕裂强度_厚度d3_2.ZrFormat = "0.01d";
@@ -343,7 +343,7 @@ namespace CHK_GfzWaterproofCoating
             this.txb撕裂强度_中值2.Size = new System.Drawing.Size(100, 21);
             this.txb撕裂强度_中值2.TabIndex = 28;
             this.txb撕裂强度_中值2.ZrDescription = "撕裂强度_中值2";
-            this.txb撕裂强度_中值2.ZrEnumType = ZrControl.ZrEnumType.NULL;
+            this.txb撕裂强度_中值2.ZrEnumType = -1;
             this.txb撕裂强度_中值2.ZrField = "撕裂强度_中值2";
             this.txb撕裂强度_中值2.ZrFieldLength = 20;
             this.txb撕裂强度_中值2.ZrFormat = "0.01d";
@@ -361,7 +361,7 @@ namespace CHK_GfzWaterproofCoating
             this.txb撕裂强度2.Size = new System.Drawing.Size(100, 21);
             this.txb撕裂强度2.TabIndex = 29;
             this.txb撕裂强度2.ZrDescription = "撕裂强度2";
-            this.txb撕裂强度2.ZrEnumType = ZrControl.ZrEnumType.NULL;
+            this.txb撕裂强度2.ZrEnumType = -1;
             this.txb撕裂强度2.ZrField = "撕裂强度2";
             this.txb撕裂强度2.ZrFieldLength = 20;
             this.txb撕裂强度2.ZrFormat = "1d";
@@ -388,7 +388,7 @@ namespace CHK_GfzWaterproofCoating
             this.txb撕裂强度_拉力3.Size = new System.Drawing.Size(100, 21);
             this.txb撕裂强度_拉力3.TabIndex = 31;
             this.txb撕裂强度_拉力3.ZrDescription = "撕裂强度_拉力3";
-            this.txb撕裂强度_拉力3.ZrEnumType = ZrControl.ZrEnumType.NULL;
+            this.txb撕裂强度_拉力3.ZrEnumType = -1;
             this.txb撕裂强度_拉力3.ZrField = "撕裂强度_拉力3";
             this.txb撕裂强度_拉力3.ZrFieldLength = 20;
             this.txb撕裂强度_拉力3.ZrFormat = "0.01d";
@@ -405,7 +405,7 @@ namespace CHK_GfzWaterproofCoating
             this.txb撕裂强度_厚度d1_3.Size = new System.Drawing.Size(100, 21);
             this.txb撕裂强度_厚度d1_3.TabIndex = 32;
             this.txb撕裂强度_厚度d1_3.ZrDescription = "撕裂强度_厚度d1_3";
-            this.txb撕裂强度_厚度d1_3.ZrEnumType = ZrControl.ZrEnumType.NULL;
+            this.txb撕裂强度_厚度d1_3.ZrEnumType = -1;
             this.txb撕裂强度_厚度d1_3.ZrField = "撕裂强度_厚度d1_3";
             this.txb撕裂强度_厚度d1_3.ZrFieldLength = 20;
             this.txb撕裂强度_厚度d1_3.ZrFormat = "0.01d";
@@ -422,7 +422,7 @@ namespace CHK_GfzWaterproofCoating
             this.txb撕裂强度_厚度d2_3.Size = new System.Drawing.Size(100, 21);
             this.txb撕裂强度_厚度d2_3.TabIndex = 33;
             this.txb撕裂强度_厚度d2_3.ZrDescription = "撕裂强度_厚度d2_3";
-            this.txb撕裂强度_厚度d2_3.ZrEnumType = ZrControl.ZrEnumType.NULL;
+            this.txb撕裂强度_厚度d2_3.ZrEnumType = -1;
             this.txb撕裂强度_厚度d2_3.ZrField = "撕裂强度_厚度d2_3";
             this.txb撕裂强度_厚度d2_3.ZrFieldLength = 20;
             this.txb撕裂强度_厚度d2_3.ZrFormat = "0.01d";
@@ -439,7 +439,7 @@ namespace CHK_GfzWaterproofCoating
             this.txb撕裂强度_厚度d3_3.Size = new System.Drawing.Size(100, 21);
             this.txb撕裂强度_厚度d3_3.TabIndex = 34;
             this.txb撕裂强度_厚度d3_3.ZrDescription = "撕裂强度_厚度d3_3";
-            this.txb撕裂强度_厚度d3_3.ZrEnumType = ZrControl.ZrEnumType.NULL;
+            this.txb撕裂强度_厚度d3_3.ZrEnumType = -1;
             this.txb撕裂强度_厚度d3_3.ZrField = "撕裂强度_厚度d3_3";
             this.txb撕裂强度_厚度d3_3.ZrFieldLength = 20;
             this.txb撕裂强度_厚度d3_3.ZrFormat = "0.01d";
@@ -457,7 +457,7 @@ namespace CHK_GfzWaterproofCoating
             this.txb撕裂强度_中值3.Size = new System.Drawing.Size(100, 21);
             this.txb撕裂强度_中值3.TabIndex = 35;
             this.txb撕裂强度_中值3.ZrDescription = "撕裂强度_中值3";
-            this.txb撕裂强度_中值3.ZrEnumType = ZrControl.ZrEnumType.NULL;
+            this.txb撕裂强度_中值3.ZrEnumType = -1;
             this.txb撕裂强度_中值3.ZrField = "撕裂强度_中值3";
             this.txb撕裂强度_中值3.ZrFieldLength = 20;
             this.txb撕裂强度_中值3.ZrFormat = "0.01d";
@@ -475,7 +475,7 @@ namespace CHK_GfzWaterproofCoating
             this.txb撕裂强度3.Size = new System.Drawing.Size(100, 21);
             this.txb撕裂强度3.TabIndex = 36;
             this.txb撕裂强度3.ZrDescription = "撕裂强度3";
-            this.txb撕裂强度3.ZrEnumType = ZrControl.ZrEnumType.NULL;
+            this.txb撕裂强度3.ZrEnumType = -1;
             this.txb撕裂强度3.ZrField = "撕裂强度3";
             this.txb撕裂强度3.ZrFieldLength = 20;
             this.txb撕裂强度3.ZrFormat = "1d";
@@ -502,7 +502,7 @@ namespace CHK_GfzWaterproofCoating
             this.txb撕裂强度_拉力4.Size = new System.Drawing.Size(100, 21);
             this.txb撕裂强度_拉力4.TabIndex = 38;
             this.txb撕裂强度_拉力4.ZrDescription = "撕裂强度_拉力4";
-            this.txb撕裂强度_拉力4.ZrEnumType = ZrControl.ZrEnumType.NULL;
+            this.txb撕裂强度_拉力4.ZrEnumType = -1;
             this.txb撕裂强度_拉力4.ZrField = "撕裂强度_拉力4";
             this.txb撕裂强度_拉力4.ZrFieldLength = 20;
             this.txb撕裂强度_拉力4.ZrFormat = "0.01d";
@@ -519,7 +519,7 @@ namespace CHK_GfzWaterproofCoating
             this.txb撕裂强度_厚度d1_4.Size = new System.Drawing.Size(100, 21);
             this.txb撕裂强度_厚度d1_4.TabIndex = 39;
             this.txb撕裂强度_厚度d1_4.ZrDescription = "撕裂强度_厚度d1_4";
-            this.txb撕裂强度_厚度d1_4.ZrEnumType = ZrControl.ZrEnumType.NULL;
+            this.txb撕裂强度_厚度d1_4.ZrEnumType = -1;
             this.txb撕裂强度_厚度d1_4.ZrField = "撕裂强度_厚度d1_4";
             this.txb撕裂强度_厚度d1_4.ZrFieldLength = 20;
             this.txb撕裂强度_厚度d1_4.ZrFormat = "0.01d";
@@ -536,7 +536,7 @@ namespace CHK_GfzWaterproofCoating
             this.txb撕裂强度_厚度d2_4.Size = new System.Drawing.Size(100, 21);
             this.txb撕裂强度_厚度d2_4.TabIndex = 40;
             this.txb撕裂强度_厚度d2_4.ZrDescription = "撕裂强度_厚度d2_4";
-            this.txb撕裂强度_厚度d2_4.ZrEnumType = ZrControl.ZrEnumType.NULL;
+            this.txb撕裂强度_厚度d2_4.ZrEnumType = -1;
             this.txb撕裂强度_厚度d2_4.ZrField = "撕裂强度_厚度d2_4";
             this.txb撕裂强度_厚度d2_4.ZrFieldLength = 20;
             this.txb撕裂强度_厚度d2_4.ZrFormat = "0.01d";
@@ -553,7 +553,7 @@ namespace CHK_GfzWaterproofCoating
             this.txb撕裂强度_厚度d3_4.Size = new System.Drawing.Size(100, 21);
             this.txb撕裂强度_厚度d3_4.TabIndex = 41;
             this.txb撕裂强度_厚度d3_4.ZrDescription = "撕裂强度_厚度d3_4";
-            this.txb撕裂强度_厚度d3_4.ZrEnumType = ZrControl.ZrEnumType.NULL;
+            this.txb撕裂强度_厚度d3_4.ZrEnumType = -1;
             this.txb撕裂强度_厚度d3_4.ZrField = "撕裂强度_厚度d3_4";
             this.txb撕裂强度_厚度d3_4.ZrFieldLength = 20;
             this.txb撕裂强度_厚度d3_4.ZrFormat = "0.01d";
@@ -571,7 +571,7 @@ namespace CHK_GfzWaterproofCoating
             this.txb撕裂强度_中值4.Size = new System.Drawing.Size(100, 21);
             this.txb撕裂强度_中值4.TabIndex = 42;
             this.txb撕裂强度_中值4.ZrDescription = "撕裂强度_中值4";
-            this.txb撕裂强度_中值4.ZrEnumType = ZrControl.ZrEnumType.NULL;
+            this.txb撕裂强度_中值4.ZrEnumType = -1;
             this.txb撕裂强度_中值4.ZrField = "撕裂强度_中值4";
             this.txb撕裂强度_中值4.ZrFieldLength = 20;
             this.txb撕裂强度_中值4.ZrFormat = "0.01d";
@@ -589,7 +589,7 @@ namespace CHK_GfzWaterproofCoating
             this.txb撕裂强度4.Size = new System.Drawing.Size(100, 21);
             this.txb撕裂强度4.TabIndex = 43;
             this.txb撕裂强度4.ZrDescription = "撕裂强度4";
-            this.txb撕裂强度4.ZrEnumType = ZrControl.ZrEnumType.NULL;
+            this.txb撕裂强度4.ZrEnumType = -1;
             this.txb撕裂强度4.ZrField = "撕裂强度4";
             this.txb撕裂强度4.ZrFieldLength = 20;
             this.txb撕裂强度4.ZrFormat = "1d";
@@ -616,7 +616,7 @@ namespace CHK_GfzWaterproofCoating
             this.txb撕裂强度_拉力5.Size = new System.Drawing.Size(100, 21);
             this.txb撕裂强度_拉力5.TabIndex = 45;
             this.txb撕裂强度_拉力5.ZrDescription = "撕裂强度_拉力5";
-            this.txb撕裂强度_拉力5.ZrEnumType = ZrControl.ZrEnumType.NULL;
+            this.txb撕裂强度_拉力5.ZrEnumType = -1;
             this.txb撕裂强度_拉力5.ZrField = "撕裂强度_拉力5";
             this.txb撕裂强度_拉力5.ZrFieldLength = 20;
             this.txb撕裂强度_拉力5.ZrFormat = "0.01d";
@@ -633,7 +633,7 @@ namespace CHK_GfzWaterproofCoating
             this.txb撕裂强度_厚度d1_5.Size = new System.Drawing.Size(100, 21);
             this.txb撕裂强度_厚度d1_5.TabIndex = 46;
             this.txb撕裂强度_厚度d1_5.ZrDescription = "撕裂强度_厚度d1_5";
-            this.txb撕裂强度_厚度d1_5.ZrEnumType = ZrControl.ZrEnumType.NULL;
+            this.txb撕裂强度_厚度d1_5.ZrEnumType = -1;
             this.txb撕裂强度_厚度d1_5.ZrField = "撕裂强度_厚度d1_5";
             this.txb撕裂强度_厚度d1_5.ZrFieldLength = 20;
             this.txb撕裂强度_厚度d1_5.ZrFormat = "0.01d";
@@ -650,7 +650,7 @@ namespace CHK_GfzWaterproofCoating
             this.txb撕裂强度_厚度d2_5.Size = new System.Drawing.Size(100, 21);
             this.txb撕裂强度_厚度d2_5.TabIndex = 47;
             this.txb撕裂强度_厚度d2_5.ZrDescription = "撕裂强度_厚度d2_5";
-            this.txb撕裂强度_厚度d2_5.ZrEnumType = ZrControl.ZrEnumType.NULL;
+            this.txb撕裂强度_厚度d2_5.ZrEnumType = -1;
             this.txb撕裂强度_厚度d2_5.ZrField = "撕裂强度_厚度d2_5";
             this.txb撕裂强度_厚度d2_5.ZrFieldLength = 20;
             this.txb撕裂强度_厚度d2_5.ZrFormat = "0.01d";
@@ -667,7 +667,7 @@ namespace CHK_GfzWaterproofCoating
             this.txb撕裂强度_厚度d3_5.Size = new System.Drawing.Size(100, 21);
             this.txb撕裂强度_厚度d3_5.TabIndex = 48;
             this.txb撕裂强度_厚度d3_5.ZrDescription = "撕裂强度_厚度d3_5";
-            this.txb撕裂强度_厚度d3_5.ZrEnumType = ZrControl.ZrEnumType.NULL;
+            this.txb撕裂强度_厚度d3_5.ZrEnumType = -1;
             this.txb撕裂强度_厚度d3_5.ZrField = "撕裂强度_厚度d3_5";
             this.txb撕裂强度_厚度d3_5.ZrFieldLength = 20;
             this.txb撕裂强度_厚度d3_5.ZrFormat = "0.01d";
@@ -685,7 +685,7 @@ namespace CHK_GfzWaterproofCoating
             this.txb撕裂强度_中值5.Size = new System.Drawing.Size(100, 21);
             this.txb撕裂强度_中值5.TabIndex = 49;
             this.txb撕裂强度_中值5.ZrDescription = "撕裂强度_中值5";
-            this.txb撕裂强度_中值5.ZrEnumType = ZrControl.ZrEnumType.NULL;
+            this.txb撕裂强度_中值5.ZrEnumType = -1;
             this.txb撕裂强度_中值5.ZrField = "撕裂强度_中值5";
             this.txb撕裂强度_中值5.ZrFieldLength = 20;
             this.txb撕裂强度_中值5.ZrFormat = "0.01d";
@@ -703,7 +703,7 @@ namespace CHK_GfzWaterproofCoating
             this.txb撕裂强度5.Size = new System.Drawing.Size(100, 21);
             this.txb撕裂强度5.TabIndex = 50;
             this.txb撕裂强度5.ZrDescription = "撕裂强度5";
-            this.txb撕裂强度5.ZrEnumType = ZrControl.ZrEnumType.NULL;
+            this.txb撕裂强度5.ZrEnumType = -1;
             this.txb撕裂强度5.ZrField = "撕裂强度5";
             this.txb撕裂强度5.ZrFieldLength = 20;
             this.txb撕裂强度5.ZrFormat = "1d";
@@ -730,7 +730,7 @@ namespace CHK_GfzWaterproofCoating
             this.cmb撕裂强度_检测结论.Size = new System.Drawing.Size(100, 20);
             this.cmb撕裂强度_检测结论.TabIndex = 52;
             this.cmb撕裂强度_检测结论.ZrDescription = "撕裂强度_检测结论";
-            this.cmb撕裂强度_检测结论.ZrEnumType = ZrControl.ZrEnumType.NULL;
+            this.cmb撕裂强度_检测结论.ZrEnumType = -1;
             this.cmb撕裂强度_检测结论.ZrField = "撕裂强度_检测结论";
             this.cmb撕裂强度_检测结论.ZrFieldLength = 20;
             this.cmb撕裂强度_检测结论.ZrFormat = "";
@@ -758,7 +758,7 @@ namespace CHK_GfzWaterproofCoating
             this.txb撕裂强度_判定结果.Size = new System.Drawing.Size(100, 21);
             this.txb撕裂强度_判定结果.TabIndex = 54;
             this.txb撕裂强度_判定结果.ZrDescription = "撕裂强度_判定结果";
-            this.txb撕裂强度_判定结果.ZrEnumType = ZrControl.ZrEnumType.NULL;
+            this.txb撕裂强度_判定结果.ZrEnumType = -1;
             this.txb撕裂强度_判定结果.ZrField = "撕裂强度_判定结果";
             this.txb撕裂强度_判定结果.ZrFieldLength = 0;
             this.txb撕裂强度_判定结果.ZrFormat = "";
@@ -815,7 +815,7 @@ namespace CHK_GfzWaterproofCoating
             this.txb低温弯折性_处理方式.Size = new System.Drawing.Size(100, 21);
             this.txb低温弯折性_处理方式.TabIndex = 2;
             this.txb低温弯折性_处理方式.ZrDescription = "低温弯折性_处理方式";
-            this.txb低温弯折性_处理方式.ZrEnumType = ZrControl.ZrEnumType.NULL;
+            this.txb低温弯折性_处理方式.ZrEnumType = -1;
             this.txb低温弯折性_处理方式.ZrField = "低温弯折性_处理方式";
             this.txb低温弯折性_处理方式.ZrFieldLength = 20;
             this.txb低温弯折性_处理方式.ZrFormat = "";
@@ -842,7 +842,7 @@ namespace CHK_GfzWaterproofCoating
             this.txb低温弯折性_指标要求.Size = new System.Drawing.Size(100, 21);
             this.txb低温弯折性_指标要求.TabIndex = 4;
             this.txb低温弯折性_指标要求.ZrDescription = "低温弯折性_指标要求";
-            this.txb低温弯折性_指标要求.ZrEnumType = ZrControl.ZrEnumType.NULL;
+            this.txb低温弯折性_指标要求.ZrEnumType = -1;
             this.txb低温弯折性_指标要求.ZrField = "低温弯折性_指标要求";
             this.txb低温弯折性_指标要求.ZrFieldLength = 100;
             this.txb低温弯折性_指标要求.ZrFormat = "";
@@ -870,7 +870,7 @@ namespace CHK_GfzWaterproofCoating
             this.txb低温弯折性_试验温度.Size = new System.Drawing.Size(100, 21);
             this.txb低温弯折性_试验温度.TabIndex = 6;
             this.txb低温弯折性_试验温度.ZrDescription = "低温弯折性_试验温度";
-            this.txb低温弯折性_试验温度.ZrEnumType = ZrControl.ZrEnumType.NULL;
+            this.txb低温弯折性_试验温度.ZrEnumType = -1;
             this.txb低温弯折性_试验温度.ZrField = "低温弯折性_试验温度";
             this.txb低温弯折性_试验温度.ZrFieldLength = 20;
             this.txb低温弯折性_试验温度.ZrFormat = "";
@@ -898,7 +898,7 @@ namespace CHK_GfzWaterproofCoating
             this.txb低温弯折性_试件形状.Size = new System.Drawing.Size(100, 21);
             this.txb低温弯折性_试件形状.TabIndex = 8;
             this.txb低温弯折性_试件形状.ZrDescription = "低温弯折性_试件形状";
-            this.txb低温弯折性_试件形状.ZrEnumType = ZrControl.ZrEnumType.NULL;
+            this.txb低温弯折性_试件形状.ZrEnumType = -1;
             this.txb低温弯折性_试件形状.ZrField = "低温弯折性_试件形状";
             this.txb低温弯折性_试件形状.ZrFieldLength = 20;
             this.txb低温弯折性_试件形状.ZrFormat = "";
@@ -930,7 +930,7 @@ namespace CHK_GfzWaterproofCoating
             this.cmb低温弯折性_试验所用介质.Size = new System.Drawing.Size(100, 20);
             this.cmb低温弯折性_试验所用介质.TabIndex = 10;
             this.cmb低温弯折性_试验所用介质.ZrDescription = "低温弯折性_试验所用介质";
-            this.cmb低温弯折性_试验所用介质.ZrEnumType = ZrControl.ZrEnumType.NULL;
+            this.cmb低温弯折性_试验所用介质.ZrEnumType = -1;
             this.cmb低温弯折性_试验所用介质.ZrField = "低温弯折性_试验所用介质";
             this.cmb低温弯折性_试验所用介质.ZrFieldLength = 20;
             this.cmb低温弯折性_试验所用介质.ZrFormat = "";
@@ -988,7 +988,7 @@ namespace CHK_GfzWaterproofCoating
             this.cmb低温弯折性_是否有裂纹1.Size = new System.Drawing.Size(100, 20);
             this.cmb低温弯折性_是否有裂纹1.TabIndex = 15;
             this.cmb低温弯折性_是否有裂纹1.ZrDescription = "低温弯折性_是否有裂纹1";
-            this.cmb低温弯折性_是否有裂纹1.ZrEnumType = ZrControl.ZrEnumType.NULL;
+            this.cmb低温弯折性_是否有裂纹1.ZrEnumType = -1;
             this.cmb低温弯折性_是否有裂纹1.ZrField = "低温弯折性_是否有裂纹1";
             this.cmb低温弯折性_是否有裂纹1.ZrFieldLength = 10;
             this.cmb低温弯折性_是否有裂纹1.ZrFormat = "";
@@ -1010,7 +1010,7 @@ namespace CHK_GfzWaterproofCoating
             this.cmb低温弯折性_是否有裂纹2.Size = new System.Drawing.Size(100, 20);
             this.cmb低温弯折性_是否有裂纹2.TabIndex = 16;
             this.cmb低温弯折性_是否有裂纹2.ZrDescription = "低温弯折性_是否有裂纹2";
-            this.cmb低温弯折性_是否有裂纹2.ZrEnumType = ZrControl.ZrEnumType.NULL;
+            this.cmb低温弯折性_是否有裂纹2.ZrEnumType = -1;
             this.cmb低温弯折性_是否有裂纹2.ZrField = "低温弯折性_是否有裂纹2";
             this.cmb低温弯折性_是否有裂纹2.ZrFieldLength = 10;
             this.cmb低温弯折性_是否有裂纹2.ZrFormat = "";
@@ -1032,7 +1032,7 @@ namespace CHK_GfzWaterproofCoating
             this.cmb低温弯折性_是否有裂纹3.Size = new System.Drawing.Size(100, 20);
             this.cmb低温弯折性_是否有裂纹3.TabIndex = 17;
             this.cmb低温弯折性_是否有裂纹3.ZrDescription = "低温弯折性_是否有裂纹3";
-            this.cmb低温弯折性_是否有裂纹3.ZrEnumType = ZrControl.ZrEnumType.NULL;
+            this.cmb低温弯折性_是否有裂纹3.ZrEnumType = -1;
             this.cmb低温弯折性_是否有裂纹3.ZrField = "低温弯折性_是否有裂纹3";
             this.cmb低温弯折性_是否有裂纹3.ZrFieldLength = 10;
             this.cmb低温弯折性_是否有裂纹3.ZrFormat = "";

@@ -14,7 +14,7 @@ namespace CHK_GfzWaterproofCoating
             this.dtp涂膜制备_养护时间3_2.Value = new System.DateTime(2017, 9, 27, 0, 0, 0, 0);
             this.dtp涂膜制备_养护时间3_2.ZrAlreadySet = false;
             this.dtp涂膜制备_养护时间3_2.ZrDescription = "涂膜制备_养护时间3_2";
-            this.dtp涂膜制备_养护时间3_2.ZrDisplayModeOfEmpty = ZrControl.ZrDateTimePicker.ZrDisplayModeEmpty.zrFixed;
+            this.dtp涂膜制备_养护时间3_2.ZrDisplayModeOfEmpty = 0;
             this.dtp涂膜制备_养护时间3_2.ZrField = "涂膜制备_养护时间3_2";
             this.dtp涂膜制备_养护时间3_2.ZrTable = "T_CHK_GfzWaterproofCoating";
             // 
@@ -67,7 +67,7 @@ namespace CHK_GfzWaterproofCoating
             this.dtp涂膜制备_制备后处理时间1.Value = new System.DateTime(2017, 9, 27, 0, 0, 0, 0);
             this.dtp涂膜制备_制备后处理时间1.ZrAlreadySet = false;
             this.dtp涂膜制备_制备后处理时间1.ZrDescription = "涂膜制备_制备后处理时间1";
-            this.dtp涂膜制备_制备后处理时间1.ZrDisplayModeOfEmpty = ZrControl.ZrDateTimePicker.ZrDisplayModeEmpty.zrFixed;
+            this.dtp涂膜制备_制备后处理时间1.ZrDisplayModeOfEmpty = 0;
             this.dtp涂膜制备_制备后处理时间1.ZrField = "涂膜制备_制备后处理时间1";
             this.dtp涂膜制备_制备后处理时间1.ZrTable = "T_CHK_GfzWaterproofCoating";
             // 
@@ -83,7 +83,7 @@ namespace CHK_GfzWaterproofCoating
             this.dtp涂膜制备_制备后处理时间2.Value = new System.DateTime(2017, 9, 27, 0, 0, 0, 0);
             this.dtp涂膜制备_制备后处理时间2.ZrAlreadySet = false;
             this.dtp涂膜制备_制备后处理时间2.ZrDescription = "涂膜制备_制备后处理时间2";
-            this.dtp涂膜制备_制备后处理时间2.ZrDisplayModeOfEmpty = ZrControl.ZrDateTimePicker.ZrDisplayModeEmpty.zrFixed;
+            this.dtp涂膜制备_制备后处理时间2.ZrDisplayModeOfEmpty = 0;
             this.dtp涂膜制备_制备后处理时间2.ZrField = "涂膜制备_制备后处理时间2";
             this.dtp涂膜制备_制备后处理时间2.ZrTable = "T_CHK_GfzWaterproofCoating";
             // 
@@ -109,7 +109,7 @@ namespace CHK_GfzWaterproofCoating
             this.dtp涂膜制备_制备后养护时间1.Value = new System.DateTime(2017, 9, 27, 0, 0, 0, 0);
             this.dtp涂膜制备_制备后养护时间1.ZrAlreadySet = false;
             this.dtp涂膜制备_制备后养护时间1.ZrDescription = "涂膜制备_制备后养护时间1";
-            this.dtp涂膜制备_制备后养护时间1.ZrDisplayModeOfEmpty = ZrControl.ZrDateTimePicker.ZrDisplayModeEmpty.zrFixed;
+            this.dtp涂膜制备_制备后养护时间1.ZrDisplayModeOfEmpty = 0;
             this.dtp涂膜制备_制备后养护时间1.ZrField = "涂膜制备_制备后养护时间1";
             this.dtp涂膜制备_制备后养护时间1.ZrTable = "T_CHK_GfzWaterproofCoating";
             // 
@@ -125,7 +125,7 @@ namespace CHK_GfzWaterproofCoating
             this.dtp涂膜制备_制备后养护时间2.Value = new System.DateTime(2017, 9, 27, 0, 0, 0, 0);
             this.dtp涂膜制备_制备后养护时间2.ZrAlreadySet = false;
             this.dtp涂膜制备_制备后养护时间2.ZrDescription = "涂膜制备_制备后养护时间2";
-            this.dtp涂膜制备_制备后养护时间2.ZrDisplayModeOfEmpty = ZrControl.ZrDateTimePicker.ZrDisplayModeEmpty.zrFixed;
+            this.dtp涂膜制备_制备后养护时间2.ZrDisplayModeOfEmpty = 0;
             this.dtp涂膜制备_制备后养护时间2.ZrField = "涂膜制备_制备后养护时间2";
             this.dtp涂膜制备_制备后养护时间2.ZrTable = "T_CHK_GfzWaterproofCoating";
             // 
@@ -304,7 +304,7 @@ namespace CHK_GfzWaterproofCoating
             this.dtp固体含量_称量时间.TabIndex = 10;
             this.dtp固体含量_称量时间.ZrAlreadySet = false;
             this.dtp固体含量_称量时间.ZrDescription = "固体含量_称量时间";
-            this.dtp固体含量_称量时间.ZrDisplayModeOfEmpty = ZrControl.ZrDateTimePicker.ZrDisplayModeEmpty.zrFixed;
+            this.dtp固体含量_称量时间.ZrDisplayModeOfEmpty = 0;
             this.dtp固体含量_称量时间.ZrField = "固体含量_称量时间";
             this.dtp固体含量_称量时间.ZrTable = "T_CHK_GfzWaterproofCoating";
             // 
@@ -330,7 +330,7 @@ namespace CHK_GfzWaterproofCoating
             this.dtp固体含量_烘干时间.TabIndex = 12;
             this.dtp固体含量_烘干时间.ZrAlreadySet = false;
             this.dtp固体含量_烘干时间.ZrDescription = "固体含量_烘干时间";
-            this.dtp固体含量_烘干时间.ZrDisplayModeOfEmpty = ZrControl.ZrDateTimePicker.ZrDisplayModeEmpty.zrFixed;
+            this.dtp固体含量_烘干时间.ZrDisplayModeOfEmpty = 0;
             this.dtp固体含量_烘干时间.ZrField = "固体含量_烘干时间";
             this.dtp固体含量_烘干时间.ZrTable = "T_CHK_GfzWaterproofCoating";
             // 
@@ -701,7 +701,7 @@ namespace CHK_GfzWaterproofCoating
             this.dtp表干时间_起始时间.TabIndex = 4;
             this.dtp表干时间_起始时间.ZrAlreadySet = false;
             this.dtp表干时间_起始时间.ZrDescription = "表干时间_起始时间";
-            this.dtp表干时间_起始时间.ZrDisplayModeOfEmpty = ZrControl.ZrDateTimePicker.ZrDisplayModeEmpty.zrFixed;
+            this.dtp表干时间_起始时间.ZrDisplayModeOfEmpty = 0;
             this.dtp表干时间_起始时间.ZrField = "表干时间_起始时间";
             this.dtp表干时间_起始时间.ZrTable = "T_CHK_GfzWaterproofCoating";
             // 
@@ -727,7 +727,7 @@ namespace CHK_GfzWaterproofCoating
             this.dtp表干时间_结束时间.TabIndex = 6;
             this.dtp表干时间_结束时间.ZrAlreadySet = false;
             this.dtp表干时间_结束时间.ZrDescription = "表干时间_结束时间";
-            this.dtp表干时间_结束时间.ZrDisplayModeOfEmpty = ZrControl.ZrDateTimePicker.ZrDisplayModeEmpty.zrFixed;
+            this.dtp表干时间_结束时间.ZrDisplayModeOfEmpty = 0;
             this.dtp表干时间_结束时间.ZrField = "表干时间_结束时间";
             this.dtp表干时间_结束时间.ZrTable = "T_CHK_GfzWaterproofCoating";
             // 
@@ -882,7 +882,7 @@ namespace CHK_GfzWaterproofCoating
             this.dtp实干时间_起始时间.TabIndex = 4;
             this.dtp实干时间_起始时间.ZrAlreadySet = false;
             this.dtp实干时间_起始时间.ZrDescription = "实干时间_起始时间";
-            this.dtp实干时间_起始时间.ZrDisplayModeOfEmpty = ZrControl.ZrDateTimePicker.ZrDisplayModeEmpty.zrFixed;
+            this.dtp实干时间_起始时间.ZrDisplayModeOfEmpty = 0;
             this.dtp实干时间_起始时间.ZrField = "实干时间_起始时间";
             this.dtp实干时间_起始时间.ZrTable = "T_CHK_GfzWaterproofCoating";
             // 
@@ -908,7 +908,7 @@ namespace CHK_GfzWaterproofCoating
             this.dtp实干时间_结束时间.TabIndex = 6;
             this.dtp实干时间_结束时间.ZrAlreadySet = false;
             this.dtp实干时间_结束时间.ZrDescription = "实干时间_结束时间";
-            this.dtp实干时间_结束时间.ZrDisplayModeOfEmpty = ZrControl.ZrDateTimePicker.ZrDisplayModeEmpty.zrFixed;
+            this.dtp实干时间_结束时间.ZrDisplayModeOfEmpty = 0;
             this.dtp实干时间_结束时间.ZrField = "实干时间_结束时间";
             this.dtp实干时间_结束时间.ZrTable = "T_CHK_GfzWaterproofCoating";
             // 

@@ -536,7 +536,7 @@ namespace CHK_GfzWaterproofCoating
             this.dtp涂膜制备_放置时间.Value = new System.DateTime(2017, 9, 27, 0, 0, 0, 0);
             this.dtp涂膜制备_放置时间.ZrAlreadySet = false;
             this.dtp涂膜制备_放置时间.ZrDescription = "涂膜制备_放置时间";
-            this.dtp涂膜制备_放置时间.ZrDisplayModeOfEmpty = ZrControl.ZrDisplayModeOfEmpty.Show_Blank;
+            this.dtp涂膜制备_放置时间.ZrDisplayModeOfEmpty = 0;
             this.dtp涂膜制备_放置时间.ZrField = "涂膜制备_放置时间";
             this.dtp涂膜制备_放置时间.ZrTable = "T_CHK_GfzWaterproofCoating";
             // 
@@ -562,7 +562,7 @@ namespace CHK_GfzWaterproofCoating
             this.dtp涂膜制备_试验开始时间.Value = new System.DateTime(2017, 9, 27, 0, 0, 0, 0);
             this.dtp涂膜制备_试验开始时间.ZrAlreadySet = false;
             this.dtp涂膜制备_试验开始时间.ZrDescription = "涂膜制备_试验开始时间";
-            this.dtp涂膜制备_试验开始时间.ZrDisplayModeOfEmpty = ZrControl.ZrDisplayModeOfEmpty.Show_Blank;
+            this.dtp涂膜制备_试验开始时间.ZrDisplayModeOfEmpty = 0;
             this.dtp涂膜制备_试验开始时间.ZrField = "涂膜制备_试验开始时间";
             this.dtp涂膜制备_试验开始时间.ZrTable = "T_CHK_GfzWaterproofCoating";
             // 
@@ -649,7 +649,7 @@ namespace CHK_GfzWaterproofCoating
             this.dtp涂膜制备_养护时间1_1.Value = new System.DateTime(2017, 9, 27, 0, 0, 0, 0);
             this.dtp涂膜制备_养护时间1_1.ZrAlreadySet = false;
             this.dtp涂膜制备_养护时间1_1.ZrDescription = "涂膜制备_养护时间1_1";
-            this.dtp涂膜制备_养护时间1_1.ZrDisplayModeOfEmpty = ZrControl.ZrDisplayModeOfEmpty.Show_Blank;
+            this.dtp涂膜制备_养护时间1_1.ZrDisplayModeOfEmpty = 0;
             this.dtp涂膜制备_养护时间1_1.ZrField = "涂膜制备_养护时间1_1";
             this.dtp涂膜制备_养护时间1_1.ZrTable = "T_CHK_GfzWaterproofCoating";
             // 
@@ -665,7 +665,7 @@ namespace CHK_GfzWaterproofCoating
             this.dtp涂膜制备_养护时间1_2.Value = new System.DateTime(2017, 9, 27, 0, 0, 0, 0);
             this.dtp涂膜制备_养护时间1_2.ZrAlreadySet = false;
             this.dtp涂膜制备_养护时间1_2.ZrDescription = "涂膜制备_养护时间1_2";
-            this.dtp涂膜制备_养护时间1_2.ZrDisplayModeOfEmpty = ZrControl.ZrDisplayModeOfEmpty.Show_Blank;
+            this.dtp涂膜制备_养护时间1_2.ZrDisplayModeOfEmpty = 0;
             this.dtp涂膜制备_养护时间1_2.ZrField = "涂膜制备_养护时间1_2";
             this.dtp涂膜制备_养护时间1_2.ZrTable = "T_CHK_GfzWaterproofCoating";
             // 
@@ -725,7 +725,7 @@ namespace CHK_GfzWaterproofCoating
             this.dtp涂膜制备_养护时间2_1.Value = new System.DateTime(2017, 9, 27, 0, 0, 0, 0);
             this.dtp涂膜制备_养护时间2_1.ZrAlreadySet = false;
             this.dtp涂膜制备_养护时间2_1.ZrDescription = "涂膜制备_养护时间2_1";
-            this.dtp涂膜制备_养护时间2_1.ZrDisplayModeOfEmpty = ZrControl.ZrDisplayModeOfEmpty.Show_Blank;
+            this.dtp涂膜制备_养护时间2_1.ZrDisplayModeOfEmpty = 0;
             this.dtp涂膜制备_养护时间2_1.ZrField = "涂膜制备_养护时间2_1";
             this.dtp涂膜制备_养护时间2_1.ZrTable = "T_CHK_GfzWaterproofCoating";
             // 
@@ -741,7 +741,7 @@ namespace CHK_GfzWaterproofCoating
             this.dtp涂膜制备_养护时间2_2.Value = new System.DateTime(2017, 9, 27, 0, 0, 0, 0);
             this.dtp涂膜制备_养护时间2_2.ZrAlreadySet = false;
             this.dtp涂膜制备_养护时间2_2.ZrDescription = "涂膜制备_养护时间2_2";
-            this.dtp涂膜制备_养护时间2_2.ZrDisplayModeOfEmpty = ZrControl.ZrDisplayModeOfEmpty.Show_Blank;
+            this.dtp涂膜制备_养护时间2_2.ZrDisplayModeOfEmpty = 0;
             this.dtp涂膜制备_养护时间2_2.ZrField = "涂膜制备_养护时间2_2";
             this.dtp涂膜制备_养护时间2_2.ZrTable = "T_CHK_GfzWaterproofCoating";
             // 
@@ -801,7 +801,7 @@ namespace CHK_GfzWaterproofCoating
             this.dtp涂膜制备_养护时间3_1.Value = new System.DateTime(2017, 9, 27, 0, 0, 0, 0);
             this.dtp涂膜制备_养护时间3_1.ZrAlreadySet = false;
             this.dtp涂膜制备_养护时间3_1.ZrDescription = "涂膜制备_养护时间3_1";
-            this.dtp涂膜制备_养护时间3_1.ZrDisplayModeOfEmpty = ZrControl.ZrDisplayModeOfEmpty.Show_Blank;
+            this.dtp涂膜制备_养护时间3_1.ZrDisplayModeOfEmpty = 0;
             this.dtp涂膜制备_养护时间3_1.ZrField = "涂膜制备_养护时间3_1";
             this.dtp涂膜制备_养护时间3_1.ZrTable = "T_CHK_GfzWaterproofCoating";
             // 

@@ -453,7 +453,7 @@ namespace CHK_GfzWaterproofCoating
             this.dtp出厂日期.Value = new System.DateTime(2017, 9, 27, 0, 0, 0, 0);
             this.dtp出厂日期.ZrAlreadySet = false;
             this.dtp出厂日期.ZrDescription = "出厂日期";
-            this.dtp出厂日期.ZrDisplayModeOfEmpty = ZrControl.DisplayMode.显示当前日期;
+            this.dtp出厂日期.ZrDisplayModeOfEmpty = 1;
             this.dtp出厂日期.ZrField = "出厂日期";
             this.dtp出厂日期.ZrFormat = null;
             this.dtp出厂日期.ZrTable = "T_CHK_GfzWaterproofCoating";

@@ -128,7 +128,7 @@ namespace CHK_HighStrengthBolt
             this.txb施工扭矩_公称应力截面积.ZrIsNotNull = false;
             this.txb施工扭矩_公称应力截面积.ZrIsReadOnly = false;
             this.txb施工扭矩_公称应力截面积.ZrShowLabelName = null;
-            this.txb施工扭矩_公称应力截面积.ZrShowMode = ZrControl.ZrShow.Normal;
+            this.txb施工扭矩_公称应力截面积.ZrShowMode = 0;
             this.txb施工扭矩_公称应力截面积.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb施工扭矩_公称应力截面积.ZrVerify = "";
             this.txb施工扭矩_公称应力截面积.TextChanged += new System.EventHandler(this.txb施工扭矩_公称应力截面积_TextChanged);
@@ -228,7 +228,7 @@ namespace CHK_HighStrengthBolt
             this.txb施工扭矩_预拉力指标要求1.ZrIsNotNull = false;
             this.txb施工扭矩_预拉力指标要求1.ZrIsReadOnly = false;
             this.txb施工扭矩_预拉力指标要求1.ZrShowLabelName = null;
-            this.txb施工扭矩_预拉力指标要求1.ZrShowMode = ZrControl.ZrShow.Normal;
+            this.txb施工扭矩_预拉力指标要求1.ZrShowMode = 0;
             this.txb施工扭矩_预拉力指标要求1.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb施工扭矩_预拉力指标要求1.ZrVerify = "";
             this.txb施工扭矩_预拉力指标要求1.TextChanged += new System.EventHandler(this.txb施工扭矩_预拉力指标要求1_TextChanged);
@@ -248,7 +248,7 @@ namespace CHK_HighStrengthBolt
             this.txb施工扭矩_预拉力规范范围.ZrIsNotNull = false;
             this.txb施工扭矩_预拉力规范范围.ZrIsReadOnly = false;
             this.txb施工扭矩_预拉力规范范围.ZrShowLabelName = null;
-            this.txb施工扭矩_预拉力规范范围.ZrShowMode = ZrControl.ZrShow.Normal;
+            this.txb施工扭矩_预拉力规范范围.ZrShowMode = 0;
             this.txb施工扭矩_预拉力规范范围.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb施工扭矩_预拉力规范范围.ZrVerify = "";
             this.txb施工扭矩_预拉力规范范围.TextChanged += new System.EventHandler(this.txb施工扭矩_预拉力规范范围_TextChanged);
@@ -268,7 +268,7 @@ namespace CHK_HighStrengthBolt
             this.txb施工扭矩_预拉力1.ZrIsNotNull = false;
             this.txb施工扭矩_预拉力1.ZrIsReadOnly = false;
             this.txb施工扭矩_预拉力1.ZrShowLabelName = null;
-            this.txb施工扭矩_预拉力1.ZrShowMode = ZrControl.ZrShow.Normal;
+            this.txb施工扭矩_预拉力1.ZrShowMode = 0;
             this.txb施工扭矩_预拉力1.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb施工扭矩_预拉力1.ZrVerify = "";
             this.txb施工扭矩_预拉力1.TextChanged += new System.EventHandler(this.txb施工扭矩_预拉力1_TextChanged);
@@ -288,7 +288,7 @@ namespace CHK_HighStrengthBolt
             this.txb施工扭矩_扭矩系数1.ZrIsNotNull = false;
             this.txb施工扭矩_扭矩系数1.ZrIsReadOnly = false;
             this.txb施工扭矩_扭矩系数1.ZrShowLabelName = null;
-            this.txb施工扭矩_扭矩系数1.ZrShowMode = ZrControl.ZrShow.Normal;
+            this.txb施工扭矩_扭矩系数1.ZrShowMode = 0;
             this.txb施工扭矩_扭矩系数1.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb施工扭矩_扭矩系数1.ZrVerify = "";
             this.txb施工扭矩_扭矩系数1.TextChanged += new System.EventHandler(this.txb施工扭矩_预拉力指标要求1_TextChanged);
@@ -308,7 +308,7 @@ namespace CHK_HighStrengthBolt
             this.txb施工扭矩_初拧值1.ZrIsNotNull = false;
             this.txb施工扭矩_初拧值1.ZrIsReadOnly = false;
             this.txb施工扭矩_初拧值1.ZrShowLabelName = null;
-            this.txb施工扭矩_初拧值1.ZrShowMode = ZrControl.ZrShow.Normal;
+            this.txb施工扭矩_初拧值1.ZrShowMode = 0;
             this.txb施工扭矩_初拧值1.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb施工扭矩_初拧值1.ZrVerify = "";
             // 
@@ -373,7 +373,7 @@ namespace CHK_HighStrengthBolt
             this.txb施工扭矩_预拉力指标要求2.ZrIsNotNull = false;
             this.txb施工扭矩_预拉力指标要求2.ZrIsReadOnly = false;
             this.txb施工扭矩_预拉力指标要求2.ZrShowLabelName = null;
-            this.txb施工扭矩_预拉力指标要求2.ZrShowMode = ZrControl.ZrShow.Normal;
+            this.txb施工扭矩_预拉力指标要求2.ZrShowMode = 0;
             this.txb施工扭矩_预拉力指标要求2.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb施工扭矩_预拉力指标要求2.ZrVerify = "";
             this.txb施工扭矩_预拉力指标要求2.TextChanged += new System.EventHandler(this.txb施工扭矩_预拉力指标要求2_TextChanged);
@@ -393,7 +393,7 @@ namespace CHK_HighStrengthBolt
             this.txb施工扭矩_预拉力2.ZrIsNotNull = false;
             this.txb施工扭矩_预拉力2.ZrIsReadOnly = false;
             this.txb施工扭矩_预拉力2.ZrShowLabelName = null;
-            this.txb施工扭矩_预拉力2.ZrShowMode = ZrControl.ZrShow.Normal;
+            this.txb施工扭矩_预拉力2.ZrShowMode = 0;
             this.txb施工扭矩_预拉力2.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb施工扭矩_预拉力2.ZrVerify = "";
             this.txb施工扭矩_预拉力2.TextChanged += new System.EventHandler(this.txb施工扭矩_预拉力1_TextChanged);
@@ -413,7 +413,7 @@ namespace CHK_HighStrengthBolt
             this.txb施工扭矩_扭矩系数2.ZrIsNotNull = false;
             this.txb施工扭矩_扭矩系数2.ZrIsReadOnly = false;
             this.txb施工扭矩_扭矩系数2.ZrShowLabelName = null;
-            this.txb施工扭矩_扭矩系数2.ZrShowMode = ZrControl.ZrShow.Normal;
+            this.txb施工扭矩_扭矩系数2.ZrShowMode = 0;
             this.txb施工扭矩_扭矩系数2.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb施工扭矩_扭矩系数2.ZrVerify = "";
             this.txb施工扭矩_扭矩系数2.TextChanged += new System.EventHandler(this.txb施工扭矩_预拉力指标要求2_TextChanged);
@@ -433,7 +433,7 @@ namespace CHK_HighStrengthBolt
             this.txb施工扭矩_初拧值2.ZrIsNotNull = false;
             this.txb施工扭矩_初拧值2.ZrIsReadOnly = false;
             this.txb施工扭矩_初拧值2.ZrShowLabelName = null;
-            this.txb施工扭矩_初拧值2.ZrShowMode = ZrControl.ZrShow.Normal;
+            this.txb施工扭矩_初拧值2.ZrShowMode = 0;
             this.txb施工扭矩_初拧值2.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb施工扭矩_初拧值2.ZrVerify = "";
             // 
@@ -498,7 +498,7 @@ namespace CHK_HighStrengthBolt
             this.txb施工扭矩_预拉力指标要求3.ZrIsNotNull = false;
             this.txb施工扭矩_预拉力指标要求3.ZrIsReadOnly = false;
             this.txb施工扭矩_预拉力指标要求3.ZrShowLabelName = null;
-            this.txb施工扭矩_预拉力指标要求3.ZrShowMode = ZrControl.ZrShow.Normal;
+            this.txb施工扭矩_预拉力指标要求3.ZrShowMode = 0;
             this.txb施工扭矩_预拉力指标要求3.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb施工扭矩_预拉力指标要求3.ZrVerify = "";
             this.txb施工扭矩_预拉力指标要求3.TextChanged += new System.EventHandler(this.txb施工扭矩_预拉力指标要求3_TextChanged);
@@ -518,7 +518,7 @@ namespace CHK_HighStrengthBolt
             this.txb施工扭矩_预拉力3.ZrIsNotNull = false;
             this.txb施工扭矩_预拉力3.ZrIsReadOnly = false;
             this.txb施工扭矩_预拉力3.ZrShowLabelName = null;
-            this.txb施工扭矩_预拉力3.ZrShowMode = ZrControl.ZrShow.Normal;
+            this.txb施工扭矩_预拉力3.ZrShowMode = 0;
             this.txb施工扭矩_预拉力3.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb施工扭矩_预拉力3.ZrVerify = "";
             this.txb施工扭矩_预拉力3.TextChanged += new System.EventHandler(this.txb施工扭矩_预拉力1_TextChanged);
@@ -538,7 +538,7 @@ namespace CHK_HighStrengthBolt
             this.txb施工扭矩_扭矩系数3.ZrIsNotNull = false;
             this.txb施工扭矩_扭矩系数3.ZrIsReadOnly = false;
             this.txb施工扭矩_扭矩系数3.ZrShowLabelName = null;
-            this.txb施工扭矩_扭矩系数3.ZrShowMode = ZrControl.ZrShow.Normal;
+            this.txb施工扭矩_扭矩系数3.ZrShowMode = 0;
             this.txb施工扭矩_扭矩系数3.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb施工扭矩_扭矩系数3.ZrVerify = "";
             this.txb施工扭矩_扭矩系数3.TextChanged += new System.EventHandler(this.txb施工扭矩_预拉力指标要求3_TextChanged);
@@ -558,7 +558,7 @@ namespace CHK_HighStrengthBolt
             this.txb施工扭矩_初拧值3.ZrIsNotNull = false;
             this.txb施工扭矩_初拧值3.ZrIsReadOnly = false;
             this.txb施工扭矩_初拧值3.ZrShowLabelName = null;
-            this.txb施工扭矩_初拧值3.ZrShowMode = ZrControl.ZrShow.Normal;
+            this.txb施工扭矩_初拧值3.ZrShowMode = 0;
             this.txb施工扭矩_初拧值3.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb施工扭矩_初拧值3.ZrVerify = "";
             // 
@@ -623,7 +623,7 @@ namespace CHK_HighStrengthBolt
             this.txb施工扭矩_预拉力指标要求4.ZrIsNotNull = false;
             this.txb施工扭矩_预拉力指标要求4.ZrIsReadOnly = false;
             this.txb施工扭矩_预拉力指标要求4.ZrShowLabelName = null;
-            this.txb施工扭矩_预拉力指标要求4.ZrShowMode = ZrControl.ZrShow.Normal;
+            this.txb施工扭矩_预拉力指标要求4.ZrShowMode = 0;
             this.txb施工扭矩_预拉力指标要求4.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb施工扭矩_预拉力指标要求4.ZrVerify = "";
             this.txb施工扭矩_预拉力指标要求4.TextChanged += new System.EventHandler(this.txb施工扭矩_预拉力指标要求4_TextChanged);
@@ -643,7 +643,7 @@ namespace CHK_HighStrengthBolt
             this.txb施工扭矩_预拉力4.ZrIsNotNull = false;
             this.txb施工扭矩_预拉力4.ZrIsReadOnly = false;
             this.txb施工扭矩_预拉力4.ZrShowLabelName = null;
-            this.txb施工扭矩_预拉力4.ZrShowMode = ZrControl.ZrShow.Normal;
+            this.txb施工扭矩_预拉力4.ZrShowMode = 0;
             this.txb施工扭矩_预拉力4.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb施工扭矩_预拉力4.ZrVerify = "";
             this.txb施工扭矩_预拉力4.TextChanged += new System.EventHandler(this.txb施工扭矩_预拉力1_TextChanged);
@@ -663,7 +663,7 @@ namespace CHK_HighStrengthBolt
             this.txb施工扭矩_扭矩系数4.ZrIsNotNull = false;
             this.txb施工扭矩_扭矩系数4.ZrIsReadOnly = false;
             this.txb施工扭矩_扭矩系数4.ZrShowLabelName = null;
-            this.txb施工扭矩_扭矩系数4.ZrShowMode = ZrControl.ZrShow.Normal;
+            this.txb施工扭矩_扭矩系数4.ZrShowMode = 0;
             this.txb施工扭矩_扭矩系数4.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb施工扭矩_扭矩系数4.ZrVerify = "";
             this.txb施工扭矩_扭矩系数4.TextChanged += new System.EventHandler(this.txb施工扭矩_预拉力指标要求4_TextChanged);
@@ -683,7 +683,7 @@ namespace CHK_HighStrengthBolt
             this.txb施工扭矩_初拧值4.ZrIsNotNull = false;
             this.txb施工扭矩_初拧值4.ZrIsReadOnly = false;
             this.txb施工扭矩_初拧值4.ZrShowLabelName = null;
-            this.txb施工扭矩_初拧值4.ZrShowMode = ZrControl.ZrShow.Normal;
+            this.txb施工扭矩_初拧值4.ZrShowMode = 0;
             this.txb施工扭矩_初拧值4.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb施工扭矩_初拧值4.ZrVerify = "";
             // 
@@ -748,7 +748,7 @@ namespace CHK_HighStrengthBolt
             this.txb施工扭矩_预拉力指标要求5.ZrIsNotNull = false;
             this.txb施工扭矩_预拉力指标要求5.ZrIsReadOnly = false;
             this.txb施工扭矩_预拉力指标要求5.ZrShowLabelName = null;
-            this.txb施工扭矩_预拉力指标要求5.ZrShowMode = ZrControl.ZrShow.Normal;
+            this.txb施工扭矩_预拉力指标要求5.ZrShowMode = 0;
             this.txb施工扭矩_预拉力指标要求5.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb施工扭矩_预拉力指标要求5.ZrVerify = "";
             this.txb施工扭矩_预拉力指标要求5.TextChanged += new System.EventHandler(this.txb施工扭矩_预拉力指标要求5_TextChanged);
@@ -768,7 +768,7 @@ namespace CHK_HighStrengthBolt
             this.txb施工扭矩_预拉力5.ZrIsNotNull = false;
             this.txb施工扭矩_预拉力5.ZrIsReadOnly = false;
             this.txb施工扭矩_预拉力5.ZrShowLabelName = null;
-            this.txb施工扭矩_预拉力5.ZrShowMode = ZrControl.ZrShow.Normal;
+            this.txb施工扭矩_预拉力5.ZrShowMode = 0;
             this.txb施工扭矩_预拉力5.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb施工扭矩_预拉力5.ZrVerify = "";
             this.txb施工扭矩_预拉力5.TextChanged += new System.EventHandler(this.txb施工扭矩_预拉力1_TextChanged);
@@ -788,7 +788,7 @@ namespace CHK_HighStrengthBolt
             this.txb施工扭矩_扭矩系数5.ZrIsNotNull = false;
             this.txb施工扭矩_扭矩系数5.ZrIsReadOnly = false;
             this.txb施工扭矩_扭矩系数5.ZrShowLabelName = null;
-            this.txb施工扭矩_扭矩系数5.ZrShowMode = ZrControl.ZrShow.Normal;
+            this.txb施工扭矩_扭矩系数5.ZrShowMode = 0;
             this.txb施工扭矩_扭矩系数5.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb施工扭矩_扭矩系数5.ZrVerify = "";
             this.txb施工扭矩_扭矩系数5.TextChanged += new System.EventHandler(this.txb施工扭矩_预拉力指标要求5_TextChanged);
@@ -808,7 +808,7 @@ namespace CHK_HighStrengthBolt
             this.txb施工扭矩_初拧值5.ZrIsNotNull = false;
             this.txb施工扭矩_初拧值5.ZrIsReadOnly = false;
             this.txb施工扭矩_初拧值5.ZrShowLabelName = null;
-            this.txb施工扭矩_初拧值5.ZrShowMode = ZrControl.ZrShow.Normal;
+            this.txb施工扭矩_初拧值5.ZrShowMode = 0;
             this.txb施工扭矩_初拧值5.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb施工扭矩_初拧值5.ZrVerify = "";
             // 
@@ -873,7 +873,7 @@ namespace CHK_HighStrengthBolt
             this.txb施工扭矩_预拉力指标要求6.ZrIsNotNull = false;
             this.txb施工扭矩_预拉力指标要求6.ZrIsReadOnly = false;
             this.txb施工扭矩_预拉力指标要求6.ZrShowLabelName = null;
-            this.txb施工扭矩_预拉力指标要求6.ZrShowMode = ZrControl.ZrShow.Normal;
+            this.txb施工扭矩_预拉力指标要求6.ZrShowMode = 0;
             this.txb施工扭矩_预拉力指标要求6.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb施工扭矩_预拉力指标要求6.ZrVerify = "";
             this.txb施工扭矩_预拉力指标要求6.TextChanged += new System.EventHandler(this.txb施工扭矩_预拉力指标要求6_TextChanged);
@@ -893,7 +893,7 @@ namespace CHK_HighStrengthBolt
             this.txb施工扭矩_预拉力6.ZrIsNotNull = false;
             this.txb施工扭矩_预拉力6.ZrIsReadOnly = false;
             this.txb施工扭矩_预拉力6.ZrShowLabelName = null;
-            this.txb施工扭矩_预拉力6.ZrShowMode = ZrControl.ZrShow.Normal;
+            this.txb施工扭矩_预拉力6.ZrShowMode = 0;
             this.txb施工扭矩_预拉力6.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb施工扭矩_预拉力6.ZrVerify = "";
             this.txb施工扭矩_预拉力6.TextChanged += new System.EventHandler(this.txb施工扭矩_预拉力1_TextChanged);

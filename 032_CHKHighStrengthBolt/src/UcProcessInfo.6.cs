@@ -19,7 +19,7 @@ namespace CHK_HighStrengthBolt
             this.txb施工扭矩_扭矩系数6.Size = new System.Drawing.Size(70, 21);
             this.txb施工扭矩_扭矩系数6.TabIndex = 53;
             this.txb施工扭矩_扭矩系数6.ZrDescription = "施工扭矩_扭矩系数6";
-            this.txb施工扭矩_扭矩系数6.ZrEnumType = ((ZrMisPubData.PubDataMng.EnumType)(-1));
+            this.txb施工扭矩_扭矩系数6.ZrEnumType = -1;
             this.txb施工扭矩_扭矩系数6.ZrField = "施工扭矩_扭矩系数6";
             this.txb施工扭矩_扭矩系数6.ZrFieldLength = 20;
             this.txb施工扭矩_扭矩系数6.ZrFormat = "";
@@ -27,7 +27,7 @@ namespace CHK_HighStrengthBolt
             this.txb施工扭矩_扭矩系数6.TextChanged += new System.EventHandler(this.txb施工扭矩_预拉力指标要求6_TextChanged);
             this.txb施工扭矩_扭矩系数6.ZrIsReadOnly = false;
             this.txb施工扭矩_扭矩系数6.ZrShowLabelName = null;
-            this.txb施工扭矩_扭矩系数6.ZrShowMode = ZrControl.Property.ShowModeType.挪用;
+            this.txb施工扭矩_扭矩系数6.ZrShowMode = 0;
             this.txb施工扭矩_扭矩系数6.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb施工扭矩_扭矩系数6.ZrVerify = "";
 
@@ -37,14 +37,14 @@ namespace CHK_HighStrengthBolt
             this.txb施工扭矩_初拧值6.Size = new System.Drawing.Size(70, 21);
             this.txb施工扭矩_初拧值6.TabIndex = 54;
             this.txb施工扭矩_初拧值6.ZrDescription = "施工扭矩_初拧值6";
-            this.txb施工扭矩_初拧值6.ZrEnumType = ((ZrMisPubData.PubDataMng.EnumType)(-1));
+            this.txb施工扭矩_初拧值6.ZrEnumType = -1;
             this.txb施工扭矩_初拧值6.ZrField = "施工扭矩_初拧值6";
             this.txb施工扭矩_初拧值6.ZrFieldLength = 20;
             this.txb施工扭矩_初拧值6.ZrFormat = "0.1d";
             this.txb施工扭矩_初拧值6.ZrIsNotNull = false;
             this.txb施工扭矩_初拧值6.ZrIsReadOnly = false;
             this.txb施工扭矩_初拧值6.ZrShowLabelName = null;
-            this.txb施工扭矩_初拧值6.ZrShowMode = ZrControl.Property.ShowModeType.挪用;
+            this.txb施工扭矩_初拧值6.ZrShowMode = 0;
             this.txb施工扭矩_初拧值6.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb施工扭矩_初拧值6.ZrVerify = "";
 
@@ -54,7 +54,7 @@ namespace CHK_HighStrengthBolt
             this.cmb施工扭矩_终拧值6.Size = new System.Drawing.Size(145, 20);
             this.cmb施工扭矩_终拧值6.TabIndex = 55;
             this.cmb施工扭矩_终拧值6.ZrDescription = "施工扭矩_终拧值6";
-            this.cmb施工扭矩_终拧值6.ZrEnumType = ((ZrMisPubData.PubDataMng.EnumType)(-1));
+            this.cmb施工扭矩_终拧值6.ZrEnumType = -1;
             this.cmb施工扭矩_终拧值6.ZrField = "施工扭矩_终拧值6";
             this.cmb施工扭矩_终拧值6.ZrFieldLength = 50;
             this.cmb施工扭矩_终拧值6.ZrFormat = "0.1d";
@@ -70,7 +70,7 @@ namespace CHK_HighStrengthBolt
             this.cmb施工扭矩_终拧转角偏差6.Size = new System.Drawing.Size(70, 20);
             this.cmb施工扭矩_终拧转角偏差6.TabIndex = 56;
             this.cmb施工扭矩_终拧转角偏差6.ZrDescription = "施工扭矩_终拧转角偏差6";
-            this.cmb施工扭矩_终拧转角偏差6.ZrEnumType = ((ZrMisPubData.PubDataMng.EnumType)(-1));
+            this.cmb施工扭矩_终拧转角偏差6.ZrEnumType = -1;
             this.cmb施工扭矩_终拧转角偏差6.ZrField = "施工扭矩_终拧转角偏差6";
             this.cmb施工扭矩_终拧转角偏差6.SelectedIndexChanged += new System.EventHandler(this.cmb施工扭矩_终拧转角偏差1_SelectedIndexChanged);
             this.cmb施工扭矩_终拧转角偏差6.ZrFieldLength = 20;
@@ -94,7 +94,7 @@ namespace CHK_HighStrengthBolt
             this.txb施工扭矩_预拉力指标要求7.Size = new System.Drawing.Size(70, 21);
             this.txb施工扭矩_预拉力指标要求7.TabIndex = 58;
             this.txb施工扭矩_预拉力指标要求7.ZrDescription = "施工扭矩_预拉力指标要求7";
-            this.txb施工扭矩_预拉力指标要求7.ZrEnumType = ((ZrMisPubData.PubDataMng.EnumType)(-1));
+            this.txb施工扭矩_预拉力指标要求7.ZrEnumType = -1;
             this.txb施工扭矩_预拉力指标要求7.ZrField = "施工扭矩_预拉力指标要求7";
             this.txb施工扭矩_预拉力指标要求7.ZrFieldLength = 20;
             this.txb施工扭矩_预拉力指标要求7.ZrFormat = "";
@@ -102,7 +102,7 @@ namespace CHK_HighStrengthBolt
             this.txb施工扭矩_预拉力指标要求7.TextChanged += new System.EventHandler(this.txb施工扭矩_预拉力指标要求7_TextChanged);
             this.txb施工扭矩_预拉力指标要求7.ZrIsReadOnly = false;
             this.txb施工扭矩_预拉力指标要求7.ZrShowLabelName = null;
-            this.txb施工扭矩_预拉力指标要求7.ZrShowMode = ZrControl.Property.ShowModeType.挪用;
+            this.txb施工扭矩_预拉力指标要求7.ZrShowMode = 0;
             this.txb施工扭矩_预拉力指标要求7.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb施工扭矩_预拉力指标要求7.ZrVerify = "";
 
@@ -112,7 +112,7 @@ namespace CHK_HighStrengthBolt
             this.txb施工扭矩_预拉力7.Size = new System.Drawing.Size(70, 21);
             this.txb施工扭矩_预拉力7.TabIndex = 59;
             this.txb施工扭矩_预拉力7.ZrDescription = "施工扭矩_预拉力7";
-            this.txb施工扭矩_预拉力7.ZrEnumType = ((ZrMisPubData.PubDataMng.EnumType)(-1));
+            this.txb施工扭矩_预拉力7.ZrEnumType = -1;
             this.txb施工扭矩_预拉力7.ZrField = "施工扭矩_预拉力7";
             this.txb施工扭矩_预拉力7.ZrFieldLength = 20;
             this.txb施工扭矩_预拉力7.ZrFormat = "";
@@ -120,7 +120,7 @@ namespace CHK_HighStrengthBolt
             this.txb施工扭矩_预拉力7.TextChanged += new System.EventHandler(this.txb施工扭矩_预拉力1_TextChanged);
             this.txb施工扭矩_预拉力7.ZrIsReadOnly = false;
             this.txb施工扭矩_预拉力7.ZrShowLabelName = null;
-            this.txb施工扭矩_预拉力7.ZrShowMode = ZrControl.Property.ShowModeType.挪用;
+            this.txb施工扭矩_预拉力7.ZrShowMode = 0;
             this.txb施工扭矩_预拉力7.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb施工扭矩_预拉力7.ZrVerify = "";
 
@@ -130,7 +130,7 @@ namespace CHK_HighStrengthBolt
             this.txb施工扭矩_扭矩系数7.Size = new System.Drawing.Size(70, 21);
             this.txb施工扭矩_扭矩系数7.TabIndex = 60;
             this.txb施工扭矩_扭矩系数7.ZrDescription = "施工扭矩_扭矩系数7";
-            this.txb施工扭矩_扭矩系数7.ZrEnumType = ((ZrMisPubData.PubDataMng.EnumType)(-1));
+            this.txb施工扭矩_扭矩系数7.ZrEnumType = -1;
             this.txb施工扭矩_扭矩系数7.ZrField = "施工扭矩_扭矩系数7";
             this.txb施工扭矩_扭矩系数7.ZrFieldLength = 20;
             this.txb施工扭矩_扭矩系数7.ZrFormat = "";
@@ -138,7 +138,7 @@ namespace CHK_HighStrengthBolt
             this.txb施工扭矩_扭矩系数7.TextChanged += new System.EventHandler(this.txb施工扭矩_预拉力指标要求7_TextChanged);
             this.txb施工扭矩_扭矩系数7.ZrIsReadOnly = false;
             this.txb施工扭矩_扭矩系数7.ZrShowLabelName = null;
-            this.txb施工扭矩_扭矩系数7.ZrShowMode = ZrControl.Property.ShowModeType.挪用;
+            this.txb施工扭矩_扭矩系数7.ZrShowMode = 0;
             this.txb施工扭矩_扭矩系数7.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb施工扭矩_扭矩系数7.ZrVerify = "";
 
@@ -148,14 +148,14 @@ namespace CHK_HighStrengthBolt
             this.txb施工扭矩_初拧值7.Size = new System.Drawing.Size(70, 21);
             this.txb施工扭矩_初拧值7.TabIndex = 61;
             this.txb施工扭矩_初拧值7.ZrDescription = "施工扭矩_初拧值7";
-            this.txb施工扭矩_初拧值7.ZrEnumType = ((ZrMisPubData.PubDataMng.EnumType)(-1));
+            this.txb施工扭矩_初拧值7.ZrEnumType = -1;
             this.txb施工扭矩_初拧值7.ZrField = "施工扭矩_初拧值7";
             this.txb施工扭矩_初拧值7.ZrFieldLength = 20;
             this.txb施工扭矩_初拧值7.ZrFormat = "0.1d";
             this.txb施工扭矩_初拧值7.ZrIsNotNull = false;
             this.txb施工扭矩_初拧值7.ZrIsReadOnly = false;
             this.txb施工扭矩_初拧值7.ZrShowLabelName = null;
-            this.txb施工扭矩_初拧值7.ZrShowMode = ZrControl.Property.ShowModeType.挪用;
+            this.txb施工扭矩_初拧值7.ZrShowMode = 0;
             this.txb施工扭矩_初拧值7.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb施工扭矩_初拧值7.ZrVerify = "";
 
@@ -165,7 +165,7 @@ namespace CHK_HighStrengthBolt
             this.cmb施工扭矩_终拧值7.Size = new System.Drawing.Size(145, 20);
             this.cmb施工扭矩_终拧值7.TabIndex = 62;
             this.cmb施工扭矩_终拧值7.ZrDescription = "施工扭矩_终拧值7";
-            this.cmb施工扭矩_终拧值7.ZrEnumType = ((ZrMisPubData.PubDataMng.EnumType)(-1));
+            this.cmb施工扭矩_终拧值7.ZrEnumType = -1;
             this.cmb施工扭矩_终拧值7.ZrField = "施工扭矩_终拧值7";
             this.cmb施工扭矩_终拧值7.ZrFieldLength = 50;
             this.cmb施工扭矩_终拧值7.ZrFormat = "0.1d";
@@ -181,7 +181,7 @@ namespace CHK_HighStrengthBolt
             this.cmb施工扭矩_终拧转角偏差7.Size = new System.Drawing.Size(70, 20);
             this.cmb施工扭矩_终拧转角偏差7.TabIndex = 63;
             this.cmb施工扭矩_终拧转角偏差7.ZrDescription = "施工扭矩_终拧转角偏差7";
-            this.cmb施工扭矩_终拧转角偏差7.ZrEnumType = ((ZrMisPubData.PubDataMng.EnumType)(-1));
+            this.cmb施工扭矩_终拧转角偏差7.ZrEnumType = -1;
             this.cmb施工扭矩_终拧转角偏差7.ZrField = "施工扭矩_终拧转角偏差7";
             this.cmb施工扭矩_终拧转角偏差7.SelectedIndexChanged += new System.EventHandler(this.cmb施工扭矩_终拧转角偏差1_SelectedIndexChanged);
             this.cmb施工扭矩_终拧转角偏差7.ZrFieldLength = 20;
@@ -205,7 +205,7 @@ namespace CHK_HighStrengthBolt
             this.txb施工扭矩_预拉力指标要求8.Size = new System.Drawing.Size(70, 21);
             this.txb施工扭矩_预拉力指标要求8.TabIndex = 65;
             this.txb施工扭矩_预拉力指标要求8.ZrDescription = "施工扭矩_预拉力指标要求8";
-            this.txb施工扭矩_预拉力指标要求8.ZrEnumType = ((ZrMisPubData.PubDataMng.EnumType)(-1));
+            this.txb施工扭矩_预拉力指标要求8.ZrEnumType = -1;
             this.txb施工扭矩_预拉力指标要求8.ZrField = "施工扭矩_预拉力指标要求8";
             this.txb施工扭矩_预拉力指标要求8.ZrFieldLength = 20;
             this.txb施工扭矩_预拉力指标要求8.ZrFormat = "";
@@ -213,7 +213,7 @@ namespace CHK_HighStrengthBolt
             this.txb施工扭矩_预拉力指标要求8.TextChanged += new System.EventHandler(this.txb施工扭矩_预拉力指标要求8_TextChanged);
             this.txb施工扭矩_预拉力指标要求8.ZrIsReadOnly = false;
             this.txb施工扭矩_预拉力指标要求8.ZrShowLabelName = null;
-            this.txb施工扭矩_预拉力指标要求8.ZrShowMode = ZrControl.Property.ShowModeType.挪用;
+            this.txb施工扭矩_预拉力指标要求8.ZrShowMode = 0;
             this.txb施工扭矩_预拉力指标要求8.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb施工扭矩_预拉力指标要求8.ZrVerify = "";
 
@@ -223,7 +223,7 @@ namespace CHK_HighStrengthBolt
             this.txb施工扭矩_预拉力8.Size = new System.Drawing.Size(70, 21);
             this.txb施工扭矩_预拉力8.TabIndex = 66;
             this.txb施工扭矩_预拉力8.ZrDescription = "施工扭矩_预拉力8";
-            this.txb施工扭矩_预拉力8.ZrEnumType = ((ZrMisPubData.PubDataMng.EnumType)(-1));
+            this.txb施工扭矩_预拉力8.ZrEnumType = -1;
             this.txb施工扭矩_预拉力8.ZrField = "施工扭矩_预拉力8";
             this.txb施工扭矩_预拉力8.ZrFieldLength = 20;
             this.txb施工扭矩_预拉力8.ZrFormat = "";
@@ -231,7 +231,7 @@ namespace CHK_HighStrengthBolt
             this.txb施工扭矩_预拉力8.TextChanged += new System.EventHandler(this.txb施工扭矩_预拉力1_TextChanged);
             this.txb施工扭矩_预拉力8.ZrIsReadOnly = false;
             this.txb施工扭矩_预拉力8.ZrShowLabelName = null;
-            this.txb施工扭矩_预拉力8.ZrShowMode = ZrControl.Property.ShowModeType.挪用;
+            this.txb施工扭矩_预拉力8.ZrShowMode = 0;
             this.txb施工扭矩_预拉力8.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb施工扭矩_预拉力8.ZrVerify = "";
 
@@ -241,7 +241,7 @@ namespace CHK_HighStrengthBolt
             this.txb施工扭矩_扭矩系数8.Size = new System.Drawing.Size(70, 21);
             this.txb施工扭矩_扭矩系数8.TabIndex = 67;
             this.txb施工扭矩_扭矩系数8.ZrDescription = "施工扭矩_扭矩系数8";
-            this.txb施工扭矩_扭矩系数8.ZrEnumType = ((ZrMisPubData.PubDataMng.EnumType)(-1));
+            this.txb施工扭矩_扭矩系数8.ZrEnumType = -1;
             this.txb施工扭矩_扭矩系数8.ZrField = "施工扭矩_扭矩系数8";
             this.txb施工扭矩_扭矩系数8.ZrFieldLength = 20;
             this.txb施工扭矩_扭矩系数8.ZrFormat = "";
@@ -249,7 +249,7 @@ namespace CHK_HighStrengthBolt
             this.txb施工扭矩_扭矩系数8.TextChanged += new System.EventHandler(this.txb施工扭矩_预拉力指标要求8_TextChanged);
             this.txb施工扭矩_扭矩系数8.ZrIsReadOnly = false;
             this.txb施工扭矩_扭矩系数8.ZrShowLabelName = null;
-            this.txb施工扭矩_扭矩系数8.ZrShowMode = ZrControl.Property.ShowModeType.挪用;
+            this.txb施工扭矩_扭矩系数8.ZrShowMode = 0;
             this.txb施工扭矩_扭矩系数8.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb施工扭矩_扭矩系数8.ZrVerify = "";
 
@@ -259,14 +259,14 @@ namespace CHK_HighStrengthBolt
             this.txb施工扭矩_初拧值8.Size = new System.Drawing.Size(70, 21);
             this.txb施工扭矩_初拧值8.TabIndex = 68;
             this.txb施工扭矩_初拧值8.ZrDescription = "施工扭矩_初拧值8";
-            this.txb施工扭矩_初拧值8.ZrEnumType = ((ZrMisPubData.PubDataMng.EnumType)(-1));
+            this.txb施工扭矩_初拧值8.ZrEnumType = -1;
             this.txb施工扭矩_初拧值8.ZrField = "施工扭矩_初拧值8";
             this.txb施工扭矩_初拧值8.ZrFieldLength = 20;
             this.txb施工扭矩_初拧值8.ZrFormat = "0.1d";
             this.txb施工扭矩_初拧值8.ZrIsNotNull = false;
             this.txb施工扭矩_初拧值8.ZrIsReadOnly = false;
             this.txb施工扭矩_初拧值8.ZrShowLabelName = null;
-            this.txb施工扭矩_初拧值8.ZrShowMode = ZrControl.Property.ShowModeType.挪用;
+            this.txb施工扭矩_初拧值8.ZrShowMode = 0;
             this.txb施工扭矩_初拧值8.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb施工扭矩_初拧值8.ZrVerify = "";
 
@@ -276,7 +276,7 @@ namespace CHK_HighStrengthBolt
             this.cmb施工扭矩_终拧值8.Size = new System.Drawing.Size(145, 20);
             this.cmb施工扭矩_终拧值8.TabIndex = 69;
             this.cmb施工扭矩_终拧值8.ZrDescription = "施工扭矩_终拧值8";
-            this.cmb施工扭矩_终拧值8.ZrEnumType = ((ZrMisPubData.PubDataMng.EnumType)(-1));
+            this.cmb施工扭矩_终拧值8.ZrEnumType = -1;
             this.cmb施工扭矩_终拧值8.ZrField = "施工扭矩_终拧值8";
             this.cmb施工扭矩_终拧值8.ZrFieldLength = 50;
             this.cmb施工扭矩_终拧值8.ZrFormat = "0.1d";
@@ -292,7 +292,7 @@ namespace CHK_HighStrengthBolt
             this.cmb施工扭矩_终拧转角偏差8.Size = new System.Drawing.Size(70, 20);
             this.cmb施工扭矩_终拧转角偏差8.TabIndex = 70;
             this.cmb施工扭矩_终拧转角偏差8.ZrDescription = "施工扭矩_终拧转角偏差8";
-            this.cmb施工扭矩_终拧转角偏差8.ZrEnumType = ((ZrMisPubData.PubDataMng.EnumType)(-1));
+            this.cmb施工扭矩_终拧转角偏差8.ZrEnumType = -1;
             this.cmb施工扭矩_终拧转角偏差8.ZrField = "施工扭矩_终拧转角偏差8";
             this.cmb施工扭矩_终拧转角偏差8.SelectedIndexChanged += new System.EventHandler(this.cmb施工扭矩_终拧转角偏差1_SelectedIndexChanged);
             this.cmb施工扭矩_终拧转角偏差8.ZrFieldLength = 20;
@@ -316,7 +316,7 @@ namespace CHK_HighStrengthBolt
             this.cmb施工扭矩_检测结论.Size = new System.Drawing.Size(100, 20);
             this.cmb施工扭矩_检测结论.TabIndex = 72;
             this.cmb施工扭矩_检测结论.ZrDescription = "施工扭矩_检测结论";
-            this.cmb施工扭矩_检测结论.ZrEnumType = ((ZrMisPubData.PubDataMng.EnumType)(-1));
+            this.cmb施工扭矩_检测结论.ZrEnumType = -1;
             this.cmb施工扭矩_检测结论.ZrField = "施工扭矩_检测结论";
             this.cmb施工扭矩_检测结论.ZrFieldLength = 20;
             this.cmb施工扭矩_检测结论.ZrFormat = "";
@@ -339,14 +339,14 @@ namespace CHK_HighStrengthBolt
             this.txb施工扭矩_判定结果.Size = new System.Drawing.Size(100, 21);
             this.txb施工扭矩_判定结果.TabIndex = 74;
             this.txb施工扭矩_判定结果.ZrDescription = "施工扭矩_判定结果";
-            this.txb施工扭矩_判定结果.ZrEnumType = ((ZrMisPubData.PubDataMng.EnumType)(-1));
+            this.txb施工扭矩_判定结果.ZrEnumType = -1;
             this.txb施工扭矩_判定结果.ZrField = "施工扭矩_判定结果";
             this.txb施工扭矩_判定结果.ZrFieldLength = 0;
             this.txb施工扭矩_判定结果.ZrFormat = "";
             this.txb施工扭矩_判定结果.ZrIsNotNull = false;
             this.txb施工扭矩_判定结果.ZrIsReadOnly = false;
             this.txb施工扭矩_判定结果.ZrShowLabelName = null;
-            this.txb施工扭矩_判定结果.ZrShowMode = ZrControl.Property.ShowModeType.挪用;
+            this.txb施工扭矩_判定结果.ZrShowMode = 0;
             this.txb施工扭矩_判定结果.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb施工扭矩_判定结果.ZrVerify = "";
 
@@ -430,7 +430,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_指标要求.Size = new System.Drawing.Size(100, 21);
             this.txb扭矩系数_指标要求.TabIndex = 2;
             this.txb扭矩系数_指标要求.ZrDescription = "扭矩系数_指标要求";
-            this.txb扭矩系数_指标要求.ZrEnumType = ((ZrMisPubData.PubDataMng.EnumType)(-1));
+            this.txb扭矩系数_指标要求.ZrEnumType = -1;
             this.txb扭矩系数_指标要求.ZrField = "扭矩系数_指标要求";
             this.txb扭矩系数_指标要求.ZrFieldLength = 20;
             this.txb扭矩系数_指标要求.ZrFormat = "";
@@ -438,7 +438,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_指标要求.TextChanged += new System.EventHandler(this.txb扭矩系数_指标要求_TextChanged);
             this.txb扭矩系数_指标要求.ZrIsReadOnly = false;
             this.txb扭矩系数_指标要求.ZrShowLabelName = null;
-            this.txb扭矩系数_指标要求.ZrShowMode = ZrControl.Property.ShowModeType.挪用;
+            this.txb扭矩系数_指标要求.ZrShowMode = 0;
             this.txb扭矩系数_指标要求.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb扭矩系数_指标要求.ZrVerify = "";
             // 
@@ -460,7 +460,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_标准差指标要求.Size = new System.Drawing.Size(100, 21);
             this.txb扭矩系数_标准差指标要求.TabIndex = 4;
             this.txb扭矩系数_标准差指标要求.ZrDescription = "扭矩系数_标准差指标要求";
-            this.txb扭矩系数_标准差指标要求.ZrEnumType = ((ZrMisPubData.PubDataMng.EnumType)(-1));
+            this.txb扭矩系数_标准差指标要求.ZrEnumType = -1;
             this.txb扭矩系数_标准差指标要求.ZrField = "扭矩系数_标准差指标要求";
             this.txb扭矩系数_标准差指标要求.ZrFieldLength = 20;
             this.txb扭矩系数_标准差指标要求.ZrFormat = "";
@@ -468,7 +468,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_标准差指标要求.TextChanged += new System.EventHandler(this.txb扭矩系数_标准差指标要求_TextChanged);
             this.txb扭矩系数_标准差指标要求.ZrIsReadOnly = false;
             this.txb扭矩系数_标准差指标要求.ZrShowLabelName = null;
-            this.txb扭矩系数_标准差指标要求.ZrShowMode = ZrControl.Property.ShowModeType.挪用;
+            this.txb扭矩系数_标准差指标要求.ZrShowMode = 0;
             this.txb扭矩系数_标准差指标要求.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb扭矩系数_标准差指标要求.ZrVerify = "";
             // 
@@ -490,7 +490,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_公称直径.Size = new System.Drawing.Size(100, 21);
             this.txb扭矩系数_公称直径.TabIndex = 6;
             this.txb扭矩系数_公称直径.ZrDescription = "扭矩系数_公称直径";
-            this.txb扭矩系数_公称直径.ZrEnumType = ((ZrMisPubData.PubDataMng.EnumType)(-1));
+            this.txb扭矩系数_公称直径.ZrEnumType = -1;
             this.txb扭矩系数_公称直径.ZrField = "扭矩系数_公称直径";
             this.txb扭矩系数_公称直径.ZrFieldLength = 20;
             this.txb扭矩系数_公称直径.ZrFormat = "";
@@ -498,7 +498,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_公称直径.TextChanged += new System.EventHandler(this.txb扭矩系数_公称直径_TextChanged);
             this.txb扭矩系数_公称直径.ZrIsReadOnly = false;
             this.txb扭矩系数_公称直径.ZrShowLabelName = null;
-            this.txb扭矩系数_公称直径.ZrShowMode = ZrControl.Property.ShowModeType.挪用;
+            this.txb扭矩系数_公称直径.ZrShowMode = 0;
             this.txb扭矩系数_公称直径.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb扭矩系数_公称直径.ZrVerify = "";
             // 
@@ -579,7 +579,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_施拧扭矩1.Size = new System.Drawing.Size(70, 21);
             this.txb扭矩系数_施拧扭矩1.TabIndex = 15;
             this.txb扭矩系数_施拧扭矩1.ZrDescription = "扭矩系数_施拧扭矩1";
-            this.txb扭矩系数_施拧扭矩1.ZrEnumType = ((ZrMisPubData.PubDataMng.EnumType)(-1));
+            this.txb扭矩系数_施拧扭矩1.ZrEnumType = -1;
             this.txb扭矩系数_施拧扭矩1.ZrField = "扭矩系数_施拧扭矩1";
             this.txb扭矩系数_施拧扭矩1.ZrFieldLength = 20;
             this.txb扭矩系数_施拧扭矩1.ZrFormat = "";
@@ -587,7 +587,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_施拧扭矩1.TextChanged += new System.EventHandler(this.txb扭矩系数_施拧扭矩1_TextChanged);
             this.txb扭矩系数_施拧扭矩1.ZrIsReadOnly = false;
             this.txb扭矩系数_施拧扭矩1.ZrShowLabelName = null;
-            this.txb扭矩系数_施拧扭矩1.ZrShowMode = ZrControl.Property.ShowModeType.挪用;
+            this.txb扭矩系数_施拧扭矩1.ZrShowMode = 0;
             this.txb扭矩系数_施拧扭矩1.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb扭矩系数_施拧扭矩1.ZrVerify = "";
             // 
@@ -599,14 +599,14 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_预拉力规范范围.Size = new System.Drawing.Size(70, 21);
             this.txb扭矩系数_预拉力规范范围.TabIndex = 16;
             this.txb扭矩系数_预拉力规范范围.ZrDescription = "扭矩系数_预拉力规范范围";
-            this.txb扭矩系数_预拉力规范范围.ZrEnumType = ((ZrMisPubData.PubDataMng.EnumType)(-1));
+            this.txb扭矩系数_预拉力规范范围.ZrEnumType = -1;
             this.txb扭矩系数_预拉力规范范围.ZrField = "扭矩系数_预拉力规范范围";
             this.txb扭矩系数_预拉力规范范围.ZrFieldLength = 20;
             this.txb扭矩系数_预拉力规范范围.ZrFormat = "";
             this.txb扭矩系数_预拉力规范范围.ZrIsNotNull = false;
             this.txb扭矩系数_预拉力规范范围.ZrIsReadOnly = false;
             this.txb扭矩系数_预拉力规范范围.ZrShowLabelName = null;
-            this.txb扭矩系数_预拉力规范范围.ZrShowMode = ZrControl.Property.ShowModeType.挪用;
+            this.txb扭矩系数_预拉力规范范围.ZrShowMode = 0;
             this.txb扭矩系数_预拉力规范范围.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb扭矩系数_预拉力规范范围.ZrVerify = "";
             // 
@@ -618,7 +618,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_实测预拉力1.Size = new System.Drawing.Size(70, 21);
             this.txb扭矩系数_实测预拉力1.TabIndex = 17;
             this.txb扭矩系数_实测预拉力1.ZrDescription = "扭矩系数_实测预拉力1";
-            this.txb扭矩系数_实测预拉力1.ZrEnumType = ((ZrMisPubData.PubDataMng.EnumType)(-1));
+            this.txb扭矩系数_实测预拉力1.ZrEnumType = -1;
             this.txb扭矩系数_实测预拉力1.ZrField = "扭矩系数_实测预拉力1";
             this.txb扭矩系数_实测预拉力1.ZrFieldLength = 20;
             this.txb扭矩系数_实测预拉力1.ZrFormat = "";
@@ -626,7 +626,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_实测预拉力1.TextChanged += new System.EventHandler(this.txb扭矩系数_施拧扭矩1_TextChanged);
             this.txb扭矩系数_实测预拉力1.ZrIsReadOnly = false;
             this.txb扭矩系数_实测预拉力1.ZrShowLabelName = null;
-            this.txb扭矩系数_实测预拉力1.ZrShowMode = ZrControl.Property.ShowModeType.挪用;
+            this.txb扭矩系数_实测预拉力1.ZrShowMode = 0;
             this.txb扭矩系数_实测预拉力1.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb扭矩系数_实测预拉力1.ZrVerify = "";
             // 
@@ -639,7 +639,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_实测扭矩系数1.Size = new System.Drawing.Size(70, 21);
             this.txb扭矩系数_实测扭矩系数1.TabIndex = 18;
             this.txb扭矩系数_实测扭矩系数1.ZrDescription = "扭矩系数_实测扭矩系数1";
-            this.txb扭矩系数_实测扭矩系数1.ZrEnumType = ((ZrMisPubData.PubDataMng.EnumType)(-1));
+            this.txb扭矩系数_实测扭矩系数1.ZrEnumType = -1;
             this.txb扭矩系数_实测扭矩系数1.ZrField = "扭矩系数_实测扭矩系数1";
             this.txb扭矩系数_实测扭矩系数1.ZrFieldLength = 20;
             this.txb扭矩系数_实测扭矩系数1.ZrFormat = "0.001d";
@@ -647,7 +647,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_实测扭矩系数1.TextChanged += new System.EventHandler(this.txb扭矩系数_实测扭矩系数1_TextChanged);
             this.txb扭矩系数_实测扭矩系数1.ZrIsReadOnly = true;
             this.txb扭矩系数_实测扭矩系数1.ZrShowLabelName = null;
-            this.txb扭矩系数_实测扭矩系数1.ZrShowMode = ZrControl.Property.ShowModeType.挪用;
+            this.txb扭矩系数_实测扭矩系数1.ZrShowMode = 0;
             this.txb扭矩系数_实测扭矩系数1.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb扭矩系数_实测扭矩系数1.ZrVerify = "";
             // 
@@ -660,7 +660,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_平均值.Size = new System.Drawing.Size(70, 21);
             this.txb扭矩系数_平均值.TabIndex = 19;
             this.txb扭矩系数_平均值.ZrDescription = "扭矩系数_平均值";
-            this.txb扭矩系数_平均值.ZrEnumType = ((ZrMisPubData.PubDataMng.EnumType)(-1));
+            this.txb扭矩系数_平均值.ZrEnumType = -1;
             this.txb扭矩系数_平均值.ZrField = "扭矩系数_平均值";
             this.txb扭矩系数_平均值.ZrFieldLength = 20;
             this.txb扭矩系数_平均值.ZrFormat = "0.001d";
@@ -668,7 +668,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_平均值.TextChanged += new System.EventHandler(this.txb扭矩系数_平均值_TextChanged);
             this.txb扭矩系数_平均值.ZrIsReadOnly = true;
             this.txb扭矩系数_平均值.ZrShowLabelName = null;
-            this.txb扭矩系数_平均值.ZrShowMode = ZrControl.Property.ShowModeType.挪用;
+            this.txb扭矩系数_平均值.ZrShowMode = 0;
             this.txb扭矩系数_平均值.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb扭矩系数_平均值.ZrVerify = "";
             // 
@@ -681,7 +681,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_标准差.Size = new System.Drawing.Size(70, 21);
             this.txb扭矩系数_标准差.TabIndex = 20;
             this.txb扭矩系数_标准差.ZrDescription = "扭矩系数_标准差";
-            this.txb扭矩系数_标准差.ZrEnumType = ((ZrMisPubData.PubDataMng.EnumType)(-1));
+            this.txb扭矩系数_标准差.ZrEnumType = -1;
             this.txb扭矩系数_标准差.ZrField = "扭矩系数_标准差";
             this.txb扭矩系数_标准差.ZrFieldLength = 20;
             this.txb扭矩系数_标准差.ZrFormat = "0.001d";
@@ -689,7 +689,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_标准差.TextChanged += new System.EventHandler(this.txb扭矩系数_标准差_TextChanged);
             this.txb扭矩系数_标准差.ZrIsReadOnly = true;
             this.txb扭矩系数_标准差.ZrShowLabelName = null;
-            this.txb扭矩系数_标准差.ZrShowMode = ZrControl.Property.ShowModeType.挪用;
+            this.txb扭矩系数_标准差.ZrShowMode = 0;
             this.txb扭矩系数_标准差.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb扭矩系数_标准差.ZrVerify = "";
             // 
@@ -711,7 +711,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_施拧扭矩2.Size = new System.Drawing.Size(70, 21);
             this.txb扭矩系数_施拧扭矩2.TabIndex = 22;
             this.txb扭矩系数_施拧扭矩2.ZrDescription = "扭矩系数_施拧扭矩2";
-            this.txb扭矩系数_施拧扭矩2.ZrEnumType = ((ZrMisPubData.PubDataMng.EnumType)(-1));
+            this.txb扭矩系数_施拧扭矩2.ZrEnumType = -1;
             this.txb扭矩系数_施拧扭矩2.ZrField = "扭矩系数_施拧扭矩2";
             this.txb扭矩系数_施拧扭矩2.ZrFieldLength = 20;
             this.txb扭矩系数_施拧扭矩2.ZrFormat = "";
@@ -719,7 +719,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_施拧扭矩2.TextChanged += new System.EventHandler(this.txb扭矩系数_施拧扭矩2_TextChanged);
             this.txb扭矩系数_施拧扭矩2.ZrIsReadOnly = false;
             this.txb扭矩系数_施拧扭矩2.ZrShowLabelName = null;
-            this.txb扭矩系数_施拧扭矩2.ZrShowMode = ZrControl.Property.ShowModeType.挪用;
+            this.txb扭矩系数_施拧扭矩2.ZrShowMode = 0;
             this.txb扭矩系数_施拧扭矩2.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb扭矩系数_施拧扭矩2.ZrVerify = "";
             // 
@@ -731,7 +731,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_实测预拉力2.Size = new System.Drawing.Size(70, 21);
             this.txb扭矩系数_实测预拉力2.TabIndex = 23;
             this.txb扭矩系数_实测预拉力2.ZrDescription = "扭矩系数_实测预拉力2";
-            this.txb扭矩系数_实测预拉力2.ZrEnumType = ((ZrMisPubData.PubDataMng.EnumType)(-1));
+            this.txb扭矩系数_实测预拉力2.ZrEnumType = -1;
             this.txb扭矩系数_实测预拉力2.ZrField = "扭矩系数_实测预拉力2";
             this.txb扭矩系数_实测预拉力2.ZrFieldLength = 20;
             this.txb扭矩系数_实测预拉力2.ZrFormat = "";
@@ -739,7 +739,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_实测预拉力2.TextChanged += new System.EventHandler(this.txb扭矩系数_施拧扭矩2_TextChanged);
             this.txb扭矩系数_实测预拉力2.ZrIsReadOnly = false;
             this.txb扭矩系数_实测预拉力2.ZrShowLabelName = null;
-            this.txb扭矩系数_实测预拉力2.ZrShowMode = ZrControl.Property.ShowModeType.挪用;
+            this.txb扭矩系数_实测预拉力2.ZrShowMode = 0;
             this.txb扭矩系数_实测预拉力2.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb扭矩系数_实测预拉力2.ZrVerify = "";
             // 
@@ -752,7 +752,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_实测扭矩系数2.Size = new System.Drawing.Size(70, 21);
             this.txb扭矩系数_实测扭矩系数2.TabIndex = 24;
             this.txb扭矩系数_实测扭矩系数2.ZrDescription = "扭矩系数_实测扭矩系数2";
-            this.txb扭矩系数_实测扭矩系数2.ZrEnumType = ((ZrMisPubData.PubDataMng.EnumType)(-1));
+            this.txb扭矩系数_实测扭矩系数2.ZrEnumType = -1;
             this.txb扭矩系数_实测扭矩系数2.ZrField = "扭矩系数_实测扭矩系数2";
             this.txb扭矩系数_实测扭矩系数2.ZrFieldLength = 20;
             this.txb扭矩系数_实测扭矩系数2.ZrFormat = "0.001d";
@@ -760,7 +760,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_实测扭矩系数2.TextChanged += new System.EventHandler(this.txb扭矩系数_实测扭矩系数1_TextChanged);
             this.txb扭矩系数_实测扭矩系数2.ZrIsReadOnly = true;
             this.txb扭矩系数_实测扭矩系数2.ZrShowLabelName = null;
-            this.txb扭矩系数_实测扭矩系数2.ZrShowMode = ZrControl.Property.ShowModeType.挪用;
+            this.txb扭矩系数_实测扭矩系数2.ZrShowMode = 0;
             this.txb扭矩系数_实测扭矩系数2.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb扭矩系数_实测扭矩系数2.ZrVerify = "";
             // 
@@ -782,7 +782,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_施拧扭矩3.Size = new System.Drawing.Size(70, 21);
             this.txb扭矩系数_施拧扭矩3.TabIndex = 26;
             this.txb扭矩系数_施拧扭矩3.ZrDescription = "扭矩系数_施拧扭矩3";
-            this.txb扭矩系数_施拧扭矩3.ZrEnumType = ((ZrMisPubData.PubDataMng.EnumType)(-1));
+            this.txb扭矩系数_施拧扭矩3.ZrEnumType = -1;
             this.txb扭矩系数_施拧扭矩3.ZrField = "扭矩系数_施拧扭矩3";
             this.txb扭矩系数_施拧扭矩3.ZrFieldLength = 20;
             this.txb扭矩系数_施拧扭矩3.ZrFormat = "";
@@ -790,7 +790,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_施拧扭矩3.TextChanged += new System.EventHandler(this.txb扭矩系数_施拧扭矩3_TextChanged);
             this.txb扭矩系数_施拧扭矩3.ZrIsReadOnly = false;
             this.txb扭矩系数_施拧扭矩3.ZrShowLabelName = null;
-            this.txb扭矩系数_施拧扭矩3.ZrShowMode = ZrControl.Property.ShowModeType.挪用;
+            this.txb扭矩系数_施拧扭矩3.ZrShowMode = 0;
             this.txb扭矩系数_施拧扭矩3.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb扭矩系数_施拧扭矩3.ZrVerify = "";
             // 
@@ -802,7 +802,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_实测预拉力3.Size = new System.Drawing.Size(70, 21);
             this.txb扭矩系数_实测预拉力3.TabIndex = 27;
             this.txb扭矩系数_实测预拉力3.ZrDescription = "扭矩系数_实测预拉力3";
-            this.txb扭矩系数_实测预拉力3.ZrEnumType = ((ZrMisPubData.PubDataMng.EnumType)(-1));
+            this.txb扭矩系数_实测预拉力3.ZrEnumType = -1;
             this.txb扭矩系数_实测预拉力3.ZrField = "扭矩系数_实测预拉力3";
             this.txb扭矩系数_实测预拉力3.ZrFieldLength = 20;
             this.txb扭矩系数_实测预拉力3.ZrFormat = "";
@@ -810,7 +810,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_实测预拉力3.TextChanged += new System.EventHandler(this.txb扭矩系数_施拧扭矩3_TextChanged);
             this.txb扭矩系数_实测预拉力3.ZrIsReadOnly = false;
             this.txb扭矩系数_实测预拉力3.ZrShowLabelName = null;
-            this.txb扭矩系数_实测预拉力3.ZrShowMode = ZrControl.Property.ShowModeType.挪用;
+            this.txb扭矩系数_实测预拉力3.ZrShowMode = 0;
             this.txb扭矩系数_实测预拉力3.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb扭矩系数_实测预拉力3.ZrVerify = "";
             // 
@@ -823,7 +823,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_实测扭矩系数3.Size = new System.Drawing.Size(70, 21);
             this.txb扭矩系数_实测扭矩系数3.TabIndex = 28;
             this.txb扭矩系数_实测扭矩系数3.ZrDescription = "扭矩系数_实测扭矩系数3";
-            this.txb扭矩系数_实测扭矩系数3.ZrEnumType = ((ZrMisPubData.PubDataMng.EnumType)(-1));
+            this.txb扭矩系数_实测扭矩系数3.ZrEnumType = -1;
             this.txb扭矩系数_实测扭矩系数3.ZrField = "扭矩系数_实测扭矩系数3";
             this.txb扭矩系数_实测扭矩系数3.ZrFieldLength = 20;
             this.txb扭矩系数_实测扭矩系数3.ZrFormat = "0.001d";
@@ -831,7 +831,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_实测扭矩系数3.TextChanged += new System.EventHandler(this.txb扭矩系数_实测扭矩系数1_TextChanged);
             this.txb扭矩系数_实测扭矩系数3.ZrIsReadOnly = true;
             this.txb扭矩系数_实测扭矩系数3.ZrShowLabelName = null;
-            this.txb扭矩系数_实测扭矩系数3.ZrShowMode = ZrControl.Property.ShowModeType.挪用;
+            this.txb扭矩系数_实测扭矩系数3.ZrShowMode = 0;
             this.txb扭矩系数_实测扭矩系数3.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb扭矩系数_实测扭矩系数3.ZrVerify = "";
             // 
@@ -853,14 +853,14 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_施拧扭矩4.Size = new System.Drawing.Size(70, 21);
             this.txb扭矩系数_施拧扭矩4.TabIndex = 30;
             this.txb扭矩系数_施拧扭矩4.ZrDescription = "扭矩系数_施拧扭矩4";
-            this.txb扭矩系数_施拧扭矩4.ZrEnumType = ((ZrMisPubData.PubDataMng.EnumType)(-1));
+            this.txb扭矩系数_施拧扭矩4.ZrEnumType = -1;
             this.txb扭矩系数_施拧扭矩4.ZrField = "扭矩系数_施拧扭矩4";
             this.txb扭矩系数_施拧扭矩4.ZrFieldLength = 20;
             this.txb扭矩系数_施拧扭矩4.ZrFormat = "";
             this.txb扭矩系数_施拧扭矩4.ZrIsNotNull = false;
             this.txb扭矩系数_施拧扭矩4.ZrIsReadOnly = false;
             this.txb扭矩系数_施拧扭矩4.ZrShowLabelName = null;
-            this.txb扭矩系数_施拧扭矩4.ZrShowMode = ZrControl.Property.ShowModeType.挪用;
+            this.txb扭矩系数_施拧扭矩4.ZrShowMode = 0;
             this.txb扭矩系数_施拧扭矩4.ZrTable = "T_CHK_HighStrengthBolt";
             this.txb扭矩系数_施拧扭矩4.ZrVerify = "";
         }

@@ -21,7 +21,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_实测预拉力4.Size = new System.Drawing.Size(70, 21);
             this.txb扭矩系数_实测预拉力4.TabIndex = 31;
             this.txb扭矩系数_实测预拉力4.ZrDescription = "扭矩系数_实测预拉力4";
-            this.txb扭矩系数_实测预拉力4.ZrEnumType = ZrControl.EnumType.无类型;
+            this.txb扭矩系数_实测预拉力4.ZrEnumType = -1;
             this.txb扭矩系数_实测预拉力4.ZrField = "扭矩系数_实测预拉力4";
             this.txb扭矩系数_实测预拉力4.ZrFieldLength = 20;
             this.txb扭矩系数_实测预拉力4.ZrFormat = "";
@@ -42,7 +42,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_实测扭矩系数4.Size = new System.Drawing.Size(70, 21);
             this.txb扭矩系数_实测扭矩系数4.TabIndex = 32;
             this.txb扭矩系数_实测扭矩系数4.ZrDescription = "扭矩系数_实测扭矩系数4";
-            this.txb扭矩系数_实测扭矩系数4.ZrEnumType = ZrControl.EnumType.无类型;
+            this.txb扭矩系数_实测扭矩系数4.ZrEnumType = -1;
             this.txb扭矩系数_实测扭矩系数4.ZrField = "扭矩系数_实测扭矩系数4";
             this.txb扭矩系数_实测扭矩系数4.ZrFieldLength = 20;
             this.txb扭矩系数_实测扭矩系数4.ZrFormat = "0.001d";
@@ -72,7 +72,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_施拧扭矩5.Size = new System.Drawing.Size(70, 21);
             this.txb扭矩系数_施拧扭矩5.TabIndex = 34;
             this.txb扭矩系数_施拧扭矩5.ZrDescription = "扭矩系数_施拧扭矩5";
-            this.txb扭矩系数_施拧扭矩5.ZrEnumType = ZrControl.EnumType.无类型;
+            this.txb扭矩系数_施拧扭矩5.ZrEnumType = -1;
             this.txb扭矩系数_施拧扭矩5.ZrField = "扭矩系数_施拧扭矩5";
             this.txb扭矩系数_施拧扭矩5.ZrFieldLength = 20;
             this.txb扭矩系数_施拧扭矩5.ZrFormat = "";
@@ -92,7 +92,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_实测预拉力5.Size = new System.Drawing.Size(70, 21);
             this.txb扭矩系数_实测预拉力5.TabIndex = 35;
             this.txb扭矩系数_实测预拉力5.ZrDescription = "扭矩系数_实测预拉力5";
-            this.txb扭矩系数_实测预拉力5.ZrEnumType = ZrControl.EnumType.无类型;
+            this.txb扭矩系数_实测预拉力5.ZrEnumType = -1;
             this.txb扭矩系数_实测预拉力5.ZrField = "扭矩系数_实测预拉力5";
             this.txb扭矩系数_实测预拉力5.ZrFieldLength = 20;
             this.txb扭矩系数_实测预拉力5.ZrFormat = "";
@@ -113,7 +113,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_实测扭矩系数5.Size = new System.Drawing.Size(70, 21);
             this.txb扭矩系数_实测扭矩系数5.TabIndex = 36;
             this.txb扭矩系数_实测扭矩系数5.ZrDescription = "扭矩系数_实测扭矩系数5";
-            this.txb扭矩系数_实测扭矩系数5.ZrEnumType = ZrControl.EnumType.无类型;
+            this.txb扭矩系数_实测扭矩系数5.ZrEnumType = -1;
             this.txb扭矩系数_实测扭矩系数5.ZrField = "扭矩系数_实测扭矩系数5";
             this.txb扭矩系数_实测扭矩系数5.ZrFieldLength = 20;
             this.txb扭矩系数_实测扭矩系数5.ZrFormat = "0.001d";
@@ -143,7 +143,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_施拧扭矩6.Size = new System.Drawing.Size(70, 21);
             this.txb扭矩系数_施拧扭矩6.TabIndex = 38;
             this.txb扭矩系数_施拧扭矩6.ZrDescription = "扭矩系数_施拧扭矩6";
-            this.txb扭矩系数_施拧扭矩6.ZrEnumType = ZrControl.EnumType.无类型;
+            this.txb扭矩系数_施拧扭矩6.ZrEnumType = -1;
             this.txb扭矩系数_施拧扭矩6.ZrField = "扭矩系数_施拧扭矩6";
             this.txb扭矩系数_施拧扭矩6.ZrFieldLength = 20;
             this.txb扭矩系数_施拧扭矩6.ZrFormat = "";
@@ -163,7 +163,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_实测预拉力6.Size = new System.Drawing.Size(70, 21);
             this.txb扭矩系数_实测预拉力6.TabIndex = 39;
             this.txb扭矩系数_实测预拉力6.ZrDescription = "扭矩系数_实测预拉力6";
-            this.txb扭矩系数_实测预拉力6.ZrEnumType = ZrControl.EnumType.无类型;
+            this.txb扭矩系数_实测预拉力6.ZrEnumType = -1;
             this.txb扭矩系数_实测预拉力6.ZrField = "扭矩系数_实测预拉力6";
             this.txb扭矩系数_实测预拉力6.ZrFieldLength = 20;
             this.txb扭矩系数_实测预拉力6.ZrFormat = "";
@@ -184,7 +184,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_实测扭矩系数6.Size = new System.Drawing.Size(70, 21);
             this.txb扭矩系数_实测扭矩系数6.TabIndex = 40;
             this.txb扭矩系数_实测扭矩系数6.ZrDescription = "扭矩系数_实测扭矩系数6";
-            this.txb扭矩系数_实测扭矩系数6.ZrEnumType = ZrControl.EnumType.无类型;
+            this.txb扭矩系数_实测扭矩系数6.ZrEnumType = -1;
             this.txb扭矩系数_实测扭矩系数6.ZrField = "扭矩系数_实测扭矩系数6";
             this.txb扭矩系数_实测扭矩系数6.ZrFieldLength = 20;
             this.txb扭矩系数_实测扭矩系数6.ZrFormat = "0.001d";
@@ -214,7 +214,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_施拧扭矩7.Size = new System.Drawing.Size(70, 21);
             this.txb扭矩系数_施拧扭矩7.TabIndex = 42;
             this.txb扭矩系数_施拧扭矩7.ZrDescription = "扭矩系数_施拧扭矩7";
-            this.txb扭矩系数_施拧扭矩7.ZrEnumType = ZrControl.EnumType.无类型;
+            this.txb扭矩系数_施拧扭矩7.ZrEnumType = -1;
             this.txb扭矩系数_施拧扭矩7.ZrField = "扭矩系数_施拧扭矩7";
             this.txb扭矩系数_施拧扭矩7.ZrFieldLength = 20;
             this.txb扭矩系数_施拧扭矩7.ZrFormat = "";
@@ -234,7 +234,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_实测预拉力7.Size = new System.Drawing.Size(70, 21);
             this.txb扭矩系数_实测预拉力7.TabIndex = 43;
             this.txb扭矩系数_实测预拉力7.ZrDescription = "扭矩系数_实测预拉力7";
-            this.txb扭矩系数_实测预拉力7.ZrEnumType = ZrControl.EnumType.无类型;
+            this.txb扭矩系数_实测预拉力7.ZrEnumType = -1;
             this.txb扭矩系数_实测预拉力7.ZrField = "扭矩系数_实测预拉力7";
             this.txb扭矩系数_实测预拉力7.ZrFieldLength = 20;
             this.txb扭矩系数_实测预拉力7.ZrFormat = "";
@@ -255,7 +255,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_实测扭矩系数7.Size = new System.Drawing.Size(70, 21);
             this.txb扭矩系数_实测扭矩系数7.TabIndex = 44;
             this.txb扭矩系数_实测扭矩系数7.ZrDescription = "扭矩系数_实测扭矩系数7";
-            this.txb扭矩系数_实测扭矩系数7.ZrEnumType = ZrControl.EnumType.无类型;
+            this.txb扭矩系数_实测扭矩系数7.ZrEnumType = -1;
             this.txb扭矩系数_实测扭矩系数7.ZrField = "扭矩系数_实测扭矩系数7";
             this.txb扭矩系数_实测扭矩系数7.ZrFieldLength = 20;
             this.txb扭矩系数_实测扭矩系数7.ZrFormat = "0.001d";
@@ -285,7 +285,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_施拧扭矩8.Size = new System.Drawing.Size(70, 21);
             this.txb扭矩系数_施拧扭矩8.TabIndex = 46;
             this.txb扭矩系数_施拧扭矩8.ZrDescription = "扭矩系数_施拧扭矩8";
-            this.txb扭矩系数_施拧扭矩8.ZrEnumType = ZrControl.EnumType.无类型;
+            this.txb扭矩系数_施拧扭矩8.ZrEnumType = -1;
             this.txb扭矩系数_施拧扭矩8.ZrField = "扭矩系数_施拧扭矩8";
             this.txb扭矩系数_施拧扭矩8.ZrFieldLength = 20;
             this.txb扭矩系数_施拧扭矩8.ZrFormat = "";
@@ -305,7 +305,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_实测预拉力8.Size = new System.Drawing.Size(70, 21);
             this.txb扭矩系数_实测预拉力8.TabIndex = 47;
             this.txb扭矩系数_实测预拉力8.ZrDescription = "扭矩系数_实测预拉力8";
-            this.txb扭矩系数_实测预拉力8.ZrEnumType = ZrControl.EnumType.无类型;
+            this.txb扭矩系数_实测预拉力8.ZrEnumType = -1;
             this.txb扭矩系数_实测预拉力8.ZrField = "扭矩系数_实测预拉力8";
             this.txb扭矩系数_实测预拉力8.ZrFieldLength = 20;
             this.txb扭矩系数_实测预拉力8.ZrFormat = "";
@@ -326,7 +326,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_实测扭矩系数8.Size = new System.Drawing.Size(70, 21);
             this.txb扭矩系数_实测扭矩系数8.TabIndex = 48;
             this.txb扭矩系数_实测扭矩系数8.ZrDescription = "扭矩系数_实测扭矩系数8";
-            this.txb扭矩系数_实测扭矩系数8.ZrEnumType = ZrControl.EnumType.无类型;
+            this.txb扭矩系数_实测扭矩系数8.ZrEnumType = -1;
             this.txb扭矩系数_实测扭矩系数8.ZrField = "扭矩系数_实测扭矩系数8";
             this.txb扭矩系数_实测扭矩系数8.ZrFieldLength = 20;
             this.txb扭矩系数_实测扭矩系数8.ZrFormat = "0.001d";
@@ -356,7 +356,7 @@ namespace CHK_HighStrengthBolt
             this.cmb扭矩系数_检测结论.Size = new System.Drawing.Size(100, 20);
             this.cmb扭矩系数_检测结论.TabIndex = 50;
             this.cmb扭矩系数_检测结论.ZrDescription = "扭矩系数_检测结论";
-            this.cmb扭矩系数_检测结论.ZrEnumType = ZrControl.EnumType.无类型;
+            this.cmb扭矩系数_检测结论.ZrEnumType = -1;
             this.cmb扭矩系数_检测结论.ZrField = "扭矩系数_检测结论";
             this.cmb扭矩系数_检测结论.ZrFieldLength = 20;
             this.cmb扭矩系数_检测结论.ZrFormat = "";
@@ -383,7 +383,7 @@ namespace CHK_HighStrengthBolt
             this.txb扭矩系数_判定结果.Size = new System.Drawing.Size(100, 21);
             this.txb扭矩系数_判定结果.TabIndex = 52;
             this.txb扭矩系数_判定结果.ZrDescription = "扭矩系数_判定结果";
-            this.txb扭矩系数_判定结果.ZrEnumType = ZrControl.EnumType.无类型;
+            this.txb扭矩系数_判定结果.ZrEnumType = -1;
             this.txb扭矩系数_判定结果.ZrField = "扭矩系数_判定结果";
             this.txb扭矩系数_判定结果.ZrFieldLength = 0;
             this.txb扭矩系数_判定结果.ZrFormat = "";
@@ -533,7 +533,7 @@ namespace CHK_HighStrengthBolt
             this.txb抗滑移_副预拉力平均值之和1_1.Size = new System.Drawing.Size(70, 21);
             this.txb抗滑移_副预拉力平均值之和1_1.TabIndex = 32;
             this.txb抗滑移_副预拉力平均值之和1_1.ZrDescription = "抗滑移_副预拉力平均值之和1_1";
-            this.txb抗滑移_副预拉力平均值之和1_1.ZrEnumType = ZrControl.EnumType.无类型;
+            this.txb抗滑移_副预拉力平均值之和1_1.ZrEnumType = -1;
             this.txb抗滑移_副预拉力平均值之和1_1.ZrField = "抗滑移_副预拉力平均值之和1_1";
             this.txb抗滑移_副预拉力平均值之和1_1.ZrFieldLength = 20;
             this.txb抗滑移_副预拉力平均值之和1_1.ZrFormat = "0.1d";
@@ -554,7 +554,7 @@ namespace CHK_HighStrengthBolt
             this.txb抗滑移_副预拉力平均值之和3_2.Size = new System.Drawing.Size(70, 21);
             this.txb抗滑移_副预拉力平均值之和3_2.TabIndex = 125;
             this.txb抗滑移_副预拉力平均值之和3_2.ZrDescription = "抗滑移_副预拉力平均值之和3_2";
-            this.txb抗滑移_副预拉力平均值之和3_2.ZrEnumType = ZrControl.EnumType.无类型;
+            this.txb抗滑移_副预拉力平均值之和3_2.ZrEnumType = -1;
             this.txb抗滑移_副预拉力平均值之和3_2.ZrField = "抗滑移_副预拉力平均值之和3_2";
             this.txb抗滑移_副预拉力平均值之和3_2.ZrFieldLength = 20;
             this.txb抗滑移_副预拉力平均值之和3_2.ZrFormat = "0.1d";
@@ -575,7 +575,7 @@ namespace CHK_HighStrengthBolt
             this.txb抗滑移_副预拉力平均值之和3_1.Size = new System.Drawing.Size(70, 21);
             this.txb抗滑移_副预拉力平均值之和3_1.TabIndex = 107;
             this.txb抗滑移_副预拉力平均值之和3_1.ZrDescription = "抗滑移_副预拉力平均值之和3_1";
-            this.txb抗滑移_副预拉力平均值之和3_1.ZrEnumType = ZrControl.EnumType.无类型;
+            this.txb抗滑移_副预拉力平均值之和3_1.ZrEnumType = -1;
             this.txb抗滑移_副预拉力平均值之和3_1.ZrField = "抗滑移_副预拉力平均值之和3_1";
             this.txb抗滑移_副预拉力平均值之和3_1.ZrFieldLength = 20;
             this.txb抗滑移_副预拉力平均值之和3_1.ZrFormat = "0.1d";
@@ -596,7 +596,7 @@ namespace CHK_HighStrengthBolt
             this.txb抗滑移_副预拉力平均值之和2_2.Size = new System.Drawing.Size(70, 21);
             this.txb抗滑移_副预拉力平均值之和2_2.TabIndex = 88;
             this.txb抗滑移_副预拉力平均值之和2_2.ZrDescription = "抗滑移_副预拉力平均值之和2_2";
-            this.txb抗滑移_副预拉力平均值之和2_2.ZrEnumType = ZrControl.EnumType.无类型;
+            this.txb抗滑移_副预拉力平均值之和2_2.ZrEnumType = -1;
             this.txb抗滑移_副预拉力平均值之和2_2.ZrField = "抗滑移_副预拉力平均值之和2_2";
             this.txb抗滑移_副预拉力平均值之和2_2.ZrFieldLength = 20;
             this.txb抗滑移_副预拉力平均值之和2_2.ZrFormat = "0.1d";
@@ -617,7 +617,7 @@ namespace CHK_HighStrengthBolt
             this.txb抗滑移_副预拉力平均值之和2_1.Size = new System.Drawing.Size(70, 21);
             this.txb抗滑移_副预拉力平均值之和2_1.TabIndex = 70;
             this.txb抗滑移_副预拉力平均值之和2_1.ZrDescription = "抗滑移_副预拉力平均值之和2_1";
-            this.txb抗滑移_副预拉力平均值之和2_1.ZrEnumType = ZrControl.EnumType.无类型;
+            this.txb抗滑移_副预拉力平均值之和2_1.ZrEnumType = -1;
             this.txb抗滑移_副预拉力平均值之和2_1.ZrField = "抗滑移_副预拉力平均值之和2_1";
             this.txb抗滑移_副预拉力平均值之和2_1.ZrFieldLength = 20;
             this.txb抗滑移_副预拉力平均值之和2_1.ZrFormat = "0.1d";
@@ -638,7 +638,7 @@ namespace CHK_HighStrengthBolt
             this.txb抗滑移_副预拉力平均值之和1_2.Size = new System.Drawing.Size(70, 21);
             this.txb抗滑移_副预拉力平均值之和1_2.TabIndex = 51;
             this.txb抗滑移_副预拉力平均值之和1_2.ZrDescription = "抗滑移_副预拉力平均值之和1_2";
-            this.txb抗滑移_副预拉力平均值之和1_2.ZrEnumType = ZrControl.EnumType.无类型;
+            this.txb抗滑移_副预拉力平均值之和1_2.ZrEnumType = -1;
             this.txb抗滑移_副预拉力平均值之和1_2.ZrField = "抗滑移_副预拉力平均值之和1_2";
             this.txb抗滑移_副预拉力平均值之和1_2.ZrFieldLength = 20;
             this.txb抗滑移_副预拉力平均值之和1_2.ZrFormat = "0.1d";
@@ -672,7 +672,7 @@ namespace CHK_HighStrengthBolt
             this.txb抗滑移_预拉力实测值之和1_1.Size = new System.Drawing.Size(67, 21);
             this.txb抗滑移_预拉力实测值之和1_1.TabIndex = 30;
             this.txb抗滑移_预拉力实测值之和1_1.ZrDescription = "抗滑移_预拉力实测值之和1_1";
-            this.txb抗滑移_预拉力实测值之和1_1.ZrEnumType = ZrControl.EnumType.无类型;
+            this.txb抗滑移_预拉力实测值之和1_1.ZrEnumType = -1;
             this.txb抗滑移_预拉力实测值之和1_1.ZrField = "抗滑移_预拉力实测值之和1_1";
             this.txb抗滑移_预拉力实测值之和1_1.ZrFieldLength = 20;
             this.txb抗滑移_预拉力实测值之和1_1.ZrFormat = "0.1d";
@@ -693,7 +693,7 @@ namespace CHK_HighStrengthBolt
             this.txb抗滑移_预拉力实测值之和3_2.Size = new System.Drawing.Size(70, 21);
             this.txb抗滑移_预拉力实测值之和3_2.TabIndex = 123;
             this.txb抗滑移_预拉力实测值之和3_2.ZrDescription = "抗滑移_预拉力实测值之和3_2";
-            this.txb抗滑移_预拉力实测值之和3_2.ZrEnumType = ZrControl.EnumType.无类型;
+            this.txb抗滑移_预拉力实测值之和3_2.ZrEnumType = -1;
             this.txb抗滑移_预拉力实测值之和3_2.ZrField = "抗滑移_预拉力实测值之和3_2";
             this.txb抗滑移_预拉力实测值之和3_2.ZrFieldLength = 20;
             this.txb抗滑移_预拉力实测值之和3_2.ZrFormat = "0.1d";
@@ -714,7 +714,7 @@ namespace CHK_HighStrengthBolt
             this.txb抗滑移_预拉力实测值之和3_1.Size = new System.Drawing.Size(70, 21);
             this.txb抗滑移_预拉力实测值之和3_1.TabIndex = 105;
             this.txb抗滑移_预拉力实测值之和3_1.ZrDescription = "抗滑移_预拉力实测值之和3_1";
-            this.txb抗滑移_预拉力实测值之和3_1.ZrEnumType = ZrControl.EnumType.无类型;
+            this.txb抗滑移_预拉力实测值之和3_1.ZrEnumType = -1;
             this.txb抗滑移_预拉力实测值之和3_1.ZrField = "抗滑移_预拉力实测值之和3_1";
             this.txb抗滑移_预拉力实测值之和3_1.ZrFieldLength = 20;
             this.txb抗滑移_预拉力实测值之和3_1.ZrFormat = "0.1d";
@@ -735,7 +735,7 @@ namespace CHK_HighStrengthBolt
             this.txb抗滑移_预拉力实测值之和2_2.Size = new System.Drawing.Size(70, 21);
             this.txb抗滑移_预拉力实测值之和2_2.TabIndex = 86;
             this.txb抗滑移_预拉力实测值之和2_2.ZrDescription = "抗滑移_预拉力实测值之和2_2";
-            this.txb抗滑移_预拉力实测值之和2_2.ZrEnumType = ZrControl.EnumType.无类型;
+            this.txb抗滑移_预拉力实测值之和2_2.ZrEnumType = -1;
             this.txb抗滑移_预拉力实测值之和2_2.ZrField = "抗滑移_预拉力实测值之和2_2";
             this.txb抗滑移_预拉力实测值之和2_2.ZrFieldLength = 20;
             this.txb抗滑移_预拉力实测值之和2_2.ZrFormat = "0.1d";
@@ -756,7 +756,7 @@ namespace CHK_HighStrengthBolt
             this.txb抗滑移_预拉力实测值之和2_1.Size = new System.Drawing.Size(70, 21);
             this.txb抗滑移_预拉力实测值之和2_1.TabIndex = 68;
             this.txb抗滑移_预拉力实测值之和2_1.ZrDescription = "抗滑移_预拉力实测值之和2_1";
-            this.txb抗滑移_预拉力实测值之和2_1.ZrEnumType = ZrControl.EnumType.无类型;
+            this.txb抗滑移_预拉力实测值之和2_1.ZrEnumType = -1;
             this.txb抗滑移_预拉力实测值之和2_1.ZrField = "抗滑移_预拉力实测值之和2_1";
             this.txb抗滑移_预拉力实测值之和2_1.ZrFieldLength = 20;
             this.txb抗滑移_预拉力实测值之和2_1.ZrFormat = "0.1d";
@@ -777,7 +777,7 @@ namespace CHK_HighStrengthBolt
             this.txb抗滑移_预拉力实测值之和1_2.Size = new System.Drawing.Size(70, 21);
             this.txb抗滑移_预拉力实测值之和1_2.TabIndex = 49;
             this.txb抗滑移_预拉力实测值之和1_2.ZrDescription = "抗滑移_预拉力实测值之和1_2";
-            this.txb抗滑移_预拉力实测值之和1_2.ZrEnumType = ZrControl.EnumType.无类型;
+            this.txb抗滑移_预拉力实测值之和1_2.ZrEnumType = -1;
             this.txb抗滑移_预拉力实测值之和1_2.ZrField = "抗滑移_预拉力实测值之和1_2";
             this.txb抗滑移_预拉力实测值之和1_2.ZrFieldLength = 20;
             this.txb抗滑移_预拉力实测值之和1_2.ZrFormat = "0.1d";

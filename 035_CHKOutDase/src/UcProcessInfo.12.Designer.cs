@@ -199,7 +199,7 @@ namespace CHK_OutDase
             this.txb抗压强度比1d_基准1编号.ZrIsNotNull = false;
             this.txb抗压强度比1d_基准1编号.ZrIsReadOnly = false;
             this.txb抗压强度比1d_基准1编号.ZrShowLabelName = null;
-            this.txb抗压强度比1d_基准1编号.ZrShowMode = BRARITOR.Base.CommonData.ShowMode.Normal;
+            this.txb抗压强度比1d_基准1编号.ZrShowMode = 0;
             this.txb抗压强度比1d_基准1编号.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比1d_基准1编号.ZrVerify = "";
             // 
@@ -219,7 +219,7 @@ namespace CHK_OutDase
             this.txb抗压强度比1d_基准1荷载1.ZrIsNotNull = false;
             this.txb抗压强度比1d_基准1荷载1.ZrIsReadOnly = false;
             this.txb抗压强度比1d_基准1荷载1.ZrShowLabelName = null;
-            this.txb抗压强度比1d_基准1荷载1.ZrShowMode = BRARITOR.Base.CommonData.ShowMode.Normal;
+            this.txb抗压强度比1d_基准1荷载1.ZrShowMode = 0;
             this.txb抗压强度比1d_基准1荷载1.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比1d_基准1荷载1.ZrVerify = "";
             // 
@@ -239,7 +239,7 @@ namespace CHK_OutDase
             this.txb抗压强度比1d_基准1强度1.ZrIsNotNull = false;
             this.txb抗压强度比1d_基准1强度1.ZrIsReadOnly = false;
             this.txb抗压强度比1d_基准1强度1.ZrShowLabelName = null;
-            this.txb抗压强度比1d_基准1强度1.ZrShowMode = BRARITOR.Base.CommonData.ShowMode.Normal;
+            this.txb抗压强度比1d_基准1强度1.ZrShowMode = 0;
             this.txb抗压强度比1d_基准1强度1.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比1d_基准1强度1.ZrVerify = "";
             // 
@@ -259,7 +259,7 @@ namespace CHK_OutDase
             this.txb抗压强度比1d_基准1代表值.ZrIsNotNull = false;
             this.txb抗压强度比1d_基准1代表值.ZrIsReadOnly = false;
             this.txb抗压强度比1d_基准1代表值.ZrShowLabelName = null;
-            this.txb抗压强度比1d_基准1代表值.ZrShowMode = BRARITOR.Base.CommonData.ShowMode.Normal;
+            this.txb抗压强度比1d_基准1代表值.ZrShowMode = 0;
             this.txb抗压强度比1d_基准1代表值.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比1d_基准1代表值.ZrVerify = "";
             // 
@@ -289,7 +289,7 @@ namespace CHK_OutDase
             this.txb抗压强度比1d_受检1编号.ZrIsNotNull = false;
             this.txb抗压强度比1d_受检1编号.ZrIsReadOnly = false;
             this.txb抗压强度比1d_受检1编号.ZrShowLabelName = null;
-            this.txb抗压强度比1d_受检1编号.ZrShowMode = BRARITOR.Base.CommonData.ShowMode.Normal;
+            this.txb抗压强度比1d_受检1编号.ZrShowMode = 0;
             this.txb抗压强度比1d_受检1编号.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比1d_受检1编号.ZrVerify = "";
             // 
@@ -309,7 +309,7 @@ namespace CHK_OutDase
             this.txb抗压强度比1d_受检1荷载1.ZrIsNotNull = false;
             this.txb抗压强度比1d_受检1荷载1.ZrIsReadOnly = false;
             this.txb抗压强度比1d_受检1荷载1.ZrShowLabelName = null;
-            this.txb抗压强度比1d_受检1荷载1.ZrShowMode = BRARITOR.Base.CommonData.ShowMode.Normal;
+            this.txb抗压强度比1d_受检1荷载1.ZrShowMode = 0;
             this.txb抗压强度比1d_受检1荷载1.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比1d_受检1荷载1.ZrVerify = "";
             // 
@@ -329,7 +329,7 @@ namespace CHK_OutDase
             this.txb抗压强度比1d_受检1强度1.ZrIsNotNull = false;
             this.txb抗压强度比1d_受检1强度1.ZrIsReadOnly = false;
             this.txb抗压强度比1d_受检1强度1.ZrShowLabelName = null;
-            this.txb抗压强度比1d_受检1强度1.ZrShowMode = BRARITOR.Base.CommonData.ShowMode.Normal;
+            this.txb抗压强度比1d_受检1强度1.ZrShowMode = 0;
             this.txb抗压强度比1d_受检1强度1.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比1d_受检1强度1.ZrVerify = "";
             // 
@@ -349,7 +349,7 @@ namespace CHK_OutDase
             this.txb抗压强度比1d_受检1代表值.ZrIsNotNull = false;
             this.txb抗压强度比1d_受检1代表值.ZrIsReadOnly = false;
             this.txb抗压强度比1d_受检1代表值.ZrShowLabelName = null;
-            this.txb抗压强度比1d_受检1代表值.ZrShowMode = BRARITOR.Base.CommonData.ShowMode.Normal;
+            this.txb抗压强度比1d_受检1代表值.ZrShowMode = 0;
             this.txb抗压强度比1d_受检1代表值.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比1d_受检1代表值.ZrVerify = "";
             // 
@@ -369,7 +369,7 @@ namespace CHK_OutDase
             this.txb抗压强度比1d_基准1荷载2.ZrIsNotNull = false;
             this.txb抗压强度比1d_基准1荷载2.ZrIsReadOnly = false;
             this.txb抗压强度比1d_基准1荷载2.ZrShowLabelName = null;
-            this.txb抗压强度比1d_基准1荷载2.ZrShowMode = BRARITOR.Base.CommonData.ShowMode.Normal;
+            this.txb抗压强度比1d_基准1荷载2.ZrShowMode = 0;
             this.txb抗压强度比1d_基准1荷载2.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比1d_基准1荷载2.ZrVerify = "";
             // 
@@ -389,7 +389,7 @@ namespace CHK_OutDase
             this.txb抗压强度比1d_基准1强度2.ZrIsNotNull = false;
             this.txb抗压强度比1d_基准1强度2.ZrIsReadOnly = false;
             this.txb抗压强度比1d_基准1强度2.ZrShowLabelName = null;
-            this.txb抗压强度比1d_基准1强度2.ZrShowMode = BRARITOR.Base.CommonData.ShowMode.Normal;
+            this.txb抗压强度比1d_基准1强度2.ZrShowMode = 0;
             this.txb抗压强度比1d_基准1强度2.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比1d_基准1强度2.ZrVerify = "";
             // 
@@ -409,7 +409,7 @@ namespace CHK_OutDase
             this.txb抗压强度比1d_受检1荷载2.ZrIsNotNull = false;
             this.txb抗压强度比1d_受检1荷载2.ZrIsReadOnly = false;
             this.txb抗压强度比1d_受检1荷载2.ZrShowLabelName = null;
-            this.txb抗压强度比1d_受检1荷载2.ZrShowMode = BRARITOR.Base.CommonData.ShowMode.Normal;
+            this.txb抗压强度比1d_受检1荷载2.ZrShowMode = 0;
             this.txb抗压强度比1d_受检1荷载2.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比1d_受检1荷载2.ZrVerify = "";
             // 
@@ -429,7 +429,7 @@ namespace CHK_OutDase
             this.txb抗压强度比1d_受检1强度2.ZrIsNotNull = false;
             this.txb抗压强度比1d_受检1强度2.ZrIsReadOnly = false;
             this.txb抗压强度比1d_受检1强度2.ZrShowLabelName = null;
-            this.txb抗压强度比1d_受检1强度2.ZrShowMode = BRARITOR.Base.CommonData.ShowMode.Normal;
+            this.txb抗压强度比1d_受检1强度2.ZrShowMode = 0;
             this.txb抗压强度比1d_受检1强度2.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比1d_受检1强度2.ZrVerify = "";
             // 
@@ -449,7 +449,7 @@ namespace CHK_OutDase
             this.txb抗压强度比1d_基准1荷载3.ZrIsNotNull = false;
             this.txb抗压强度比1d_基准1荷载3.ZrIsReadOnly = false;
             this.txb抗压强度比1d_基准1荷载3.ZrShowLabelName = null;
-            this.txb抗压强度比1d_基准1荷载3.ZrShowMode = BRARITOR.Base.CommonData.ShowMode.Normal;
+            this.txb抗压强度比1d_基准1荷载3.ZrShowMode = 0;
             this.txb抗压强度比1d_基准1荷载3.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比1d_基准1荷载3.ZrVerify = "";
             // 
@@ -469,7 +469,7 @@ namespace CHK_OutDase
             this.txb抗压强度比1d_基准1强度3.ZrIsNotNull = false;
             this.txb抗压强度比1d_基准1强度3.ZrIsReadOnly = false;
             this.txb抗压强度比1d_基准1强度3.ZrShowLabelName = null;
-            this.txb抗压强度比1d_基准1强度3.ZrShowMode = BRARITOR.Base.CommonData.ShowMode.Normal;
+            this.txb抗压强度比1d_基准1强度3.ZrShowMode = 0;
             this.txb抗压强度比1d_基准1强度3.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比1d_基准1强度3.ZrVerify = "";
             // 
@@ -489,7 +489,7 @@ namespace CHK_OutDase
             this.txb抗压强度比1d_受检1荷载3.ZrIsNotNull = false;
             this.txb抗压强度比1d_受检1荷载3.ZrIsReadOnly = false;
             this.txb抗压强度比1d_受检1荷载3.ZrShowLabelName = null;
-            this.txb抗压强度比1d_受检1荷载3.ZrShowMode = BRARITOR.Base.CommonData.ShowMode.Normal;
+            this.txb抗压强度比1d_受检1荷载3.ZrShowMode = 0;
             this.txb抗压强度比1d_受检1荷载3.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比1d_受检1荷载3.ZrVerify = "";
             // 
@@ -509,7 +509,7 @@ namespace CHK_OutDase
             this.txb抗压强度比1d_受检1强度3.ZrIsNotNull = false;
             this.txb抗压强度比1d_受检1强度3.ZrIsReadOnly = false;
             this.txb抗压强度比1d_受检1强度3.ZrShowLabelName = null;
-            this.txb抗压强度比1d_受检1强度3.ZrShowMode = BRARITOR.Base.CommonData.ShowMode.Normal;
+            this.txb抗压强度比1d_受检1强度3.ZrShowMode = 0;
             this.txb抗压强度比1d_受检1强度3.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比1d_受检1强度3.ZrVerify = "";
             // 
@@ -593,7 +593,7 @@ namespace CHK_OutDase
             this.txb抗压强度比1d_基准2编号.ZrIsNotNull = false;
             this.txb抗压强度比1d_基准2编号.ZrIsReadOnly = false;
             this.txb抗压强度比1d_基准2编号.ZrShowLabelName = null;
-            this.txb抗压强度比1d_基准2编号.ZrShowMode = BRARITOR.Base.CommonData.ShowMode.Normal;
+            this.txb抗压强度比1d_基准2编号.ZrShowMode = 0;
             this.txb抗压强度比1d_基准2编号.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比1d_基准2编号.ZrVerify = "";
             // 
@@ -613,7 +613,7 @@ namespace CHK_OutDase
             this.txb抗压强度比1d_基准2荷载1.ZrIsNotNull = false;
             this.txb抗压强度比1d_基准2荷载1.ZrIsReadOnly = false;
             this.txb抗压强度比1d_基准2荷载1.ZrShowLabelName = null;
-            this.txb抗压强度比1d_基准2荷载1.ZrShowMode = BRARITOR.Base.CommonData.ShowMode.Normal;
+            this.txb抗压强度比1d_基准2荷载1.ZrShowMode = 0;
             this.txb抗压强度比1d_基准2荷载1.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比1d_基准2荷载1.ZrVerify = "";
             // 
@@ -633,7 +633,7 @@ namespace CHK_OutDase
             this.txb抗压强度比1d_基准2强度1.ZrIsNotNull = false;
             this.txb抗压强度比1d_基准2强度1.ZrIsReadOnly = false;
             this.txb抗压强度比1d_基准2强度1.ZrShowLabelName = null;
-            this.txb抗压强度比1d_基准2强度1.ZrShowMode = BRARITOR.Base.CommonData.ShowMode.Normal;
+            this.txb抗压强度比1d_基准2强度1.ZrShowMode = 0;
             this.txb抗压强度比1d_基准2强度1.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比1d_基准2强度1.ZrVerify = "";
             // 
@@ -653,7 +653,7 @@ namespace CHK_OutDase
             this.txb抗压强度比1d_基准2代表值.ZrIsNotNull = false;
             this.txb抗压强度比1d_基准2代表值.ZrIsReadOnly = false;
             this.txb抗压强度比1d_基准2代表值.ZrShowLabelName = null;
-            this.txb抗压强度比1d_基准2代表值.ZrShowMode = BRARITOR.Base.CommonData.ShowMode.Normal;
+            this.txb抗压强度比1d_基准2代表值.ZrShowMode = 0;
             this.txb抗压强度比1d_基准2代表值.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比1d_基准2代表值.ZrVerify = "";
             // 
@@ -683,7 +683,7 @@ namespace CHK_OutDase
             this.txb抗压强度比1d_受检2编号.ZrIsNotNull = false;
             this.txb抗压强度比1d_受检2编号.ZrIsReadOnly = false;
             this.txb抗压强度比1d_受检2编号.ZrShowLabelName = null;
-            this.txb抗压强度比1d_受检2编号.ZrShowMode = BRARITOR.Base.CommonData.ShowMode.Normal;
+            this.txb抗压强度比1d_受检2编号.ZrShowMode = 0;
             this.txb抗压强度比1d_受检2编号.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比1d_受检2编号.ZrVerify = "";
             // 
@@ -703,7 +703,7 @@ namespace CHK_OutDase
             this.txb抗压强度比1d_受检2荷载1.ZrIsNotNull = false;
             this.txb抗压强度比1d_受检2荷载1.ZrIsReadOnly = false;
             this.txb抗压强度比1d_受检2荷载1.ZrShowLabelName = null;
-            this.txb抗压强度比1d_受检2荷载1.ZrShowMode = BRARITOR.Base.CommonData.ShowMode.Normal;
+            this.txb抗压强度比1d_受检2荷载1.ZrShowMode = 0;
             this.txb抗压强度比1d_受检2荷载1.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比1d_受检2荷载1.ZrVerify = "";
             // 
@@ -723,7 +723,7 @@ namespace CHK_OutDase
             this.txb抗压强度比1d_受检2强度1.ZrIsNotNull = false;
             this.txb抗压强度比1d_受检2强度1.ZrIsReadOnly = false;
             this.txb抗压强度比1d_受检2强度1.ZrShowLabelName = null;
-            this.txb抗压强度比1d_受检2强度1.ZrShowMode = BRARITOR.Base.CommonData.ShowMode.Normal;
+            this.txb抗压强度比1d_受检2强度1.ZrShowMode = 0;
             this.txb抗压强度比1d_受检2强度1.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比1d_受检2强度1.ZrVerify = "";
             // 
@@ -743,7 +743,7 @@ namespace CHK_OutDase
             this.txb抗压强度比1d_受检2代表值.ZrIsNotNull = false;
             this.txb抗压强度比1d_受检2代表值.ZrIsReadOnly = false;
             this.txb抗压强度比1d_受检2代表值.ZrShowLabelName = null;
-            this.txb抗压强度比1d_受检2代表值.ZrShowMode = BRARITOR.Base.CommonData.ShowMode.Normal;
+            this.txb抗压强度比1d_受检2代表值.ZrShowMode = 0;
             this.txb抗压强度比1d_受检2代表值.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比1d_受检2代表值.ZrVerify = "";
             // 
@@ -763,7 +763,7 @@ namespace CHK_OutDase
             this.txb抗压强度比1d_基准2荷载2.ZrIsNotNull = false;
             this.txb抗压强度比1d_基准2荷载2.ZrIsReadOnly = false;
             this.txb抗压强度比1d_基准2荷载2.ZrShowLabelName = null;
-            this.txb抗压强度比1d_基准2荷载2.ZrShowMode = BRARITOR.Base.CommonData.ShowMode.Normal;
+            this.txb抗压强度比1d_基准2荷载2.ZrShowMode = 0;
             this.txb抗压强度比1d_基准2荷载2.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比1d_基准2荷载2.ZrVerify = "";
             // 
@@ -783,7 +783,7 @@ namespace CHK_OutDase
             this.txb抗压强度比1d_基准2强度2.ZrIsNotNull = false;
             this.txb抗压强度比1d_基准2强度2.ZrIsReadOnly = false;
             this.txb抗压强度比1d_基准2强度2.ZrShowLabelName = null;
-            this.txb抗压强度比1d_基准2强度2.ZrShowMode = BRARITOR.Base.CommonData.ShowMode.Normal;
+            this.txb抗压强度比1d_基准2强度2.ZrShowMode = 0;
             this.txb抗压强度比1d_基准2强度2.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比1d_基准2强度2.ZrVerify = "";
             // 
@@ -803,7 +803,7 @@ namespace CHK_OutDase
             this.txb抗压强度比1d_受检2荷载2.ZrIsNotNull = false;
             this.txb抗压强度比1d_受检2荷载2.ZrIsReadOnly = false;
             this.txb抗压强度比1d_受检2荷载2.ZrShowLabelName = null;
-            this.txb抗压强度比1d_受检2荷载2.ZrShowMode = BRARITOR.Base.CommonData.ShowMode.Normal;
+            this.txb抗压强度比1d_受检2荷载2.ZrShowMode = 0;
             this.txb抗压强度比1d_受检2荷载2.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比1d_受检2荷载2.ZrVerify = "";
             // 
@@ -823,7 +823,7 @@ namespace CHK_OutDase
             this.txb抗压强度比1d_受检2强度2.ZrIsNotNull = false;
             this.txb抗压强度比1d_受检2强度2.ZrIsReadOnly = false;
             this.txb抗压强度比1d_受检2强度2.ZrShowLabelName = null;
-            this.txb抗压强度比1d_受检2强度2.ZrShowMode = BRARITOR.Base.CommonData.ShowMode.Normal;
+            this.txb抗压强度比1d_受检2强度2.ZrShowMode = 0;
             this.txb抗压强度比1d_受检2强度2.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比1d_受检2强度2.ZrVerify = "";
             // 
@@ -843,7 +843,7 @@ namespace CHK_OutDase
             this.txb抗压强度比1d_基准2荷载3.ZrIsNotNull = false;
             this.txb抗压强度比1d_基准2荷载3.ZrIsReadOnly = false;
             this.txb抗压强度比1d_基准2荷载3.ZrShowLabelName = null;
-            this.txb抗压强度比1d_基准2荷载3.ZrShowMode = BRARITOR.Base.CommonData.ShowMode.Normal;
+            this.txb抗压强度比1d_基准2荷载3.ZrShowMode = 0;
             this.txb抗压强度比1d_基准2荷载3.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比1d_基准2荷载3.ZrVerify = "";
             // 
@@ -863,7 +863,7 @@ namespace CHK_OutDase
             this.txb抗压强度比1d_基准2强度3.ZrIsNotNull = false;
             this.txb抗压强度比1d_基准2强度3.ZrIsReadOnly = false;
             this.txb抗压强度比1d_基准2强度3.ZrShowLabelName = null;
-            this.txb抗压强度比1d_基准2强度3.ZrShowMode = BRARITOR.Base.CommonData.ShowMode.Normal;
+            this.txb抗压强度比1d_基准2强度3.ZrShowMode = 0;
             this.txb抗压强度比1d_基准2强度3.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比1d_基准2强度3.ZrVerify = "";
             // 
@@ -883,7 +883,7 @@ namespace CHK_OutDase
             this.txb抗压强度比1d_受检2荷载3.ZrIsNotNull = false;
             this.txb抗压强度比1d_受检2荷载3.ZrIsReadOnly = false;
             this.txb抗压强度比1d_受检2荷载3.ZrShowLabelName = null;
-            this.txb抗压强度比1d_受检2荷载3.ZrShowMode = BRARITOR.Base.CommonData.ShowMode.Normal;
+            this.txb抗压强度比1d_受检2荷载3.ZrShowMode = 0;
             this.txb抗压强度比1d_受检2荷载3.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比1d_受检2荷载3.ZrVerify = "";
             // 
@@ -903,7 +903,7 @@ namespace CHK_OutDase
             this.txb抗压强度比1d_受检2强度3.ZrIsNotNull = false;
             this.txb抗压强度比1d_受检2强度3.ZrIsReadOnly = false;
             this.txb抗压强度比1d_受检2强度3.ZrShowLabelName = null;
-            this.txb抗压强度比1d_受检2强度3.ZrShowMode = BRARITOR.Base.CommonData.ShowMode.Normal;
+            this.txb抗压强度比1d_受检2强度3.ZrShowMode = 0;
             this.txb抗压强度比1d_受检2强度3.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比1d_受检2强度3.ZrVerify = "";
             // 

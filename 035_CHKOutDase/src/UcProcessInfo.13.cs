@@ -28,7 +28,7 @@ namespace CHK_OutDase
             this.txb凝结试样1_基准阻力7.ZrIsNotNull = false;
             this.txb凝结试样1_基准阻力7.ZrIsReadOnly = false;
             this.txb凝结试样1_基准阻力7.ZrShowLabelName = null;
-            this.txb凝结试样1_基准阻力7.ZrShowMode = ZR.ControlEX.ShowModeEnum.Normal;
+            this.txb凝结试样1_基准阻力7.ZrShowMode = 0;
             this.txb凝结试样1_基准阻力7.ZrTable = "T_CHK_OutDase1";
             this.txb凝结试样1_基准阻力7.ZrVerify = "";
 
@@ -44,8 +44,8 @@ namespace CHK_OutDase
             this.dtp凝结试样1_基准时刻2.TabIndex = 51;
             this.dtp凝结试样1_基准时刻2.ZrAlreadySet = false;
             this.dtp凝结试样1_基准时刻2.ZrDescription = "凝结试样1_基准时刻2";
-            this.dtp凝结试样1_基准时刻2.ZrDisplayModeOfEmpty = ZR.ControlEX.ZRDateTimePicker.DisplayModeOfEmpty.ForToday;
-            this.dtp凝结试样1_基准时刻2.ZrEnumType = ZR.ControlEX.ZREnumType.无;
+            this.dtp凝结试样1_基准时刻2.ZrDisplayModeOfEmpty = 1;
+            this.dtp凝结试样1_基准时刻2.ZrEnumType = -1;
             this.dtp凝结试样1_基准时刻2.ZrExplain = null;
             this.dtp凝结试样1_基准时刻2.ZrField = "凝结试样1_基准时刻2";
             this.dtp凝结试样1_基准时刻2.ZrFieldLength = 0;
@@ -68,7 +68,7 @@ namespace CHK_OutDase
             this.txb凝结试样1_基准荷载7.ZrIsNotNull = false;
             this.txb凝结试样1_基准荷载7.ZrIsReadOnly = false;
             this.txb凝结试样1_基准荷载7.ZrShowLabelName = null;
-            this.txb凝结试样1_基准荷载7.ZrShowMode = ZR.ControlEX.ShowModeEnum.Normal;
+            this.txb凝结试样1_基准荷载7.ZrShowMode = 0;
             this.txb凝结试样1_基准荷载7.ZrTable = "T_CHK_OutDase1";
             this.txb凝结试样1_基准荷载7.ZrVerify = "";
             this.txb凝结试样1_基准时间2.BorderColor = System.Drawing.Color.Red;
@@ -85,7 +85,7 @@ namespace CHK_OutDase
             this.txb凝结试样1_基准时间2.ZrIsNotNull = false;
             this.txb凝结试样1_基准时间2.ZrIsReadOnly = false;
             this.txb凝结试样1_基准时间2.ZrShowLabelName = null;
-            this.txb凝结试样1_基准时间2.ZrShowMode = ZR.ControlEX.ShowModeEnum.Normal;
+            this.txb凝结试样1_基准时间2.ZrShowMode = 0;
             this.txb凝结试样1_基准时间2.ZrTable = "T_CHK_OutDase1";
             this.txb凝结试样1_基准时间2.ZrVerify = "";
             this.txb凝结试样1_基准时间7.BorderColor = System.Drawing.Color.Red;
@@ -102,7 +102,7 @@ namespace CHK_OutDase
             this.txb凝结试样1_基准时间7.ZrIsNotNull = false;
             this.txb凝结试样1_基准时间7.ZrIsReadOnly = false;
             this.txb凝结试样1_基准时间7.ZrShowLabelName = null;
-            this.txb凝结试样1_基准时间7.ZrShowMode = ZR.ControlEX.ShowModeEnum.Normal;
+            this.txb凝结试样1_基准时间7.ZrShowMode = 0;
             this.txb凝结试样1_基准时间7.ZrTable = "T_CHK_OutDase1";
             this.txb凝结试样1_基准时间7.ZrVerify = "";
             this.txb凝结试样1_基准荷载2.BorderColor = System.Drawing.Color.Red;
@@ -119,7 +119,7 @@ namespace CHK_OutDase
             this.txb凝结试样1_基准荷载2.ZrIsNotNull = false;
             this.txb凝结试样1_基准荷载2.ZrIsReadOnly = false;
             this.txb凝结试样1_基准荷载2.ZrShowLabelName = null;
-            this.txb凝结试样1_基准荷载2.ZrShowMode = ZR.ControlEX.ShowModeEnum.Normal;
+            this.txb凝结试样1_基准荷载2.ZrShowMode = 0;
             this.txb凝结试样1_基准荷载2.ZrTable = "T_CHK_OutDase1";
             this.txb凝结试样1_基准荷载2.ZrVerify = "";
             this.dtp凝结试样1_基准时刻7.BackDisabledColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
@@ -133,8 +133,8 @@ namespace CHK_OutDase
             this.dtp凝结试样1_基准时刻7.TabIndex = 111;
             this.dtp凝结试样1_基准时刻7.ZrAlreadySet = false;
             this.dtp凝结试样1_基准时刻7.ZrDescription = "凝结试样1_基准时刻7";
-            this.dtp凝结试样1_基准时刻7.ZrDisplayModeOfEmpty = ZR.ControlEX.ZRDateTimePicker.DisplayModeOfEmpty.ForToday;
-            this.dtp凝结试样1_基准时刻7.ZrEnumType = ZR.ControlEX.ZREnumType.无;
+            this.dtp凝结试样1_基准时刻7.ZrDisplayModeOfEmpty = 1;
+            this.dtp凝结试样1_基准时刻7.ZrEnumType = -1;
             this.dtp凝结试样1_基准时刻7.ZrExplain = null;
             this.dtp凝结试样1_基准时刻7.ZrField = "凝结试样1_基准时刻7";
             this.dtp凝结试样1_基准时刻7.ZrFieldLength = 0;
@@ -157,7 +157,7 @@ namespace CHK_OutDase
             this.txb凝结试样1_基准阻力2.ZrIsNotNull = false;
             this.txb凝结试样1_基准阻力2.ZrIsReadOnly = false;
             this.txb凝结试样1_基准阻力2.ZrShowLabelName = null;
-            this.txb凝结试样1_基准阻力2.ZrShowMode = ZR.ControlEX.ShowModeEnum.Normal;
+            this.txb凝结试样1_基准阻力2.ZrShowMode = 0;
             this.txb凝结试样1_基准阻力2.ZrTable = "T_CHK_OutDase1";
             this.txb凝结试样1_基准阻力2.ZrVerify = "";
             this.txb凝结试样1_基准针面积7.BorderColor = System.Drawing.Color.Red;
@@ -174,7 +174,7 @@ namespace CHK_OutDase
             this.txb凝结试样1_基准针面积7.ZrIsNotNull = false;
             this.txb凝结试样1_基准针面积7.ZrIsReadOnly = false;
             this.txb凝结试样1_基准针面积7.ZrShowLabelName = null;
-            this.txb凝结试样1_基准针面积7.ZrShowMode = ZR.ControlEX.ShowModeEnum.Normal;
+            this.txb凝结试样1_基准针面积7.ZrShowMode = 0;
             this.txb凝结试样1_基准针面积7.ZrTable = "T_CHK_OutDase1";
             this.txb凝结试样1_基准针面积7.ZrVerify = "";
             this.lbl7.AutoSize = true;
@@ -200,7 +200,7 @@ namespace CHK_OutDase
             this.txb凝结试样1_基准阻力6.ZrIsNotNull = false;
             this.txb凝结试样1_基准阻力6.ZrIsReadOnly = false;
             this.txb凝结试样1_基准阻力6.ZrShowLabelName = null;
-            this.txb凝结试样1_基准阻力6.ZrShowMode = ZR.ControlEX.ShowModeEnum.Normal;
+            this.txb凝结试样1_基准阻力6.ZrShowMode = 0;
             this.txb凝结试样1_基准阻力6.ZrTable = "T_CHK_OutDase1";
             this.txb凝结试样1_基准阻力6.ZrVerify = "";
 
@@ -218,7 +218,7 @@ namespace CHK_OutDase
             this.txb凝结试样1_基准荷载6.ZrIsNotNull = false;
             this.txb凝结试样1_基准荷载6.ZrIsReadOnly = false;
             this.txb凝结试样1_基准荷载6.ZrShowLabelName = null;
-            this.txb凝结试样1_基准荷载6.ZrShowMode = ZR.ControlEX.ShowModeEnum.Normal;
+            this.txb凝结试样1_基准荷载6.ZrShowMode = 0;
             this.txb凝结试样1_基准荷载6.ZrTable = "T_CHK_OutDase1";
             this.txb凝结试样1_基准荷载6.ZrVerify = "";
 
@@ -236,7 +236,7 @@ namespace CHK_OutDase
             this.txb凝结试样1_基准时间6.ZrIsNotNull = false;
             this.txb凝结试样1_基准时间6.ZrIsReadOnly = false;
             this.txb凝结试样1_基准时间6.ZrShowLabelName = null;
-            this.txb凝结试样1_基准时间6.ZrShowMode = ZR.ControlEX.ShowModeEnum.Normal;
+            this.txb凝结试样1_基准时间6.ZrShowMode = 0;
             this.txb凝结试样1_基准时间6.ZrTable = "T_CHK_OutDase1";
             this.txb凝结试样1_基准时间6.ZrVerify = "";
 
@@ -252,8 +252,8 @@ namespace CHK_OutDase
             this.dtp凝结试样1_基准时刻6.TabIndex = 99;
             this.dtp凝结试样1_基准时刻6.ZrAlreadySet = false;
             this.dtp凝结试样1_基准时刻6.ZrDescription = "凝结试样1_基准时刻6";
-            this.dtp凝结试样1_基准时刻6.ZrDisplayModeOfEmpty = ZR.ControlEX.ZRDateTimePicker.DisplayModeOfEmpty.ForToday;
-            this.dtp凝结试样1_基准时刻6.ZrEnumType = ZR.ControlEX.ZREnumType.无;
+            this.dtp凝结试样1_基准时刻6.ZrDisplayModeOfEmpty = 1;
+            this.dtp凝结试样1_基准时刻6.ZrEnumType = -1;
             this.dtp凝结试样1_基准时刻6.ZrExplain = null;
             this.dtp凝结试样1_基准时刻6.ZrField = "凝结试样1_基准时刻6";
             this.dtp凝结试样1_基准时刻6.ZrFieldLength = 0;
@@ -276,7 +276,7 @@ namespace CHK_OutDase
             this.txb凝结试样1_基准针面积6.ZrIsNotNull = false;
             this.txb凝结试样1_基准针面积6.ZrIsReadOnly = false;
             this.txb凝结试样1_基准针面积6.ZrShowLabelName = null;
-            this.txb凝结试样1_基准针面积6.ZrShowMode = ZR.ControlEX.ShowModeEnum.Normal;
+            this.txb凝结试样1_基准针面积6.ZrShowMode = 0;
             this.txb凝结试样1_基准针面积6.ZrTable = "T_CHK_OutDase1";
             this.txb凝结试样1_基准针面积6.ZrVerify = "";
 
@@ -309,7 +309,7 @@ namespace CHK_OutDase
             this.txb凝结试样1_基准针面积3.ZrIsNotNull = false;
             this.txb凝结试样1_基准针面积3.ZrIsReadOnly = false;
             this.txb凝结试样1_基准针面积3.ZrShowLabelName = null;
-            this.txb凝结试样1_基准针面积3.ZrShowMode = ZR.ControlEX.ShowModeEnum.Normal;
+            this.txb凝结试样1_基准针面积3.ZrShowMode = 0;
             this.txb凝结试样1_基准针面积3.ZrTable = "T_CHK_OutDase1";
             this.txb凝结试样1_基准针面积3.ZrVerify = "";
 
@@ -328,7 +328,7 @@ namespace CHK_OutDase
             this.txb凝结试样1_基准阻力5.ZrIsNotNull = false;
             this.txb凝结试样1_基准阻力5.ZrIsReadOnly = false;
             this.txb凝结试样1_基准阻力5.ZrShowLabelName = null;
-            this.txb凝结试样1_基准阻力5.ZrShowMode = ZR.ControlEX.ShowModeEnum.Normal;
+            this.txb凝结试样1_基准阻力5.ZrShowMode = 0;
             this.txb凝结试样1_基准阻力5.ZrTable = "T_CHK_OutDase1";
             this.txb凝结试样1_基准阻力5.ZrVerify = "";
 
@@ -344,8 +344,8 @@ namespace CHK_OutDase
             this.dtp凝结试样1_基准时刻3.TabIndex = 63;
             this.dtp凝结试样1_基准时刻3.ZrAlreadySet = false;
             this.dtp凝结试样1_基准时刻3.ZrDescription = "凝结试样1_基准时刻3";
-            this.dtp凝结试样1_基准时刻3.ZrDisplayModeOfEmpty = ZR.ControlEX.ZRDateTimePicker.DisplayModeOfEmpty.ForToday;
-            this.dtp凝结试样1_基准时刻3.ZrEnumType = ZR.ControlEX.ZREnumType.无;
+            this.dtp凝结试样1_基准时刻3.ZrDisplayModeOfEmpty = 1;
+            this.dtp凝结试样1_基准时刻3.ZrEnumType = -1;
             this.dtp凝结试样1_基准时刻3.ZrExplain = null;
             this.dtp凝结试样1_基准时刻3.ZrField = "凝结试样1_基准时刻3";
             this.dtp凝结试样1_基准时刻3.ZrFieldLength = 0;
@@ -369,7 +369,7 @@ namespace CHK_OutDase
             this.txb凝结试样1_基准荷载5.ZrIsNotNull = false;
             this.txb凝结试样1_基准荷载5.ZrIsReadOnly = false;
             this.txb凝结试样1_基准荷载5.ZrShowLabelName = null;
-            this.txb凝结试样1_基准荷载5.ZrShowMode = ZR.ControlEX.ShowModeEnum.Normal;
+            this.txb凝结试样1_基准荷载5.ZrShowMode = 0;
             this.txb凝结试样1_基准荷载5.ZrTable = "T_CHK_OutDase1";
             this.txb凝结试样1_基准荷载5.ZrVerify = "";
             this.txb凝结试样1_基准时间3.BorderColor = System.Drawing.Color.Red;
@@ -386,7 +386,7 @@ namespace CHK_OutDase
             this.txb凝结试样1_基准时间3.ZrIsNotNull = false;
             this.txb凝结试样1_基准时间3.ZrIsReadOnly = false;
             this.txb凝结试样1_基准时间3.ZrShowLabelName = null;
-            this.txb凝结试样1_基准时间3.ZrShowMode = ZR.ControlEX.ShowModeEnum.Normal;
+            this.txb凝结试样1_基准时间3.ZrShowMode = 0;
             this.txb凝结试样1_基准时间3.ZrTable = "T_CHK_OutDase1";
             this.txb凝结试样1_基准时间3.ZrVerify = "";
             this.txb凝结试样1_基准时间5.BorderColor = System.Drawing.Color.Red;
@@ -403,7 +403,7 @@ namespace CHK_OutDase
             this.txb凝结试样1_基准时间5.ZrIsNotNull = false;
             this.txb凝结试样1_基准时间5.ZrIsReadOnly = false;
             this.txb凝结试样1_基准时间5.ZrShowLabelName = null;
-            this.txb凝结试样1_基准时间5.ZrShowMode = ZR.ControlEX.ShowModeEnum.Normal;
+            this.txb凝结试样1_基准时间5.ZrShowMode = 0;
             this.txb凝结试样1_基准时间5.ZrTable = "T_CHK_OutDase1";
             this.txb凝结试样1_基准时间5.ZrVerify = "";
             this.txb凝结试样1_基准荷载3.BorderColor = System.Drawing.Color.Red;
@@ -420,7 +420,7 @@ namespace CHK_OutDase
             this.txb凝结试样1_基准荷载3.ZrIsNotNull = false;
             this.txb凝结试样1_基准荷载3.ZrIsReadOnly = false;
             this.txb凝结试样1_基准荷载3.ZrShowLabelName = null;
-            this.txb凝结试样1_基准荷载3.ZrShowMode = ZR.ControlEX.ShowModeEnum.Normal;
+            this.txb凝结试样1_基准荷载3.ZrShowMode = 0;
             this.txb凝结试样1_基准荷载3.ZrTable = "T_CHK_OutDase1";
             this.txb凝结试样1_基准荷载3.ZrVerify = "";
 
@@ -435,8 +435,8 @@ namespace CHK_OutDase
             this.dtp凝结试样1_基准时刻5.TabIndex = 87;
             this.dtp凝结试样1_基准时刻5.ZrAlreadySet = false;
             this.dtp凝结试样1_基准时刻5.ZrDescription = "凝结试样1_基准时刻5";
-            this.dtp凝结试样1_基准时刻5.ZrDisplayModeOfEmpty = ZR.ControlEX.ZRDateTimePicker.DisplayModeOfEmpty.ForToday;
-            this.dtp凝结试样1_基准时刻5.ZrEnumType = ZR.ControlEX.ZREnumType.无;
+            this.dtp凝结试样1_基准时刻5.ZrDisplayModeOfEmpty = 1;
+            this.dtp凝结试样1_基准时刻5.ZrEnumType = -1;
             this.dtp凝结试样1_基准时刻5.ZrExplain = null;
             this.dtp凝结试样1_基准时刻5.ZrField = "凝结试样1_基准时刻5";
             this.dtp凝结试样1_基准时刻5.ZrFieldLength = 0;
@@ -459,7 +459,7 @@ namespace CHK_OutDase
             this.txb凝结试样1_基准阻力3.ZrIsNotNull = false;
             this.txb凝结试样1_基准阻力3.ZrIsReadOnly = false;
             this.txb凝结试样1_基准阻力3.ZrShowLabelName = null;
-            this.txb凝结试样1_基准阻力3.ZrShowMode = ZR.ControlEX.ShowModeEnum.Normal;
+            this.txb凝结试样1_基准阻力3.ZrShowMode = 0;
             this.txb凝结试样1_基准阻力3.ZrTable = "T_CHK_OutDase1";
             this.txb凝结试样1_基准阻力3.ZrVerify = "";
             this.txb凝结试样1_基准针面积5.BorderColor = System.Drawing.Color.Red;
@@ -476,7 +476,7 @@ namespace CHK_OutDase
             this.txb凝结试样1_基准针面积5.ZrIsNotNull = false;
             this.txb凝结试样1_基准针面积5.ZrIsReadOnly = false;
             this.txb凝结试样1_基准针面积5.ZrShowLabelName = null;
-            this.txb凝结试样1_基准针面积5.ZrShowMode = ZR.ControlEX.ShowModeEnum.Normal;
+            this.txb凝结试样1_基准针面积5.ZrShowMode = 0;
             this.txb凝结试样1_基准针面积5.ZrTable = "T_CHK_OutDase1";
             this.txb凝结试样1_基准针面积5.ZrVerify = "";
             this.lbl5.AutoSize = true;
@@ -502,7 +502,7 @@ namespace CHK_OutDase
             this.txb凝结试样1_基准阻力4.ZrIsNotNull = false;
             this.txb凝结试样1_基准阻力4.ZrIsReadOnly = false;
             this.txb凝结试样1_基准阻力4.ZrShowLabelName = null;
-            this.txb凝结试样1_基准阻力4.ZrShowMode = ZR.ControlEX.ShowModeEnum.Normal;
+            this.txb凝结试样1_基准阻力4.ZrShowMode = 0;
             this.txb凝结试样1_基准阻力4.ZrTable = "T_CHK_OutDase1";
             this.txb凝结试样1_基准阻力4.ZrVerify = "";
 
@@ -520,7 +520,7 @@ namespace CHK_OutDase
             this.txb凝结试样1_基准荷载4.ZrIsNotNull = false;
             this.txb凝结试样1_基准荷载4.ZrIsReadOnly = false;
             this.txb凝结试样1_基准荷载4.ZrShowLabelName = null;
-            this.txb凝结试样1_基准荷载4.ZrShowMode = ZR.ControlEX.ShowModeEnum.Normal;
+            this.txb凝结试样1_基准荷载4.ZrShowMode = 0;
             this.txb凝结试样1_基准荷载4.ZrTable = "T_CHK_OutDase1";
             this.txb凝结试样1_基准荷载4.ZrVerify = "";
 
@@ -540,7 +540,7 @@ namespace CHK_OutDase
             this.txb凝结试样1_基准时间4.ZrIsNotNull = false;
             this.txb凝结试样1_基准时间4.ZrIsReadOnly = false;
             this.txb凝结试样1_基准时间4.ZrShowLabelName = null;
-            this.txb凝结试样1_基准时间4.ZrShowMode = ZR.ControlEX.ShowModeEnum.Normal;
+            this.txb凝结试样1_基准时间4.ZrShowMode = 0;
             this.txb凝结试样1_基准时间4.ZrTable = "T_CHK_OutDase1";
             this.txb凝结试样1_基准时间4.ZrVerify = "";
             this.dtp凝结试样1_基准时刻4.BackDisabledColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
@@ -554,8 +554,8 @@ namespace CHK_OutDase
             this.dtp凝结试样1_基准时刻4.TabIndex = 75;
             this.dtp凝结试样1_基准时刻4.ZrAlreadySet = false;
             this.dtp凝结试样1_基准时刻4.ZrDescription = "凝结试样1_基准时刻4";
-            this.dtp凝结试样1_基准时刻4.ZrDisplayModeOfEmpty = ZR.ControlEX.ZRDateTimePicker.DisplayModeOfEmpty.ForToday;
-            this.dtp凝结试样1_基准时刻4.ZrEnumType = ZR.ControlEX.ZREnumType.无;
+            this.dtp凝结试样1_基准时刻4.ZrDisplayModeOfEmpty = 1;
+            this.dtp凝结试样1_基准时刻4.ZrEnumType = -1;
             this.dtp凝结试样1_基准时刻4.ZrExplain = null;
             this.dtp凝结试样1_基准时刻4.ZrField = "凝结试样1_基准时刻4";
             this.dtp凝结试样1_基准时刻4.ZrFieldLength = 0;
@@ -578,7 +578,7 @@ namespace CHK_OutDase
             this.txb凝结试样1_基准针面积4.ZrIsNotNull = false;
             this.txb凝结试样1_基准针面积4.ZrIsReadOnly = false;
             this.txb凝结试样1_基准针面积4.ZrShowLabelName = null;
-            this.txb凝结试样1_基准针面积4.ZrShowMode = ZR.ControlEX.ShowModeEnum.Normal;
+            this.txb凝结试样1_基准针面积4.ZrShowMode = 0;
             this.txb凝结试样1_基准针面积4.ZrTable = "T_CHK_OutDase1";
             this.txb凝结试样1_基准针面积4.ZrVerify = "";
             this.lbl4.AutoSize = true;
@@ -709,7 +709,7 @@ namespace CHK_OutDase
             this.txb凝结试样1_受检终凝.ZrIsNotNull = false;
             this.txb凝结试样1_受检终凝.ZrIsReadOnly = false;
             this.txb凝结试样1_受检终凝.ZrShowLabelName = null;
-            this.txb凝结试样1_受检终凝.ZrShowMode = ZR.ControlEX.ShowModeEnum.Normal;
+            this.txb凝结试样1_受检终凝.ZrShowMode = 0;
             this.txb凝结试样1_受检终凝.ZrTable = "T_CHK_OutDase1";
             this.txb凝结试样1_受检终凝.ZrVerify = "";
             this.dtp凝结试样1_受检加水时刻.BackDisabledColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
@@ -722,8 +722,8 @@ namespace CHK_OutDase
             this.dtp凝结试样1_受检加水时刻.TabIndex = 26;
             this.dtp凝结试样1_受检加水时刻.ZrAlreadySet = false;
             this.dtp凝结试样1_受检加水时刻.ZrDescription = "凝结试样1_受检加水时刻";
-            this.dtp凝结试样1_受检加水时刻.ZrDisplayModeOfEmpty = ZR.ControlEX.ZRDateTimePicker.DisplayModeOfEmpty.ForEmpty;
-            this.dtp凝结试样1_受检加水时刻.ZrEnumType = ZR.ControlEX.ZREnumType.无;
+            this.dtp凝结试样1_受检加水时刻.ZrDisplayModeOfEmpty = 0;
+            this.dtp凝结试样1_受检加水时刻.ZrEnumType = -1;
             this.dtp凝结试样1_受检加水时刻.ZrExplain = null;
             this.dtp凝结试样1_受检加水时刻.ZrField = "凝结试样1_受检加水时刻";
             this.dtp凝结试样1_受检加水时刻.ZrFieldLength = 0;
@@ -759,7 +759,7 @@ namespace CHK_OutDase
             this.txb凝结试样1_受检B.ZrIsNotNull = false;
             this.txb凝结试样1_受检B.ZrIsReadOnly = false;
             this.txb凝结试样1_受检B.ZrShowLabelName = null;
-            this.txb凝结试样1_受检B.ZrShowMode = ZR.ControlEX.ShowModeEnum.Normal;
+            this.txb凝结试样1_受检B.ZrShowMode = 0;
             this.txb凝结试样1_受检B.ZrTable = "T_CHK_OutDase1";
             this.txb凝结试样1_受检B.ZrVerify = "";
             this.lbl测定时刻_2.Location = new System.Drawing.Point(134, 51);
@@ -795,7 +795,7 @@ namespace CHK_OutDase
             this.txb凝结试样1_受检初凝.ZrIsNotNull = false;
             this.txb凝结试样1_受检初凝.ZrIsReadOnly = false;
             this.txb凝结试样1_受检初凝.ZrShowLabelName = null;
-            this.txb凝结试样1_受检初凝.ZrShowMode = ZR.ControlEX.ShowModeEnum.Normal;
+            this.txb凝结试样1_受检初凝.ZrShowMode = 0;
             this.txb凝结试样1_受检初凝.ZrTable = "T_CHK_OutDase1";
             this.txb凝结试样1_受检初凝.ZrVerify = "";
             this.lbl贯入荷载N_2.Location = new System.Drawing.Point(306, 51);

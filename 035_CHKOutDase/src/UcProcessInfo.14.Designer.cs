@@ -14,7 +14,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_基准1强度1.ZrIsNotNull = false;
             this.txb抗压强度比28d_基准1强度1.ZrIsReadOnly = false;
             this.txb抗压强度比28d_基准1强度1.ZrShowLabelName = null;
-            this.txb抗压强度比28d_基准1强度1.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_基准1强度1.ZrShowMode = 0;
             this.txb抗压强度比28d_基准1强度1.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_基准1强度1.ZrVerify = "";
             // 
@@ -34,7 +34,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_基准1代表值.ZrIsNotNull = false;
             this.txb抗压强度比28d_基准1代表值.ZrIsReadOnly = false;
             this.txb抗压强度比28d_基准1代表值.ZrShowLabelName = null;
-            this.txb抗压强度比28d_基准1代表值.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_基准1代表值.ZrShowMode = 0;
             this.txb抗压强度比28d_基准1代表值.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_基准1代表值.ZrVerify = "";
             // 
@@ -54,7 +54,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_受检1编号.ZrIsNotNull = false;
             this.txb抗压强度比28d_受检1编号.ZrIsReadOnly = false;
             this.txb抗压强度比28d_受检1编号.ZrShowLabelName = null;
-            this.txb抗压强度比28d_受检1编号.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_受检1编号.ZrShowMode = 0;
             this.txb抗压强度比28d_受检1编号.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_受检1编号.ZrVerify = "";
             // 
@@ -74,7 +74,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_受检1荷载1.ZrIsNotNull = false;
             this.txb抗压强度比28d_受检1荷载1.ZrIsReadOnly = false;
             this.txb抗压强度比28d_受检1荷载1.ZrShowLabelName = null;
-            this.txb抗压强度比28d_受检1荷载1.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_受检1荷载1.ZrShowMode = 0;
             this.txb抗压强度比28d_受检1荷载1.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_受检1荷载1.ZrVerify = "";
             // 
@@ -94,7 +94,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_受检1强度1.ZrIsNotNull = false;
             this.txb抗压强度比28d_受检1强度1.ZrIsReadOnly = false;
             this.txb抗压强度比28d_受检1强度1.ZrShowLabelName = null;
-            this.txb抗压强度比28d_受检1强度1.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_受检1强度1.ZrShowMode = 0;
             this.txb抗压强度比28d_受检1强度1.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_受检1强度1.ZrVerify = "";
             // 
@@ -114,7 +114,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_受检1代表值.ZrIsNotNull = false;
             this.txb抗压强度比28d_受检1代表值.ZrIsReadOnly = false;
             this.txb抗压强度比28d_受检1代表值.ZrShowLabelName = null;
-            this.txb抗压强度比28d_受检1代表值.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_受检1代表值.ZrShowMode = 0;
             this.txb抗压强度比28d_受检1代表值.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_受检1代表值.ZrVerify = "";
             // 
@@ -134,7 +134,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_基准1荷载2.ZrIsNotNull = false;
             this.txb抗压强度比28d_基准1荷载2.ZrIsReadOnly = false;
             this.txb抗压强度比28d_基准1荷载2.ZrShowLabelName = null;
-            this.txb抗压强度比28d_基准1荷载2.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_基准1荷载2.ZrShowMode = 0;
             this.txb抗压强度比28d_基准1荷载2.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_基准1荷载2.ZrVerify = "";
             // 
@@ -154,7 +154,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_基准1强度2.ZrIsNotNull = false;
             this.txb抗压强度比28d_基准1强度2.ZrIsReadOnly = false;
             this.txb抗压强度比28d_基准1强度2.ZrShowLabelName = null;
-            this.txb抗压强度比28d_基准1强度2.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_基准1强度2.ZrShowMode = 0;
             this.txb抗压强度比28d_基准1强度2.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_基准1强度2.ZrVerify = "";
             // 
@@ -174,7 +174,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_受检1荷载2.ZrIsNotNull = false;
             this.txb抗压强度比28d_受检1荷载2.ZrIsReadOnly = false;
             this.txb抗压强度比28d_受检1荷载2.ZrShowLabelName = null;
-            this.txb抗压强度比28d_受检1荷载2.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_受检1荷载2.ZrShowMode = 0;
             this.txb抗压强度比28d_受检1荷载2.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_受检1荷载2.ZrVerify = "";
             // 
@@ -194,7 +194,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_受检1强度2.ZrIsNotNull = false;
             this.txb抗压强度比28d_受检1强度2.ZrIsReadOnly = false;
             this.txb抗压强度比28d_受检1强度2.ZrShowLabelName = null;
-            this.txb抗压强度比28d_受检1强度2.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_受检1强度2.ZrShowMode = 0;
             this.txb抗压强度比28d_受检1强度2.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_受检1强度2.ZrVerify = "";
             // 
@@ -214,7 +214,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_基准1荷载3.ZrIsNotNull = false;
             this.txb抗压强度比28d_基准1荷载3.ZrIsReadOnly = false;
             this.txb抗压强度比28d_基准1荷载3.ZrShowLabelName = null;
-            this.txb抗压强度比28d_基准1荷载3.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_基准1荷载3.ZrShowMode = 0;
             this.txb抗压强度比28d_基准1荷载3.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_基准1荷载3.ZrVerify = "";
             // 
@@ -234,7 +234,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_基准1强度3.ZrIsNotNull = false;
             this.txb抗压强度比28d_基准1强度3.ZrIsReadOnly = false;
             this.txb抗压强度比28d_基准1强度3.ZrShowLabelName = null;
-            this.txb抗压强度比28d_基准1强度3.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_基准1强度3.ZrShowMode = 0;
             this.txb抗压强度比28d_基准1强度3.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_基准1强度3.ZrVerify = "";
             // 
@@ -254,7 +254,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_受检1荷载3.ZrIsNotNull = false;
             this.txb抗压强度比28d_受检1荷载3.ZrIsReadOnly = false;
             this.txb抗压强度比28d_受检1荷载3.ZrShowLabelName = null;
-            this.txb抗压强度比28d_受检1荷载3.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_受检1荷载3.ZrShowMode = 0;
             this.txb抗压强度比28d_受检1荷载3.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_受检1荷载3.ZrVerify = "";
             // 
@@ -274,7 +274,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_受检1强度3.ZrIsNotNull = false;
             this.txb抗压强度比28d_受检1强度3.ZrIsReadOnly = false;
             this.txb抗压强度比28d_受检1强度3.ZrShowLabelName = null;
-            this.txb抗压强度比28d_受检1强度3.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_受检1强度3.ZrShowMode = 0;
             this.txb抗压强度比28d_受检1强度3.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_受检1强度3.ZrVerify = "";
             // 
@@ -294,7 +294,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_基准2编号.ZrIsNotNull = false;
             this.txb抗压强度比28d_基准2编号.ZrIsReadOnly = false;
             this.txb抗压强度比28d_基准2编号.ZrShowLabelName = null;
-            this.txb抗压强度比28d_基准2编号.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_基准2编号.ZrShowMode = 0;
             this.txb抗压强度比28d_基准2编号.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_基准2编号.ZrVerify = "";
             // 
@@ -314,7 +314,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_基准2荷载1.ZrIsNotNull = false;
             this.txb抗压强度比28d_基准2荷载1.ZrIsReadOnly = false;
             this.txb抗压强度比28d_基准2荷载1.ZrShowLabelName = null;
-            this.txb抗压强度比28d_基准2荷载1.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_基准2荷载1.ZrShowMode = 0;
             this.txb抗压强度比28d_基准2荷载1.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_基准2荷载1.ZrVerify = "";
             // 
@@ -334,7 +334,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_基准2强度1.ZrIsNotNull = false;
             this.txb抗压强度比28d_基准2强度1.ZrIsReadOnly = false;
             this.txb抗压强度比28d_基准2强度1.ZrShowLabelName = null;
-            this.txb抗压强度比28d_基准2强度1.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_基准2强度1.ZrShowMode = 0;
             this.txb抗压强度比28d_基准2强度1.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_基准2强度1.ZrVerify = "";
             // 
@@ -354,7 +354,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_基准2代表值.ZrIsNotNull = false;
             this.txb抗压强度比28d_基准2代表值.ZrIsReadOnly = false;
             this.txb抗压强度比28d_基准2代表值.ZrShowLabelName = null;
-            this.txb抗压强度比28d_基准2代表值.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_基准2代表值.ZrShowMode = 0;
             this.txb抗压强度比28d_基准2代表值.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_基准2代表值.ZrVerify = "";
             // 
@@ -374,7 +374,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_受检2编号.ZrIsNotNull = false;
             this.txb抗压强度比28d_受检2编号.ZrIsReadOnly = false;
             this.txb抗压强度比28d_受检2编号.ZrShowLabelName = null;
-            this.txb抗压强度比28d_受检2编号.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_受检2编号.ZrShowMode = 0;
             this.txb抗压强度比28d_受检2编号.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_受检2编号.ZrVerify = "";
             // 
@@ -394,7 +394,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_受检2荷载1.ZrIsNotNull = false;
             this.txb抗压强度比28d_受检2荷载1.ZrIsReadOnly = false;
             this.txb抗压强度比28d_受检2荷载1.ZrShowLabelName = null;
-            this.txb抗压强度比28d_受检2荷载1.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_受检2荷载1.ZrShowMode = 0;
             this.txb抗压强度比28d_受检2荷载1.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_受检2荷载1.ZrVerify = "";
             // 
@@ -414,7 +414,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_受检2强度1.ZrIsNotNull = false;
             this.txb抗压强度比28d_受检2强度1.ZrIsReadOnly = false;
             this.txb抗压强度比28d_受检2强度1.ZrShowLabelName = null;
-            this.txb抗压强度比28d_受检2强度1.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_受检2强度1.ZrShowMode = 0;
             this.txb抗压强度比28d_受检2强度1.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_受检2强度1.ZrVerify = "";
             // 
@@ -434,7 +434,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_受检2代表值.ZrIsNotNull = false;
             this.txb抗压强度比28d_受检2代表值.ZrIsReadOnly = false;
             this.txb抗压强度比28d_受检2代表值.ZrShowLabelName = null;
-            this.txb抗压强度比28d_受检2代表值.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_受检2代表值.ZrShowMode = 0;
             this.txb抗压强度比28d_受检2代表值.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_受检2代表值.ZrVerify = "";
             // 
@@ -454,7 +454,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_基准2荷载2.ZrIsNotNull = false;
             this.txb抗压强度比28d_基准2荷载2.ZrIsReadOnly = false;
             this.txb抗压强度比28d_基准2荷载2.ZrShowLabelName = null;
-            this.txb抗压强度比28d_基准2荷载2.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_基准2荷载2.ZrShowMode = 0;
             this.txb抗压强度比28d_基准2荷载2.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_基准2荷载2.ZrVerify = "";
             // 
@@ -474,7 +474,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_基准2强度2.ZrIsNotNull = false;
             this.txb抗压强度比28d_基准2强度2.ZrIsReadOnly = false;
             this.txb抗压强度比28d_基准2强度2.ZrShowLabelName = null;
-            this.txb抗压强度比28d_基准2强度2.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_基准2强度2.ZrShowMode = 0;
             this.txb抗压强度比28d_基准2强度2.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_基准2强度2.ZrVerify = "";
             // 
@@ -494,7 +494,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_受检2荷载2.ZrIsNotNull = false;
             this.txb抗压强度比28d_受检2荷载2.ZrIsReadOnly = false;
             this.txb抗压强度比28d_受检2荷载2.ZrShowLabelName = null;
-            this.txb抗压强度比28d_受检2荷载2.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_受检2荷载2.ZrShowMode = 0;
             this.txb抗压强度比28d_受检2荷载2.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_受检2荷载2.ZrVerify = "";
             // 
@@ -514,7 +514,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_受检2强度2.ZrIsNotNull = false;
             this.txb抗压强度比28d_受检2强度2.ZrIsReadOnly = false;
             this.txb抗压强度比28d_受检2强度2.ZrShowLabelName = null;
-            this.txb抗压强度比28d_受检2强度2.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_受检2强度2.ZrShowMode = 0;
             this.txb抗压强度比28d_受检2强度2.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_受检2强度2.ZrVerify = "";
             // 
@@ -534,7 +534,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_基准2荷载3.ZrIsNotNull = false;
             this.txb抗压强度比28d_基准2荷载3.ZrIsReadOnly = false;
             this.txb抗压强度比28d_基准2荷载3.ZrShowLabelName = null;
-            this.txb抗压强度比28d_基准2荷载3.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_基准2荷载3.ZrShowMode = 0;
             this.txb抗压强度比28d_基准2荷载3.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_基准2荷载3.ZrVerify = "";
             // 
@@ -554,7 +554,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_基准2强度3.ZrIsNotNull = false;
             this.txb抗压强度比28d_基准2强度3.ZrIsReadOnly = false;
             this.txb抗压强度比28d_基准2强度3.ZrShowLabelName = null;
-            this.txb抗压强度比28d_基准2强度3.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_基准2强度3.ZrShowMode = 0;
             this.txb抗压强度比28d_基准2强度3.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_基准2强度3.ZrVerify = "";
             // 
@@ -574,7 +574,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_受检2荷载3.ZrIsNotNull = false;
             this.txb抗压强度比28d_受检2荷载3.ZrIsReadOnly = false;
             this.txb抗压强度比28d_受检2荷载3.ZrShowLabelName = null;
-            this.txb抗压强度比28d_受检2荷载3.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_受检2荷载3.ZrShowMode = 0;
             this.txb抗压强度比28d_受检2荷载3.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_受检2荷载3.ZrVerify = "";
             // 
@@ -594,7 +594,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_受检2强度3.ZrIsNotNull = false;
             this.txb抗压强度比28d_受检2强度3.ZrIsReadOnly = false;
             this.txb抗压强度比28d_受检2强度3.ZrShowLabelName = null;
-            this.txb抗压强度比28d_受检2强度3.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_受检2强度3.ZrShowMode = 0;
             this.txb抗压强度比28d_受检2强度3.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_受检2强度3.ZrVerify = "";
             // 
@@ -614,7 +614,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_基准3编号.ZrIsNotNull = false;
             this.txb抗压强度比28d_基准3编号.ZrIsReadOnly = false;
             this.txb抗压强度比28d_基准3编号.ZrShowLabelName = null;
-            this.txb抗压强度比28d_基准3编号.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_基准3编号.ZrShowMode = 0;
             this.txb抗压强度比28d_基准3编号.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_基准3编号.ZrVerify = "";
             // 
@@ -634,7 +634,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_基准3荷载1.ZrIsNotNull = false;
             this.txb抗压强度比28d_基准3荷载1.ZrIsReadOnly = false;
             this.txb抗压强度比28d_基准3荷载1.ZrShowLabelName = null;
-            this.txb抗压强度比28d_基准3荷载1.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_基准3荷载1.ZrShowMode = 0;
             this.txb抗压强度比28d_基准3荷载1.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_基准3荷载1.ZrVerify = "";
             // 
@@ -654,7 +654,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_基准3强度1.ZrIsNotNull = false;
             this.txb抗压强度比28d_基准3强度1.ZrIsReadOnly = false;
             this.txb抗压强度比28d_基准3强度1.ZrShowLabelName = null;
-            this.txb抗压强度比28d_基准3强度1.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_基准3强度1.ZrShowMode = 0;
             this.txb抗压强度比28d_基准3强度1.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_基准3强度1.ZrVerify = "";
             // 
@@ -674,7 +674,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_基准3代表值.ZrIsNotNull = false;
             this.txb抗压强度比28d_基准3代表值.ZrIsReadOnly = false;
             this.txb抗压强度比28d_基准3代表值.ZrShowLabelName = null;
-            this.txb抗压强度比28d_基准3代表值.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_基准3代表值.ZrShowMode = 0;
             this.txb抗压强度比28d_基准3代表值.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_基准3代表值.ZrVerify = "";
             // 
@@ -694,7 +694,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_受检3编号.ZrIsNotNull = false;
             this.txb抗压强度比28d_受检3编号.ZrIsReadOnly = false;
             this.txb抗压强度比28d_受检3编号.ZrShowLabelName = null;
-            this.txb抗压强度比28d_受检3编号.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_受检3编号.ZrShowMode = 0;
             this.txb抗压强度比28d_受检3编号.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_受检3编号.ZrVerify = "";
             // 
@@ -714,7 +714,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_受检3荷载1.ZrIsNotNull = false;
             this.txb抗压强度比28d_受检3荷载1.ZrIsReadOnly = false;
             this.txb抗压强度比28d_受检3荷载1.ZrShowLabelName = null;
-            this.txb抗压强度比28d_受检3荷载1.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_受检3荷载1.ZrShowMode = 0;
             this.txb抗压强度比28d_受检3荷载1.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_受检3荷载1.ZrVerify = "";
             // 
@@ -734,7 +734,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_受检3强度1.ZrIsNotNull = false;
             this.txb抗压强度比28d_受检3强度1.ZrIsReadOnly = false;
             this.txb抗压强度比28d_受检3强度1.ZrShowLabelName = null;
-            this.txb抗压强度比28d_受检3强度1.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_受检3强度1.ZrShowMode = 0;
             this.txb抗压强度比28d_受检3强度1.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_受检3强度1.ZrVerify = "";
             // 
@@ -754,7 +754,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_受检3代表值.ZrIsNotNull = false;
             this.txb抗压强度比28d_受检3代表值.ZrIsReadOnly = false;
             this.txb抗压强度比28d_受检3代表值.ZrShowLabelName = null;
-            this.txb抗压强度比28d_受检3代表值.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_受检3代表值.ZrShowMode = 0;
             this.txb抗压强度比28d_受检3代表值.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_受检3代表值.ZrVerify = "";
             // 
@@ -774,7 +774,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_基准3荷载2.ZrIsNotNull = false;
             this.txb抗压强度比28d_基准3荷载2.ZrIsReadOnly = false;
             this.txb抗压强度比28d_基准3荷载2.ZrShowLabelName = null;
-            this.txb抗压强度比28d_基准3荷载2.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_基准3荷载2.ZrShowMode = 0;
             this.txb抗压强度比28d_基准3荷载2.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_基准3荷载2.ZrVerify = "";
             // 
@@ -794,7 +794,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_基准3强度2.ZrIsNotNull = false;
             this.txb抗压强度比28d_基准3强度2.ZrIsReadOnly = false;
             this.txb抗压强度比28d_基准3强度2.ZrShowLabelName = null;
-            this.txb抗压强度比28d_基准3强度2.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_基准3强度2.ZrShowMode = 0;
             this.txb抗压强度比28d_基准3强度2.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_基准3强度2.ZrVerify = "";
             // 
@@ -814,7 +814,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_受检3荷载2.ZrIsNotNull = false;
             this.txb抗压强度比28d_受检3荷载2.ZrIsReadOnly = false;
             this.txb抗压强度比28d_受检3荷载2.ZrShowLabelName = null;
-            this.txb抗压强度比28d_受检3荷载2.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_受检3荷载2.ZrShowMode = 0;
             this.txb抗压强度比28d_受检3荷载2.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_受检3荷载2.ZrVerify = "";
             // 
@@ -834,7 +834,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_受检3强度2.ZrIsNotNull = false;
             this.txb抗压强度比28d_受检3强度2.ZrIsReadOnly = false;
             this.txb抗压强度比28d_受检3强度2.ZrShowLabelName = null;
-            this.txb抗压强度比28d_受检3强度2.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_受检3强度2.ZrShowMode = 0;
             this.txb抗压强度比28d_受检3强度2.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_受检3强度2.ZrVerify = "";
             // 
@@ -854,7 +854,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_基准3荷载3.ZrIsNotNull = false;
             this.txb抗压强度比28d_基准3荷载3.ZrIsReadOnly = false;
             this.txb抗压强度比28d_基准3荷载3.ZrShowLabelName = null;
-            this.txb抗压强度比28d_基准3荷载3.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_基准3荷载3.ZrShowMode = 0;
             this.txb抗压强度比28d_基准3荷载3.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_基准3荷载3.ZrVerify = "";
             // 
@@ -874,7 +874,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_基准3强度3.ZrIsNotNull = false;
             this.txb抗压强度比28d_基准3强度3.ZrIsReadOnly = false;
             this.txb抗压强度比28d_基准3强度3.ZrShowLabelName = null;
-            this.txb抗压强度比28d_基准3强度3.ZrShowMode = ZrWitnessManage.TextBoxWitness.ZrFormatType.显示及添加数据;
+            this.txb抗压强度比28d_基准3强度3.ZrShowMode = 0;
             this.txb抗压强度比28d_基准3强度3.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_基准3强度3.ZrVerify = "";
             // 

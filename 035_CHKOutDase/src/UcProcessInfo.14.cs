@@ -55,7 +55,7 @@ namespace CHK_OutDase
             txb凝结试样2_受检B.ZrIsNotNull = false;
             txb凝结试样2_受检B.ZrIsReadOnly = false;
             txb凝结试样2_受检B.ZrShowLabelName = null;
-            txb凝结试样2_受检B.ZrShowMode = ZR_ClassLibrary.ZR_TextBoxShowMode.一般样式;
+            txb凝结试样2_受检B.ZrShowMode = 0;
             txb凝结试样2_受检B.ZrTable = "T_CHK_OutDase1";
             txb凝结试样2_受检B.ZrVerify = "";
             lbl测定时刻_4.Location = new System.Drawing.Point(134, 51);
@@ -91,7 +91,7 @@ namespace CHK_OutDase
             txb凝结试样2_受检初凝.ZrIsNotNull = false;
             txb凝结试样2_受检初凝.ZrIsReadOnly = false;
             txb凝结试样2_受检初凝.ZrShowLabelName = null;
-            txb凝结试样2_受检初凝.ZrShowMode = ZR_ClassLibrary.ZR_TextBoxShowMode.一般样式;
+            txb凝结试样2_受检初凝.ZrShowMode = 0;
             txb凝结试样2_受检初凝.ZrTable = "T_CHK_OutDase1";
             txb凝结试样2_受检初凝.ZrVerify = "";
             lbl贯入荷载N_4.Location = new System.Drawing.Point(306, 51);
@@ -127,7 +127,7 @@ namespace CHK_OutDase
             txb凝结试样2_受检A.ZrIsNotNull = false;
             txb凝结试样2_受检A.ZrIsReadOnly = false;
             txb凝结试样2_受检A.ZrShowLabelName = null;
-            txb凝结试样2_受检A.ZrShowMode = ZR_ClassLibrary.ZR_TextBoxShowMode.一般样式;
+            txb凝结试样2_受检A.ZrShowMode = 0;
             txb凝结试样2_受检A.ZrTable = "T_CHK_OutDase1";
             txb凝结试样2_受检A.ZrVerify = "";
             lbl1_10.AutoSize = true;
@@ -158,7 +158,7 @@ namespace CHK_OutDase
             txb凝结试样2_受检针面积1.ZrIsNotNull = false;
             txb凝结试样2_受检针面积1.ZrIsReadOnly = false;
             txb凝结试样2_受检针面积1.ZrShowLabelName = null;
-            txb凝结试样2_受检针面积1.ZrShowMode = ZR_ClassLibrary.ZR_TextBoxShowMode.一般样式;
+            txb凝结试样2_受检针面积1.ZrShowMode = 0;
             txb凝结试样2_受检针面积1.ZrTable = "T_CHK_OutDase1";
             txb凝结试样2_受检针面积1.ZrVerify = "";
             lblInt等于ABInfPR_4.AutoSize = true;
@@ -179,7 +179,7 @@ namespace CHK_OutDase
             ((Control)dtp凝结试样2_受检时刻1).TabIndex = 199;
             dtp凝结试样2_受检时刻1.ZrAlreadySet = false;
             dtp凝结试样2_受检时刻1.ZrDescription = "凝结试样2_受检时刻1";
-            dtp凝结试样2_受检时刻1.ZrDisplayModeOfEmpty = ZR.Baseparam.DisplayModeOfEmpty.显示星期几;
+            dtp凝结试样2_受检时刻1.ZrDisplayModeOfEmpty = 0;
             dtp凝结试样2_受检时刻1.ZrEnumType = 0;
             dtp凝结试样2_受检时刻1.ZrExplain = null;
             dtp凝结试样2_受检时刻1.ZrField = "凝结试样2_受检时刻1";
@@ -203,7 +203,7 @@ namespace CHK_OutDase
             txb凝结试样2_受检阻力10.ZrIsNotNull = false;
             txb凝结试样2_受检阻力10.ZrIsReadOnly = false;
             txb凝结试样2_受检阻力10.ZrShowLabelName = null;
-            txb凝结试样2_受检阻力10.ZrShowMode = ZR_ClassLibrary.ZR_TextBoxShowMode.一般样式;
+            txb凝结试样2_受检阻力10.ZrShowMode = 0;
             txb凝结试样2_受检阻力10.ZrTable = "T_CHK_OutDase1";
             txb凝结试样2_受检阻力10.ZrVerify = "";
             txb凝结试样2_受检时间1.BorderColor = System.Drawing.Color.Red;
@@ -220,7 +220,7 @@ namespace CHK_OutDase
             txb凝结试样2_受检时间1.ZrIsNotNull = false;
             txb凝结试样2_受检时间1.ZrIsReadOnly = false;
             txb凝结试样2_受检时间1.ZrShowLabelName = null;
-            txb凝结试样2_受检时间1.ZrShowMode = ZR_ClassLibrary.ZR_TextBoxShowMode.一般样式;
+            txb凝结试样2_受检时间1.ZrShowMode = 0;
             txb凝结试样2_受检时间1.ZrTable = "T_CHK_OutDase1";
             txb凝结试样2_受检时间1.ZrVerify = "";
             txb凝结试样2_受检荷载10.BorderColor = System.Drawing.Color.Red;
@@ -237,7 +237,7 @@ namespace CHK_OutDase
             txb凝结试样2_受检荷载10.ZrIsNotNull = false;
             txb凝结试样2_受检荷载10.ZrIsReadOnly = false;
             txb凝结试样2_受检荷载10.ZrShowLabelName = null;
-            txb凝结试样2_受检荷载10.ZrShowMode = ZR_ClassLibrary.ZR_TextBoxShowMode.一般样式;
+            txb凝结试样2_受检荷载10.ZrShowMode = 0;
             txb凝结试样2_受检荷载10.ZrTable = "T_CHK_OutDase1";
             txb凝结试样2_受检荷载10.ZrVerify = "";
             txb凝结试样2_受检荷载1.BorderColor = System.Drawing.Color.Red;
@@ -254,7 +254,7 @@ namespace CHK_OutDase
             txb凝结试样2_受检荷载1.ZrIsNotNull = false;
             txb凝结试样2_受检荷载1.ZrIsReadOnly = false;
             txb凝结试样2_受检荷载1.ZrShowLabelName = null;
-            txb凝结试样2_受检荷载1.ZrShowMode = ZR_ClassLibrary.ZR_TextBoxShowMode.一般样式;
+            txb凝结试样2_受检荷载1.ZrShowMode = 0;
             txb凝结试样2_受检荷载1.ZrTable = "T_CHK_OutDase1";
             txb凝结试样2_受检荷载1.ZrVerify = "";
             txb凝结试样2_受检时间10.BorderColor = System.Drawing.Color.Red;
@@ -271,7 +271,7 @@ namespace CHK_OutDase
             txb凝结试样2_受检时间10.ZrIsNotNull = false;
             txb凝结试样2_受检时间10.ZrIsReadOnly = false;
             txb凝结试样2_受检时间10.ZrShowLabelName = null;
-            txb凝结试样2_受检时间10.ZrShowMode = ZR_ClassLibrary.ZR_TextBoxShowMode.一般样式;
+            txb凝结试样2_受检时间10.ZrShowMode = 0;
             txb凝结试样2_受检时间10.ZrTable = "T_CHK_OutDase1";
             txb凝结试样2_受检时间10.ZrVerify = "";
             txb凝结试样2_受检阻力1.BorderColor = System.Drawing.Color.Red;
@@ -288,7 +288,7 @@ namespace CHK_OutDase
             txb凝结试样2_受检阻力1.ZrIsNotNull = false;
             txb凝结试样2_受检阻力1.ZrIsReadOnly = false;
             txb凝结试样2_受检阻力1.ZrShowLabelName = null;
-            txb凝结试样2_受检阻力1.ZrShowMode = ZR_ClassLibrary.ZR_TextBoxShowMode.一般样式;
+            txb凝结试样2_受检阻力1.ZrShowMode = 0;
             txb凝结试样2_受检阻力1.ZrTable = "T_CHK_OutDase1";
             txb凝结试样2_受检阻力1.ZrVerify = "";
             dtp凝结试样2_受检时刻10.BackDisabledColor = System.Drawing.Color.FromArgb(240, 240, 240);
@@ -302,7 +302,7 @@ namespace CHK_OutDase
             ((Control)dtp凝结试样2_受检时刻10).TabIndex = 307;
             dtp凝结试样2_受检时刻10.ZrAlreadySet = false;
             dtp凝结试样2_受检时刻10.ZrDescription = "凝结试样2_受检时刻10";
-            dtp凝结试样2_受检时刻10.ZrDisplayModeOfEmpty = ZR.Baseparam.DisplayModeOfEmpty.显示星期几;
+            dtp凝结试样2_受检时刻10.ZrDisplayModeOfEmpty = 0;
             dtp凝结试样2_受检时刻10.ZrEnumType = 0;
             dtp凝结试样2_受检时刻10.ZrExplain = null;
             dtp凝结试样2_受检时刻10.ZrField = "凝结试样2_受检时刻10";
@@ -333,7 +333,7 @@ namespace CHK_OutDase
             txb凝结试样2_受检针面积10.ZrIsNotNull = false;
             txb凝结试样2_受检针面积10.ZrIsReadOnly = false;
             txb凝结试样2_受检针面积10.ZrShowLabelName = null;
-            txb凝结试样2_受检针面积10.ZrShowMode = ZR_ClassLibrary.ZR_TextBoxShowMode.一般样式;
+            txb凝结试样2_受检针面积10.ZrShowMode = 0;
             txb凝结试样2_受检针面积10.ZrTable = "T_CHK_OutDase1";
             txb凝结试样2_受检针面积10.ZrVerify = "";
             txb凝结试样2_受检针面积2.BorderColor = System.Drawing.Color.Red;
@@ -350,7 +350,7 @@ namespace CHK_OutDase
             txb凝结试样2_受检针面积2.ZrIsNotNull = false;
             txb凝结试样2_受检针面积2.ZrIsReadOnly = false;
             txb凝结试样2_受检针面积2.ZrShowLabelName = null;
-            txb凝结试样2_受检针面积2.ZrShowMode = ZR_ClassLibrary.ZR_TextBoxShowMode.一般样式;
+            txb凝结试样2_受检针面积2.ZrShowMode = 0;
             txb凝结试样2_受检针面积2.ZrTable = "T_CHK_OutDase1";
             txb凝结试样2_受检针面积2.ZrVerify = "";
             lbl10_4.AutoSize = true;
@@ -371,7 +371,7 @@ namespace CHK_OutDase
             ((Control)dtp凝结试样2_受检时刻2).TabIndex = 211;
             dtp凝结试样2_受检时刻2.ZrAlreadySet = false;
             dtp凝结试样2_受检时刻2.ZrDescription = "凝结试样2_受检时刻2";
-            dtp凝结试样2_受检时刻2.ZrDisplayModeOfEmpty = ZR.Baseparam.DisplayModeOfEmpty.显示星期几;
+            dtp凝结试样2_受检时刻2.ZrDisplayModeOfEmpty = 0;
             dtp凝结试样2_受检时刻2.ZrEnumType = 0;
             dtp凝结试样2_受检时刻2.ZrExplain = null;
             dtp凝结试样2_受检时刻2.ZrField = "凝结试样2_受检时刻2";
@@ -395,7 +395,7 @@ namespace CHK_OutDase
             txb凝结试样2_受检阻力9.ZrIsNotNull = false;
             txb凝结试样2_受检阻力9.ZrIsReadOnly = false;
             txb凝结试样2_受检阻力9.ZrShowLabelName = null;
-            txb凝结试样2_受检阻力9.ZrShowMode = ZR_ClassLibrary.ZR_TextBoxShowMode.一般样式;
+            txb凝结试样2_受检阻力9.ZrShowMode = 0;
             txb凝结试样2_受检阻力9.ZrTable = "T_CHK_OutDase1";
             txb凝结试样2_受检阻力9.ZrVerify = "";
             txb凝结试样2_受检时间2.BorderColor = System.Drawing.Color.Red;
@@ -412,7 +412,7 @@ namespace CHK_OutDase
             txb凝结试样2_受检时间2.ZrIsNotNull = false;
             txb凝结试样2_受检时间2.ZrIsReadOnly = false;
             txb凝结试样2_受检时间2.ZrShowLabelName = null;
-            txb凝结试样2_受检时间2.ZrShowMode = ZR_ClassLibrary.ZR_TextBoxShowMode.一般样式;
+            txb凝结试样2_受检时间2.ZrShowMode = 0;
             txb凝结试样2_受检时间2.ZrTable = "T_CHK_OutDase1";
             txb凝结试样2_受检时间2.ZrVerify = "";
             txb凝结试样2_受检荷载9.BorderColor = System.Drawing.Color.Red;
@@ -429,7 +429,7 @@ namespace CHK_OutDase
             txb凝结试样2_受检荷载9.ZrIsNotNull = false;
             txb凝结试样2_受检荷载9.ZrIsReadOnly = false;
             txb凝结试样2_受检荷载9.ZrShowLabelName = null;
-            txb凝结试样2_受检荷载9.ZrShowMode = ZR_ClassLibrary.ZR_TextBoxShowMode.一般样式;
+            txb凝结试样2_受检荷载9.ZrShowMode = 0;
             txb凝结试样2_受检荷载9.ZrTable = "T_CHK_OutDase1";
             txb凝结试样2_受检荷载9.ZrVerify = "";
             txb凝结试样2_受检荷载2.BorderColor = System.Drawing.Color.Red;
@@ -446,7 +446,7 @@ namespace CHK_OutDase
             txb凝结试样2_受检荷载2.ZrIsNotNull = false;
             txb凝结试样2_受检荷载2.ZrIsReadOnly = false;
             txb凝结试样2_受检荷载2.ZrShowLabelName = null;
-            txb凝结试样2_受检荷载2.ZrShowMode = ZR_ClassLibrary.ZR_TextBoxShowMode.一般样式;
+            txb凝结试样2_受检荷载2.ZrShowMode = 0;
             txb凝结试样2_受检荷载2.ZrTable = "T_CHK_OutDase1";
             txb凝结试样2_受检荷载2.ZrVerify = "";
             txb凝结试样2_受检时间9.BorderColor = System.Drawing.Color.Red;
@@ -463,7 +463,7 @@ namespace CHK_OutDase
             txb凝结试样2_受检时间9.ZrIsNotNull = false;
             txb凝结试样2_受检时间9.ZrIsReadOnly = false;
             txb凝结试样2_受检时间9.ZrShowLabelName = null;
-            txb凝结试样2_受检时间9.ZrShowMode = ZR_ClassLibrary.ZR_TextBoxShowMode.一般样式;
+            txb凝结试样2_受检时间9.ZrShowMode = 0;
             txb凝结试样2_受检时间9.ZrTable = "T_CHK_OutDase1";
             txb凝结试样2_受检时间9.ZrVerify = "";
             txb凝结试样2_受检阻力2.BorderColor = System.Drawing.Color.Red;
@@ -480,7 +480,7 @@ namespace CHK_OutDase
             txb凝结试样2_受检阻力2.ZrIsNotNull = false;
             txb凝结试样2_受检阻力2.ZrIsReadOnly = false;
             txb凝结试样2_受检阻力2.ZrShowLabelName = null;
-            txb凝结试样2_受检阻力2.ZrShowMode = ZR_ClassLibrary.ZR_TextBoxShowMode.一般样式;
+            txb凝结试样2_受检阻力2.ZrShowMode = 0;
             txb凝结试样2_受检阻力2.ZrTable = "T_CHK_OutDase1";
             txb凝结试样2_受检阻力2.ZrVerify = "";
             dtp凝结试样2_受检时刻9.BackDisabledColor = System.Drawing.Color.FromArgb(240, 240, 240);
@@ -494,7 +494,7 @@ namespace CHK_OutDase
             ((Control)dtp凝结试样2_受检时刻9).TabIndex = 295;
             dtp凝结试样2_受检时刻9.ZrAlreadySet = false;
             dtp凝结试样2_受检时刻9.ZrDescription = "凝结试样2_受检时刻9";
-            dtp凝结试样2_受检时刻9.ZrDisplayModeOfEmpty = ZR.Baseparam.DisplayModeOfEmpty.显示星期几;
+            dtp凝结试样2_受检时刻9.ZrDisplayModeOfEmpty = 0;
             dtp凝结试样2_受检时刻9.ZrEnumType = 0;
             dtp凝结试样2_受检时刻9.ZrExplain = null;
             dtp凝结试样2_受检时刻9.ZrField = "凝结试样2_受检时刻9";
@@ -525,7 +525,7 @@ namespace CHK_OutDase
             txb凝结试样2_受检针面积9.ZrIsNotNull = false;
             txb凝结试样2_受检针面积9.ZrIsReadOnly = false;
             txb凝结试样2_受检针面积9.ZrShowLabelName = null;
-            txb凝结试样2_受检针面积9.ZrShowMode = ZR_ClassLibrary.ZR_TextBoxShowMode.一般样式;
+            txb凝结试样2_受检针面积9.ZrShowMode = 0;
             txb凝结试样2_受检针面积9.ZrTable = "T_CHK_OutDase1";
             txb凝结试样2_受检针面积9.ZrVerify = "";
             txb凝结试样2_受检针面积3.BorderColor = System.Drawing.Color.Red;
@@ -542,7 +542,7 @@ namespace CHK_OutDase
             txb凝结试样2_受检针面积3.ZrIsNotNull = false;
             txb凝结试样2_受检针面积3.ZrIsReadOnly = false;
             txb凝结试样2_受检针面积3.ZrShowLabelName = null;
-            txb凝结试样2_受检针面积3.ZrShowMode = ZR_ClassLibrary.ZR_TextBoxShowMode.一般样式;
+            txb凝结试样2_受检针面积3.ZrShowMode = 0;
             txb凝结试样2_受检针面积3.ZrTable = "T_CHK_OutDase1";
             txb凝结试样2_受检针面积3.ZrVerify = "";
             lbl9_4.AutoSize = true;
@@ -563,7 +563,7 @@ namespace CHK_OutDase
             ((Control)dtp凝结试样2_受检时刻3).TabIndex = 223;
             dtp凝结试样2_受检时刻3.ZrAlreadySet = false;
             dtp凝结试样2_受检时刻3.ZrDescription = "凝结试样2_受检时刻3";
-            dtp凝结试样2_受检时刻3.ZrDisplayModeOfEmpty = ZR.Baseparam.DisplayModeOfEmpty.显示星期几;
+            dtp凝结试样2_受检时刻3.ZrDisplayModeOfEmpty = 0;
             dtp凝结试样2_受检时刻3.ZrEnumType = 0;
             dtp凝结试样2_受检时刻3.ZrExplain = null;
             dtp凝结试样2_受检时刻3.ZrField = "凝结试样2_受检时刻3";
@@ -587,7 +587,7 @@ namespace CHK_OutDase
             txb凝结试样2_受检阻力8.ZrIsNotNull = false;
             txb凝结试样2_受检阻力8.ZrIsReadOnly = false;
             txb凝结试样2_受检阻力8.ZrShowLabelName = null;
-            txb凝结试样2_受检阻力8.ZrShowMode = ZR_ClassLibrary.ZR_TextBoxShowMode.一般样式;
+            txb凝结试样2_受检阻力8.ZrShowMode = 0;
             txb凝结试样2_受检阻力8.ZrTable = "T_CHK_OutDase1";
             txb凝结试样2_受检阻力8.ZrVerify = "";
             txb凝结试样2_受检时间3.BorderColor = System.Drawing.Color.Red;
@@ -604,7 +604,7 @@ namespace CHK_OutDase
             txb凝结试样2_受检时间3.ZrIsNotNull = false;
             txb凝结试样2_受检时间3.ZrIsReadOnly = false;
             txb凝结试样2_受检时间3.ZrShowLabelName = null;
-            txb凝结试样2_受检时间3.ZrShowMode = ZR_ClassLibrary.ZR_TextBoxShowMode.一般样式;
+            txb凝结试样2_受检时间3.ZrShowMode = 0;
             txb凝结试样2_受检时间3.ZrTable = "T_CHK_OutDase1";
             txb凝结试样2_受检时间3.ZrVerify = "";
             txb凝结试样2_受检荷载8.BorderColor = System.Drawing.Color.Red;
@@ -621,7 +621,7 @@ namespace CHK_OutDase
             txb凝结试样2_受检荷载8.ZrIsNotNull = false;
             txb凝结试样2_受检荷载8.ZrIsReadOnly = false;
             txb凝结试样2_受检荷载8.ZrShowLabelName = null;
-            txb凝结试样2_受检荷载8.ZrShowMode = ZR_ClassLibrary.ZR_TextBoxShowMode.一般样式;
+            txb凝结试样2_受检荷载8.ZrShowMode = 0;
             txb凝结试样2_受检荷载8.ZrTable = "T_CHK_OutDase1";
             txb凝结试样2_受检荷载8.ZrVerify = "";
             txb凝结试样2_受检荷载3.BorderColor = System.Drawing.Color.Red;
@@ -638,7 +638,7 @@ namespace CHK_OutDase
             txb凝结试样2_受检荷载3.ZrIsNotNull = false;
             txb凝结试样2_受检荷载3.ZrIsReadOnly = false;
             txb凝结试样2_受检荷载3.ZrShowLabelName = null;
-            txb凝结试样2_受检荷载3.ZrShowMode = ZR_ClassLibrary.ZR_TextBoxShowMode.一般样式;
+            txb凝结试样2_受检荷载3.ZrShowMode = 0;
             txb凝结试样2_受检荷载3.ZrTable = "T_CHK_OutDase1";
             txb凝结试样2_受检荷载3.ZrVerify = "";
             txb凝结试样2_受检时间8.BorderColor = System.Drawing.Color.Red;
@@ -655,7 +655,7 @@ namespace CHK_OutDase
             txb凝结试样2_受检时间8.ZrIsNotNull = false;
             txb凝结试样2_受检时间8.ZrIsReadOnly = false;
             txb凝结试样2_受检时间8.ZrShowLabelName = null;
-            txb凝结试样2_受检时间8.ZrShowMode = ZR_ClassLibrary.ZR_TextBoxShowMode.一般样式;
+            txb凝结试样2_受检时间8.ZrShowMode = 0;
             txb凝结试样2_受检时间8.ZrTable = "T_CHK_OutDase1";
             txb凝结试样2_受检时间8.ZrVerify = "";
             txb凝结试样2_受检阻力3.BorderColor = System.Drawing.Color.Red;
@@ -672,7 +672,7 @@ namespace CHK_OutDase
             txb凝结试样2_受检阻力3.ZrIsNotNull = false;
             txb凝结试样2_受检阻力3.ZrIsReadOnly = false;
             txb凝结试样2_受检阻力3.ZrShowLabelName = null;
-            txb凝结试样2_受检阻力3.ZrShowMode = ZR_ClassLibrary.ZR_TextBoxShowMode.一般样式;
+            txb凝结试样2_受检阻力3.ZrShowMode = 0;
             txb凝结试样2_受检阻力3.ZrTable = "T_CHK_OutDase1";
             txb凝结试样2_受检阻力3.ZrVerify = "";
             dtp凝结试样2_受检时刻8.BackDisabledColor = System.Drawing.Color.FromArgb(240, 240, 240);
@@ -686,7 +686,7 @@ namespace CHK_OutDase
             ((Control)dtp凝结试样2_受检时刻8).TabIndex = 283;
             dtp凝结试样2_受检时刻8.ZrAlreadySet = false;
             dtp凝结试样2_受检时刻8.ZrDescription = "凝结试样2_受检时刻8";
-            dtp凝结试样2_受检时刻8.ZrDisplayModeOfEmpty = ZR.Baseparam.DisplayModeOfEmpty.显示星期几;
+            dtp凝结试样2_受检时刻8.ZrDisplayModeOfEmpty = 0;
             dtp凝结试样2_受检时刻8.ZrEnumType = 0;
             dtp凝结试样2_受检时刻8.ZrExplain = null;
             dtp凝结试样2_受检时刻8.ZrField = "凝结试样2_受检时刻8";
@@ -717,7 +717,7 @@ namespace CHK_OutDase
             txb凝结试样2_受检针面积8.ZrIsNotNull = false;
             txb凝结试样2_受检针面积8.ZrIsReadOnly = false;
             txb凝结试样2_受检针面积8.ZrShowLabelName = null;
-            txb凝结试样2_受检针面积8.ZrShowMode = ZR_ClassLibrary.ZR_TextBoxShowMode.一般样式;
+            txb凝结试样2_受检针面积8.ZrShowMode = 0;
             txb凝结试样2_受检针面积8.ZrTable = "T_CHK_OutDase1";
             txb凝结试样2_受检针面积8.ZrVerify = "";
             txb凝结试样2_受检针面积4.BorderColor = System.Drawing.Color.Red;
@@ -734,7 +734,7 @@ namespace CHK_OutDase
             txb凝结试样2_受检针面积4.ZrIsNotNull = false;
             txb凝结试样2_受检针面积4.ZrIsReadOnly = false;
             txb凝结试样2_受检针面积4.ZrShowLabelName = null;
-            txb凝结试样2_受检针面积4.ZrShowMode = ZR_ClassLibrary.ZR_TextBoxShowMode.一般样式;
+            txb凝结试样2_受检针面积4.ZrShowMode = 0;
             txb凝结试样2_受检针面积4.ZrTable = "T_CHK_OutDase1";
             txb凝结试样2_受检针面积4.ZrVerify = "";
             lbl8_4.AutoSize = true;
@@ -755,7 +755,7 @@ namespace CHK_OutDase
             ((Control)dtp凝结试样2_受检时刻4).TabIndex = 235;
             dtp凝结试样2_受检时刻4.ZrAlreadySet = false;
             dtp凝结试样2_受检时刻4.ZrDescription = "凝结试样2_受检时刻4";
-            dtp凝结试样2_受检时刻4.ZrDisplayModeOfEmpty = ZR.Baseparam.DisplayModeOfEmpty.显示星期几;
+            dtp凝结试样2_受检时刻4.ZrDisplayModeOfEmpty = 0;
             dtp凝结试样2_受检时刻4.ZrEnumType = 0;
             dtp凝结试样2_受检时刻4.ZrExplain = null;
             dtp凝结试样2_受检时刻4.ZrField = "凝结试样2_受检时刻4";
@@ -779,7 +779,7 @@ namespace CHK_OutDase
             txb凝结试样2_受检阻力7.ZrIsNotNull = false;
             txb凝结试样2_受检阻力7.ZrIsReadOnly = false;
             txb凝结试样2_受检阻力7.ZrShowLabelName = null;
-            txb凝结试样2_受检阻力7.ZrShowMode = ZR_ClassLibrary.ZR_TextBoxShowMode.一般样式;
+            txb凝结试样2_受检阻力7.ZrShowMode = 0;
             txb凝结试样2_受检阻力7.ZrTable = "T_CHK_OutDase1";
             txb凝结试样2_受检阻力7.ZrVerify = "";
             txb凝结试样2_受检时间4.BorderColor = System.Drawing.Color.Red;
@@ -796,7 +796,7 @@ namespace CHK_OutDase
             txb凝结试样2_受检时间4.ZrIsNotNull = false;
             txb凝结试样2_受检时间4.ZrIsReadOnly = false;
             txb凝结试样2_受检时间4.ZrShowLabelName = null;
-            txb凝结试样2_受检时间4.ZrShowMode = ZR_ClassLibrary.ZR_TextBoxShowMode.一般样式;
+            txb凝结试样2_受检时间4.ZrShowMode = 0;
             txb凝结试样2_受检时间4.ZrTable = "T_CHK_OutDase1";
             txb凝结试样2_受检时间4.ZrVerify = "";
             txb凝结试样2_受检荷载7.BorderColor = System.Drawing.Color.Red;

@@ -13,7 +13,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_受检3荷载3.ZrIsNotNull = false;
             this.txb抗压强度比28d_受检3荷载3.ZrIsReadOnly = false;
             this.txb抗压强度比28d_受检3荷载3.ZrShowLabelName = null;
-            this.txb抗压强度比28d_受检3荷载3.ZrShowMode = ZrControl.ZrShowMode.None;
+            this.txb抗压强度比28d_受检3荷载3.ZrShowMode = 0;
             this.txb抗压强度比28d_受检3荷载3.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_受检3荷载3.ZrVerify = "";
             // 
@@ -33,7 +33,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_受检3强度3.ZrIsNotNull = false;
             this.txb抗压强度比28d_受检3强度3.ZrIsReadOnly = false;
             this.txb抗压强度比28d_受检3强度3.ZrShowLabelName = null;
-            this.txb抗压强度比28d_受检3强度3.ZrShowMode = ZrControl.ZrShowMode.None;
+            this.txb抗压强度比28d_受检3强度3.ZrShowMode = 0;
             this.txb抗压强度比28d_受检3强度3.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_受检3强度3.ZrVerify = "";
             // 
@@ -53,7 +53,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_基准强度平均值.ZrIsNotNull = false;
             this.txb抗压强度比28d_基准强度平均值.ZrIsReadOnly = false;
             this.txb抗压强度比28d_基准强度平均值.ZrShowLabelName = null;
-            this.txb抗压强度比28d_基准强度平均值.ZrShowMode = ZrControl.ZrShowMode.None;
+            this.txb抗压强度比28d_基准强度平均值.ZrShowMode = 0;
             this.txb抗压强度比28d_基准强度平均值.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_基准强度平均值.ZrVerify = "";
             // 
@@ -73,7 +73,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_受检强度平均值.ZrIsNotNull = false;
             this.txb抗压强度比28d_受检强度平均值.ZrIsReadOnly = false;
             this.txb抗压强度比28d_受检强度平均值.ZrShowLabelName = null;
-            this.txb抗压强度比28d_受检强度平均值.ZrShowMode = ZrControl.ZrShowMode.None;
+            this.txb抗压强度比28d_受检强度平均值.ZrShowMode = 0;
             this.txb抗压强度比28d_受检强度平均值.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_受检强度平均值.ZrVerify = "";
             // 
@@ -93,7 +93,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d.ZrIsNotNull = false;
             this.txb抗压强度比28d.ZrIsReadOnly = false;
             this.txb抗压强度比28d.ZrShowLabelName = null;
-            this.txb抗压强度比28d.ZrShowMode = ZrControl.ZrShowMode.None;
+            this.txb抗压强度比28d.ZrShowMode = 0;
             this.txb抗压强度比28d.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d.ZrVerify = "";
             // 
@@ -131,7 +131,7 @@ namespace CHK_OutDase
             this.txb抗压强度比28d_判定结果.ZrIsNotNull = false;
             this.txb抗压强度比28d_判定结果.ZrIsReadOnly = false;
             this.txb抗压强度比28d_判定结果.ZrShowLabelName = null;
-            this.txb抗压强度比28d_判定结果.ZrShowMode = ZrControl.ZrShowMode.None;
+            this.txb抗压强度比28d_判定结果.ZrShowMode = 0;
             this.txb抗压强度比28d_判定结果.ZrTable = "T_CHK_OutDase1";
             this.txb抗压强度比28d_判定结果.ZrVerify = "";
             // 
@@ -692,7 +692,7 @@ namespace CHK_OutDase
             this.txb收缩率比_指标要求.ZrIsNotNull = false;
             this.txb收缩率比_指标要求.ZrIsReadOnly = false;
             this.txb收缩率比_指标要求.ZrShowLabelName = null;
-            this.txb收缩率比_指标要求.ZrShowMode = ZrControl.ZrShowMode.None;
+            this.txb收缩率比_指标要求.ZrShowMode = 0;
             this.txb收缩率比_指标要求.ZrTable = "T_CHK_OutDase";
             this.txb收缩率比_指标要求.ZrVerify = "";
             // 
@@ -706,8 +706,8 @@ namespace CHK_OutDase
             this.dtp收缩率比_基准脱模日期.TabIndex = 5;
             this.dtp收缩率比_基准脱模日期.ZrAlreadySet = false;
             this.dtp收缩率比_基准脱模日期.ZrDescription = "收缩率比_基准脱模日期";
-            this.dtp收缩率比_基准脱模日期.ZrDisplayModeOfEmpty = ZrControl.ZrDisplayModeOfEmpty.EmptyString;
-            this.dtp收缩率比_基准脱模日期.ZrEnumType = ZrControl.ZrByWinNetInput.Date;
+            this.dtp收缩率比_基准脱模日期.ZrDisplayModeOfEmpty = 0;
+            this.dtp收缩率比_基准脱模日期.ZrEnumType = 0;
             this.dtp收缩率比_基准脱模日期.ZrExplain = null;
             this.dtp收缩率比_基准脱模日期.ZrField = "收缩率比_基准脱模日期";
             this.dtp收缩率比_基准脱模日期.ZrFieldLength = 0;
@@ -733,7 +733,7 @@ namespace CHK_OutDase
             this.txb收缩率比_基准编号1.ZrIsNotNull = false;
             this.txb收缩率比_基准编号1.ZrIsReadOnly = false;
             this.txb收缩率比_基准编号1.ZrShowLabelName = null;
-            this.txb收缩率比_基准编号1.ZrShowMode = ZrControl.ZrShowMode.None;
+            this.txb收缩率比_基准编号1.ZrShowMode = 0;
             this.txb收缩率比_基准编号1.ZrTable = "T_CHK_OutDase";
             this.txb收缩率比_基准编号1.ZrVerify = "";
             // 
@@ -753,7 +753,7 @@ namespace CHK_OutDase
             this.txb收缩率比_基准测量标距1.ZrIsNotNull = false;
             this.txb收缩率比_基准测量标距1.ZrIsReadOnly = false;
             this.txb收缩率比_基准测量标距1.ZrShowLabelName = null;
-            this.txb收缩率比_基准测量标距1.ZrShowMode = ZrControl.ZrShowMode.None;
+            this.txb收缩率比_基准测量标距1.ZrShowMode = 0;
             this.txb收缩率比_基准测量标距1.ZrTable = "T_CHK_OutDase";
             this.txb收缩率比_基准测量标距1.ZrVerify = "";
             // 
@@ -767,8 +767,8 @@ namespace CHK_OutDase
             this.dtp收缩率比_基准测试日期.TabIndex = 20;
             this.dtp收缩率比_基准测试日期.ZrAlreadySet = false;
             this.dtp收缩率比_基准测试日期.ZrDescription = "收缩率比_基准测试日期";
-            this.dtp收缩率比_基准测试日期.ZrDisplayModeOfEmpty = ZrControl.ZrDisplayModeOfEmpty.EmptyString;
-            this.dtp收缩率比_基准测试日期.ZrEnumType = ZrControl.ZrByWinNetInput.Date;
+            this.dtp收缩率比_基准测试日期.ZrDisplayModeOfEmpty = 0;
+            this.dtp收缩率比_基准测试日期.ZrEnumType = 0;
             this.dtp收缩率比_基准测试日期.ZrExplain = null;
             this.dtp收缩率比_基准测试日期.ZrField = "收缩率比_基准测试日期";
             this.dtp收缩率比_基准测试日期.ZrFieldLength = 0;
@@ -794,7 +794,7 @@ namespace CHK_OutDase
             this.txb收缩率比_基准杆读数.ZrIsNotNull = false;
             this.txb收缩率比_基准杆读数.ZrIsReadOnly = false;
             this.txb收缩率比_基准杆读数.ZrShowLabelName = null;
-            this.txb收缩率比_基准杆读数.ZrShowMode = ZrControl.ZrShowMode.None;
+            this.txb收缩率比_基准杆读数.ZrShowMode = 0;
             this.txb收缩率比_基准杆读数.ZrTable = "T_CHK_OutDase";
             this.txb收缩率比_基准杆读数.ZrVerify = "";
             // 
@@ -814,7 +814,7 @@ namespace CHK_OutDase
             this.txb收缩率比_基准初始读数1.ZrIsNotNull = false;
             this.txb收缩率比_基准初始读数1.ZrIsReadOnly = false;
             this.txb收缩率比_基准初始读数1.ZrShowLabelName = null;
-            this.txb收缩率比_基准初始读数1.ZrShowMode = ZrControl.ZrShowMode.None;
+            this.txb收缩率比_基准初始读数1.ZrShowMode = 0;
             this.txb收缩率比_基准初始读数1.ZrTable = "T_CHK_OutDase";
             this.txb收缩率比_基准初始读数1.ZrVerify = "";
             // 
@@ -828,8 +828,8 @@ namespace CHK_OutDase
             this.dtp收缩率比_基准测试日期28d.TabIndex = 23;
             this.dtp收缩率比_基准测试日期28d.ZrAlreadySet = false;
             this.dtp收缩率比_基准测试日期28d.ZrDescription = "收缩率比_基准测试日期28d";
-            this.dtp收缩率比_基准测试日期28d.ZrDisplayModeOfEmpty = ZrControl.ZrDisplayModeOfEmpty.EmptyString;
-            this.dtp收缩率比_基准测试日期28d.ZrEnumType = ZrControl.ZrByWinNetInput.Date;
+            this.dtp收缩率比_基准测试日期28d.ZrDisplayModeOfEmpty = 0;
+            this.dtp收缩率比_基准测试日期28d.ZrEnumType = 0;
             this.dtp收缩率比_基准测试日期28d.ZrExplain = null;
             this.dtp收缩率比_基准测试日期28d.ZrField = "收缩率比_基准测试日期28d";
             this.dtp收缩率比_基准测试日期28d.ZrFieldLength = 0;
@@ -855,7 +855,7 @@ namespace CHK_OutDase
             this.txb收缩率比_基准杆读数28d.ZrIsNotNull = false;
             this.txb收缩率比_基准杆读数28d.ZrIsReadOnly = false;
             this.txb收缩率比_基准杆读数28d.ZrShowLabelName = null;
-            this.txb收缩率比_基准杆读数28d.ZrShowMode = ZrControl.ZrShowMode.None;
+            this.txb收缩率比_基准杆读数28d.ZrShowMode = 0;
             this.txb收缩率比_基准杆读数28d.ZrTable = "T_CHK_OutDase";
             this.txb收缩率比_基准杆读数28d.ZrVerify = "";
             // 
@@ -875,7 +875,7 @@ namespace CHK_OutDase
             this.txb收缩率比_基准读数1.ZrIsNotNull = false;
             this.txb收缩率比_基准读数1.ZrIsReadOnly = false;
             this.txb收缩率比_基准读数1.ZrShowLabelName = null;
-            this.txb收缩率比_基准读数1.ZrShowMode = ZrControl.ZrShowMode.None;
+            this.txb收缩率比_基准读数1.ZrShowMode = 0;
             this.txb收缩率比_基准读数1.ZrTable = "T_CHK_OutDase";
             this.txb收缩率比_基准读数1.ZrVerify = "";
             // 
@@ -895,7 +895,7 @@ namespace CHK_OutDase
             this.txb收缩率比_基准收缩值1.ZrIsNotNull = false;
             this.txb收缩率比_基准收缩值1.ZrIsReadOnly = false;
             this.txb收缩率比_基准收缩值1.ZrShowLabelName = null;
-            this.txb收缩率比_基准收缩值1.ZrShowMode = ZrControl.ZrShowMode.None;
+            this.txb收缩率比_基准收缩值1.ZrShowMode = 0;
             this.txb收缩率比_基准收缩值1.ZrTable = "T_CHK_OutDase";
             this.txb收缩率比_基准收缩值1.ZrVerify = "";
             // 
@@ -915,7 +915,7 @@ namespace CHK_OutDase
             this.txb收缩率比_基准收缩率1.ZrIsNotNull = false;
             this.txb收缩率比_基准收缩率1.ZrIsReadOnly = false;
             this.txb收缩率比_基准收缩率1.ZrShowLabelName = null;
-            this.txb收缩率比_基准收缩率1.ZrShowMode = ZrControl.ZrShowMode.None;
+            this.txb收缩率比_基准收缩率1.ZrShowMode = 0;
             this.txb收缩率比_基准收缩率1.ZrTable = "T_CHK_OutDase";
             this.txb收缩率比_基准收缩率1.ZrVerify = "";
             // 
@@ -935,7 +935,7 @@ namespace CHK_OutDase
             this.txb收缩率比_基准收缩率平均值.ZrIsNotNull = false;
             this.txb收缩率比_基准收缩率平均值.ZrIsReadOnly = false;
             this.txb收缩率比_基准收缩率平均值.ZrShowLabelName = null;
-            this.txb收缩率比_基准收缩率平均值.ZrShowMode = ZrControl.ZrShowMode.None;
+            this.txb收缩率比_基准收缩率平均值.ZrShowMode = 0;
             this.txb收缩率比_基准收缩率平均值.ZrTable = "T_CHK_OutDase";
             this.txb收缩率比_基准收缩率平均值.ZrVerify = "";
             // 
@@ -955,7 +955,7 @@ namespace CHK_OutDase
             this.txb收缩率比_基准编号2.ZrIsNotNull = false;
             this.txb收缩率比_基准编号2.ZrIsReadOnly = false;
             this.txb收缩率比_基准编号2.ZrShowLabelName = null;
-            this.txb收缩率比_基准编号2.ZrShowMode = ZrControl.ZrShowMode.None;
+            this.txb收缩率比_基准编号2.ZrShowMode = 0;
             this.txb收缩率比_基准编号2.ZrTable = "T_CHK_OutDase";
             this.txb收缩率比_基准编号2.ZrVerify = "";
             // 
@@ -975,7 +975,7 @@ namespace CHK_OutDase
             this.txb收缩率比_基准测量标距2.ZrIsNotNull = false;
             this.txb收缩率比_基准测量标距2.ZrIsReadOnly = false;
             this.txb收缩率比_基准测量标距2.ZrShowLabelName = null;
-            this.txb收缩率比_基准测量标距2.ZrShowMode = ZrControl.ZrShowMode.None;
+            this.txb收缩率比_基准测量标距2.ZrShowMode = 0;
             this.txb收缩率比_基准测量标距2.ZrTable = "T_CHK_OutDase";
             this.txb收缩率比_基准测量标距2.ZrVerify = "";
             // 

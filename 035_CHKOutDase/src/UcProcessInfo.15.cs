@@ -100,8 +100,8 @@ namespace CHK_OutDase
             this.dtp凝结试样2_受检时刻7.TabIndex = 271;
             this.dtp凝结试样2_受检时刻7.ZrAlreadySet = false;
             this.dtp凝结试样2_受检时刻7.ZrDescription = "凝结试样2_受检时刻7";
-            this.dtp凝结试样2_受检时刻7.ZrDisplayModeOfEmpty = ZrEnumHelper.DateTimePickerDisplayModeOfEmpty.EmptyDisplay;
-            this.dtp凝结试样2_受检时刻7.ZrEnumType = ZrEnumHelper.DateTimePickerEnumType.TimeDate;
+            this.dtp凝结试样2_受检时刻7.ZrDisplayModeOfEmpty = 0;
+            this.dtp凝结试样2_受检时刻7.ZrEnumType = 0;
             this.dtp凝结试样2_受检时刻7.ZrExplain = null;
             this.dtp凝结试样2_受检时刻7.ZrField = "凝结试样2_受检时刻7";
             this.dtp凝结试样2_受检时刻7.ZrFieldLength = 0;
@@ -184,8 +184,8 @@ namespace CHK_OutDase
             this.dtp凝结试样2_受检时刻5.TabIndex = 247;
             this.dtp凝结试样2_受检时刻5.ZrAlreadySet = false;
             this.dtp凝结试样2_受检时刻5.ZrDescription = "凝结试样2_受检时刻5";
-            this.dtp凝结试样2_受检时刻5.ZrDisplayModeOfEmpty = ZrEnumHelper.DateTimePickerDisplayModeOfEmpty.EmptyDisplay;
-            this.dtp凝结试样2_受检时刻5.ZrEnumType = ZrEnumHelper.DateTimePickerEnumType.TimeDate;
+            this.dtp凝结试样2_受检时刻5.ZrDisplayModeOfEmpty = 0;
+            this.dtp凝结试样2_受检时刻5.ZrEnumType = 0;
             this.dtp凝结试样2_受检时刻5.ZrExplain = null;
             this.dtp凝结试样2_受检时刻5.ZrField = "凝结试样2_受检时刻5";
             this.dtp凝结试样2_受检时刻5.ZrFieldLength = 0;
@@ -328,8 +328,8 @@ namespace CHK_OutDase
             this.dtp凝结试样2_受检时刻6.TabIndex = 259;
             this.dtp凝结试样2_受检时刻6.ZrAlreadySet = false;
             this.dtp凝结试样2_受检时刻6.ZrDescription = "凝结试样2_受检时刻6";
-            this.dtp凝结试样2_受检时刻6.ZrDisplayModeOfEmpty = ZrEnumHelper.DateTimePickerDisplayModeOfEmpty.EmptyDisplay;
-            this.dtp凝结试样2_受检时刻6.ZrEnumType = ZrEnumHelper.DateTimePickerEnumType.TimeDate;
+            this.dtp凝结试样2_受检时刻6.ZrDisplayModeOfEmpty = 0;
+            this.dtp凝结试样2_受检时刻6.ZrEnumType = 0;
             this.dtp凝结试样2_受检时刻6.ZrExplain = null;
             this.dtp凝结试样2_受检时刻6.ZrField = "凝结试样2_受检时刻6";
             this.dtp凝结试样2_受检时刻6.ZrFieldLength = 0;
@@ -518,8 +518,8 @@ namespace CHK_OutDase
             this.dtp凝结试样3_基准加水时刻.TabIndex = 332;
             this.dtp凝结试样3_基准加水时刻.ZrAlreadySet = false;
             this.dtp凝结试样3_基准加水时刻.ZrDescription = "凝结试样3_基准加水时刻";
-            this.dtp凝结试样3_基准加水时刻.ZrDisplayModeOfEmpty = ZrEnumHelper.DateTimePickerDisplayModeOfEmpty.FillCurrentDate;
-            this.dtp凝结试样3_基准加水时刻.ZrEnumType = ZrEnumHelper.DateTimePickerEnumType.TimeDate;
+            this.dtp凝结试样3_基准加水时刻.ZrDisplayModeOfEmpty = 1;
+            this.dtp凝结试样3_基准加水时刻.ZrEnumType = 0;
             this.dtp凝结试样3_基准加水时刻.ZrExplain = null;
             this.dtp凝结试样3_基准加水时刻.ZrField = "凝结试样3_基准加水时刻";
             this.dtp凝结试样3_基准加水时刻.ZrFieldLength = 0;
@@ -757,8 +757,8 @@ namespace CHK_OutDase
             this.dtp凝结试样3_基准时刻10.TabIndex = 455;
             this.dtp凝结试样3_基准时刻10.ZrAlreadySet = false;
             this.dtp凝结试样3_基准时刻10.ZrDescription = "凝结试样3_基准时刻10";
-            this.dtp凝结试样3_基准时刻10.ZrDisplayModeOfEmpty = ZrEnumHelper.DateTimePickerDisplayModeOfEmpty.EmptyDisplay;
-            this.dtp凝结试样3_基准时刻10.ZrEnumType = ZrEnumHelper.DateTimePickerEnumType.TimeDate;
+            this.dtp凝结试样3_基准时刻10.ZrDisplayModeOfEmpty = 0;
+            this.dtp凝结试样3_基准时刻10.ZrEnumType = 0;
             this.dtp凝结试样3_基准时刻10.ZrExplain = null;
             this.dtp凝结试样3_基准时刻10.ZrField = "凝结试样3_基准时刻10";
             this.dtp凝结试样3_基准时刻10.ZrFieldLength = 0;
@@ -861,8 +861,8 @@ namespace CHK_OutDase
             this.dtp凝结试样3_基准时刻1.TabIndex = 347;
             this.dtp凝结试样3_基准时刻1.ZrAlreadySet = false;
             this.dtp凝结试样3_基准时刻1.ZrDescription = "凝结试样3_基准时刻1";
-            this.dtp凝结试样3_基准时刻1.ZrDisplayModeOfEmpty = ZrEnumHelper.DateTimePickerDisplayModeOfEmpty.EmptyDisplay;
-            this.dtp凝结试样3_基准时刻1.ZrEnumType = ZrEnumHelper.DateTimePickerEnumType.TimeDate;
+            this.dtp凝结试样3_基准时刻1.ZrDisplayModeOfEmpty = 0;
+            this.dtp凝结试样3_基准时刻1.ZrEnumType = 0;
             this.dtp凝结试样3_基准时刻1.ZrExplain = null;
             this.dtp凝结试样3_基准时刻1.ZrField = "凝结试样3_基准时刻1";
             this.dtp凝结试样3_基准时刻1.ZrFieldLength = 0;

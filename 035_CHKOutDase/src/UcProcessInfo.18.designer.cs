@@ -108,7 +108,7 @@ namespace CHK_OutDase
             this.txb氯离子含量_硝酸银浓度2.Size = new System.Drawing.Size(107, 20);
             this.txb氯离子含量_硝酸银浓度2.TabIndex = 211;
             this.txb氯离子含量_硝酸银浓度2.ZrDescription = "氯离子含量_硝酸银浓度2";
-            this.txb氯离子含量_硝酸银浓度2.ZrEnumType = ZrControl.ZrEnumType.Int;
+            this.txb氯离子含量_硝酸银浓度2.ZrEnumType = -1;
             this.txb氯离子含量_硝酸银浓度2.ZrExplain = null;
             this.txb氯离子含量_硝酸银浓度2.ZrField = "氯离子含量_硝酸银浓度2";
             this.txb氯离子含量_硝酸银浓度2.ZrFieldLength = 10;
@@ -126,7 +126,7 @@ namespace CHK_OutDase
             this.txb氯离子含量_硝酸银浓度1.Size = new System.Drawing.Size(107, 20);
             this.txb氯离子含量_硝酸银浓度1.TabIndex = 210;
             this.txb氯离子含量_硝酸银浓度1.ZrDescription = "氯离子含量_硝酸银浓度1";
-            this.txb氯离子含量_硝酸银浓度1.ZrEnumType = ZrControl.ZrEnumType.Int;
+            this.txb氯离子含量_硝酸银浓度1.ZrEnumType = -1;
             this.txb氯离子含量_硝酸银浓度1.ZrExplain = null;
             this.txb氯离子含量_硝酸银浓度1.ZrField = "氯离子含量_硝酸银浓度1";
             this.txb氯离子含量_硝酸银浓度1.ZrFieldLength = 10;
@@ -629,7 +629,7 @@ namespace CHK_OutDase
             this.txb氯离子含量_指标要求.Size = new System.Drawing.Size(129, 21);
             this.txb氯离子含量_指标要求.TabIndex = 2;
             this.txb氯离子含量_指标要求.ZrDescription = "氯离子含量_指标要求";
-            this.txb氯离子含量_指标要求.ZrEnumType = ZrControl.ZrEnumType.String;
+            this.txb氯离子含量_指标要求.ZrEnumType = -1;
             this.txb氯离子含量_指标要求.ZrExplain = null;
             this.txb氯离子含量_指标要求.ZrField = "氯离子含量_指标要求";
             this.txb氯离子含量_指标要求.ZrFieldLength = 60;
@@ -649,7 +649,7 @@ namespace CHK_OutDase
             this.cmb氯离子含量_控制值.Size = new System.Drawing.Size(129, 20);
             this.cmb氯离子含量_控制值.TabIndex = 4;
             this.cmb氯离子含量_控制值.ZrDescription = "氯离子含量_控制值";
-            this.cmb氯离子含量_控制值.ZrEnumType = ZrControl.ZrEnumType.Int;
+            this.cmb氯离子含量_控制值.ZrEnumType = -1;
             this.cmb氯离子含量_控制值.ZrExplain = null;
             this.cmb氯离子含量_控制值.ZrField = "氯离子含量_控制值";
             this.cmb氯离子含量_控制值.ZrFieldLength = 40;
@@ -671,7 +671,7 @@ namespace CHK_OutDase
             this.cmb氯离子含量_允许差.TabIndex = 6;
             this.cmb氯离子含量_允许差.Text = "重复性 0.05%";
             this.cmb氯离子含量_允许差.ZrDescription = "氯离子含量_允许差";
-            this.cmb氯离子含量_允许差.ZrEnumType = ZrControl.ZrEnumType.String;
+            this.cmb氯离子含量_允许差.ZrEnumType = -1;
             this.cmb氯离子含量_允许差.ZrExplain = null;
             this.cmb氯离子含量_允许差.ZrField = "氯离子含量_允许差";
             this.cmb氯离子含量_允许差.ZrFieldLength = 40;
@@ -689,7 +689,7 @@ namespace CHK_OutDase
             this.txb氯离子空白10_硝酸银体积1_1.Size = new System.Drawing.Size(122, 21);
             this.txb氯离子空白10_硝酸银体积1_1.TabIndex = 20;
             this.txb氯离子空白10_硝酸银体积1_1.ZrDescription = "氯离子空白10_硝酸银体积1_1";
-            this.txb氯离子空白10_硝酸银体积1_1.ZrEnumType = ZrControl.ZrEnumType.String;
+            this.txb氯离子空白10_硝酸银体积1_1.ZrEnumType = -1;
             this.txb氯离子空白10_硝酸银体积1_1.ZrExplain = null;
             this.txb氯离子空白10_硝酸银体积1_1.ZrField = "氯离子空白10_硝酸银体积1_1";
             this.txb氯离子空白10_硝酸银体积1_1.ZrFieldLength = 10;
@@ -709,7 +709,7 @@ namespace CHK_OutDase
             this.txb氯离子空白10_电势1_1.Size = new System.Drawing.Size(59, 21);
             this.txb氯离子空白10_电势1_1.TabIndex = 21;
             this.txb氯离子空白10_电势1_1.ZrDescription = "氯离子空白10_电势1_1";
-            this.txb氯离子空白10_电势1_1.ZrEnumType = ZrControl.ZrEnumType.String;
+            this.txb氯离子空白10_电势1_1.ZrEnumType = -1;
             this.txb氯离子空白10_电势1_1.ZrExplain = null;
             this.txb氯离子空白10_电势1_1.ZrField = "氯离子空白10_电势1_1";
             this.txb氯离子空白10_电势1_1.ZrFieldLength = 10;
@@ -729,7 +729,7 @@ namespace CHK_OutDase
             this.txb氯离子空白10_EV1_1.Size = new System.Drawing.Size(89, 21);
             this.txb氯离子空白10_EV1_1.TabIndex = 22;
             this.txb氯离子空白10_EV1_1.ZrDescription = "氯离子空白10_EV1_1";
-            this.txb氯离子空白10_EV1_1.ZrEnumType = ZrControl.ZrEnumType.String;
+            this.txb氯离子空白10_EV1_1.ZrEnumType = -1;
             this.txb氯离子空白10_EV1_1.ZrExplain = null;
             this.txb氯离子空白10_EV1_1.ZrField = "氯离子空白10_EV1_1";
             this.txb氯离子空白10_EV1_1.ZrFieldLength = 10;
@@ -749,7 +749,7 @@ namespace CHK_OutDase
             this.txb氯离子空白10_EV平方1_1.Size = new System.Drawing.Size(107, 21);
             this.txb氯离子空白10_EV平方1_1.TabIndex = 23;
             this.txb氯离子空白10_EV平方1_1.ZrDescription = "氯离子空白10_EV平方1_1";
-            this.txb氯离子空白10_EV平方1_1.ZrEnumType = ZrControl.ZrEnumType.String;
+            this.txb氯离子空白10_EV平方1_1.ZrEnumType = -1;
             this.txb氯离子空白10_EV平方1_1.ZrExplain = null;
             this.txb氯离子空白10_EV平方1_1.ZrField = "氯离子空白10_EV平方1_1";
             this.txb氯离子空白10_EV平方1_1.ZrFieldLength = 10;
@@ -769,7 +769,7 @@ namespace CHK_OutDase
             this.txb氯离子空白20_硝酸银体积1_1.Size = new System.Drawing.Size(122, 21);
             this.txb氯离子空白20_硝酸银体积1_1.TabIndex = 24;
             this.txb氯离子空白20_硝酸银体积1_1.ZrDescription = "氯离子空白20_硝酸银体积1_1";
-            this.txb氯离子空白20_硝酸银体积1_1.ZrEnumType = ZrControl.ZrEnumType.String;
+            this.txb氯离子空白20_硝酸银体积1_1.ZrEnumType = -1;
             this.txb氯离子空白20_硝酸银体积1_1.ZrExplain = null;
             this.txb氯离子空白20_硝酸银体积1_1.ZrField = "氯离子空白20_硝酸银体积1_1";
             this.txb氯离子空白20_硝酸银体积1_1.ZrFieldLength = 10;
@@ -789,7 +789,7 @@ namespace CHK_OutDase
             this.txb氯离子空白20_电势1_1.Size = new System.Drawing.Size(59, 21);
             this.txb氯离子空白20_电势1_1.TabIndex = 25;
             this.txb氯离子空白20_电势1_1.ZrDescription = "氯离子空白20_电势1_1";
-            this.txb氯离子空白20_电势1_1.ZrEnumType = ZrControl.ZrEnumType.String;
+            this.txb氯离子空白20_电势1_1.ZrEnumType = -1;
             this.txb氯离子空白20_电势1_1.ZrExplain = null;
             this.txb氯离子空白20_电势1_1.ZrField = "氯离子空白20_电势1_1";
             this.txb氯离子空白20_电势1_1.ZrFieldLength = 10;
@@ -809,7 +809,7 @@ namespace CHK_OutDase
             this.txb氯离子空白20_EV1_1.Size = new System.Drawing.Size(89, 21);
             this.txb氯离子空白20_EV1_1.TabIndex = 26;
             this.txb氯离子空白20_EV1_1.ZrDescription = "氯离子空白20_EV1_1";
-            this.txb氯离子空白20_EV1_1.ZrEnumType = ZrControl.ZrEnumType.String;
+            this.txb氯离子空白20_EV1_1.ZrEnumType = -1;
             this.txb氯离子空白20_EV1_1.ZrExplain = null;
             this.txb氯离子空白20_EV1_1.ZrField = "氯离子空白20_EV1_1";
             this.txb氯离子空白20_EV1_1.ZrFieldLength = 10;
@@ -829,7 +829,7 @@ namespace CHK_OutDase
             this.txb氯离子空白20_EV平方1_1.Size = new System.Drawing.Size(107, 21);
             this.txb氯离子空白20_EV平方1_1.TabIndex = 27;
             this.txb氯离子空白20_EV平方1_1.ZrDescription = "氯离子空白20_EV平方1_1";
-            this.txb氯离子空白20_EV平方1_1.ZrEnumType = ZrControl.ZrEnumType.String;
+            this.txb氯离子空白20_EV平方1_1.ZrEnumType = -1;
             this.txb氯离子空白20_EV平方1_1.ZrExplain = null;
             this.txb氯离子空白20_EV平方1_1.ZrField = "氯离子空白20_EV平方1_1";
             this.txb氯离子空白20_EV平方1_1.ZrFieldLength = 10;
@@ -849,7 +849,7 @@ namespace CHK_OutDase
             this.txb氯离子空白10_硝酸银体积1_2.Size = new System.Drawing.Size(122, 21);
             this.txb氯离子空白10_硝酸银体积1_2.TabIndex = 28;
             this.txb氯离子空白10_硝酸银体积1_2.ZrDescription = "氯离子空白10_硝酸银体积1_2";
-            this.txb氯离子空白10_硝酸银体积1_2.ZrEnumType = ZrControl.ZrEnumType.String;
+            this.txb氯离子空白10_硝酸银体积1_2.ZrEnumType = -1;
             this.txb氯离子空白10_硝酸银体积1_2.ZrExplain = null;
             this.txb氯离子空白10_硝酸银体积1_2.ZrField = "氯离子空白10_硝酸银体积1_2";
             this.txb氯离子空白10_硝酸银体积1_2.ZrFieldLength = 10;
@@ -869,7 +869,7 @@ namespace CHK_OutDase
             this.txb氯离子空白10_电势1_2.Size = new System.Drawing.Size(59, 21);
             this.txb氯离子空白10_电势1_2.TabIndex = 29;
             this.txb氯离子空白10_电势1_2.ZrDescription = "氯离子空白10_电势1_2";
-            this.txb氯离子空白10_电势1_2.ZrEnumType = ZrControl.ZrEnumType.String;
+            this.txb氯离子空白10_电势1_2.ZrEnumType = -1;
             this.txb氯离子空白10_电势1_2.ZrExplain = null;
             this.txb氯离子空白10_电势1_2.ZrField = "氯离子空白10_电势1_2";
             this.txb氯离子空白10_电势1_2.ZrFieldLength = 10;
@@ -889,7 +889,7 @@ namespace CHK_OutDase
             this.txb氯离子空白10_EV1_2.Size = new System.Drawing.Size(89, 21);
             this.txb氯离子空白10_EV1_2.TabIndex = 30;
             this.txb氯离子空白10_EV1_2.ZrDescription = "氯离子空白10_EV1_2";
-            this.txb氯离子空白10_EV1_2.ZrEnumType = ZrControl.ZrEnumType.String;
+            this.txb氯离子空白10_EV1_2.ZrEnumType = -1;
             this.txb氯离子空白10_EV1_2.ZrExplain = null;
             this.txb氯离子空白10_EV1_2.ZrField = "氯离子空白10_EV1_2";
             this.txb氯离子空白10_EV1_2.ZrFieldLength = 10;
@@ -909,7 +909,7 @@ namespace CHK_OutDase
             this.txb氯离子空白10_EV平方1_2.Size = new System.Drawing.Size(107, 21);
             this.txb氯离子空白10_EV平方1_2.TabIndex = 31;
             this.txb氯离子空白10_EV平方1_2.ZrDescription = "氯离子空白10_EV平方1_2";
-            this.txb氯离子空白10_EV平方1_2.ZrEnumType = ZrControl.ZrEnumType.String;
+            this.txb氯离子空白10_EV平方1_2.ZrEnumType = -1;
             this.txb氯离子空白10_EV平方1_2.ZrExplain = null;
             this.txb氯离子空白10_EV平方1_2.ZrField = "氯离子空白10_EV平方1_2";
             this.txb氯离子空白10_EV平方1_2.ZrFieldLength = 10;
@@ -929,7 +929,7 @@ namespace CHK_OutDase
             this.txb氯离子空白20_硝酸银体积1_2.Size = new System.Drawing.Size(122, 21);
             this.txb氯离子空白20_硝酸银体积1_2.TabIndex = 32;
             this.txb氯离子空白20_硝酸银体积1_2.ZrDescription = "氯离子空白20_硝酸银体积1_2";
-            this.txb氯离子空白20_硝酸银体积1_2.ZrEnumType = ZrControl.ZrEnumType.String;
+            this.txb氯离子空白20_硝酸银体积1_2.ZrEnumType = -1;
             this.txb氯离子空白20_硝酸银体积1_2.ZrExplain = null;
             this.txb氯离子空白20_硝酸银体积1_2.ZrField = "氯离子空白20_硝酸银体积1_2";
             this.txb氯离子空白20_硝酸银体积1_2.ZrFieldLength = 10;
@@ -949,7 +949,7 @@ namespace CHK_OutDase
             this.txb氯离子空白20_电势1_2.Size = new System.Drawing.Size(59, 21);
             this.txb氯离子空白20_电势1_2.TabIndex = 33;
             this.txb氯离子空白20_电势1_2.ZrDescription = "氯离子空白20_电势1_2";
-            this.txb氯离子空白20_电势1_2.ZrEnumType = ZrControl.ZrEnumType.String;
+            this.txb氯离子空白20_电势1_2.ZrEnumType = -1;
             this.txb氯离子空白20_电势1_2.ZrExplain = null;
             this.txb氯离子空白20_电势1_2.ZrField = "氯离子空白20_电势1_2";
             this.txb氯离子空白20_电势1_2.ZrFieldLength = 10;
@@ -969,7 +969,7 @@ namespace CHK_OutDase
             this.txb氯离子空白20_EV1_2.Size = new System.Drawing.Size(89, 21);
             this.txb氯离子空白20_EV1_2.TabIndex = 34;
             this.txb氯离子空白20_EV1_2.ZrDescription = "氯离子空白20_EV1_2";
-            this.txb氯离子空白20_EV1_2.ZrEnumType = ZrControl.ZrEnumType.String;
+            this.txb氯离子空白20_EV1_2.ZrEnumType = -1;
             this.txb氯离子空白20_EV1_2.ZrExplain = null;
             this.txb氯离子空白20_EV1_2.ZrField = "氯离子空白20_EV1_2";
             this.txb氯离子空白20_EV1_2.ZrFieldLength = 10;
@@ -989,7 +989,7 @@ namespace CHK_OutDase
             this.txb氯离子空白20_EV平方1_2.Size = new System.Drawing.Size(107, 21);
             this.txb氯离子空白20_EV平方1_2.TabIndex = 35;
             this.txb氯离子空白20_EV平方1_2.ZrDescription = "氯离子空白20_EV平方1_2";
-            this.txb氯离子空白20_EV平方1_2.ZrEnumType = ZrControl.ZrEnumType.String;
+            this.txb氯离子空白20_EV平方1_2.ZrEnumType = -1;
             this.txb氯离子空白20_EV平方1_2.ZrExplain = null;
             this.txb氯离子空白20_EV平方1_2.ZrField = "氯离子空白20_EV平方1_2";
             this.txb氯离子空白20_EV平方1_2.ZrFieldLength = 10;
@@ -1009,7 +1009,7 @@ namespace CHK_OutDase
             this.txb氯离子空白10_硝酸银体积1_3.Size = new System.Drawing.Size(122, 21);
             this.txb氯离子空白10_硝酸银体积1_3.TabIndex = 36;
             this.txb氯离子空白10_硝酸银体积1_3.ZrDescription = "氯离子空白10_硝酸银体积1_3";
-            this.txb氯离子空白10_硝酸银体积1_3.ZrEnumType = ZrControl.ZrEnumType.String;
+            this.txb氯离子空白10_硝酸银体积1_3.ZrEnumType = -1;
             this.txb氯离子空白10_硝酸银体积1_3.ZrExplain = null;
             this.txb氯离子空白10_硝酸银体积1_3.ZrField = "氯离子空白10_硝酸银体积1_3";
             this.txb氯离子空白10_硝酸银体积1_3.ZrFieldLength = 10;
@@ -1029,7 +1029,7 @@ namespace CHK_OutDase
             this.txb氯离子空白10_电势1_3.Size = new System.Drawing.Size(59, 21);
             this.txb氯离子空白10_电势1_3.TabIndex = 37;
             this.txb氯离子空白10_电势1_3.ZrDescription = "氯离子空白10_电势1_3";
-            this.txb氯离子空白10_电势1_3.ZrEnumType = ZrControl.ZrEnumType.String;
+            this.txb氯离子空白10_电势1_3.ZrEnumType = -1;
             this.txb氯离子空白10_电势1_3.ZrExplain = null;
             this.txb氯离子空白10_电势1_3.ZrField = "氯离子空白10_电势1_3";
             this.txb氯离子空白10_电势1_3.ZrFieldLength = 10;

@@ -44,7 +44,7 @@ namespace CHK_OutDase
             this.txb水泥砂浆减水率_判定结果.ZrIsNotNull = false;
             this.txb水泥砂浆减水率_判定结果.ZrIsReadOnly = false;
             this.txb水泥砂浆减水率_判定结果.ZrShowLabelName = null;
-            this.txb水泥砂浆减水率_判定结果.ZrShowMode = ConstSet_Sys.ZrControlShowMode.Normal;
+            this.txb水泥砂浆减水率_判定结果.ZrShowMode = 0;
             this.txb水泥砂浆减水率_判定结果.ZrTable = "T_CHK_OutDase";
             this.txb水泥砂浆减水率_判定结果.ZrVerify = "";
             // 
@@ -226,7 +226,7 @@ namespace CHK_OutDase
             this.txb碱含量_氯化钾取样量mg6.ZrIsNotNull = false;
             this.txb碱含量_氯化钾取样量mg6.ZrIsReadOnly = false;
             this.txb碱含量_氯化钾取样量mg6.ZrShowLabelName = null;
-            this.txb碱含量_氯化钾取样量mg6.ZrShowMode = ConstSet_Sys.ZrControlShowMode.Normal;
+            this.txb碱含量_氯化钾取样量mg6.ZrShowMode = 0;
             this.txb碱含量_氯化钾取样量mg6.ZrTable = "T_CHK_OutDase";
             this.txb碱含量_氯化钾取样量mg6.ZrVerify = "";
             // 
@@ -246,7 +246,7 @@ namespace CHK_OutDase
             this.txb碱含量_氯化钾取样量mg5.ZrIsNotNull = false;
             this.txb碱含量_氯化钾取样量mg5.ZrIsReadOnly = false;
             this.txb碱含量_氯化钾取样量mg5.ZrShowLabelName = null;
-            this.txb碱含量_氯化钾取样量mg5.ZrShowMode = ConstSet_Sys.ZrControlShowMode.Normal;
+            this.txb碱含量_氯化钾取样量mg5.ZrShowMode = 0;
             this.txb碱含量_氯化钾取样量mg5.ZrTable = "T_CHK_OutDase";
             this.txb碱含量_氯化钾取样量mg5.ZrVerify = "";
             // 
@@ -266,7 +266,7 @@ namespace CHK_OutDase
             this.txb碱含量_氯化钾取样量mg4.ZrIsNotNull = false;
             this.txb碱含量_氯化钾取样量mg4.ZrIsReadOnly = false;
             this.txb碱含量_氯化钾取样量mg4.ZrShowLabelName = null;
-            this.txb碱含量_氯化钾取样量mg4.ZrShowMode = ConstSet_Sys.ZrControlShowMode.Normal;
+            this.txb碱含量_氯化钾取样量mg4.ZrShowMode = 0;
             this.txb碱含量_氯化钾取样量mg4.ZrTable = "T_CHK_OutDase";
             this.txb碱含量_氯化钾取样量mg4.ZrVerify = "";
             // 
@@ -324,7 +324,7 @@ namespace CHK_OutDase
             this.txb碱含量_氯化钾取样量mg3.ZrIsNotNull = false;
             this.txb碱含量_氯化钾取样量mg3.ZrIsReadOnly = false;
             this.txb碱含量_氯化钾取样量mg3.ZrShowLabelName = null;
-            this.txb碱含量_氯化钾取样量mg3.ZrShowMode = ConstSet_Sys.ZrControlShowMode.Normal;
+            this.txb碱含量_氯化钾取样量mg3.ZrShowMode = 0;
             this.txb碱含量_氯化钾取样量mg3.ZrTable = "T_CHK_OutDase";
             this.txb碱含量_氯化钾取样量mg3.ZrVerify = "";
             // 
@@ -391,7 +391,7 @@ namespace CHK_OutDase
             this.txb碱含量_氯化钾取样量mg2.ZrIsNotNull = false;
             this.txb碱含量_氯化钾取样量mg2.ZrIsReadOnly = false;
             this.txb碱含量_氯化钾取样量mg2.ZrShowLabelName = null;
-            this.txb碱含量_氯化钾取样量mg2.ZrShowMode = ConstSet_Sys.ZrControlShowMode.Normal;
+            this.txb碱含量_氯化钾取样量mg2.ZrShowMode = 0;
             this.txb碱含量_氯化钾取样量mg2.ZrTable = "T_CHK_OutDase";
             this.txb碱含量_氯化钾取样量mg2.ZrVerify = "";
             // 
@@ -438,7 +438,7 @@ namespace CHK_OutDase
             this.txb碱含量_氯化钾取样量mg1.ZrIsNotNull = false;
             this.txb碱含量_氯化钾取样量mg1.ZrIsReadOnly = false;
             this.txb碱含量_氯化钾取样量mg1.ZrShowLabelName = null;
-            this.txb碱含量_氯化钾取样量mg1.ZrShowMode = ConstSet_Sys.ZrControlShowMode.Normal;
+            this.txb碱含量_氯化钾取样量mg1.ZrShowMode = 0;
             this.txb碱含量_氯化钾取样量mg1.ZrTable = "T_CHK_OutDase";
             this.txb碱含量_氯化钾取样量mg1.ZrVerify = "";
             // 
@@ -476,7 +476,7 @@ namespace CHK_OutDase
             this.txb碱含量_氯化钾取样量mL6.ZrIsNotNull = false;
             this.txb碱含量_氯化钾取样量mL6.ZrIsReadOnly = false;
             this.txb碱含量_氯化钾取样量mL6.ZrShowLabelName = null;
-            this.txb碱含量_氯化钾取样量mL6.ZrShowMode = ConstSet_Sys.ZrControlShowMode.Normal;
+            this.txb碱含量_氯化钾取样量mL6.ZrShowMode = 0;
             this.txb碱含量_氯化钾取样量mL6.ZrTable = "T_CHK_OutDase";
             this.txb碱含量_氯化钾取样量mL6.ZrVerify = "";
             // 
@@ -505,7 +505,7 @@ namespace CHK_OutDase
             this.txb碱含量_氯化钾取样量mL5.ZrIsNotNull = false;
             this.txb碱含量_氯化钾取样量mL5.ZrIsReadOnly = false;
             this.txb碱含量_氯化钾取样量mL5.ZrShowLabelName = null;
-            this.txb碱含量_氯化钾取样量mL5.ZrShowMode = ConstSet_Sys.ZrControlShowMode.Normal;
+            this.txb碱含量_氯化钾取样量mL5.ZrShowMode = 0;
             this.txb碱含量_氯化钾取样量mL5.ZrTable = "T_CHK_OutDase";
             this.txb碱含量_氯化钾取样量mL5.ZrVerify = "";
             // 
@@ -534,7 +534,7 @@ namespace CHK_OutDase
             this.txb碱含量_氯化钾取样量mL4.ZrIsNotNull = false;
             this.txb碱含量_氯化钾取样量mL4.ZrIsReadOnly = false;
             this.txb碱含量_氯化钾取样量mL4.ZrShowLabelName = null;
-            this.txb碱含量_氯化钾取样量mL4.ZrShowMode = ConstSet_Sys.ZrControlShowMode.Normal;
+            this.txb碱含量_氯化钾取样量mL4.ZrShowMode = 0;
             this.txb碱含量_氯化钾取样量mL4.ZrTable = "T_CHK_OutDase";
             this.txb碱含量_氯化钾取样量mL4.ZrVerify = "";
             // 
@@ -554,7 +554,7 @@ namespace CHK_OutDase
             this.txb碱含量_氯化钾取样量mL3.ZrIsNotNull = false;
             this.txb碱含量_氯化钾取样量mL3.ZrIsReadOnly = false;
             this.txb碱含量_氯化钾取样量mL3.ZrShowLabelName = null;
-            this.txb碱含量_氯化钾取样量mL3.ZrShowMode = ConstSet_Sys.ZrControlShowMode.Normal;
+            this.txb碱含量_氯化钾取样量mL3.ZrShowMode = 0;
             this.txb碱含量_氯化钾取样量mL3.ZrTable = "T_CHK_OutDase";
             this.txb碱含量_氯化钾取样量mL3.ZrVerify = "";
             // 
@@ -574,7 +574,7 @@ namespace CHK_OutDase
             this.txb碱含量_氯化钾取样量mL2.ZrIsNotNull = false;
             this.txb碱含量_氯化钾取样量mL2.ZrIsReadOnly = false;
             this.txb碱含量_氯化钾取样量mL2.ZrShowLabelName = null;
-            this.txb碱含量_氯化钾取样量mL2.ZrShowMode = ConstSet_Sys.ZrControlShowMode.Normal;
+            this.txb碱含量_氯化钾取样量mL2.ZrShowMode = 0;
             this.txb碱含量_氯化钾取样量mL2.ZrTable = "T_CHK_OutDase";
             this.txb碱含量_氯化钾取样量mL2.ZrVerify = "";
             // 
@@ -604,7 +604,7 @@ namespace CHK_OutDase
             this.txb碱含量_氯化钾取样量mL1.ZrIsNotNull = false;
             this.txb碱含量_氯化钾取样量mL1.ZrIsReadOnly = false;
             this.txb碱含量_氯化钾取样量mL1.ZrShowLabelName = null;
-            this.txb碱含量_氯化钾取样量mL1.ZrShowMode = ConstSet_Sys.ZrControlShowMode.Normal;
+            this.txb碱含量_氯化钾取样量mL1.ZrShowMode = 0;
             this.txb碱含量_氯化钾取样量mL1.ZrTable = "T_CHK_OutDase";
             this.txb碱含量_氯化钾取样量mL1.ZrVerify = "";
             // 
@@ -634,7 +634,7 @@ namespace CHK_OutDase
             this.txb碱含量_氯化钠取样量mg6.ZrIsNotNull = false;
             this.txb碱含量_氯化钠取样量mg6.ZrIsReadOnly = false;
             this.txb碱含量_氯化钠取样量mg6.ZrShowLabelName = null;
-            this.txb碱含量_氯化钠取样量mg6.ZrShowMode = ConstSet_Sys.ZrControlShowMode.Normal;
+            this.txb碱含量_氯化钠取样量mg6.ZrShowMode = 0;
             this.txb碱含量_氯化钠取样量mg6.ZrTable = "T_CHK_OutDase";
             this.txb碱含量_氯化钠取样量mg6.ZrVerify = "";
             // 
@@ -654,7 +654,7 @@ namespace CHK_OutDase
             this.txb碱含量_氯化钠取样量mg5.ZrIsNotNull = false;
             this.txb碱含量_氯化钠取样量mg5.ZrIsReadOnly = false;
             this.txb碱含量_氯化钠取样量mg5.ZrShowLabelName = null;
-            this.txb碱含量_氯化钠取样量mg5.ZrShowMode = ConstSet_Sys.ZrControlShowMode.Normal;
+            this.txb碱含量_氯化钠取样量mg5.ZrShowMode = 0;
             this.txb碱含量_氯化钠取样量mg5.ZrTable = "T_CHK_OutDase";
             this.txb碱含量_氯化钠取样量mg5.ZrVerify = "";
             // 
@@ -674,7 +674,7 @@ namespace CHK_OutDase
             this.txb碱含量_氯化钠取样量mg4.ZrIsNotNull = false;
             this.txb碱含量_氯化钠取样量mg4.ZrIsReadOnly = false;
             this.txb碱含量_氯化钠取样量mg4.ZrShowLabelName = null;
-            this.txb碱含量_氯化钠取样量mg4.ZrShowMode = ConstSet_Sys.ZrControlShowMode.Normal;
+            this.txb碱含量_氯化钠取样量mg4.ZrShowMode = 0;
             this.txb碱含量_氯化钠取样量mg4.ZrTable = "T_CHK_OutDase";
             this.txb碱含量_氯化钠取样量mg4.ZrVerify = "";
             // 
@@ -694,7 +694,7 @@ namespace CHK_OutDase
             this.txb碱含量_氯化钠取样量mg3.ZrIsNotNull = false;
             this.txb碱含量_氯化钠取样量mg3.ZrIsReadOnly = false;
             this.txb碱含量_氯化钠取样量mg3.ZrShowLabelName = null;
-            this.txb碱含量_氯化钠取样量mg3.ZrShowMode = ConstSet_Sys.ZrControlShowMode.Normal;
+            this.txb碱含量_氯化钠取样量mg3.ZrShowMode = 0;
             this.txb碱含量_氯化钠取样量mg3.ZrTable = "T_CHK_OutDase";
             this.txb碱含量_氯化钠取样量mg3.ZrVerify = "";
             // 
@@ -714,7 +714,7 @@ namespace CHK_OutDase
             this.txb碱含量_氯化钠取样量mg2.ZrIsNotNull = false;
             this.txb碱含量_氯化钠取样量mg2.ZrIsReadOnly = false;
             this.txb碱含量_氯化钠取样量mg2.ZrShowLabelName = null;
-            this.txb碱含量_氯化钠取样量mg2.ZrShowMode = ConstSet_Sys.ZrControlShowMode.Normal;
+            this.txb碱含量_氯化钠取样量mg2.ZrShowMode = 0;
             this.txb碱含量_氯化钠取样量mg2.ZrTable = "T_CHK_OutDase";
             this.txb碱含量_氯化钠取样量mg2.ZrVerify = "";
             // 
@@ -734,7 +734,7 @@ namespace CHK_OutDase
             this.txb碱含量_氯化钠取样量mg1.ZrIsNotNull = false;
             this.txb碱含量_氯化钠取样量mg1.ZrIsReadOnly = false;
             this.txb碱含量_氯化钠取样量mg1.ZrShowLabelName = null;
-            this.txb碱含量_氯化钠取样量mg1.ZrShowMode = ConstSet_Sys.ZrControlShowMode.Normal;
+            this.txb碱含量_氯化钠取样量mg1.ZrShowMode = 0;
             this.txb碱含量_氯化钠取样量mg1.ZrTable = "T_CHK_OutDase";
             this.txb碱含量_氯化钠取样量mg1.ZrVerify = "";
             // 
@@ -764,7 +764,7 @@ namespace CHK_OutDase
             this.txb碱含量_氯化钠取样量mL6.ZrIsNotNull = false;
             this.txb碱含量_氯化钠取样量mL6.ZrIsReadOnly = false;
             this.txb碱含量_氯化钠取样量mL6.ZrShowLabelName = null;
-            this.txb碱含量_氯化钠取样量mL6.ZrShowMode = ConstSet_Sys.ZrControlShowMode.Normal;
+            this.txb碱含量_氯化钠取样量mL6.ZrShowMode = 0;
             this.txb碱含量_氯化钠取样量mL6.ZrTable = "T_CHK_OutDase";
             this.txb碱含量_氯化钠取样量mL6.ZrVerify = "";
             // 
@@ -784,7 +784,7 @@ namespace CHK_OutDase
             this.txb碱含量_氯化钠取样量mL5.ZrIsNotNull = false;
             this.txb碱含量_氯化钠取样量mL5.ZrIsReadOnly = false;
             this.txb碱含量_氯化钠取样量mL5.ZrShowLabelName = null;
-            this.txb碱含量_氯化钠取样量mL5.ZrShowMode = ConstSet_Sys.ZrControlShowMode.Normal;
+            this.txb碱含量_氯化钠取样量mL5.ZrShowMode = 0;
             this.txb碱含量_氯化钠取样量mL5.ZrTable = "T_CHK_OutDase";
             this.txb碱含量_氯化钠取样量mL5.ZrVerify = "";
             // 
@@ -804,7 +804,7 @@ namespace CHK_OutDase
             this.txb碱含量_氯化钠取样量mL4.ZrIsNotNull = false;
             this.txb碱含量_氯化钠取样量mL4.ZrIsReadOnly = false;
             this.txb碱含量_氯化钠取样量mL4.ZrShowLabelName = null;
-            this.txb碱含量_氯化钠取样量mL4.ZrShowMode = ConstSet_Sys.ZrControlShowMode.Normal;
+            this.txb碱含量_氯化钠取样量mL4.ZrShowMode = 0;
             this.txb碱含量_氯化钠取样量mL4.ZrTable = "T_CHK_OutDase";
             this.txb碱含量_氯化钠取样量mL4.ZrVerify = "";
             // 
@@ -824,7 +824,7 @@ namespace CHK_OutDase
             this.txb碱含量_氯化钠取样量mL3.ZrIsNotNull = false;
             this.txb碱含量_氯化钠取样量mL3.ZrIsReadOnly = false;
             this.txb碱含量_氯化钠取样量mL3.ZrShowLabelName = null;
-            this.txb碱含量_氯化钠取样量mL3.ZrShowMode = ConstSet_Sys.ZrControlShowMode.Normal;
+            this.txb碱含量_氯化钠取样量mL3.ZrShowMode = 0;
             this.txb碱含量_氯化钠取样量mL3.ZrTable = "T_CHK_OutDase";
             this.txb碱含量_氯化钠取样量mL3.ZrVerify = "";
             // 
@@ -844,7 +844,7 @@ namespace CHK_OutDase
             this.txb碱含量_氯化钠取样量mL2.ZrIsNotNull = false;
             this.txb碱含量_氯化钠取样量mL2.ZrIsReadOnly = false;
             this.txb碱含量_氯化钠取样量mL2.ZrShowLabelName = null;
-            this.txb碱含量_氯化钠取样量mL2.ZrShowMode = ConstSet_Sys.ZrControlShowMode.Normal;
+            this.txb碱含量_氯化钠取样量mL2.ZrShowMode = 0;
             this.txb碱含量_氯化钠取样量mL2.ZrTable = "T_CHK_OutDase";
             this.txb碱含量_氯化钠取样量mL2.ZrVerify = "";
             // 
@@ -864,7 +864,7 @@ namespace CHK_OutDase
             this.txb碱含量_氯化钠取样量mL1.ZrIsNotNull = false;
             this.txb碱含量_氯化钠取样量mL1.ZrIsReadOnly = false;
             this.txb碱含量_氯化钠取样量mL1.ZrShowLabelName = null;
-            this.txb碱含量_氯化钠取样量mL1.ZrShowMode = ConstSet_Sys.ZrControlShowMode.Normal;
+            this.txb碱含量_氯化钠取样量mL1.ZrShowMode = 0;
             this.txb碱含量_氯化钠取样量mL1.ZrTable = "T_CHK_OutDase";
             this.txb碱含量_氯化钠取样量mL1.ZrVerify = "";
             // 

@@ -26,7 +26,7 @@ namespace CHK_OutDase
             this.txb泌水率比_基准二泌水1.ZrIsNotNull = false;
             this.txb泌水率比_基准二泌水1.ZrIsReadOnly = false;
             this.txb泌水率比_基准二泌水1.ZrShowLabelName = null;
-            this.txb泌水率比_基准二泌水1.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_基准二泌水1.ZrShowMode = 0;
             this.txb泌水率比_基准二泌水1.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_基准二泌水1.ZrVerify = "";
             // 
@@ -46,7 +46,7 @@ namespace CHK_OutDase
             this.txb泌水率比_基准三泌水1.ZrIsNotNull = false;
             this.txb泌水率比_基准三泌水1.ZrIsReadOnly = false;
             this.txb泌水率比_基准三泌水1.ZrShowLabelName = null;
-            this.txb泌水率比_基准三泌水1.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_基准三泌水1.ZrShowMode = 0;
             this.txb泌水率比_基准三泌水1.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_基准三泌水1.ZrVerify = "";
             // 
@@ -66,7 +66,7 @@ namespace CHK_OutDase
             this.txb泌水率比_基准泌水总量1.ZrIsNotNull = false;
             this.txb泌水率比_基准泌水总量1.ZrIsReadOnly = false;
             this.txb泌水率比_基准泌水总量1.ZrShowLabelName = null;
-            this.txb泌水率比_基准泌水总量1.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_基准泌水总量1.ZrShowMode = 0;
             this.txb泌水率比_基准泌水总量1.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_基准泌水总量1.ZrVerify = "";
             // 
@@ -86,7 +86,7 @@ namespace CHK_OutDase
             this.txb泌水率比_基准筒加试样1.ZrIsNotNull = false;
             this.txb泌水率比_基准筒加试样1.ZrIsReadOnly = false;
             this.txb泌水率比_基准筒加试样1.ZrShowLabelName = null;
-            this.txb泌水率比_基准筒加试样1.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_基准筒加试样1.ZrShowMode = 0;
             this.txb泌水率比_基准筒加试样1.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_基准筒加试样1.ZrVerify = "";
             // 
@@ -106,7 +106,7 @@ namespace CHK_OutDase
             this.txb泌水率比_基准筒1.ZrIsNotNull = false;
             this.txb泌水率比_基准筒1.ZrIsReadOnly = false;
             this.txb泌水率比_基准筒1.ZrShowLabelName = null;
-            this.txb泌水率比_基准筒1.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_基准筒1.ZrShowMode = 0;
             this.txb泌水率比_基准筒1.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_基准筒1.ZrVerify = "";
             // 
@@ -126,7 +126,7 @@ namespace CHK_OutDase
             this.txb泌水率比_基准试样1.ZrIsNotNull = false;
             this.txb泌水率比_基准试样1.ZrIsReadOnly = false;
             this.txb泌水率比_基准试样1.ZrShowLabelName = null;
-            this.txb泌水率比_基准试样1.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_基准试样1.ZrShowMode = 0;
             this.txb泌水率比_基准试样1.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_基准试样1.ZrVerify = "";
             // 
@@ -146,7 +146,7 @@ namespace CHK_OutDase
             this.txb泌水率比_基准砼水1.ZrIsNotNull = false;
             this.txb泌水率比_基准砼水1.ZrIsReadOnly = false;
             this.txb泌水率比_基准砼水1.ZrShowLabelName = null;
-            this.txb泌水率比_基准砼水1.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_基准砼水1.ZrShowMode = 0;
             this.txb泌水率比_基准砼水1.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_基准砼水1.ZrVerify = "";
             // 
@@ -166,7 +166,7 @@ namespace CHK_OutDase
             this.txb泌水率比_基准砼总量1.ZrIsNotNull = false;
             this.txb泌水率比_基准砼总量1.ZrIsReadOnly = false;
             this.txb泌水率比_基准砼总量1.ZrShowLabelName = null;
-            this.txb泌水率比_基准砼总量1.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_基准砼总量1.ZrShowMode = 0;
             this.txb泌水率比_基准砼总量1.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_基准砼总量1.ZrVerify = "";
             // 
@@ -186,7 +186,7 @@ namespace CHK_OutDase
             this.txb泌水率比_基准泌水率1.ZrIsNotNull = false;
             this.txb泌水率比_基准泌水率1.ZrIsReadOnly = false;
             this.txb泌水率比_基准泌水率1.ZrShowLabelName = null;
-            this.txb泌水率比_基准泌水率1.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_基准泌水率1.ZrShowMode = 0;
             this.txb泌水率比_基准泌水率1.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_基准泌水率1.ZrVerify = "";
             // 
@@ -206,7 +206,7 @@ namespace CHK_OutDase
             this.txb泌水率比_基准泌水率代表值.ZrIsNotNull = false;
             this.txb泌水率比_基准泌水率代表值.ZrIsReadOnly = false;
             this.txb泌水率比_基准泌水率代表值.ZrShowLabelName = null;
-            this.txb泌水率比_基准泌水率代表值.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_基准泌水率代表值.ZrShowMode = 0;
             this.txb泌水率比_基准泌水率代表值.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_基准泌水率代表值.ZrVerify = "";
             // 
@@ -226,7 +226,7 @@ namespace CHK_OutDase
             this.txb泌水率比_基准一泌水2.ZrIsNotNull = false;
             this.txb泌水率比_基准一泌水2.ZrIsReadOnly = false;
             this.txb泌水率比_基准一泌水2.ZrShowLabelName = null;
-            this.txb泌水率比_基准一泌水2.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_基准一泌水2.ZrShowMode = 0;
             this.txb泌水率比_基准一泌水2.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_基准一泌水2.ZrVerify = "";
             // 
@@ -246,7 +246,7 @@ namespace CHK_OutDase
             this.txb泌水率比_基准二泌水2.ZrIsNotNull = false;
             this.txb泌水率比_基准二泌水2.ZrIsReadOnly = false;
             this.txb泌水率比_基准二泌水2.ZrShowLabelName = null;
-            this.txb泌水率比_基准二泌水2.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_基准二泌水2.ZrShowMode = 0;
             this.txb泌水率比_基准二泌水2.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_基准二泌水2.ZrVerify = "";
             // 
@@ -266,7 +266,7 @@ namespace CHK_OutDase
             this.txb泌水率比_基准三泌水2.ZrIsNotNull = false;
             this.txb泌水率比_基准三泌水2.ZrIsReadOnly = false;
             this.txb泌水率比_基准三泌水2.ZrShowLabelName = null;
-            this.txb泌水率比_基准三泌水2.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_基准三泌水2.ZrShowMode = 0;
             this.txb泌水率比_基准三泌水2.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_基准三泌水2.ZrVerify = "";
             // 
@@ -286,7 +286,7 @@ namespace CHK_OutDase
             this.txb泌水率比_基准泌水总量2.ZrIsNotNull = false;
             this.txb泌水率比_基准泌水总量2.ZrIsReadOnly = false;
             this.txb泌水率比_基准泌水总量2.ZrShowLabelName = null;
-            this.txb泌水率比_基准泌水总量2.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_基准泌水总量2.ZrShowMode = 0;
             this.txb泌水率比_基准泌水总量2.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_基准泌水总量2.ZrVerify = "";
             // 
@@ -306,7 +306,7 @@ namespace CHK_OutDase
             this.txb泌水率比_基准筒加试样2.ZrIsNotNull = false;
             this.txb泌水率比_基准筒加试样2.ZrIsReadOnly = false;
             this.txb泌水率比_基准筒加试样2.ZrShowLabelName = null;
-            this.txb泌水率比_基准筒加试样2.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_基准筒加试样2.ZrShowMode = 0;
             this.txb泌水率比_基准筒加试样2.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_基准筒加试样2.ZrVerify = "";
             // 
@@ -326,7 +326,7 @@ namespace CHK_OutDase
             this.txb泌水率比_基准筒2.ZrIsNotNull = false;
             this.txb泌水率比_基准筒2.ZrIsReadOnly = false;
             this.txb泌水率比_基准筒2.ZrShowLabelName = null;
-            this.txb泌水率比_基准筒2.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_基准筒2.ZrShowMode = 0;
             this.txb泌水率比_基准筒2.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_基准筒2.ZrVerify = "";
             // 
@@ -346,7 +346,7 @@ namespace CHK_OutDase
             this.txb泌水率比_基准试样2.ZrIsNotNull = false;
             this.txb泌水率比_基准试样2.ZrIsReadOnly = false;
             this.txb泌水率比_基准试样2.ZrShowLabelName = null;
-            this.txb泌水率比_基准试样2.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_基准试样2.ZrShowMode = 0;
             this.txb泌水率比_基准试样2.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_基准试样2.ZrVerify = "";
             // 
@@ -366,7 +366,7 @@ namespace CHK_OutDase
             this.txb泌水率比_基准砼水2.ZrIsNotNull = false;
             this.txb泌水率比_基准砼水2.ZrIsReadOnly = false;
             this.txb泌水率比_基准砼水2.ZrShowLabelName = null;
-            this.txb泌水率比_基准砼水2.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_基准砼水2.ZrShowMode = 0;
             this.txb泌水率比_基准砼水2.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_基准砼水2.ZrVerify = "";
             // 
@@ -386,7 +386,7 @@ namespace CHK_OutDase
             this.txb泌水率比_基准砼总量2.ZrIsNotNull = false;
             this.txb泌水率比_基准砼总量2.ZrIsReadOnly = false;
             this.txb泌水率比_基准砼总量2.ZrShowLabelName = null;
-            this.txb泌水率比_基准砼总量2.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_基准砼总量2.ZrShowMode = 0;
             this.txb泌水率比_基准砼总量2.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_基准砼总量2.ZrVerify = "";
             // 
@@ -406,7 +406,7 @@ namespace CHK_OutDase
             this.txb泌水率比_基准泌水率2.ZrIsNotNull = false;
             this.txb泌水率比_基准泌水率2.ZrIsReadOnly = false;
             this.txb泌水率比_基准泌水率2.ZrShowLabelName = null;
-            this.txb泌水率比_基准泌水率2.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_基准泌水率2.ZrShowMode = 0;
             this.txb泌水率比_基准泌水率2.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_基准泌水率2.ZrVerify = "";
             // 
@@ -426,7 +426,7 @@ namespace CHK_OutDase
             this.txb泌水率比_基准一泌水3.ZrIsNotNull = false;
             this.txb泌水率比_基准一泌水3.ZrIsReadOnly = false;
             this.txb泌水率比_基准一泌水3.ZrShowLabelName = null;
-            this.txb泌水率比_基准一泌水3.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_基准一泌水3.ZrShowMode = 0;
             this.txb泌水率比_基准一泌水3.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_基准一泌水3.ZrVerify = "";
             // 
@@ -446,7 +446,7 @@ namespace CHK_OutDase
             this.txb泌水率比_基准二泌水3.ZrIsNotNull = false;
             this.txb泌水率比_基准二泌水3.ZrIsReadOnly = false;
             this.txb泌水率比_基准二泌水3.ZrShowLabelName = null;
-            this.txb泌水率比_基准二泌水3.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_基准二泌水3.ZrShowMode = 0;
             this.txb泌水率比_基准二泌水3.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_基准二泌水3.ZrVerify = "";
             // 
@@ -466,7 +466,7 @@ namespace CHK_OutDase
             this.txb泌水率比_基准三泌水3.ZrIsNotNull = false;
             this.txb泌水率比_基准三泌水3.ZrIsReadOnly = false;
             this.txb泌水率比_基准三泌水3.ZrShowLabelName = null;
-            this.txb泌水率比_基准三泌水3.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_基准三泌水3.ZrShowMode = 0;
             this.txb泌水率比_基准三泌水3.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_基准三泌水3.ZrVerify = "";
             // 
@@ -486,7 +486,7 @@ namespace CHK_OutDase
             this.txb泌水率比_基准泌水总量3.ZrIsNotNull = false;
             this.txb泌水率比_基准泌水总量3.ZrIsReadOnly = false;
             this.txb泌水率比_基准泌水总量3.ZrShowLabelName = null;
-            this.txb泌水率比_基准泌水总量3.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_基准泌水总量3.ZrShowMode = 0;
             this.txb泌水率比_基准泌水总量3.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_基准泌水总量3.ZrVerify = "";
             // 
@@ -506,7 +506,7 @@ namespace CHK_OutDase
             this.txb泌水率比_基准筒加试样3.ZrIsNotNull = false;
             this.txb泌水率比_基准筒加试样3.ZrIsReadOnly = false;
             this.txb泌水率比_基准筒加试样3.ZrShowLabelName = null;
-            this.txb泌水率比_基准筒加试样3.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_基准筒加试样3.ZrShowMode = 0;
             this.txb泌水率比_基准筒加试样3.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_基准筒加试样3.ZrVerify = "";
             // 
@@ -526,7 +526,7 @@ namespace CHK_OutDase
             this.txb泌水率比_基准筒3.ZrIsNotNull = false;
             this.txb泌水率比_基准筒3.ZrIsReadOnly = false;
             this.txb泌水率比_基准筒3.ZrShowLabelName = null;
-            this.txb泌水率比_基准筒3.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_基准筒3.ZrShowMode = 0;
             this.txb泌水率比_基准筒3.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_基准筒3.ZrVerify = "";
             // 
@@ -546,7 +546,7 @@ namespace CHK_OutDase
             this.txb泌水率比_基准试样3.ZrIsNotNull = false;
             this.txb泌水率比_基准试样3.ZrIsReadOnly = false;
             this.txb泌水率比_基准试样3.ZrShowLabelName = null;
-            this.txb泌水率比_基准试样3.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_基准试样3.ZrShowMode = 0;
             this.txb泌水率比_基准试样3.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_基准试样3.ZrVerify = "";
             // 
@@ -566,7 +566,7 @@ namespace CHK_OutDase
             this.txb泌水率比_基准砼水3.ZrIsNotNull = false;
             this.txb泌水率比_基准砼水3.ZrIsReadOnly = false;
             this.txb泌水率比_基准砼水3.ZrShowLabelName = null;
-            this.txb泌水率比_基准砼水3.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_基准砼水3.ZrShowMode = 0;
             this.txb泌水率比_基准砼水3.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_基准砼水3.ZrVerify = "";
             // 
@@ -586,7 +586,7 @@ namespace CHK_OutDase
             this.txb泌水率比_基准砼总量3.ZrIsNotNull = false;
             this.txb泌水率比_基准砼总量3.ZrIsReadOnly = false;
             this.txb泌水率比_基准砼总量3.ZrShowLabelName = null;
-            this.txb泌水率比_基准砼总量3.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_基准砼总量3.ZrShowMode = 0;
             this.txb泌水率比_基准砼总量3.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_基准砼总量3.ZrVerify = "";
             // 
@@ -606,7 +606,7 @@ namespace CHK_OutDase
             this.txb泌水率比_基准泌水率3.ZrIsNotNull = false;
             this.txb泌水率比_基准泌水率3.ZrIsReadOnly = false;
             this.txb泌水率比_基准泌水率3.ZrShowLabelName = null;
-            this.txb泌水率比_基准泌水率3.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_基准泌水率3.ZrShowMode = 0;
             this.txb泌水率比_基准泌水率3.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_基准泌水率3.ZrVerify = "";
             // 
@@ -626,7 +626,7 @@ namespace CHK_OutDase
             this.txb泌水率比_受检一泌水1.ZrIsNotNull = false;
             this.txb泌水率比_受检一泌水1.ZrIsReadOnly = false;
             this.txb泌水率比_受检一泌水1.ZrShowLabelName = null;
-            this.txb泌水率比_受检一泌水1.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_受检一泌水1.ZrShowMode = 0;
             this.txb泌水率比_受检一泌水1.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_受检一泌水1.ZrVerify = "";
             // 
@@ -646,7 +646,7 @@ namespace CHK_OutDase
             this.txb泌水率比_受检二泌水1.ZrIsNotNull = false;
             this.txb泌水率比_受检二泌水1.ZrIsReadOnly = false;
             this.txb泌水率比_受检二泌水1.ZrShowLabelName = null;
-            this.txb泌水率比_受检二泌水1.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_受检二泌水1.ZrShowMode = 0;
             this.txb泌水率比_受检二泌水1.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_受检二泌水1.ZrVerify = "";
             // 
@@ -666,7 +666,7 @@ namespace CHK_OutDase
             this.txb泌水率比_受检三泌水1.ZrIsNotNull = false;
             this.txb泌水率比_受检三泌水1.ZrIsReadOnly = false;
             this.txb泌水率比_受检三泌水1.ZrShowLabelName = null;
-            this.txb泌水率比_受检三泌水1.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_受检三泌水1.ZrShowMode = 0;
             this.txb泌水率比_受检三泌水1.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_受检三泌水1.ZrVerify = "";
             // 
@@ -686,7 +686,7 @@ namespace CHK_OutDase
             this.txb泌水率比_受检泌水总量1.ZrIsNotNull = false;
             this.txb泌水率比_受检泌水总量1.ZrIsReadOnly = false;
             this.txb泌水率比_受检泌水总量1.ZrShowLabelName = null;
-            this.txb泌水率比_受检泌水总量1.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_受检泌水总量1.ZrShowMode = 0;
             this.txb泌水率比_受检泌水总量1.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_受检泌水总量1.ZrVerify = "";
             // 
@@ -706,7 +706,7 @@ namespace CHK_OutDase
             this.txb泌水率比_受检筒加试样1.ZrIsNotNull = false;
             this.txb泌水率比_受检筒加试样1.ZrIsReadOnly = false;
             this.txb泌水率比_受检筒加试样1.ZrShowLabelName = null;
-            this.txb泌水率比_受检筒加试样1.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_受检筒加试样1.ZrShowMode = 0;
             this.txb泌水率比_受检筒加试样1.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_受检筒加试样1.ZrVerify = "";
             // 
@@ -726,7 +726,7 @@ namespace CHK_OutDase
             this.txb泌水率比_受检筒1.ZrIsNotNull = false;
             this.txb泌水率比_受检筒1.ZrIsReadOnly = false;
             this.txb泌水率比_受检筒1.ZrShowLabelName = null;
-            this.txb泌水率比_受检筒1.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_受检筒1.ZrShowMode = 0;
             this.txb泌水率比_受检筒1.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_受检筒1.ZrVerify = "";
             // 
@@ -746,7 +746,7 @@ namespace CHK_OutDase
             this.txb泌水率比_受检试样1.ZrIsNotNull = false;
             this.txb泌水率比_受检试样1.ZrIsReadOnly = false;
             this.txb泌水率比_受检试样1.ZrShowLabelName = null;
-            this.txb泌水率比_受检试样1.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_受检试样1.ZrShowMode = 0;
             this.txb泌水率比_受检试样1.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_受检试样1.ZrVerify = "";
             // 
@@ -766,7 +766,7 @@ namespace CHK_OutDase
             this.txb泌水率比_受检砼水1.ZrIsNotNull = false;
             this.txb泌水率比_受检砼水1.ZrIsReadOnly = false;
             this.txb泌水率比_受检砼水1.ZrShowLabelName = null;
-            this.txb泌水率比_受检砼水1.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_受检砼水1.ZrShowMode = 0;
             this.txb泌水率比_受检砼水1.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_受检砼水1.ZrVerify = "";
             // 
@@ -786,7 +786,7 @@ namespace CHK_OutDase
             this.txb泌水率比_受检砼总量1.ZrIsNotNull = false;
             this.txb泌水率比_受检砼总量1.ZrIsReadOnly = false;
             this.txb泌水率比_受检砼总量1.ZrShowLabelName = null;
-            this.txb泌水率比_受检砼总量1.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_受检砼总量1.ZrShowMode = 0;
             this.txb泌水率比_受检砼总量1.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_受检砼总量1.ZrVerify = "";
             // 
@@ -806,7 +806,7 @@ namespace CHK_OutDase
             this.txb泌水率比_受检泌水率1.ZrIsNotNull = false;
             this.txb泌水率比_受检泌水率1.ZrIsReadOnly = false;
             this.txb泌水率比_受检泌水率1.ZrShowLabelName = null;
-            this.txb泌水率比_受检泌水率1.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_受检泌水率1.ZrShowMode = 0;
             this.txb泌水率比_受检泌水率1.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_受检泌水率1.ZrVerify = "";
             // 
@@ -826,7 +826,7 @@ namespace CHK_OutDase
             this.txb泌水率比_受检泌水率代表值.ZrIsNotNull = false;
             this.txb泌水率比_受检泌水率代表值.ZrIsReadOnly = false;
             this.txb泌水率比_受检泌水率代表值.ZrShowLabelName = null;
-            this.txb泌水率比_受检泌水率代表值.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_受检泌水率代表值.ZrShowMode = 0;
             this.txb泌水率比_受检泌水率代表值.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_受检泌水率代表值.ZrVerify = "";
             // 
@@ -846,7 +846,7 @@ namespace CHK_OutDase
             this.txb泌水率比_受检一泌水2.ZrIsNotNull = false;
             this.txb泌水率比_受检一泌水2.ZrIsReadOnly = false;
             this.txb泌水率比_受检一泌水2.ZrShowLabelName = null;
-            this.txb泌水率比_受检一泌水2.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_受检一泌水2.ZrShowMode = 0;
             this.txb泌水率比_受检一泌水2.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_受检一泌水2.ZrVerify = "";
             // 
@@ -866,7 +866,7 @@ namespace CHK_OutDase
             this.txb泌水率比_受检二泌水2.ZrIsNotNull = false;
             this.txb泌水率比_受检二泌水2.ZrIsReadOnly = false;
             this.txb泌水率比_受检二泌水2.ZrShowLabelName = null;
-            this.txb泌水率比_受检二泌水2.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_受检二泌水2.ZrShowMode = 0;
             this.txb泌水率比_受检二泌水2.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_受检二泌水2.ZrVerify = "";
             // 
@@ -886,7 +886,7 @@ namespace CHK_OutDase
             this.txb泌水率比_受检三泌水2.ZrIsNotNull = false;
             this.txb泌水率比_受检三泌水2.ZrIsReadOnly = false;
             this.txb泌水率比_受检三泌水2.ZrShowLabelName = null;
-            this.txb泌水率比_受检三泌水2.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_受检三泌水2.ZrShowMode = 0;
             this.txb泌水率比_受检三泌水2.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_受检三泌水2.ZrVerify = "";
             // 
@@ -906,7 +906,7 @@ namespace CHK_OutDase
             this.txb泌水率比_受检泌水总量2.ZrIsNotNull = false;
             this.txb泌水率比_受检泌水总量2.ZrIsReadOnly = false;
             this.txb泌水率比_受检泌水总量2.ZrShowLabelName = null;
-            this.txb泌水率比_受检泌水总量2.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_受检泌水总量2.ZrShowMode = 0;
             this.txb泌水率比_受检泌水总量2.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_受检泌水总量2.ZrVerify = "";
             // 
@@ -926,7 +926,7 @@ namespace CHK_OutDase
             this.txb泌水率比_受检筒加试样2.ZrIsNotNull = false;
             this.txb泌水率比_受检筒加试样2.ZrIsReadOnly = false;
             this.txb泌水率比_受检筒加试样2.ZrShowLabelName = null;
-            this.txb泌水率比_受检筒加试样2.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_受检筒加试样2.ZrShowMode = 0;
             this.txb泌水率比_受检筒加试样2.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_受检筒加试样2.ZrVerify = "";
             // 
@@ -946,7 +946,7 @@ namespace CHK_OutDase
             this.txb泌水率比_受检筒2.ZrIsNotNull = false;
             this.txb泌水率比_受检筒2.ZrIsReadOnly = false;
             this.txb泌水率比_受检筒2.ZrShowLabelName = null;
-            this.txb泌水率比_受检筒2.ZrShowMode = ZrControl.ZR_ShowMode.None;
+            this.txb泌水率比_受检筒2.ZrShowMode = 0;
             this.txb泌水率比_受检筒2.ZrTable = "T_CHK_OutDase";
             this.txb泌水率比_受检筒2.ZrVerify = "";
             // 

@@ -65,8 +65,8 @@ namespace CHK_OutDase
             this.dtp凝结试样1_受检时刻5.TabIndex = 93;
             dtp凝结试样1_受检时刻5.ZrAlreadySet = false;
             dtp凝结试样1_受检时刻5.ZrDescription = "凝结试样1_受检时刻5";
-            dtp凝结试样1_受检时刻5.ZrDisplayModeOfEmpty = ZrDateTimePickerDisplayType.显示指定时刻;
-            dtp凝结试样1_受检时刻5.ZrEnumType = ZrDateTimePickerValueType.时刻;
+            dtp凝结试样1_受检时刻5.ZrDisplayModeOfEmpty = 0;
+            dtp凝结试样1_受检时刻5.ZrEnumType = 0;
             dtp凝结试样1_受检时刻5.ZrExplain = null;
             dtp凝结试样1_受检时刻5.ZrField = "凝结试样1_受检时刻5";
             dtp凝结试样1_受检时刻5.ZrFieldLength = 0;
@@ -209,8 +209,8 @@ namespace CHK_OutDase
             this.dtp凝结试样1_受检时刻6.TabIndex = 105;
             dtp凝结试样1_受检时刻6.ZrAlreadySet = false;
             dtp凝结试样1_受检时刻6.ZrDescription = "凝结试样1_受检时刻6";
-            dtp凝结试样1_受检时刻6.ZrDisplayModeOfEmpty = ZrDateTimePickerDisplayType.显示指定时刻;
-            dtp凝结试样1_受检时刻6.ZrEnumType = ZrDateTimePickerValueType.时刻;
+            dtp凝结试样1_受检时刻6.ZrDisplayModeOfEmpty = 0;
+            dtp凝结试样1_受检时刻6.ZrEnumType = 0;
             dtp凝结试样1_受检时刻6.ZrExplain = null;
             dtp凝结试样1_受检时刻6.ZrField = "凝结试样1_受检时刻6";
             dtp凝结试样1_受检时刻6.ZrFieldLength = 0;
@@ -399,8 +399,8 @@ namespace CHK_OutDase
             this.dtp凝结试样2_基准加水时刻.TabIndex = 178;
             dtp凝结试样2_基准加水时刻.ZrAlreadySet = false;
             dtp凝结试样2_基准加水时刻.ZrDescription = "凝结试样2_基准加水时刻";
-            dtp凝结试样2_基准加水时刻.ZrDisplayModeOfEmpty = ZrDateTimePickerDisplayType.什么都不显示;
-            dtp凝结试样2_基准加水时刻.ZrEnumType = ZrDateTimePickerValueType.时刻;
+            dtp凝结试样2_基准加水时刻.ZrDisplayModeOfEmpty = 0;
+            dtp凝结试样2_基准加水时刻.ZrEnumType = 0;
             dtp凝结试样2_基准加水时刻.ZrExplain = null;
             dtp凝结试样2_基准加水时刻.ZrField = "凝结试样2_基准加水时刻";
             dtp凝结试样2_基准加水时刻.ZrFieldLength = 0;
@@ -638,8 +638,8 @@ namespace CHK_OutDase
             this.dtp凝结试样2_基准时刻10.TabIndex = 301;
             dtp凝结试样2_基准时刻10.ZrAlreadySet = false;
             dtp凝结试样2_基准时刻10.ZrDescription = "凝结试样2_基准时刻10";
-            dtp凝结试样2_基准时刻10.ZrDisplayModeOfEmpty = ZrDateTimePickerDisplayType.显示指定时刻;
-            dtp凝结试样2_基准时刻10.ZrEnumType = ZrDateTimePickerValueType.时刻;
+            dtp凝结试样2_基准时刻10.ZrDisplayModeOfEmpty = 0;
+            dtp凝结试样2_基准时刻10.ZrEnumType = 0;
             dtp凝结试样2_基准时刻10.ZrExplain = null;
             dtp凝结试样2_基准时刻10.ZrField = "凝结试样2_基准时刻10";
             dtp凝结试样2_基准时刻10.ZrFieldLength = 0;
@@ -742,8 +742,8 @@ namespace CHK_OutDase
             this.dtp凝结试样2_基准时刻1.TabIndex = 193;
             dtp凝结试样2_基准时刻1.ZrAlreadySet = false;
             dtp凝结试样2_基准时刻1.ZrDescription = "凝结试样2_基准时刻1";
-            dtp凝结试样2_基准时刻1.ZrDisplayModeOfEmpty = ZrDateTimePickerDisplayType.显示指定时刻;
-            dtp凝结试样2_基准时刻1.ZrEnumType = ZrDateTimePickerValueType.时刻;
+            dtp凝结试样2_基准时刻1.ZrDisplayModeOfEmpty = 0;
+            dtp凝结试样2_基准时刻1.ZrEnumType = 0;
             dtp凝结试样2_基准时刻1.ZrExplain = null;
             dtp凝结试样2_基准时刻1.ZrField = "凝结试样2_基准时刻1";
             dtp凝结试样2_基准时刻1.ZrFieldLength = 0;
@@ -846,8 +846,8 @@ namespace CHK_OutDase
             this.dtp凝结试样2_基准时刻9.TabIndex = 289;
             dtp凝结试样2_基准时刻9.ZrAlreadySet = false;
             dtp凝结试样2_基准时刻9.ZrDescription = "凝结试样2_基准时刻9";
-            dtp凝结试样2_基准时刻9.ZrDisplayModeOfEmpty = ZrDateTimePickerDisplayType.显示指定时刻;
-            dtp凝结试样2_基准时刻9.ZrEnumType = ZrDateTimePickerValueType.时刻;
+            dtp凝结试样2_基准时刻9.ZrDisplayModeOfEmpty = 0;
+            dtp凝结试样2_基准时刻9.ZrEnumType = 0;
             dtp凝结试样2_基准时刻9.ZrExplain = null;
             dtp凝结试样2_基准时刻9.ZrField = "凝结试样2_基准时刻9";
             dtp凝结试样2_基准时刻9.ZrFieldLength = 0;

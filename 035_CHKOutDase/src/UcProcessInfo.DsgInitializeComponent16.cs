@@ -31,7 +31,7 @@ namespace CHK_OutDase
             this.dtp凝结试样3_基准时刻9.TabIndex = 443;
             this.dtp凝结试样3_基准时刻9.ZrAlreadySet = false;
             this.dtp凝结试样3_基准时刻9.ZrDescription = "凝结试样3_基准时刻9";
-            this.dtp凝结试样3_基准时刻9.ZrDisplayModeOfEmpty = ZR.Helpers.DataHelper.DispalyMode.ShowEmptyInsteadOfDefaultTime;
+            this.dtp凝结试样3_基准时刻9.ZrDisplayModeOfEmpty = 0;
             this.dtp凝结试样3_基准时刻9.ZrEnumType = 0;
             this.dtp凝结试样3_基准时刻9.ZrExplain = null;
             this.dtp凝结试样3_基准时刻9.ZrField = "凝结试样3_基准时刻9";
@@ -144,7 +144,7 @@ namespace CHK_OutDase
             this.dtp凝结试样3_基准时刻8.TabIndex = 431;
             this.dtp凝结试样3_基准时刻8.ZrAlreadySet = false;
             this.dtp凝结试样3_基准时刻8.ZrDescription = "凝结试样3_基准时刻8";
-            this.dtp凝结试样3_基准时刻8.ZrDisplayModeOfEmpty = ZR.Helpers.DataHelper.DispalyMode.ShowEmptyInsteadOfDefaultTime;
+            this.dtp凝结试样3_基准时刻8.ZrDisplayModeOfEmpty = 0;
             this.dtp凝结试样3_基准时刻8.ZrEnumType = 0;
             this.dtp凝结试样3_基准时刻8.ZrExplain = null;
             this.dtp凝结试样3_基准时刻8.ZrField = "凝结试样3_基准时刻8";
@@ -230,7 +230,7 @@ namespace CHK_OutDase
             this.dtp凝结试样3_基准时刻2.TabIndex = 359;
             this.dtp凝结试样3_基准时刻2.ZrAlreadySet = false;
             this.dtp凝结试样3_基准时刻2.ZrDescription = "凝结试样3_基准时刻2";
-            this.dtp凝结试样3_基准时刻2.ZrDisplayModeOfEmpty = ZR.Helpers.DataHelper.DispalyMode.ShowEmptyInsteadOfDefaultTime;
+            this.dtp凝结试样3_基准时刻2.ZrDisplayModeOfEmpty = 0;
             this.dtp凝结试样3_基准时刻2.ZrEnumType = 0;
             this.dtp凝结试样3_基准时刻2.ZrExplain = null;
             this.dtp凝结试样3_基准时刻2.ZrField = "凝结试样3_基准时刻2";
@@ -319,7 +319,7 @@ namespace CHK_OutDase
             this.dtp凝结试样3_基准时刻7.TabIndex = 419;
             this.dtp凝结试样3_基准时刻7.ZrAlreadySet = false;
             this.dtp凝结试样3_基准时刻7.ZrDescription = "凝结试样3_基准时刻7";
-            this.dtp凝结试样3_基准时刻7.ZrDisplayModeOfEmpty = ZR.Helpers.DataHelper.DispalyMode.ShowEmptyInsteadOfDefaultTime;
+            this.dtp凝结试样3_基准时刻7.ZrDisplayModeOfEmpty = 0;
             this.dtp凝结试样3_基准时刻7.ZrEnumType = 0;
             this.dtp凝结试样3_基准时刻7.ZrExplain = null;
             this.dtp凝结试样3_基准时刻7.ZrField = "凝结试样3_基准时刻7";
@@ -432,7 +432,7 @@ namespace CHK_OutDase
             this.dtp凝结试样3_基准时刻6.TabIndex = 407;
             this.dtp凝结试样3_基准时刻6.ZrAlreadySet = false;
             this.dtp凝结试样3_基准时刻6.ZrDescription = "凝结试样3_基准时刻6";
-            this.dtp凝结试样3_基准时刻6.ZrDisplayModeOfEmpty = ZR.Helpers.DataHelper.DispalyMode.ShowEmptyInsteadOfDefaultTime;
+            this.dtp凝结试样3_基准时刻6.ZrDisplayModeOfEmpty = 0;
             this.dtp凝结试样3_基准时刻6.ZrEnumType = 0;
             this.dtp凝结试样3_基准时刻6.ZrExplain = null;
             this.dtp凝结试样3_基准时刻6.ZrField = "凝结试样3_基准时刻6";
@@ -518,7 +518,7 @@ namespace CHK_OutDase
             this.dtp凝结试样3_基准时刻3.TabIndex = 371;
             this.dtp凝结试样3_基准时刻3.ZrAlreadySet = false;
             this.dtp凝结试样3_基准时刻3.ZrDescription = "凝结试样3_基准时刻3";
-            this.dtp凝结试样3_基准时刻3.ZrDisplayModeOfEmpty = ZR.Helpers.DataHelper.DispalyMode.ShowEmptyInsteadOfDefaultTime;
+            this.dtp凝结试样3_基准时刻3.ZrDisplayModeOfEmpty = 0;
             this.dtp凝结试样3_基准时刻3.ZrEnumType = 0;
             this.dtp凝结试样3_基准时刻3.ZrExplain = null;
             this.dtp凝结试样3_基准时刻3.ZrField = "凝结试样3_基准时刻3";
@@ -607,7 +607,7 @@ namespace CHK_OutDase
             this.dtp凝结试样3_基准时刻5.TabIndex = 395;
             this.dtp凝结试样3_基准时刻5.ZrAlreadySet = false;
             this.dtp凝结试样3_基准时刻5.ZrDescription = "凝结试样3_基准时刻5";
-            this.dtp凝结试样3_基准时刻5.ZrDisplayModeOfEmpty = ZR.Helpers.DataHelper.DispalyMode.ShowEmptyInsteadOfDefaultTime;
+            this.dtp凝结试样3_基准时刻5.ZrDisplayModeOfEmpty = 0;
             this.dtp凝结试样3_基准时刻5.ZrEnumType = 0;
             this.dtp凝结试样3_基准时刻5.ZrExplain = null;
             this.dtp凝结试样3_基准时刻5.ZrField = "凝结试样3_基准时刻5";
@@ -720,7 +720,7 @@ namespace CHK_OutDase
             this.dtp凝结试样3_基准时刻4.TabIndex = 383;
             this.dtp凝结试样3_基准时刻4.ZrAlreadySet = false;
             this.dtp凝结试样3_基准时刻4.ZrDescription = "凝结试样3_基准时刻4";
-            this.dtp凝结试样3_基准时刻4.ZrDisplayModeOfEmpty = ZR.Helpers.DataHelper.DispalyMode.ShowEmptyInsteadOfDefaultTime;
+            this.dtp凝结试样3_基准时刻4.ZrDisplayModeOfEmpty = 0;
             this.dtp凝结试样3_基准时刻4.ZrEnumType = 0;
             this.dtp凝结试样3_基准时刻4.ZrExplain = null;
             this.dtp凝结试样3_基准时刻4.ZrField = "凝结试样3_基准时刻4";

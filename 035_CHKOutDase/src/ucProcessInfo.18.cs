@@ -645,8 +645,8 @@ namespace CHK_OutDase
             this.dtp抗压强度比28d_基准试验日期1.TabIndex = 306;
             this.dtp抗压强度比28d_基准试验日期1.ZrAlreadySet = false;
             this.dtp抗压强度比28d_基准试验日期1.ZrDescription = "抗压强度比28d_基准试验日期1";
-            this.dtp抗压强度比28d_基准试验日期1.ZrDisplayModeOfEmpty = default(DateDisplayModesOfEmpty);
-            this.dtp抗压强度比28d_基准试验日期1.ZrEnumType = default(DateEnumTypes);
+            this.dtp抗压强度比28d_基准试验日期1.ZrDisplayModeOfEmpty = 0;
+            this.dtp抗压强度比28d_基准试验日期1.ZrEnumType = 0;
             this.dtp抗压强度比28d_基准试验日期1.ZrExplain = null;
             this.dtp抗压强度比28d_基准试验日期1.ZrField = "抗压强度比28d_基准试验日期1";
             this.dtp抗压强度比28d_基准试验日期1.ZrFieldLength = 0;
@@ -666,8 +666,8 @@ namespace CHK_OutDase
             this.dtp抗压强度比28d_基准试验日期2.TabIndex = 308;
             this.dtp抗压强度比28d_基准试验日期2.ZrAlreadySet = false;
             this.dtp抗压强度比28d_基准试验日期2.ZrDescription = "抗压强度比28d_基准试验日期2";
-            this.dtp抗压强度比28d_基准试验日期2.ZrDisplayModeOfEmpty = default(DateDisplayModesOfEmpty);
-            this.dtp抗压强度比28d_基准试验日期2.ZrEnumType = default(DateEnumTypes);
+            this.dtp抗压强度比28d_基准试验日期2.ZrDisplayModeOfEmpty = 0;
+            this.dtp抗压强度比28d_基准试验日期2.ZrEnumType = 0;
             this.dtp抗压强度比28d_基准试验日期2.ZrExplain = null;
             this.dtp抗压强度比28d_基准试验日期2.ZrField = "抗压强度比28d_基准试验日期2";
             this.dtp抗压强度比28d_基准试验日期2.ZrFieldLength = 0;
@@ -687,8 +687,8 @@ namespace CHK_OutDase
             this.dtp抗压强度比28d_受检试验日期1.TabIndex = 310;
             this.dtp抗压强度比28d_受检试验日期1.ZrAlreadySet = false;
             this.dtp抗压强度比28d_受检试验日期1.ZrDescription = "抗压强度比28d_受检试验日期1";
-            this.dtp抗压强度比28d_受检试验日期1.ZrDisplayModeOfEmpty = default(DateDisplayModesOfEmpty);
-            this.dtp抗压强度比28d_受检试验日期1.ZrEnumType = default(DateEnumTypes);
+            this.dtp抗压强度比28d_受检试验日期1.ZrDisplayModeOfEmpty = 0;
+            this.dtp抗压强度比28d_受检试验日期1.ZrEnumType = 0;
             this.dtp抗压强度比28d_受检试验日期1.ZrExplain = null;
             this.dtp抗压强度比28d_受检试验日期1.ZrField = "抗压强度比28d_受检试验日期1";
             this.dtp抗压强度比28d_受检试验日期1.ZrFieldLength = 0;
@@ -708,8 +708,8 @@ namespace CHK_OutDase
             this.dtp抗压强度比28d_受检试验日期2.TabIndex = 312;
             this.dtp抗压强度比28d_受检试验日期2.ZrAlreadySet = false;
             this.dtp抗压强度比28d_受检试验日期2.ZrDescription = "抗压强度比28d_受检试验日期2";
-            this.dtp抗压强度比28d_受检试验日期2.ZrDisplayModeOfEmpty = default(DateDisplayModesOfEmpty);
-            this.dtp抗压强度比28d_受检试验日期2.ZrEnumType = default(DateEnumTypes);
+            this.dtp抗压强度比28d_受检试验日期2.ZrDisplayModeOfEmpty = 0;
+            this.dtp抗压强度比28d_受检试验日期2.ZrEnumType = 0;
             this.dtp抗压强度比28d_受检试验日期2.ZrExplain = null;
             this.dtp抗压强度比28d_受检试验日期2.ZrField = "抗压强度比28d_受检试验日期2";
             this.dtp抗压强度比28d_受检试验日期2.ZrFieldLength = 0;

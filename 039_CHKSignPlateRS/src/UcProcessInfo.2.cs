@@ -412,7 +412,7 @@ namespace CHK_SignPlateRS
             this.dtp耐候_开始时间.Value = new System.DateTime(2017, 8, 28, 0, 0, 0, 0);
             this.dtp耐候_开始时间.ZrAlreadySet = false;
             this.dtp耐候_开始时间.ZrDescription = "耐候_开始时间";
-            this.dtp耐候_开始时间.ZrDisplayModeOfEmpty = ZrControl.ZrDateTimePicker.EnumDisplayModeOfEmpty.Null;
+            this.dtp耐候_开始时间.ZrDisplayModeOfEmpty = 0;
             this.dtp耐候_开始时间.ZrField = "耐候_开始时间";
             this.dtp耐候_开始时间.ZrTable = "T_CHK_SignPlateRS";
             // 
@@ -435,7 +435,7 @@ namespace CHK_SignPlateRS
             this.dtp耐候_结束时间.Value = new System.DateTime(2017, 8, 28, 0, 0, 0, 0);
             this.dtp耐候_结束时间.ZrAlreadySet = false;
             this.dtp耐候_结束时间.ZrDescription = "耐候_结束时间";
-            this.dtp耐候_结束时间.ZrDisplayModeOfEmpty = ZrControl.ZrDateTimePicker.EnumDisplayModeOfEmpty.Null;
+            this.dtp耐候_结束时间.ZrDisplayModeOfEmpty = 0;
             this.dtp耐候_结束时间.ZrField = "耐候_结束时间";
             this.dtp耐候_结束时间.ZrTable = "T_CHK_SignPlateRS";
             // 
@@ -2507,7 +2507,7 @@ namespace CHK_SignPlateRS
             this.dtp盐雾腐蚀_开始时间.TabIndex = 6;
             this.dtp盐雾腐蚀_开始时间.ZrAlreadySet = false;
             this.dtp盐雾腐蚀_开始时间.ZrDescription = "盐雾腐蚀_开始时间";
-            this.dtp盐雾腐蚀_开始时间.ZrDisplayModeOfEmpty = ZrControl.ZrDateTimePicker.EnumDisplayModeOfEmpty.Null;
+            this.dtp盐雾腐蚀_开始时间.ZrDisplayModeOfEmpty = 0;
             this.dtp盐雾腐蚀_开始时间.ZrField = "盐雾腐蚀_开始时间";
             this.dtp盐雾腐蚀_开始时间.ZrTable = "T_CHK_SignPlateRS";
             // 
@@ -2530,7 +2530,7 @@ namespace CHK_SignPlateRS
             this.dtp盐雾腐蚀_结束时间.TabIndex = 8;
             this.dtp盐雾腐蚀_结束时间.ZrAlreadySet = false;
             this.dtp盐雾腐蚀_结束时间.ZrDescription = "盐雾腐蚀_结束时间";
-            this.dtp盐雾腐蚀_结束时间.ZrDisplayModeOfEmpty = ZrControl.ZrDateTimePicker.EnumDisplayModeOfEmpty.Null;
+            this.dtp盐雾腐蚀_结束时间.ZrDisplayModeOfEmpty = 0;
             this.dtp盐雾腐蚀_结束时间.ZrField = "盐雾腐蚀_结束时间";
             this.dtp盐雾腐蚀_结束时间.ZrTable = "T_CHK_SignPlateRS";
             // 
@@ -2794,7 +2794,7 @@ namespace CHK_SignPlateRS
             this.dtp耐高低温_低温开始时间.TabIndex = 4;
             this.dtp耐高低温_低温开始时间.ZrAlreadySet = false;
             this.dtp耐高低温_低温开始时间.ZrDescription = "耐高低温_低温开始时间";
-            this.dtp耐高低温_低温开始时间.ZrDisplayModeOfEmpty = ZrControl.ZrDateTimePicker.EnumDisplayModeOfEmpty.Null;
+            this.dtp耐高低温_低温开始时间.ZrDisplayModeOfEmpty = 0;
             this.dtp耐高低温_低温开始时间.ZrField = "耐高低温_低温开始时间";
             this.dtp耐高低温_低温开始时间.ZrTable = "T_CHK_SignPlateRS";
             // 
@@ -2817,7 +2817,7 @@ namespace CHK_SignPlateRS
             this.dtp耐高低温_低温结束时间.TabIndex = 6;
             this.dtp耐高低温_低温结束时间.ZrAlreadySet = false;
             this.dtp耐高低温_低温结束时间.ZrDescription = "耐高低温_低温结束时间";
-            this.dtp耐高低温_低温结束时间.ZrDisplayModeOfEmpty = ZrControl.ZrDateTimePicker.EnumDisplayModeOfEmpty.Null;
+            this.dtp耐高低温_低温结束时间.ZrDisplayModeOfEmpty = 0;
             this.dtp耐高低温_低温结束时间.ZrField = "耐高低温_低温结束时间";
             this.dtp耐高低温_低温结束时间.ZrTable = "T_CHK_SignPlateRS";
             // 
@@ -2841,7 +2841,7 @@ namespace CHK_SignPlateRS
             this.dtp耐高低温_高温开始时间.TabIndex = 8;
             this.dtp耐高低温_高温开始时间.ZrAlreadySet = false;
             this.dtp耐高低温_高温开始时间.ZrDescription = "耐高低温_高温开始时间";
-            this.dtp耐高低温_高温开始时间.ZrDisplayModeOfEmpty = ZrControl.ZrDateTimePicker.EnumDisplayModeOfEmpty.Null;
+            this.dtp耐高低温_高温开始时间.ZrDisplayModeOfEmpty = 0;
             this.dtp耐高低温_高温开始时间.ZrField = "耐高低温_高温开始时间";
             this.dtp耐高低温_高温开始时间.ZrTable = "T_CHK_SignPlateRS";
             // 
@@ -2864,7 +2864,7 @@ namespace CHK_SignPlateRS
             this.dtp耐高低温_高温结束时间.TabIndex = 10;
             this.dtp耐高低温_高温结束时间.ZrAlreadySet = false;
             this.dtp耐高低温_高温结束时间.ZrDescription = "耐高低温_高温结束时间";
-            this.dtp耐高低温_高温结束时间.ZrDisplayModeOfEmpty = ZrControl.ZrDateTimePicker.EnumDisplayModeOfEmpty.Null;
+            this.dtp耐高低温_高温结束时间.ZrDisplayModeOfEmpty = 0;
             this.dtp耐高低温_高温结束时间.ZrField = "耐高低温_高温结束时间";
             this.dtp耐高低温_高温结束时间.ZrTable = "T_CHK_SignPlateRS";
             // 

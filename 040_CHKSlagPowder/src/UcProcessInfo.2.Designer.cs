@@ -10,7 +10,7 @@ namespace CHK_SlagPowder
         {
             this.txb含水量_烘干前质量1.TabIndex = 8;
             this.txb含水量_烘干前质量1.ZrDescription = "含水量_烘干前质量1";
-            this.txb含水量_烘干前质量1.ZrEnumType = ZrModules.ZrCHKFormFunctionForMis.DctType.文件;
+            this.txb含水量_烘干前质量1.ZrEnumType = -1;
             this.txb含水量_烘干前质量1.ZrExplain = null;
             this.txb含水量_烘干前质量1.ZrField = "含水量_烘干前质量1";
             this.txb含水量_烘干前质量1.ZrFieldLength = 20;
@@ -18,7 +18,7 @@ namespace CHK_SlagPowder
             this.txb含水量_烘干前质量1.ZrIsNotNull = false;
             this.txb含水量_烘干前质量1.ZrIsReadOnly = false;
             this.txb含水量_烘干前质量1.ZrShowLabelName = null;
-            this.txb含水量_烘干前质量1.ZrShowMode = ZrModules.ZrCHKFormFunctionForMis.DChKShow.不缩进显示;
+            this.txb含水量_烘干前质量1.ZrShowMode = 0;
             this.txb含水量_烘干前质量1.ZrTable = "T_CHK_SlagPowder";
             this.txb含水量_烘干前质量1.ZrVerify = "";
             this.txb含水量_烘干后质量1.BorderColor = System.Drawing.Color.Red;
@@ -27,7 +27,7 @@ namespace CHK_SlagPowder
             this.txb含水量_烘干后质量1.Size = new System.Drawing.Size(100, 21);
             this.txb含水量_烘干后质量1.TabIndex = 9;
             this.txb含水量_烘干后质量1.ZrDescription = "含水量_烘干后质量1";
-            this.txb含水量_烘干后质量1.ZrEnumType = ZrModules.ZrCHKFormFunctionForMis.DctType.文件;
+            this.txb含水量_烘干后质量1.ZrEnumType = -1;
             this.txb含水量_烘干后质量1.ZrExplain = null;
             this.txb含水量_烘干后质量1.ZrField = "含水量_烘干后质量1";
             this.txb含水量_烘干后质量1.ZrFieldLength = 20;
@@ -35,7 +35,7 @@ namespace CHK_SlagPowder
             this.txb含水量_烘干后质量1.ZrIsNotNull = false;
             this.txb含水量_烘干后质量1.ZrIsReadOnly = false;
             this.txb含水量_烘干后质量1.ZrShowLabelName = null;
-            this.txb含水量_烘干后质量1.ZrShowMode = ZrModules.ZrCHKFormFunctionForMis.DChKShow.不缩进显示;
+            this.txb含水量_烘干后质量1.ZrShowMode = 0;
             this.txb含水量_烘干后质量1.ZrTable = "T_CHK_SlagPowder";
             this.txb含水量_烘干后质量1.ZrVerify = "";
             this.txb含水量1.BorderColor = System.Drawing.Color.Red;
@@ -44,7 +44,7 @@ namespace CHK_SlagPowder
             this.txb含水量1.Size = new System.Drawing.Size(100, 21);
             this.txb含水量1.TabIndex = 10;
             this.txb含水量1.ZrDescription = "含水量1";
-            this.txb含水量1.ZrEnumType = ZrModules.ZrCHKFormFunctionForMis.DctType.文件;
+            this.txb含水量1.ZrEnumType = -1;
             this.txb含水量1.ZrExplain = null;
             this.txb含水量1.ZrField = "含水量1";
             this.txb含水量1.ZrFieldLength = 20;
@@ -52,7 +52,7 @@ namespace CHK_SlagPowder
             this.txb含水量1.ZrIsNotNull = false;
             this.txb含水量1.ZrIsReadOnly = false;
             this.txb含水量1.ZrShowLabelName = null;
-            this.txb含水量1.ZrShowMode = ZrModules.ZrCHKFormFunctionForMis.DChKShow.不缩进显示;
+            this.txb含水量1.ZrShowMode = 0;
             this.txb含水量1.ZrTable = "T_CHK_SlagPowder";
             this.txb含水量1.ZrVerify = "";
             this.txb含水量平均值.BorderColor = System.Drawing.Color.Red;
@@ -61,7 +61,7 @@ namespace CHK_SlagPowder
             this.txb含水量平均值.Size = new System.Drawing.Size(100, 21);
             this.txb含水量平均值.TabIndex = 11;
             this.txb含水量平均值.ZrDescription = "含水量平均值";
-            this.txb含水量平均值.ZrEnumType = ZrModules.ZrCHKFormFunctionForMis.DctType.文件;
+            this.txb含水量平均值.ZrEnumType = -1;
             this.txb含水量平均值.ZrExplain = null;
             this.txb含水量平均值.ZrField = "含水量平均值";
             this.txb含水量平均值.ZrFieldLength = 20;
@@ -69,7 +69,7 @@ namespace CHK_SlagPowder
             this.txb含水量平均值.ZrIsNotNull = false;
             this.txb含水量平均值.ZrIsReadOnly = false;
             this.txb含水量平均值.ZrShowLabelName = null;
-            this.txb含水量平均值.ZrShowMode = ZrModules.ZrCHKFormFunctionForMis.DChKShow.不缩进显示;
+            this.txb含水量平均值.ZrShowMode = 0;
             this.txb含水量平均值.ZrTable = "T_CHK_SlagPowder";
             this.txb含水量平均值.ZrVerify = "";
             this.lbl2_3.AutoSize = true;
@@ -85,7 +85,7 @@ namespace CHK_SlagPowder
             this.txb含水量_烘干前质量2.Size = new System.Drawing.Size(100, 21);
             this.txb含水量_烘干前质量2.TabIndex = 13;
             this.txb含水量_烘干前质量2.ZrDescription = "含水量_烘干前质量2";
-            this.txb含水量_烘干前质量2.ZrEnumType = ZrModules.ZrCHKFormFunctionForMis.DctType.文件;
+            this.txb含水量_烘干前质量2.ZrEnumType = -1;
             this.txb含水量_烘干前质量2.ZrExplain = null;
             this.txb含水量_烘干前质量2.ZrField = "含水量_烘干前质量2";
             this.txb含水量_烘干前质量2.ZrFieldLength = 20;
@@ -93,7 +93,7 @@ namespace CHK_SlagPowder
             this.txb含水量_烘干前质量2.ZrIsNotNull = false;
             this.txb含水量_烘干前质量2.ZrIsReadOnly = false;
             this.txb含水量_烘干前质量2.ZrShowLabelName = null;
-            this.txb含水量_烘干前质量2.ZrShowMode = ZrModules.ZrCHKFormFunctionForMis.DChKShow.不缩进显示;
+            this.txb含水量_烘干前质量2.ZrShowMode = 0;
             this.txb含水量_烘干前质量2.ZrTable = "T_CHK_SlagPowder";
             this.txb含水量_烘干前质量2.ZrVerify = "";
             this.txb含水量_烘干后质量2.BorderColor = System.Drawing.Color.Red;
@@ -102,7 +102,7 @@ namespace CHK_SlagPowder
             this.txb含水量_烘干后质量2.Size = new System.Drawing.Size(100, 21);
             this.txb含水量_烘干后质量2.TabIndex = 14;
             this.txb含水量_烘干后质量2.ZrDescription = "含水量_烘干后质量2";
-            this.txb含水量_烘干后质量2.ZrEnumType = ZrModules.ZrCHKFormFunctionForMis.DctType.文件;
+            this.txb含水量_烘干后质量2.ZrEnumType = -1;
             this.txb含水量_烘干后质量2.ZrExplain = null;
             this.txb含水量_烘干后质量2.ZrField = "含水量_烘干后质量2";
             this.txb含水量_烘干后质量2.ZrFieldLength = 20;
@@ -110,7 +110,7 @@ namespace CHK_SlagPowder
             this.txb含水量_烘干后质量2.ZrIsNotNull = false;
             this.txb含水量_烘干后质量2.ZrIsReadOnly = false;
             this.txb含水量_烘干后质量2.ZrShowLabelName = null;
-            this.txb含水量_烘干后质量2.ZrShowMode = ZrModules.ZrCHKFormFunctionForMis.DChKShow.不缩进显示;
+            this.txb含水量_烘干后质量2.ZrShowMode = 0;
             this.txb含水量_烘干后质量2.ZrTable = "T_CHK_SlagPowder";
             this.txb含水量_烘干后质量2.ZrVerify = "";
             this.txb含水量2.BorderColor = System.Drawing.Color.Red;
@@ -119,7 +119,7 @@ namespace CHK_SlagPowder
             this.txb含水量2.Size = new System.Drawing.Size(100, 21);
             this.txb含水量2.TabIndex = 15;
             this.txb含水量2.ZrDescription = "含水量2";
-            this.txb含水量2.ZrEnumType = ZrModules.ZrCHKFormFunctionForMis.DctType.文件;
+            this.txb含水量2.ZrEnumType = -1;
             this.txb含水量2.ZrExplain = null;
             this.txb含水量2.ZrField = "含水量2";
             this.txb含水量2.ZrFieldLength = 20;
@@ -127,7 +127,7 @@ namespace CHK_SlagPowder
             this.txb含水量2.ZrIsNotNull = false;
             this.txb含水量2.ZrIsReadOnly = false;
             this.txb含水量2.ZrShowLabelName = null;
-            this.txb含水量2.ZrShowMode = ZrModules.ZrCHKFormFunctionForMis.DChKShow.不缩进显示;
+            this.txb含水量2.ZrShowMode = 0;
             this.txb含水量2.ZrTable = "T_CHK_SlagPowder";
             this.txb含水量2.ZrVerify = "";
             this.lbl检测结论_3.AutoSize = true;
@@ -143,7 +143,7 @@ namespace CHK_SlagPowder
             this.cmb含水量_检测结论.Size = new System.Drawing.Size(100, 20);
             this.cmb含水量_检测结论.TabIndex = 17;
             this.cmb含水量_检测结论.ZrDescription = "含水量_检测结论";
-            this.cmb含水量_检测结论.ZrEnumType = ZrModules.ZrCHKFormFunctionForMis.DctType.检测结论;
+            this.cmb含水量_检测结论.ZrEnumType = 1;
             this.cmb含水量_检测结论.ZrExplain = null;
             this.cmb含水量_检测结论.ZrField = "含水量_检测结论";
             this.cmb含水量_检测结论.ZrFieldLength = 20;
@@ -166,7 +166,7 @@ namespace CHK_SlagPowder
             this.txb含水量_判定结果.Size = new System.Drawing.Size(100, 21);
             this.txb含水量_判定结果.TabIndex = 19;
             this.txb含水量_判定结果.ZrDescription = "含水量_判定结果";
-            this.txb含水量_判定结果.ZrEnumType = ZrModules.ZrCHKFormFunctionForMis.DctType.文件;
+            this.txb含水量_判定结果.ZrEnumType = -1;
             this.txb含水量_判定结果.ZrExplain = null;
             this.txb含水量_判定结果.ZrField = "含水量_判定结果";
             this.txb含水量_判定结果.ZrFieldLength = 0;
@@ -174,7 +174,7 @@ namespace CHK_SlagPowder
             this.txb含水量_判定结果.ZrIsNotNull = false;
             this.txb含水量_判定结果.ZrIsReadOnly = true;
             this.txb含水量_判定结果.ZrShowLabelName = null;
-            this.txb含水量_判定结果.ZrShowMode = ZrModules.ZrCHKFormFunctionForMis.DChKShow.不缩进显示;
+            this.txb含水量_判定结果.ZrShowMode = 0;
             this.txb含水量_判定结果.ZrTable = "T_CHK_SlagPowder";
             this.txb含水量_判定结果.ZrVerify = "";
             this.tp比表面积.AutoScroll = true;
@@ -247,7 +247,7 @@ namespace CHK_SlagPowder
             this.txb比表面积换算值.Size = new System.Drawing.Size(69, 21);
             this.txb比表面积换算值.TabIndex = 99;
             this.txb比表面积换算值.ZrDescription = "比表面积换算值";
-            this.txb比表面积换算值.ZrEnumType = ZrModules.ZrCHKFormFunctionForMis.DctType.检测结论;
+            this.txb比表面积换算值.ZrEnumType = 1;
             this.txb比表面积换算值.ZrExplain = null;
             this.txb比表面积换算值.ZrField = "比表面积换算值";
             this.txb比表面积换算值.ZrFieldLength = 20;
@@ -255,7 +255,7 @@ namespace CHK_SlagPowder
             this.txb比表面积换算值.ZrIsNotNull = false;
             this.txb比表面积换算值.ZrIsReadOnly = false;
             this.txb比表面积换算值.ZrShowLabelName = null;
-            this.txb比表面积换算值.ZrShowMode = ZrModules.ZrCHKFormFunctionForMis.DChKShow.不缩进显示;
+            this.txb比表面积换算值.ZrShowMode = 0;
             this.txb比表面积换算值.ZrTable = "T_CHK_SlagPowder";
             this.txb比表面积换算值.ZrVerify = "";
             this.lbl比表面积换算值.Location = new System.Drawing.Point(749, 17);
@@ -274,7 +274,7 @@ namespace CHK_SlagPowder
             this.txb被检比表面积值2.Size = new System.Drawing.Size(80, 21);
             this.txb被检比表面积值2.TabIndex = 58;
             this.txb被检比表面积值2.ZrDescription = "被检比表面积值2";
-            this.txb被检比表面积值2.ZrEnumType = ZrModules.ZrCHKFormFunctionForMis.DctType.文件;
+            this.txb被检比表面积值2.ZrEnumType = -1;
             this.txb被检比表面积值2.ZrExplain = null;
             this.txb被检比表面积值2.ZrField = "被检比表面积值2";
             this.txb被检比表面积值2.ZrFieldLength = 20;
@@ -282,7 +282,7 @@ namespace CHK_SlagPowder
             this.txb被检比表面积值2.ZrIsNotNull = false;
             this.txb被检比表面积值2.ZrIsReadOnly = false;
             this.txb被检比表面积值2.ZrShowLabelName = null;
-            this.txb被检比表面积值2.ZrShowMode = ZrModules.ZrCHKFormFunctionForMis.DChKShow.不缩进显示;
+            this.txb被检比表面积值2.ZrShowMode = 0;
             this.txb被检比表面积值2.ZrTable = "T_CHK_SlagPowder";
             this.txb被检比表面积值2.ZrVerify = "";
             this.txb比表面积_被检空气粘度2.BorderColor = System.Drawing.Color.Red;
@@ -292,7 +292,7 @@ namespace CHK_SlagPowder
             this.txb比表面积_被检空气粘度2.TabIndex = 57;
             this.txb比表面积_被检空气粘度2.Visible = false;
             this.txb比表面积_被检空气粘度2.ZrDescription = "比表面积_被检空气粘度2";
-            this.txb比表面积_被检空气粘度2.ZrEnumType = ZrModules.ZrCHKFormFunctionForMis.DctType.文件;
+            this.txb比表面积_被检空气粘度2.ZrEnumType = -1;
             this.txb比表面积_被检空气粘度2.ZrExplain = null;
             this.txb比表面积_被检空气粘度2.ZrField = "比表面积_被检空气粘度2";
             this.txb比表面积_被检空气粘度2.ZrFieldLength = 20;
@@ -300,7 +300,7 @@ namespace CHK_SlagPowder
             this.txb比表面积_被检空气粘度2.ZrIsNotNull = false;
             this.txb比表面积_被检空气粘度2.ZrIsReadOnly = false;
             this.txb比表面积_被检空气粘度2.ZrShowLabelName = null;
-            this.txb比表面积_被检空气粘度2.ZrShowMode = ZrModules.ZrCHKFormFunctionForMis.DChKShow.不缩进显示;
+            this.txb比表面积_被检空气粘度2.ZrShowMode = 0;
             this.txb比表面积_被检空气粘度2.ZrTable = "T_CHK_SlagPowder";
             this.txb比表面积_被检空气粘度2.ZrVerify = "";
             this.txb比表面积_被检所需时间2.BorderColor = System.Drawing.Color.Red;
@@ -309,7 +309,7 @@ namespace CHK_SlagPowder
             this.txb比表面积_被检所需时间2.Size = new System.Drawing.Size(80, 21);
             this.txb比表面积_被检所需时间2.TabIndex = 56;
             this.txb比表面积_被检所需时间2.ZrDescription = "比表面积_被检所需时间2";
-            this.txb比表面积_被检所需时间2.ZrEnumType = ZrModules.ZrCHKFormFunctionForMis.DctType.文件;
+            this.txb比表面积_被检所需时间2.ZrEnumType = -1;
             this.txb比表面积_被检所需时间2.ZrExplain = null;
             this.txb比表面积_被检所需时间2.ZrField = "比表面积_被检所需时间2";
             this.txb比表面积_被检所需时间2.ZrFieldLength = 20;
@@ -317,7 +317,7 @@ namespace CHK_SlagPowder
             this.txb比表面积_被检所需时间2.ZrIsNotNull = false;
             this.txb比表面积_被检所需时间2.ZrIsReadOnly = false;
             this.txb比表面积_被检所需时间2.ZrShowLabelName = null;
-            this.txb比表面积_被检所需时间2.ZrShowMode = ZrModules.ZrCHKFormFunctionForMis.DChKShow.不缩进显示;
+            this.txb比表面积_被检所需时间2.ZrShowMode = 0;
             this.txb比表面积_被检所需时间2.ZrTable = "T_CHK_SlagPowder";
             this.txb比表面积_被检所需时间2.ZrVerify = "";
             this.lbl2_5.AutoSize = true;
@@ -333,7 +333,7 @@ namespace CHK_SlagPowder
             this.txb被检比表面积值平均值.Size = new System.Drawing.Size(80, 21);
             this.txb被检比表面积值平均值.TabIndex = 54;
             this.txb被检比表面积值平均值.ZrDescription = "被检比表面积值平均值";
-            this.txb被检比表面积值平均值.ZrEnumType = ZrModules.ZrCHKFormFunctionForMis.DctType.文件;
+            this.txb被检比表面积值平均值.ZrEnumType = -1;
             this.txb被检比表面积值平均值.ZrExplain = null;
             this.txb被检比表面积值平均值.ZrField = "被检比表面积值平均值";
             this.txb被检比表面积值平均值.ZrFieldLength = 20;
@@ -341,7 +341,7 @@ namespace CHK_SlagPowder
             this.txb被检比表面积值平均值.ZrIsNotNull = false;
             this.txb被检比表面积值平均值.ZrIsReadOnly = false;
             this.txb被检比表面积值平均值.ZrShowLabelName = null;
-            this.txb被检比表面积值平均值.ZrShowMode = ZrModules.ZrCHKFormFunctionForMis.DChKShow.不缩进显示;
+            this.txb被检比表面积值平均值.ZrShowMode = 0;
             this.txb被检比表面积值平均值.ZrTable = "T_CHK_SlagPowder";
             this.txb被检比表面积值平均值.ZrVerify = "";
             this.txb被检比表面积值1.BorderColor = System.Drawing.Color.Red;
@@ -350,7 +350,7 @@ namespace CHK_SlagPowder
             this.txb被检比表面积值1.Size = new System.Drawing.Size(80, 21);
             this.txb被检比表面积值1.TabIndex = 53;
             this.txb被检比表面积值1.ZrDescription = "被检比表面积值1";
-            this.txb被检比表面积值1.ZrEnumType = ZrModules.ZrCHKFormFunctionForMis.DctType.文件;
+            this.txb被检比表面积值1.ZrEnumType = -1;
             this.txb被检比表面积值1.ZrExplain = null;
             this.txb被检比表面积值1.ZrField = "被检比表面积值1";
             this.txb被检比表面积值1.ZrFieldLength = 20;
@@ -358,7 +358,7 @@ namespace CHK_SlagPowder
             this.txb被检比表面积值1.ZrIsNotNull = false;
             this.txb被检比表面积值1.ZrIsReadOnly = false;
             this.txb被检比表面积值1.ZrShowLabelName = null;
-            this.txb被检比表面积值1.ZrShowMode = ZrModules.ZrCHKFormFunctionForMis.DChKShow.不缩进显示;
+            this.txb被检比表面积值1.ZrShowMode = 0;
             this.txb被检比表面积值1.ZrTable = "T_CHK_SlagPowder";
             this.txb被检比表面积值1.ZrVerify = "";
             this.txb比表面积_被检空气粘度1.BorderColor = System.Drawing.Color.Red;
@@ -367,7 +367,7 @@ namespace CHK_SlagPowder
             this.txb比表面积_被检空气粘度1.Size = new System.Drawing.Size(80, 21);
             this.txb比表面积_被检空气粘度1.TabIndex = 52;
             this.txb比表面积_被检空气粘度1.ZrDescription = "比表面积_被检空气粘度1";
-            this.txb比表面积_被检空气粘度1.ZrEnumType = ZrModules.ZrCHKFormFunctionForMis.DctType.文件;
+            this.txb比表面积_被检空气粘度1.ZrEnumType = -1;
             this.txb比表面积_被检空气粘度1.ZrExplain = null;
             this.txb比表面积_被检空气粘度1.ZrField = "比表面积_被检空气粘度1";
             this.txb比表面积_被检空气粘度1.ZrFieldLength = 20;
@@ -375,7 +375,7 @@ namespace CHK_SlagPowder
             this.txb比表面积_被检空气粘度1.ZrIsNotNull = false;
             this.txb比表面积_被检空气粘度1.ZrIsReadOnly = false;
             this.txb比表面积_被检空气粘度1.ZrShowLabelName = null;
-            this.txb比表面积_被检空气粘度1.ZrShowMode = ZrModules.ZrCHKFormFunctionForMis.DChKShow.不缩进显示;
+            this.txb比表面积_被检空气粘度1.ZrShowMode = 0;
             this.txb比表面积_被检空气粘度1.ZrTable = "T_CHK_SlagPowder";
             this.txb比表面积_被检空气粘度1.ZrVerify = "";
             this.txb比表面积_被检所需时间平均值.BorderColor = System.Drawing.Color.Red;
@@ -384,7 +384,7 @@ namespace CHK_SlagPowder
             this.txb比表面积_被检所需时间平均值.Size = new System.Drawing.Size(80, 21);
             this.txb比表面积_被检所需时间平均值.TabIndex = 49;
             this.txb比表面积_被检所需时间平均值.ZrDescription = "比表面积_被检所需时间平均值";
-            this.txb比表面积_被检所需时间平均值.ZrEnumType = ZrModules.ZrCHKFormFunctionForMis.DctType.文件;
+            this.txb比表面积_被检所需时间平均值.ZrEnumType = -1;
             this.txb比表面积_被检所需时间平均值.ZrExplain = null;
             this.txb比表面积_被检所需时间平均值.ZrField = "比表面积_被检所需时间平均值";
             this.txb比表面积_被检所需时间平均值.ZrFieldLength = 20;
@@ -392,7 +392,7 @@ namespace CHK_SlagPowder
             this.txb比表面积_被检所需时间平均值.ZrIsNotNull = false;
             this.txb比表面积_被检所需时间平均值.ZrIsReadOnly = false;
             this.txb比表面积_被检所需时间平均值.ZrShowLabelName = null;
-            this.txb比表面积_被检所需时间平均值.ZrShowMode = ZrModules.ZrCHKFormFunctionForMis.DChKShow.不缩进显示;
+            this.txb比表面积_被检所需时间平均值.ZrShowMode = 0;
             this.txb比表面积_被检所需时间平均值.ZrTable = "T_CHK_SlagPowder";
             this.txb比表面积_被检所需时间平均值.ZrVerify = "";
             this.txb比表面积_被检所需时间1.BorderColor = System.Drawing.Color.Red;
@@ -401,7 +401,7 @@ namespace CHK_SlagPowder
             this.txb比表面积_被检所需时间1.Size = new System.Drawing.Size(80, 21);
             this.txb比表面积_被检所需时间1.TabIndex = 48;
             this.txb比表面积_被检所需时间1.ZrDescription = "比表面积_被检所需时间1";
-            this.txb比表面积_被检所需时间1.ZrEnumType = ZrModules.ZrCHKFormFunctionForMis.DctType.文件;
+            this.txb比表面积_被检所需时间1.ZrEnumType = -1;
             this.txb比表面积_被检所需时间1.ZrExplain = null;
             this.txb比表面积_被检所需时间1.ZrField = "比表面积_被检所需时间1";
             this.txb比表面积_被检所需时间1.ZrFieldLength = 20;
@@ -409,7 +409,7 @@ namespace CHK_SlagPowder
             this.txb比表面积_被检所需时间1.ZrIsNotNull = false;
             this.txb比表面积_被检所需时间1.ZrIsReadOnly = false;
             this.txb比表面积_被检所需时间1.ZrShowLabelName = null;
-            this.txb比表面积_被检所需时间1.ZrShowMode = ZrModules.ZrCHKFormFunctionForMis.DChKShow.不缩进显示;
+            this.txb比表面积_被检所需时间1.ZrShowMode = 0;
             this.txb比表面积_被检所需时间1.ZrTable = "T_CHK_SlagPowder";
             this.txb比表面积_被检所需时间1.ZrVerify = "";
             this.txb比表面积_被检试样量.BorderColor = System.Drawing.Color.Red;
@@ -418,7 +418,7 @@ namespace CHK_SlagPowder
             this.txb比表面积_被检试样量.Size = new System.Drawing.Size(80, 21);
             this.txb比表面积_被检试样量.TabIndex = 47;
             this.txb比表面积_被检试样量.ZrDescription = "比表面积_被检试样量";
-            this.txb比表面积_被检试样量.ZrEnumType = ZrModules.ZrCHKFormFunctionForMis.DctType.文件;
+            this.txb比表面积_被检试样量.ZrEnumType = -1;
             this.txb比表面积_被检试样量.ZrExplain = null;
             this.txb比表面积_被检试样量.ZrField = "比表面积_被检试样量";
             this.txb比表面积_被检试样量.ZrFieldLength = 20;
@@ -426,7 +426,7 @@ namespace CHK_SlagPowder
             this.txb比表面积_被检试样量.ZrIsNotNull = false;
             this.txb比表面积_被检试样量.ZrIsReadOnly = false;
             this.txb比表面积_被检试样量.ZrShowLabelName = null;
-            this.txb比表面积_被检试样量.ZrShowMode = ZrModules.ZrCHKFormFunctionForMis.DChKShow.不缩进显示;
+            this.txb比表面积_被检试样量.ZrShowMode = 0;
             this.txb比表面积_被检试样量.ZrTable = "T_CHK_SlagPowder";
             this.txb比表面积_被检试样量.ZrVerify = "";
             this.txb比表面积_被检空隙率.BorderColor = System.Drawing.Color.Red;
@@ -435,7 +435,7 @@ namespace CHK_SlagPowder
             this.txb比表面积_被检空隙率.Size = new System.Drawing.Size(80, 21);
             this.txb比表面积_被检空隙率.TabIndex = 46;
             this.txb比表面积_被检空隙率.ZrDescription = "比表面积_被检空隙率";
-            this.txb比表面积_被检空隙率.ZrEnumType = ZrModules.ZrCHKFormFunctionForMis.DctType.文件;
+            this.txb比表面积_被检空隙率.ZrEnumType = -1;
             this.txb比表面积_被检空隙率.ZrExplain = null;
             this.txb比表面积_被检空隙率.ZrField = "比表面积_被检空隙率";
             this.txb比表面积_被检空隙率.ZrFieldLength = 20;
@@ -443,7 +443,7 @@ namespace CHK_SlagPowder
             this.txb比表面积_被检空隙率.ZrIsNotNull = false;
             this.txb比表面积_被检空隙率.ZrIsReadOnly = false;
             this.txb比表面积_被检空隙率.ZrShowLabelName = null;
-            this.txb比表面积_被检空隙率.ZrShowMode = ZrModules.ZrCHKFormFunctionForMis.DChKShow.不缩进显示;
+            this.txb比表面积_被检空隙率.ZrShowMode = 0;
             this.txb比表面积_被检空隙率.ZrTable = "T_CHK_SlagPowder";
             this.txb比表面积_被检空隙率.ZrVerify = "";
             this.txb比表面积_被检试样密度.BorderColor = System.Drawing.Color.Red;
@@ -452,7 +452,7 @@ namespace CHK_SlagPowder
             this.txb比表面积_被检试样密度.Size = new System.Drawing.Size(80, 21);
             this.txb比表面积_被检试样密度.TabIndex = 45;
             this.txb比表面积_被检试样密度.ZrDescription = "比表面积_被检试样密度";
-            this.txb比表面积_被检试样密度.ZrEnumType = ZrModules.ZrCHKFormFunctionForMis.DctType.文件;
+            this.txb比表面积_被检试样密度.ZrEnumType = -1;
             this.txb比表面积_被检试样密度.ZrExplain = null;
             this.txb比表面积_被检试样密度.ZrField = "比表面积_被检试样密度";
             this.txb比表面积_被检试样密度.ZrFieldLength = 20;
@@ -460,7 +460,7 @@ namespace CHK_SlagPowder
             this.txb比表面积_被检试样密度.ZrIsNotNull = false;
             this.txb比表面积_被检试样密度.ZrIsReadOnly = false;
             this.txb比表面积_被检试样密度.ZrShowLabelName = null;
-            this.txb比表面积_被检试样密度.ZrShowMode = ZrModules.ZrCHKFormFunctionForMis.DChKShow.不缩进显示;
+            this.txb比表面积_被检试样密度.ZrShowMode = 0;
             this.txb比表面积_被检试样密度.ZrTable = "T_CHK_SlagPowder";
             this.txb比表面积_被检试样密度.ZrVerify = "";
             this.lbl1_5.AutoSize = true;
@@ -539,7 +539,7 @@ namespace CHK_SlagPowder
             this.txb标准比表面积值.Size = new System.Drawing.Size(100, 21);
             this.txb标准比表面积值.TabIndex = 32;
             this.txb标准比表面积值.ZrDescription = "标准比表面积值";
-            this.txb标准比表面积值.ZrEnumType = ZrModules.ZrCHKFormFunctionForMis.DctType.文件;
+            this.txb标准比表面积值.ZrEnumType = -1;
             this.txb标准比表面积值.ZrExplain = null;
             this.txb标准比表面积值.ZrField = "标准比表面积值";
             this.txb标准比表面积值.ZrFieldLength = 20;
@@ -547,7 +547,7 @@ namespace CHK_SlagPowder
             this.txb标准比表面积值.ZrIsNotNull = false;
             this.txb标准比表面积值.ZrIsReadOnly = false;
             this.txb标准比表面积值.ZrShowLabelName = null;
-            this.txb标准比表面积值.ZrShowMode = ZrModules.ZrCHKFormFunctionForMis.DChKShow.不缩进显示;
+            this.txb标准比表面积值.ZrShowMode = 0;
             this.txb标准比表面积值.ZrTable = "T_CHK_SlagPowder";
             this.txb标准比表面积值.ZrVerify = "";
             this.txb比表面积_标准空气粘度.BorderColor = System.Drawing.Color.Red;
@@ -556,7 +556,7 @@ namespace CHK_SlagPowder
             this.txb比表面积_标准空气粘度.Size = new System.Drawing.Size(100, 21);
             this.txb比表面积_标准空气粘度.TabIndex = 31;
             this.txb比表面积_标准空气粘度.ZrDescription = "比表面积_标准空气粘度";
-            this.txb比表面积_标准空气粘度.ZrEnumType = ZrModules.ZrCHKFormFunctionForMis.DctType.文件;
+            this.txb比表面积_标准空气粘度.ZrEnumType = -1;
             this.txb比表面积_标准空气粘度.ZrExplain = null;
             this.txb比表面积_标准空气粘度.ZrField = "比表面积_标准空气粘度";
             this.txb比表面积_标准空气粘度.ZrFieldLength = 20;
@@ -564,7 +564,7 @@ namespace CHK_SlagPowder
             this.txb比表面积_标准空气粘度.ZrIsNotNull = false;
             this.txb比表面积_标准空气粘度.ZrIsReadOnly = false;
             this.txb比表面积_标准空气粘度.ZrShowLabelName = null;
-            this.txb比表面积_标准空气粘度.ZrShowMode = ZrModules.ZrCHKFormFunctionForMis.DChKShow.不缩进显示;
+            this.txb比表面积_标准空气粘度.ZrShowMode = 0;
             this.txb比表面积_标准空气粘度.ZrTable = "T_CHK_SlagPowder";
             this.txb比表面积_标准空气粘度.ZrVerify = "";
             this.txb比表面积_标准所需时间.BorderColor = System.Drawing.Color.Red;
@@ -573,7 +573,7 @@ namespace CHK_SlagPowder
             this.txb比表面积_标准所需时间.Size = new System.Drawing.Size(100, 21);
             this.txb比表面积_标准所需时间.TabIndex = 30;
             this.txb比表面积_标准所需时间.ZrDescription = "比表面积_标准所需时间";
-            this.txb比表面积_标准所需时间.ZrEnumType = ZrModules.ZrCHKFormFunctionForMis.DctType.文件;
+            this.txb比表面积_标准所需时间.ZrEnumType = -1;
             this.txb比表面积_标准所需时间.ZrExplain = null;
             this.txb比表面积_标准所需时间.ZrField = "比表面积_标准所需时间";
             this.txb比表面积_标准所需时间.ZrFieldLength = 20;
@@ -581,7 +581,7 @@ namespace CHK_SlagPowder
             this.txb比表面积_标准所需时间.ZrIsNotNull = false;
             this.txb比表面积_标准所需时间.ZrIsReadOnly = false;
             this.txb比表面积_标准所需时间.ZrShowLabelName = null;
-            this.txb比表面积_标准所需时间.ZrShowMode = ZrModules.ZrCHKFormFunctionForMis.DChKShow.不缩进显示;
+            this.txb比表面积_标准所需时间.ZrShowMode = 0;
             this.txb比表面积_标准所需时间.ZrTable = "T_CHK_SlagPowder";
             this.txb比表面积_标准所需时间.ZrVerify = "";
             this.txb比表面积_标准试样量.BorderColor = System.Drawing.Color.Red;
@@ -590,7 +590,7 @@ namespace CHK_SlagPowder
             this.txb比表面积_标准试样量.Size = new System.Drawing.Size(100, 21);
             this.txb比表面积_标准试样量.TabIndex = 29;
             this.txb比表面积_标准试样量.ZrDescription = "比表面积_标准试样量";
-            this.txb比表面积_标准试样量.ZrEnumType = ZrModules.ZrCHKFormFunctionForMis.DctType.文件;
+            this.txb比表面积_标准试样量.ZrEnumType = -1;
             this.txb比表面积_标准试样量.ZrExplain = null;
             this.txb比表面积_标准试样量.ZrField = "比表面积_标准试样量";
             this.txb比表面积_标准试样量.ZrFieldLength = 20;
@@ -598,7 +598,7 @@ namespace CHK_SlagPowder
             this.txb比表面积_标准试样量.ZrIsNotNull = false;
             this.txb比表面积_标准试样量.ZrIsReadOnly = false;
             this.txb比表面积_标准试样量.ZrShowLabelName = null;
-            this.txb比表面积_标准试样量.ZrShowMode = ZrModules.ZrCHKFormFunctionForMis.DChKShow.不缩进显示;
+            this.txb比表面积_标准试样量.ZrShowMode = 0;
             this.txb比表面积_标准试样量.ZrTable = "T_CHK_SlagPowder";
             this.txb比表面积_标准试样量.ZrVerify = "";
             this.txb比表面积_标准空隙率.BorderColor = System.Drawing.Color.Red;
@@ -607,7 +607,7 @@ namespace CHK_SlagPowder
             this.txb比表面积_标准空隙率.Size = new System.Drawing.Size(100, 21);
             this.txb比表面积_标准空隙率.TabIndex = 28;
             this.txb比表面积_标准空隙率.ZrDescription = "比表面积_标准空隙率";
-            this.txb比表面积_标准空隙率.ZrEnumType = ZrModules.ZrCHKFormFunctionForMis.DctType.文件;
+            this.txb比表面积_标准空隙率.ZrEnumType = -1;
             this.txb比表面积_标准空隙率.ZrExplain = null;
             this.txb比表面积_标准空隙率.ZrField = "比表面积_标准空隙率";
             this.txb比表面积_标准空隙率.ZrFieldLength = 20;
@@ -615,7 +615,7 @@ namespace CHK_SlagPowder
             this.txb比表面积_标准空隙率.ZrIsNotNull = false;
             this.txb比表面积_标准空隙率.ZrIsReadOnly = false;
             this.txb比表面积_标准空隙率.ZrShowLabelName = null;
-            this.txb比表面积_标准空隙率.ZrShowMode = ZrModules.ZrCHKFormFunctionForMis.DChKShow.不缩进显示;
+            this.txb比表面积_标准空隙率.ZrShowMode = 0;
             this.txb比表面积_标准空隙率.ZrTable = "T_CHK_SlagPowder";
             this.txb比表面积_标准空隙率.ZrVerify = "";
             this.txb比表面积_标准试样密度.BorderColor = System.Drawing.Color.Red;
@@ -624,7 +624,7 @@ namespace CHK_SlagPowder
             this.txb比表面积_标准试样密度.Size = new System.Drawing.Size(100, 21);
             this.txb比表面积_标准试样密度.TabIndex = 27;
             this.txb比表面积_标准试样密度.ZrDescription = "比表面积_标准试样密度";
-            this.txb比表面积_标准试样密度.ZrEnumType = ZrModules.ZrCHKFormFunctionForMis.DctType.文件;
+            this.txb比表面积_标准试样密度.ZrEnumType = -1;
             this.txb比表面积_标准试样密度.ZrExplain = null;
             this.txb比表面积_标准试样密度.ZrField = "比表面积_标准试样密度";
             this.txb比表面积_标准试样密度.ZrFieldLength = 20;
@@ -632,7 +632,7 @@ namespace CHK_SlagPowder
             this.txb比表面积_标准试样密度.ZrIsNotNull = false;
             this.txb比表面积_标准试样密度.ZrIsReadOnly = false;
             this.txb比表面积_标准试样密度.ZrShowLabelName = null;
-            this.txb比表面积_标准试样密度.ZrShowMode = ZrModules.ZrCHKFormFunctionForMis.DChKShow.不缩进显示;
+            this.txb比表面积_标准试样密度.ZrShowMode = 0;
             this.txb比表面积_标准试样密度.ZrTable = "T_CHK_SlagPowder";
             this.txb比表面积_标准试样密度.ZrVerify = "";
             this.lbl比表面积Sscmg.AutoSize = true;
@@ -677,7 +677,7 @@ namespace CHK_SlagPowder
             this.txb比表面积_标准温度.Size = new System.Drawing.Size(100, 21);
             this.txb比表面积_标准温度.TabIndex = 2;
             this.txb比表面积_标准温度.ZrDescription = "比表面积_标准温度";
-            this.txb比表面积_标准温度.ZrEnumType = ZrModules.ZrCHKFormFunctionForMis.DctType.文件;
+            this.txb比表面积_标准温度.ZrEnumType = -1;
             this.txb比表面积_标准温度.ZrExplain = null;
             this.txb比表面积_标准温度.ZrField = "比表面积_标准温度";
             this.txb比表面积_标准温度.ZrFieldLength = 20;
@@ -685,7 +685,7 @@ namespace CHK_SlagPowder
             this.txb比表面积_标准温度.ZrIsNotNull = false;
             this.txb比表面积_标准温度.ZrIsReadOnly = false;
             this.txb比表面积_标准温度.ZrShowLabelName = null;
-            this.txb比表面积_标准温度.ZrShowMode = ZrModules.ZrCHKFormFunctionForMis.DChKShow.不缩进显示;
+            this.txb比表面积_标准温度.ZrShowMode = 0;
             this.txb比表面积_标准温度.ZrTable = "T_CHK_SlagPowder";
             this.txb比表面积_标准温度.ZrVerify = "";
             this.lbl比表面积指标要求cmg.AutoSize = true;
@@ -701,7 +701,7 @@ namespace CHK_SlagPowder
             this.txb比表面积_指标要求.Size = new System.Drawing.Size(100, 21);
             this.txb比表面积_指标要求.TabIndex = 4;
             this.txb比表面积_指标要求.ZrDescription = "比表面积_指标要求";
-            this.txb比表面积_指标要求.ZrEnumType = ZrModules.ZrCHKFormFunctionForMis.DctType.文件;
+            this.txb比表面积_指标要求.ZrEnumType = -1;
             this.txb比表面积_指标要求.ZrExplain = null;
             this.txb比表面积_指标要求.ZrField = "比表面积_指标要求";
             this.txb比表面积_指标要求.ZrFieldLength = 20;
@@ -709,7 +709,7 @@ namespace CHK_SlagPowder
             this.txb比表面积_指标要求.ZrIsNotNull = false;
             this.txb比表面积_指标要求.ZrIsReadOnly = false;
             this.txb比表面积_指标要求.ZrShowLabelName = null;
-            this.txb比表面积_指标要求.ZrShowMode = ZrModules.ZrCHKFormFunctionForMis.DChKShow.不缩进显示;
+            this.txb比表面积_指标要求.ZrShowMode = 0;
             this.txb比表面积_指标要求.ZrTable = "T_CHK_SlagPowder";
             this.txb比表面积_指标要求.ZrVerify = "";
             this.lbl未装水泥时圆筒水银质量P1g.Location = new System.Drawing.Point(74, 113);
@@ -753,7 +753,7 @@ namespace CHK_SlagPowder
             this.txb比表面积_水银质量P1_1.Size = new System.Drawing.Size(100, 21);
             this.txb比表面积_水银质量P1_1.TabIndex = 11;
             this.txb比表面积_水银质量P1_1.ZrDescription = "比表面积_水银质量P1_1";
-            this.txb比表面积_水银质量P1_1.ZrEnumType = ZrModules.ZrCHKFormFunctionForMis.DctType.文件;
+            this.txb比表面积_水银质量P1_1.ZrEnumType = -1;
             this.txb比表面积_水银质量P1_1.ZrExplain = null;
             this.txb比表面积_水银质量P1_1.ZrField = "比表面积_水银质量P1_1";
             this.txb比表面积_水银质量P1_1.ZrFieldLength = 20;
@@ -761,7 +761,7 @@ namespace CHK_SlagPowder
             this.txb比表面积_水银质量P1_1.ZrIsNotNull = false;
             this.txb比表面积_水银质量P1_1.ZrIsReadOnly = false;
             this.txb比表面积_水银质量P1_1.ZrShowLabelName = null;
-            this.txb比表面积_水银质量P1_1.ZrShowMode = ZrModules.ZrCHKFormFunctionForMis.DChKShow.不缩进显示;
+            this.txb比表面积_水银质量P1_1.ZrShowMode = 0;
             this.txb比表面积_水银质量P1_1.ZrTable = "T_CHK_SlagPowder";
             this.txb比表面积_水银质量P1_1.ZrVerify = "";
             this.txb比表面积_水银质量P2_1.BorderColor = System.Drawing.Color.Red;
@@ -770,7 +770,7 @@ namespace CHK_SlagPowder
             this.txb比表面积_水银质量P2_1.Size = new System.Drawing.Size(100, 21);
             this.txb比表面积_水银质量P2_1.TabIndex = 12;
             this.txb比表面积_水银质量P2_1.ZrDescription = "比表面积_水银质量P2_1";
-            this.txb比表面积_水银质量P2_1.ZrEnumType = ZrModules.ZrCHKFormFunctionForMis.DctType.文件;
+            this.txb比表面积_水银质量P2_1.ZrEnumType = -1;
             this.txb比表面积_水银质量P2_1.ZrExplain = null;
             this.txb比表面积_水银质量P2_1.ZrField = "比表面积_水银质量P2_1";
             this.txb比表面积_水银质量P2_1.ZrFieldLength = 20;
@@ -778,7 +778,7 @@ namespace CHK_SlagPowder
             this.txb比表面积_水银质量P2_1.ZrIsNotNull = false;
             this.txb比表面积_水银质量P2_1.ZrIsReadOnly = false;
             this.txb比表面积_水银质量P2_1.ZrShowLabelName = null;
-            this.txb比表面积_水银质量P2_1.ZrShowMode = ZrModules.ZrCHKFormFunctionForMis.DChKShow.不缩进显示;
+            this.txb比表面积_水银质量P2_1.ZrShowMode = 0;
             this.txb比表面积_水银质量P2_1.ZrTable = "T_CHK_SlagPowder";
             this.txb比表面积_水银质量P2_1.ZrVerify = "";
             this.txb比表面积_水银密度.BorderColor = System.Drawing.Color.Red;
@@ -787,7 +787,7 @@ namespace CHK_SlagPowder
             this.txb比表面积_水银密度.Size = new System.Drawing.Size(100, 21);
             this.txb比表面积_水银密度.TabIndex = 13;
             this.txb比表面积_水银密度.ZrDescription = "比表面积_水银密度";
-            this.txb比表面积_水银密度.ZrEnumType = ZrModules.ZrCHKFormFunctionForMis.DctType.文件;
+            this.txb比表面积_水银密度.ZrEnumType = -1;
             this.txb比表面积_水银密度.ZrExplain = null;
             this.txb比表面积_水银密度.ZrField = "比表面积_水银密度";
             this.txb比表面积_水银密度.ZrFieldLength = 20;
@@ -795,7 +795,7 @@ namespace CHK_SlagPowder
             this.txb比表面积_水银密度.ZrIsNotNull = false;
             this.txb比表面积_水银密度.ZrIsReadOnly = false;
             this.txb比表面积_水银密度.ZrShowLabelName = null;
-            this.txb比表面积_水银密度.ZrShowMode = ZrModules.ZrCHKFormFunctionForMis.DChKShow.不缩进显示;
+            this.txb比表面积_水银密度.ZrShowMode = 0;
             this.txb比表面积_水银密度.ZrTable = "T_CHK_SlagPowder";
             this.txb比表面积_水银密度.ZrVerify = "";
             this.txb比表面积_试料体积1.BorderColor = System.Drawing.Color.Red;
@@ -804,7 +804,7 @@ namespace CHK_SlagPowder
             this.txb比表面积_试料体积1.Size = new System.Drawing.Size(100, 21);
             this.txb比表面积_试料体积1.TabIndex = 14;
             this.txb比表面积_试料体积1.ZrDescription = "比表面积_试料体积1";
-            this.txb比表面积_试料体积1.ZrEnumType = ZrModules.ZrCHKFormFunctionForMis.DctType.文件;
+            this.txb比表面积_试料体积1.ZrEnumType = -1;
             this.txb比表面积_试料体积1.ZrExplain = null;
             this.txb比表面积_试料体积1.ZrField = "比表面积_试料体积1";
             this.txb比表面积_试料体积1.ZrFieldLength = 20;
@@ -812,7 +812,7 @@ namespace CHK_SlagPowder
             this.txb比表面积_试料体积1.ZrIsNotNull = false;
             this.txb比表面积_试料体积1.ZrIsReadOnly = false;
             this.txb比表面积_试料体积1.ZrShowLabelName = null;
-            this.txb比表面积_试料体积1.ZrShowMode = ZrModules.ZrCHKFormFunctionForMis.DChKShow.不缩进显示;
+            this.txb比表面积_试料体积1.ZrShowMode = 0;
             this.txb比表面积_试料体积1.ZrTable = "T_CHK_SlagPowder";
             this.txb比表面积_试料体积1.ZrVerify = "";
             this.txb比表面积_试料体积平均值.BorderColor = System.Drawing.Color.Red;
@@ -821,7 +821,7 @@ namespace CHK_SlagPowder
             this.txb比表面积_试料体积平均值.Size = new System.Drawing.Size(100, 21);
             this.txb比表面积_试料体积平均值.TabIndex = 15;
             this.txb比表面积_试料体积平均值.ZrDescription = "比表面积_试料体积平均值";
-            this.txb比表面积_试料体积平均值.ZrEnumType = ZrModules.ZrCHKFormFunctionForMis.DctType.文件;
+            this.txb比表面积_试料体积平均值.ZrEnumType = -1;
             this.txb比表面积_试料体积平均值.ZrExplain = null;
             this.txb比表面积_试料体积平均值.ZrField = "比表面积_试料体积平均值";
             this.txb比表面积_试料体积平均值.ZrFieldLength = 20;
@@ -829,7 +829,7 @@ namespace CHK_SlagPowder
             this.txb比表面积_试料体积平均值.ZrIsNotNull = false;
             this.txb比表面积_试料体积平均值.ZrIsReadOnly = false;
             this.txb比表面积_试料体积平均值.ZrShowLabelName = null;
-            this.txb比表面积_试料体积平均值.ZrShowMode = ZrModules.ZrCHKFormFunctionForMis.DChKShow.不缩进显示;
+            this.txb比表面积_试料体积平均值.ZrShowMode = 0;
             this.txb比表面积_试料体积平均值.ZrTable = "T_CHK_SlagPowder";
             this.txb比表面积_试料体积平均值.ZrVerify = "";
             this.lbl2_4.AutoSize = true;
@@ -845,7 +845,7 @@ namespace CHK_SlagPowder
             this.txb比表面积_水银质量P1_2.Size = new System.Drawing.Size(100, 21);
             this.txb比表面积_水银质量P1_2.TabIndex = 17;
             this.txb比表面积_水银质量P1_2.ZrDescription = "比表面积_水银质量P1_2";
-            this.txb比表面积_水银质量P1_2.ZrEnumType = ZrModules.ZrCHKFormFunctionForMis.DctType.文件;
+            this.txb比表面积_水银质量P1_2.ZrEnumType = -1;
             this.txb比表面积_水银质量P1_2.ZrExplain = null;
             this.txb比表面积_水银质量P1_2.ZrField = "比表面积_水银质量P1_2";
             this.txb比表面积_水银质量P1_2.ZrFieldLength = 20;
@@ -853,7 +853,7 @@ namespace CHK_SlagPowder
             this.txb比表面积_水银质量P1_2.ZrIsNotNull = false;
             this.txb比表面积_水银质量P1_2.ZrIsReadOnly = false;
             this.txb比表面积_水银质量P1_2.ZrShowLabelName = null;
-            this.txb比表面积_水银质量P1_2.ZrShowMode = ZrModules.ZrCHKFormFunctionForMis.DChKShow.不缩进显示;
+            this.txb比表面积_水银质量P1_2.ZrShowMode = 0;
             this.txb比表面积_水银质量P1_2.ZrTable = "T_CHK_SlagPowder";
             this.txb比表面积_水银质量P1_2.ZrVerify = "";
             this.txb比表面积_水银质量P2_2.BorderColor = System.Drawing.Color.Red;

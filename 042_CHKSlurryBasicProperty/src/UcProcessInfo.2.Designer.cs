@@ -108,7 +108,7 @@ namespace CHK_SlurryBasicProperty
             this.cmb凝结时间_指标要求.Size = new System.Drawing.Size(100, 20);
             this.cmb凝结时间_指标要求.TabIndex = 2;
             this.cmb凝结时间_指标要求.ZrDescription = "凝结时间_指标要求";
-            this.cmb凝结时间_指标要求.ZrEnumType = ZrControl.ZrEnumType.凝结时间判定;
+            this.cmb凝结时间_指标要求.ZrEnumType = 1;
             this.cmb凝结时间_指标要求.ZrField = "凝结时间_指标要求";
             this.cmb凝结时间_指标要求.ZrFieldLength = 20;
             this.cmb凝结时间_指标要求.ZrFormat = "";
@@ -219,7 +219,7 @@ namespace CHK_SlurryBasicProperty
             this.dtp凝结时间_加水时间1.Value = new System.DateTime(2017, 9, 27, 0, 0, 0, 0);
             this.dtp凝结时间_加水时间1.ZrAlreadySet = false;
             this.dtp凝结时间_加水时间1.ZrDescription = "凝结时间_加水时间1";
-            this.dtp凝结时间_加水时间1.ZrDisplayModeOfEmpty = ZrControl.ZrDisplayMode.默认;
+            this.dtp凝结时间_加水时间1.ZrDisplayModeOfEmpty = 0;
             this.dtp凝结时间_加水时间1.ZrField = "凝结时间_加水时间1";
             this.dtp凝结时间_加水时间1.ZrTable = "T_CHK_SlurryBasicProperty";
             // 
@@ -231,7 +231,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间_测试时间1.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间_测试时间1.TabIndex = 15;
             this.txb凝结时间_测试时间1.ZrDescription = "凝结时间_测试时间1";
-            this.txb凝结时间_测试时间1.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间_测试时间1.ZrEnumType = -1;
             this.txb凝结时间_测试时间1.ZrField = "凝结时间_测试时间1";
             this.txb凝结时间_测试时间1.ZrFieldLength = 20;
             this.txb凝结时间_测试时间1.ZrFormat = "1d";
@@ -248,7 +248,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间_测针面积1.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间_测针面积1.TabIndex = 16;
             this.txb凝结时间_测针面积1.ZrDescription = "凝结时间_测针面积1";
-            this.txb凝结时间_测针面积1.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间_测针面积1.ZrEnumType = -1;
             this.txb凝结时间_测针面积1.ZrField = "凝结时间_测针面积1";
             this.txb凝结时间_测针面积1.ZrFieldLength = 20;
             this.txb凝结时间_测针面积1.ZrFormat = "1d";
@@ -265,7 +265,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间_贯入静压力1.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间_贯入静压力1.TabIndex = 17;
             this.txb凝结时间_贯入静压力1.ZrDescription = "凝结时间_贯入静压力1";
-            this.txb凝结时间_贯入静压力1.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间_贯入静压力1.ZrEnumType = -1;
             this.txb凝结时间_贯入静压力1.ZrField = "凝结时间_贯入静压力1";
             this.txb凝结时间_贯入静压力1.ZrFieldLength = 20;
             this.txb凝结时间_贯入静压力1.ZrFormat = "0.5d";
@@ -282,7 +282,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间_试验温度1.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间_试验温度1.TabIndex = 18;
             this.txb凝结时间_试验温度1.ZrDescription = "凝结时间_试验温度1";
-            this.txb凝结时间_试验温度1.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间_试验温度1.ZrEnumType = -1;
             this.txb凝结时间_试验温度1.ZrField = "凝结时间_试验温度1";
             this.txb凝结时间_试验温度1.ZrFieldLength = 20;
             this.txb凝结时间_试验温度1.ZrFormat = "";
@@ -299,7 +299,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间_贯入阻力1.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间_贯入阻力1.TabIndex = 19;
             this.txb凝结时间_贯入阻力1.ZrDescription = "凝结时间_贯入阻力1";
-            this.txb凝结时间_贯入阻力1.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间_贯入阻力1.ZrEnumType = -1;
             this.txb凝结时间_贯入阻力1.ZrField = "凝结时间_贯入阻力1";
             this.txb凝结时间_贯入阻力1.ZrFieldLength = 20;
             this.txb凝结时间_贯入阻力1.ZrFormat = "0.01d";
@@ -316,7 +316,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间1.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间1.TabIndex = 20;
             this.txb凝结时间1.ZrDescription = "凝结时间1";
-            this.txb凝结时间1.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间1.ZrEnumType = -1;
             this.txb凝结时间1.ZrField = "凝结时间1";
             this.txb凝结时间1.ZrFieldLength = 20;
             this.txb凝结时间1.ZrFormat = "1d";
@@ -333,7 +333,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间平均值.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间平均值.TabIndex = 21;
             this.txb凝结时间平均值.ZrDescription = "凝结时间平均值";
-            this.txb凝结时间平均值.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间平均值.ZrEnumType = -1;
             this.txb凝结时间平均值.ZrField = "凝结时间平均值";
             this.txb凝结时间平均值.ZrFieldLength = 20;
             this.txb凝结时间平均值.ZrFormat = "1d";
@@ -359,7 +359,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间_测试时间2.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间_测试时间2.TabIndex = 24;
             this.txb凝结时间_测试时间2.ZrDescription = "凝结时间_测试时间2";
-            this.txb凝结时间_测试时间2.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间_测试时间2.ZrEnumType = -1;
             this.txb凝结时间_测试时间2.ZrField = "凝结时间_测试时间2";
             this.txb凝结时间_测试时间2.ZrFieldLength = 20;
             this.txb凝结时间_测试时间2.ZrFormat = "1d";
@@ -376,7 +376,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间_测针面积2.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间_测针面积2.TabIndex = 25;
             this.txb凝结时间_测针面积2.ZrDescription = "凝结时间_测针面积2";
-            this.txb凝结时间_测针面积2.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间_测针面积2.ZrEnumType = -1;
             this.txb凝结时间_测针面积2.ZrField = "凝结时间_测针面积2";
             this.txb凝结时间_测针面积2.ZrFieldLength = 20;
             this.txb凝结时间_测针面积2.ZrFormat = "1d";
@@ -393,7 +393,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间_贯入静压力2.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间_贯入静压力2.TabIndex = 26;
             this.txb凝结时间_贯入静压力2.ZrDescription = "凝结时间_贯入静压力2";
-            this.txb凝结时间_贯入静压力2.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间_贯入静压力2.ZrEnumType = -1;
             this.txb凝结时间_贯入静压力2.ZrField = "凝结时间_贯入静压力2";
             this.txb凝结时间_贯入静压力2.ZrFieldLength = 20;
             this.txb凝结时间_贯入静压力2.ZrFormat = "0.5d";
@@ -410,7 +410,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间_试验温度2.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间_试验温度2.TabIndex = 27;
             this.txb凝结时间_试验温度2.ZrDescription = "凝结时间_试验温度2";
-            this.txb凝结时间_试验温度2.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间_试验温度2.ZrEnumType = -1;
             this.txb凝结时间_试验温度2.ZrField = "凝结时间_试验温度2";
             this.txb凝结时间_试验温度2.ZrFieldLength = 20;
             this.txb凝结时间_试验温度2.ZrFormat = "";
@@ -427,7 +427,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间_贯入阻力2.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间_贯入阻力2.TabIndex = 28;
             this.txb凝结时间_贯入阻力2.ZrDescription = "凝结时间_贯入阻力2";
-            this.txb凝结时间_贯入阻力2.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间_贯入阻力2.ZrEnumType = -1;
             this.txb凝结时间_贯入阻力2.ZrField = "凝结时间_贯入阻力2";
             this.txb凝结时间_贯入阻力2.ZrFieldLength = 20;
             this.txb凝结时间_贯入阻力2.ZrFormat = "0.01d";
@@ -453,7 +453,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间_测试时间3.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间_测试时间3.TabIndex = 30;
             this.txb凝结时间_测试时间3.ZrDescription = "凝结时间_测试时间3";
-            this.txb凝结时间_测试时间3.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间_测试时间3.ZrEnumType = -1;
             this.txb凝结时间_测试时间3.ZrField = "凝结时间_测试时间3";
             this.txb凝结时间_测试时间3.ZrFieldLength = 20;
             this.txb凝结时间_测试时间3.ZrFormat = "1d";
@@ -470,7 +470,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间_测针面积3.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间_测针面积3.TabIndex = 31;
             this.txb凝结时间_测针面积3.ZrDescription = "凝结时间_测针面积3";
-            this.txb凝结时间_测针面积3.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间_测针面积3.ZrEnumType = -1;
             this.txb凝结时间_测针面积3.ZrField = "凝结时间_测针面积3";
             this.txb凝结时间_测针面积3.ZrFieldLength = 20;
             this.txb凝结时间_测针面积3.ZrFormat = "1d";
@@ -487,7 +487,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间_贯入静压力3.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间_贯入静压力3.TabIndex = 32;
             this.txb凝结时间_贯入静压力3.ZrDescription = "凝结时间_贯入静压力3";
-            this.txb凝结时间_贯入静压力3.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间_贯入静压力3.ZrEnumType = -1;
             this.txb凝结时间_贯入静压力3.ZrField = "凝结时间_贯入静压力3";
             this.txb凝结时间_贯入静压力3.ZrFieldLength = 20;
             this.txb凝结时间_贯入静压力3.ZrFormat = "0.5d";
@@ -504,7 +504,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间_试验温度3.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间_试验温度3.TabIndex = 33;
             this.txb凝结时间_试验温度3.ZrDescription = "凝结时间_试验温度3";
-            this.txb凝结时间_试验温度3.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间_试验温度3.ZrEnumType = -1;
             this.txb凝结时间_试验温度3.ZrField = "凝结时间_试验温度3";
             this.txb凝结时间_试验温度3.ZrFieldLength = 20;
             this.txb凝结时间_试验温度3.ZrFormat = "";
@@ -521,7 +521,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间_贯入阻力3.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间_贯入阻力3.TabIndex = 34;
             this.txb凝结时间_贯入阻力3.ZrDescription = "凝结时间_贯入阻力3";
-            this.txb凝结时间_贯入阻力3.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间_贯入阻力3.ZrEnumType = -1;
             this.txb凝结时间_贯入阻力3.ZrField = "凝结时间_贯入阻力3";
             this.txb凝结时间_贯入阻力3.ZrFieldLength = 20;
             this.txb凝结时间_贯入阻力3.ZrFormat = "0.01d";
@@ -547,7 +547,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间_测试时间4.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间_测试时间4.TabIndex = 36;
             this.txb凝结时间_测试时间4.ZrDescription = "凝结时间_测试时间4";
-            this.txb凝结时间_测试时间4.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间_测试时间4.ZrEnumType = -1;
             this.txb凝结时间_测试时间4.ZrField = "凝结时间_测试时间4";
             this.txb凝结时间_测试时间4.ZrFieldLength = 20;
             this.txb凝结时间_测试时间4.ZrFormat = "1d";
@@ -564,7 +564,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间_测针面积4.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间_测针面积4.TabIndex = 37;
             this.txb凝结时间_测针面积4.ZrDescription = "凝结时间_测针面积4";
-            this.txb凝结时间_测针面积4.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间_测针面积4.ZrEnumType = -1;
             this.txb凝结时间_测针面积4.ZrField = "凝结时间_测针面积4";
             this.txb凝结时间_测针面积4.ZrFieldLength = 20;
             this.txb凝结时间_测针面积4.ZrFormat = "1d";
@@ -581,7 +581,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间_贯入静压力4.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间_贯入静压力4.TabIndex = 38;
             this.txb凝结时间_贯入静压力4.ZrDescription = "凝结时间_贯入静压力4";
-            this.txb凝结时间_贯入静压力4.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间_贯入静压力4.ZrEnumType = -1;
             this.txb凝结时间_贯入静压力4.ZrField = "凝结时间_贯入静压力4";
             this.txb凝结时间_贯入静压力4.ZrFieldLength = 20;
             this.txb凝结时间_贯入静压力4.ZrFormat = "0.5d";
@@ -598,7 +598,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间_试验温度4.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间_试验温度4.TabIndex = 39;
             this.txb凝结时间_试验温度4.ZrDescription = "凝结时间_试验温度4";
-            this.txb凝结时间_试验温度4.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间_试验温度4.ZrEnumType = -1;
             this.txb凝结时间_试验温度4.ZrField = "凝结时间_试验温度4";
             this.txb凝结时间_试验温度4.ZrFieldLength = 20;
             this.txb凝结时间_试验温度4.ZrFormat = "";
@@ -615,7 +615,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间_贯入阻力4.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间_贯入阻力4.TabIndex = 40;
             this.txb凝结时间_贯入阻力4.ZrDescription = "凝结时间_贯入阻力4";
-            this.txb凝结时间_贯入阻力4.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间_贯入阻力4.ZrEnumType = -1;
             this.txb凝结时间_贯入阻力4.ZrField = "凝结时间_贯入阻力4";
             this.txb凝结时间_贯入阻力4.ZrFieldLength = 20;
             this.txb凝结时间_贯入阻力4.ZrFormat = "0.01d";
@@ -641,7 +641,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间_测试时间5.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间_测试时间5.TabIndex = 42;
             this.txb凝结时间_测试时间5.ZrDescription = "凝结时间_测试时间5";
-            this.txb凝结时间_测试时间5.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间_测试时间5.ZrEnumType = -1;
             this.txb凝结时间_测试时间5.ZrField = "凝结时间_测试时间5";
             this.txb凝结时间_测试时间5.ZrFieldLength = 20;
             this.txb凝结时间_测试时间5.ZrFormat = "1d";
@@ -658,7 +658,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间_测针面积5.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间_测针面积5.TabIndex = 43;
             this.txb凝结时间_测针面积5.ZrDescription = "凝结时间_测针面积5";
-            this.txb凝结时间_测针面积5.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间_测针面积5.ZrEnumType = -1;
             this.txb凝结时间_测针面积5.ZrField = "凝结时间_测针面积5";
             this.txb凝结时间_测针面积5.ZrFieldLength = 20;
             this.txb凝结时间_测针面积5.ZrFormat = "1d";
@@ -675,7 +675,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间_贯入静压力5.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间_贯入静压力5.TabIndex = 44;
             this.txb凝结时间_贯入静压力5.ZrDescription = "凝结时间_贯入静压力5";
-            this.txb凝结时间_贯入静压力5.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间_贯入静压力5.ZrEnumType = -1;
             this.txb凝结时间_贯入静压力5.ZrField = "凝结时间_贯入静压力5";
             this.txb凝结时间_贯入静压力5.ZrFieldLength = 20;
             this.txb凝结时间_贯入静压力5.ZrFormat = "0.5d";
@@ -692,7 +692,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间_试验温度5.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间_试验温度5.TabIndex = 45;
             this.txb凝结时间_试验温度5.ZrDescription = "凝结时间_试验温度5";
-            this.txb凝结时间_试验温度5.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间_试验温度5.ZrEnumType = -1;
             this.txb凝结时间_试验温度5.ZrField = "凝结时间_试验温度5";
             this.txb凝结时间_试验温度5.ZrFieldLength = 20;
             this.txb凝结时间_试验温度5.ZrFormat = "";
@@ -709,7 +709,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间_贯入阻力5.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间_贯入阻力5.TabIndex = 46;
             this.txb凝结时间_贯入阻力5.ZrDescription = "凝结时间_贯入阻力5";
-            this.txb凝结时间_贯入阻力5.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间_贯入阻力5.ZrEnumType = -1;
             this.txb凝结时间_贯入阻力5.ZrField = "凝结时间_贯入阻力5";
             this.txb凝结时间_贯入阻力5.ZrFieldLength = 20;
             this.txb凝结时间_贯入阻力5.ZrFormat = "0.01d";
@@ -735,7 +735,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间_测试时间6.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间_测试时间6.TabIndex = 48;
             this.txb凝结时间_测试时间6.ZrDescription = "凝结时间_测试时间6";
-            this.txb凝结时间_测试时间6.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间_测试时间6.ZrEnumType = -1;
             this.txb凝结时间_测试时间6.ZrField = "凝结时间_测试时间6";
             this.txb凝结时间_测试时间6.ZrFieldLength = 20;
             this.txb凝结时间_测试时间6.ZrFormat = "1d";
@@ -752,7 +752,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间_测针面积6.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间_测针面积6.TabIndex = 49;
             this.txb凝结时间_测针面积6.ZrDescription = "凝结时间_测针面积6";
-            this.txb凝结时间_测针面积6.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间_测针面积6.ZrEnumType = -1;
             this.txb凝结时间_测针面积6.ZrField = "凝结时间_测针面积6";
             this.txb凝结时间_测针面积6.ZrFieldLength = 20;
             this.txb凝结时间_测针面积6.ZrFormat = "1d";
@@ -769,7 +769,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间_贯入静压力6.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间_贯入静压力6.TabIndex = 50;
             this.txb凝结时间_贯入静压力6.ZrDescription = "凝结时间_贯入静压力6";
-            this.txb凝结时间_贯入静压力6.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间_贯入静压力6.ZrEnumType = -1;
             this.txb凝结时间_贯入静压力6.ZrField = "凝结时间_贯入静压力6";
             this.txb凝结时间_贯入静压力6.ZrFieldLength = 20;
             this.txb凝结时间_贯入静压力6.ZrFormat = "0.5d";
@@ -786,7 +786,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间_试验温度6.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间_试验温度6.TabIndex = 51;
             this.txb凝结时间_试验温度6.ZrDescription = "凝结时间_试验温度6";
-            this.txb凝结时间_试验温度6.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间_试验温度6.ZrEnumType = -1;
             this.txb凝结时间_试验温度6.ZrField = "凝结时间_试验温度6";
             this.txb凝结时间_试验温度6.ZrFieldLength = 20;
             this.txb凝结时间_试验温度6.ZrFormat = "";
@@ -803,7 +803,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间_贯入阻力6.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间_贯入阻力6.TabIndex = 52;
             this.txb凝结时间_贯入阻力6.ZrDescription = "凝结时间_贯入阻力6";
-            this.txb凝结时间_贯入阻力6.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间_贯入阻力6.ZrEnumType = -1;
             this.txb凝结时间_贯入阻力6.ZrField = "凝结时间_贯入阻力6";
             this.txb凝结时间_贯入阻力6.ZrFieldLength = 20;
             this.txb凝结时间_贯入阻力6.ZrFormat = "0.01d";
@@ -829,7 +829,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间_测试时间7.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间_测试时间7.TabIndex = 54;
             this.txb凝结时间_测试时间7.ZrDescription = "凝结时间_测试时间7";
-            this.txb凝结时间_测试时间7.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间_测试时间7.ZrEnumType = -1;
             this.txb凝结时间_测试时间7.ZrField = "凝结时间_测试时间7";
             this.txb凝结时间_测试时间7.ZrFieldLength = 20;
             this.txb凝结时间_测试时间7.ZrFormat = "1d";
@@ -846,7 +846,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间_测针面积7.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间_测针面积7.TabIndex = 55;
             this.txb凝结时间_测针面积7.ZrDescription = "凝结时间_测针面积7";
-            this.txb凝结时间_测针面积7.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间_测针面积7.ZrEnumType = -1;
             this.txb凝结时间_测针面积7.ZrField = "凝结时间_测针面积7";
             this.txb凝结时间_测针面积7.ZrFieldLength = 20;
             this.txb凝结时间_测针面积7.ZrFormat = "1d";
@@ -863,7 +863,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间_贯入静压力7.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间_贯入静压力7.TabIndex = 56;
             this.txb凝结时间_贯入静压力7.ZrDescription = "凝结时间_贯入静压力7";
-            this.txb凝结时间_贯入静压力7.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间_贯入静压力7.ZrEnumType = -1;
             this.txb凝结时间_贯入静压力7.ZrField = "凝结时间_贯入静压力7";
             this.txb凝结时间_贯入静压力7.ZrFieldLength = 20;
             this.txb凝结时间_贯入静压力7.ZrFormat = "0.5d";
@@ -880,7 +880,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间_试验温度7.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间_试验温度7.TabIndex = 57;
             this.txb凝结时间_试验温度7.ZrDescription = "凝结时间_试验温度7";
-            this.txb凝结时间_试验温度7.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间_试验温度7.ZrEnumType = -1;
             this.txb凝结时间_试验温度7.ZrField = "凝结时间_试验温度7";
             this.txb凝结时间_试验温度7.ZrFieldLength = 20;
             this.txb凝结时间_试验温度7.ZrFormat = "";
@@ -897,7 +897,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间_贯入阻力7.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间_贯入阻力7.TabIndex = 58;
             this.txb凝结时间_贯入阻力7.ZrDescription = "凝结时间_贯入阻力7";
-            this.txb凝结时间_贯入阻力7.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间_贯入阻力7.ZrEnumType = -1;
             this.txb凝结时间_贯入阻力7.ZrField = "凝结时间_贯入阻力7";
             this.txb凝结时间_贯入阻力7.ZrFieldLength = 20;
             this.txb凝结时间_贯入阻力7.ZrFormat = "0.01d";
@@ -923,7 +923,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间_测试时间8.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间_测试时间8.TabIndex = 60;
             this.txb凝结时间_测试时间8.ZrDescription = "凝结时间_测试时间8";
-            this.txb凝结时间_测试时间8.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间_测试时间8.ZrEnumType = -1;
             this.txb凝结时间_测试时间8.ZrField = "凝结时间_测试时间8";
             this.txb凝结时间_测试时间8.ZrFieldLength = 20;
             this.txb凝结时间_测试时间8.ZrFormat = "1d";
@@ -940,7 +940,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间_测针面积8.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间_测针面积8.TabIndex = 61;
             this.txb凝结时间_测针面积8.ZrDescription = "凝结时间_测针面积8";
-            this.txb凝结时间_测针面积8.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间_测针面积8.ZrEnumType = -1;
             this.txb凝结时间_测针面积8.ZrField = "凝结时间_测针面积8";
             this.txb凝结时间_测针面积8.ZrFieldLength = 20;
             this.txb凝结时间_测针面积8.ZrFormat = "1d";
@@ -957,7 +957,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间_贯入静压力8.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间_贯入静压力8.TabIndex = 62;
             this.txb凝结时间_贯入静压力8.ZrDescription = "凝结时间_贯入静压力8";
-            this.txb凝结时间_贯入静压力8.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间_贯入静压力8.ZrEnumType = -1;
             this.txb凝结时间_贯入静压力8.ZrField = "凝结时间_贯入静压力8";
             this.txb凝结时间_贯入静压力8.ZrFieldLength = 20;
             this.txb凝结时间_贯入静压力8.ZrFormat = "0.5d";
@@ -974,7 +974,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间_试验温度8.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间_试验温度8.TabIndex = 63;
             this.txb凝结时间_试验温度8.ZrDescription = "凝结时间_试验温度8";
-            this.txb凝结时间_试验温度8.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间_试验温度8.ZrEnumType = -1;
             this.txb凝结时间_试验温度8.ZrField = "凝结时间_试验温度8";
             this.txb凝结时间_试验温度8.ZrFieldLength = 20;
             this.txb凝结时间_试验温度8.ZrFormat = "";
@@ -991,7 +991,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间_贯入阻力8.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间_贯入阻力8.TabIndex = 64;
             this.txb凝结时间_贯入阻力8.ZrDescription = "凝结时间_贯入阻力8";
-            this.txb凝结时间_贯入阻力8.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间_贯入阻力8.ZrEnumType = -1;
             this.txb凝结时间_贯入阻力8.ZrField = "凝结时间_贯入阻力8";
             this.txb凝结时间_贯入阻力8.ZrFieldLength = 20;
             this.txb凝结时间_贯入阻力8.ZrFormat = "0.01d";
@@ -1017,7 +1017,7 @@ namespace CHK_SlurryBasicProperty
             this.txb凝结时间_测试时间9.Size = new System.Drawing.Size(100, 21);
             this.txb凝结时间_测试时间9.TabIndex = 66;
             this.txb凝结时间_测试时间9.ZrDescription = "凝结时间_测试时间9";
-            this.txb凝结时间_测试时间9.ZrEnumType = ZrControl.ZrEnumType.空;
+            this.txb凝结时间_测试时间9.ZrEnumType = -1;
             this.txb凝结时间_测试时间9.ZrField = "凝结时间_测试时间9";
             this.txb凝结时间_测试时间9.ZrFieldLength = 20;
             this.txb凝结时间_测试时间9.ZrFormat = "1d";

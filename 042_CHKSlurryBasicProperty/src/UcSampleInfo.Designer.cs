@@ -327,7 +327,7 @@ namespace CHK_SlurryBasicProperty
             this.dtp成型日期.Value = new System.DateTime(2017, 9, 27, 0, 0, 0, 0);
             this.dtp成型日期.ZrAlreadySet = false;
             this.dtp成型日期.ZrDescription = "成型日期";
-            this.dtp成型日期.ZrDisplayModeOfEmpty = ZrControl.DisplayModeOfEmpty.nowtime;
+            this.dtp成型日期.ZrDisplayModeOfEmpty = 1;
             this.dtp成型日期.ZrField = "成型日期";
             this.dtp成型日期.ZrFormat = null;
             this.dtp成型日期.ZrTable = "T_CHK_SlurryBasicProperty";
@@ -759,7 +759,7 @@ namespace CHK_SlurryBasicProperty
             this.dtp外加剂1_出厂日期.Value = new System.DateTime(2017, 9, 27, 0, 0, 0, 0);
             this.dtp外加剂1_出厂日期.ZrAlreadySet = false;
             this.dtp外加剂1_出厂日期.ZrDescription = "外加剂1_出厂日期";
-            this.dtp外加剂1_出厂日期.ZrDisplayModeOfEmpty = ZrControl.DisplayModeOfEmpty.nowtime;
+            this.dtp外加剂1_出厂日期.ZrDisplayModeOfEmpty = 1;
             this.dtp外加剂1_出厂日期.ZrField = "外加剂1_出厂日期";
             this.dtp外加剂1_出厂日期.ZrFormat = null;
             this.dtp外加剂1_出厂日期.ZrTable = "T_CHK_SlurryBasicProperty";
@@ -786,7 +786,7 @@ namespace CHK_SlurryBasicProperty
             this.dtp外加剂2_出厂日期.Value = new System.DateTime(2017, 9, 27, 0, 0, 0, 0);
             this.dtp外加剂2_出厂日期.ZrAlreadySet = false;
             this.dtp外加剂2_出厂日期.ZrDescription = "外加剂2_出厂日期";
-            this.dtp外加剂2_出厂日期.ZrDisplayModeOfEmpty = ZrControl.DisplayModeOfEmpty.nowtime;
+            this.dtp外加剂2_出厂日期.ZrDisplayModeOfEmpty = 1;
             this.dtp外加剂2_出厂日期.ZrField = "外加剂2_出厂日期";
             this.dtp外加剂2_出厂日期.ZrFormat = null;
             this.dtp外加剂2_出厂日期.ZrTable = "T_CHK_SlurryBasicProperty";
@@ -840,7 +840,7 @@ namespace CHK_SlurryBasicProperty
             this.dtp水泥_出厂日期.Value = new System.DateTime(2017, 9, 27, 0, 0, 0, 0);
             this.dtp水泥_出厂日期.ZrAlreadySet = false;
             this.dtp水泥_出厂日期.ZrDescription = "水泥_出厂日期";
-            this.dtp水泥_出厂日期.ZrDisplayModeOfEmpty = ZrControl.DisplayModeOfEmpty.nowtime;
+            this.dtp水泥_出厂日期.ZrDisplayModeOfEmpty = 1;
             this.dtp水泥_出厂日期.ZrField = "水泥_出厂日期";
             this.dtp水泥_出厂日期.ZrFormat = null;
             this.dtp水泥_出厂日期.ZrTable = "T_CHK_SlurryBasicProperty";
@@ -948,7 +948,7 @@ namespace CHK_SlurryBasicProperty
             this.dtp掺合料_出厂日期.Value = new System.DateTime(2017, 9, 27, 0, 0, 0, 0);
             this.dtp掺合料_出厂日期.ZrAlreadySet = false;
             this.dtp掺合料_出厂日期.ZrDescription = "掺合料_出厂日期";
-            this.dtp掺合料_出厂日期.ZrDisplayModeOfEmpty = ZrControl.DisplayModeOfEmpty.nowtime;
+            this.dtp掺合料_出厂日期.ZrDisplayModeOfEmpty = 1;
             this.dtp掺合料_出厂日期.ZrField = "掺合料_出厂日期";
             this.dtp掺合料_出厂日期.ZrFormat = null;
             this.dtp掺合料_出厂日期.ZrTable = "T_CHK_SlurryBasicProperty";

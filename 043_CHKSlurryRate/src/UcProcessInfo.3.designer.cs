@@ -25,7 +25,7 @@ namespace CHK_SlurryRate
             this.拌合物分层度_指标要求.Size = new System.Drawing.Size(100, 20);
             this.拌合物分层度_指标要求.TabIndex = 377;
             this.拌合物分层度_指标要求.ZrDescription = "拌合物分层度_指标要求";
-            this.拌合物分层度_指标要求.ZrEnumType = ZrCHKFormBase.ZrCHKEnum.试验子项名称;
+            this.拌合物分层度_指标要求.ZrEnumType = 1;
             this.拌合物分层度_指标要求.ZrExplain = null;
             this.拌合物分层度_指标要求.ZrField = "拌合物分层度_指标要求";
             this.拌合物分层度_指标要求.ZrFieldLength = 20;
@@ -62,7 +62,7 @@ namespace CHK_SlurryRate
             this.拌合物分层度_代表值.Size = new System.Drawing.Size(100, 21);
             this.拌合物分层度_代表值.TabIndex = 371;
             this.拌合物分层度_代表值.ZrDescription = "拌合物分层度_代表值";
-            this.拌合物分层度_代表值.ZrEnumType = ZrCHKFormBase.ZrCHKEnum.无;
+            this.拌合物分层度_代表值.ZrEnumType = -1;
             this.拌合物分层度_代表值.ZrExplain = null;
             this.拌合物分层度_代表值.ZrField = "拌合物分层度_代表值";
             this.拌合物分层度_代表值.ZrFieldLength = 20;
@@ -92,7 +92,7 @@ namespace CHK_SlurryRate
             this.拌合物分层度_检测结论.Size = new System.Drawing.Size(100, 20);
             this.拌合物分层度_检测结论.TabIndex = 373;
             this.拌合物分层度_检测结论.ZrDescription = "拌合物分层度_检测结论";
-            this.拌合物分层度_检测结论.ZrEnumType = ZrCHKFormBase.ZrCHKEnum.无;
+            this.拌合物分层度_检测结论.ZrEnumType = -1;
             this.拌合物分层度_检测结论.ZrExplain = null;
             this.拌合物分层度_检测结论.ZrField = "拌合物分层度_检测结论";
             this.拌合物分层度_检测结论.ZrFieldLength = 20;
@@ -120,7 +120,7 @@ namespace CHK_SlurryRate
             this.拌合物分层度_判定结果.Size = new System.Drawing.Size(100, 21);
             this.拌合物分层度_判定结果.TabIndex = 375;
             this.拌合物分层度_判定结果.ZrDescription = "拌合物分层度_判定结果";
-            this.拌合物分层度_判定结果.ZrEnumType = ZrCHKFormBase.ZrCHKEnum.无;
+            this.拌合物分层度_判定结果.ZrEnumType = -1;
             this.拌合物分层度_判定结果.ZrExplain = null;
             this.拌合物分层度_判定结果.ZrField = "拌合物分层度_判定结果";
             this.拌合物分层度_判定结果.ZrFieldLength = 0;
@@ -157,7 +157,7 @@ namespace CHK_SlurryRate
             this.拌合物表观密度_指标要求.Size = new System.Drawing.Size(100, 20);
             this.拌合物表观密度_指标要求.TabIndex = 369;
             this.拌合物表观密度_指标要求.ZrDescription = "拌合物表观密度_指标要求";
-            this.拌合物表观密度_指标要求.ZrEnumType = ZrCHKFormBase.ZrCHKEnum.试验子项名称;
+            this.拌合物表观密度_指标要求.ZrEnumType = 1;
             this.拌合物表观密度_指标要求.ZrExplain = null;
             this.拌合物表观密度_指标要求.ZrField = "拌合物表观密度_指标要求";
             this.拌合物表观密度_指标要求.ZrFieldLength = 20;
@@ -194,7 +194,7 @@ namespace CHK_SlurryRate
             this.拌合物表观密度_代表值.Size = new System.Drawing.Size(100, 21);
             this.拌合物表观密度_代表值.TabIndex = 363;
             this.拌合物表观密度_代表值.ZrDescription = "拌合物表观密度_代表值";
-            this.拌合物表观密度_代表值.ZrEnumType = ZrCHKFormBase.ZrCHKEnum.无;
+            this.拌合物表观密度_代表值.ZrEnumType = -1;
             this.拌合物表观密度_代表值.ZrExplain = null;
             this.拌合物表观密度_代表值.ZrField = "拌合物表观密度_代表值";
             this.拌合物表观密度_代表值.ZrFieldLength = 20;
@@ -224,7 +224,7 @@ namespace CHK_SlurryRate
             this.拌合物表观密度_检测结论.Size = new System.Drawing.Size(100, 20);
             this.拌合物表观密度_检测结论.TabIndex = 365;
             this.拌合物表观密度_检测结论.ZrDescription = "拌合物表观密度_检测结论";
-            this.拌合物表观密度_检测结论.ZrEnumType = ZrCHKFormBase.ZrCHKEnum.无;
+            this.拌合物表观密度_检测结论.ZrEnumType = -1;
             this.拌合物表观密度_检测结论.ZrExplain = null;
             this.拌合物表观密度_检测结论.ZrField = "拌合物表观密度_检测结论";
             this.拌合物表观密度_检测结论.ZrFieldLength = 20;
@@ -252,7 +252,7 @@ namespace CHK_SlurryRate
             this.拌合物表观密度_判定结果.Size = new System.Drawing.Size(100, 21);
             this.拌合物表观密度_判定结果.TabIndex = 367;
             this.拌合物表观密度_判定结果.ZrDescription = "拌合物表观密度_判定结果";
-            this.拌合物表观密度_判定结果.ZrEnumType = ZrCHKFormBase.ZrCHKEnum.无;
+            this.拌合物表观密度_判定结果.ZrEnumType = -1;
             this.拌合物表观密度_判定结果.ZrExplain = null;
             this.拌合物表观密度_判定结果.ZrField = "拌合物表观密度_判定结果";
             this.拌合物表观密度_判定结果.ZrFieldLength = 0;
@@ -289,7 +289,7 @@ namespace CHK_SlurryRate
             this.拌合物保水率_指标要求.Size = new System.Drawing.Size(100, 20);
             this.拌合物保水率_指标要求.TabIndex = 369;
             this.拌合物保水率_指标要求.ZrDescription = "拌合物保水率_指标要求";
-            this.拌合物保水率_指标要求.ZrEnumType = ZrCHKFormBase.ZrCHKEnum.试验子项名称;
+            this.拌合物保水率_指标要求.ZrEnumType = 1;
             this.拌合物保水率_指标要求.ZrExplain = null;
             this.拌合物保水率_指标要求.ZrField = "拌合物保水率_指标要求";
             this.拌合物保水率_指标要求.ZrFieldLength = 20;
@@ -326,7 +326,7 @@ namespace CHK_SlurryRate
             this.拌合物保水率_代表值.Size = new System.Drawing.Size(100, 21);
             this.拌合物保水率_代表值.TabIndex = 363;
             this.拌合物保水率_代表值.ZrDescription = "拌合物保水率_代表值";
-            this.拌合物保水率_代表值.ZrEnumType = ZrCHKFormBase.ZrCHKEnum.无;
+            this.拌合物保水率_代表值.ZrEnumType = -1;
             this.拌合物保水率_代表值.ZrExplain = null;
             this.拌合物保水率_代表值.ZrField = "拌合物保水率_代表值";
             this.拌合物保水率_代表值.ZrFieldLength = 20;
@@ -356,7 +356,7 @@ namespace CHK_SlurryRate
             this.拌合物保水率_检测结论.Size = new System.Drawing.Size(100, 20);
             this.拌合物保水率_检测结论.TabIndex = 365;
             this.拌合物保水率_检测结论.ZrDescription = "拌合物保水率_检测结论";
-            this.拌合物保水率_检测结论.ZrEnumType = ZrCHKFormBase.ZrCHKEnum.无;
+            this.拌合物保水率_检测结论.ZrEnumType = -1;
             this.拌合物保水率_检测结论.ZrExplain = null;
             this.拌合物保水率_检测结论.ZrField = "拌合物保水率_检测结论";
             this.拌合物保水率_检测结论.ZrFieldLength = 20;
@@ -384,7 +384,7 @@ namespace CHK_SlurryRate
             this.拌合物保水率_判定结果.Size = new System.Drawing.Size(100, 21);
             this.拌合物保水率_判定结果.TabIndex = 367;
             this.拌合物保水率_判定结果.ZrDescription = "拌合物保水率_判定结果";
-            this.拌合物保水率_判定结果.ZrEnumType = ZrCHKFormBase.ZrCHKEnum.无;
+            this.拌合物保水率_判定结果.ZrEnumType = -1;
             this.拌合物保水率_判定结果.ZrExplain = null;
             this.拌合物保水率_判定结果.ZrField = "拌合物保水率_判定结果";
             this.拌合物保水率_判定结果.ZrFieldLength = 0;
@@ -429,7 +429,7 @@ namespace CHK_SlurryRate
             this.拌合物终凝时间_指标要求.Size = new System.Drawing.Size(100, 20);
             this.拌合物终凝时间_指标要求.TabIndex = 370;
             this.拌合物终凝时间_指标要求.ZrDescription = "拌合物终凝时间_指标要求";
-            this.拌合物终凝时间_指标要求.ZrEnumType = ZrCHKFormBase.ZrCHKEnum.试验子项名称;
+            this.拌合物终凝时间_指标要求.ZrEnumType = 1;
             this.拌合物终凝时间_指标要求.ZrExplain = null;
             this.拌合物终凝时间_指标要求.ZrField = "拌合物终凝时间_指标要求";
             this.拌合物终凝时间_指标要求.ZrFieldLength = 20;
@@ -447,7 +447,7 @@ namespace CHK_SlurryRate
             this.拌合物初凝时间_指标要求.Size = new System.Drawing.Size(100, 20);
             this.拌合物初凝时间_指标要求.TabIndex = 369;
             this.拌合物初凝时间_指标要求.ZrDescription = "拌合物初凝时间_指标要求";
-            this.拌合物初凝时间_指标要求.ZrEnumType = ZrCHKFormBase.ZrCHKEnum.试验子项名称;
+            this.拌合物初凝时间_指标要求.ZrEnumType = 1;
             this.拌合物初凝时间_指标要求.ZrExplain = null;
             this.拌合物初凝时间_指标要求.ZrField = "拌合物初凝时间_指标要求";
             this.拌合物初凝时间_指标要求.ZrFieldLength = 20;
@@ -465,7 +465,7 @@ namespace CHK_SlurryRate
             this.拌合物终凝时间_检测结论.Size = new System.Drawing.Size(100, 20);
             this.拌合物终凝时间_检测结论.TabIndex = 367;
             this.拌合物终凝时间_检测结论.ZrDescription = "拌合物终凝时间_检测结论";
-            this.拌合物终凝时间_检测结论.ZrEnumType = ZrCHKFormBase.ZrCHKEnum.无;
+            this.拌合物终凝时间_检测结论.ZrEnumType = -1;
             this.拌合物终凝时间_检测结论.ZrExplain = null;
             this.拌合物终凝时间_检测结论.ZrField = "拌合物终凝时间_检测结论";
             this.拌合物终凝时间_检测结论.ZrFieldLength = 20;
@@ -483,7 +483,7 @@ namespace CHK_SlurryRate
             this.拌合物终凝时间_判定结果.Size = new System.Drawing.Size(100, 21);
             this.拌合物终凝时间_判定结果.TabIndex = 368;
             this.拌合物终凝时间_判定结果.ZrDescription = "拌合物终凝时间_判定结果";
-            this.拌合物终凝时间_判定结果.ZrEnumType = ZrCHKFormBase.ZrCHKEnum.无;
+            this.拌合物终凝时间_判定结果.ZrEnumType = -1;
             this.拌合物终凝时间_判定结果.ZrExplain = null;
             this.拌合物终凝时间_判定结果.ZrField = "拌合物终凝时间_判定结果";
             this.拌合物终凝时间_判定结果.ZrFieldLength = 0;
@@ -542,7 +542,7 @@ namespace CHK_SlurryRate
             this.拌合物终凝时间_代表值.Size = new System.Drawing.Size(100, 21);
             this.拌合物终凝时间_代表值.TabIndex = 362;
             this.拌合物终凝时间_代表值.ZrDescription = "拌合物终凝时间_代表值";
-            this.拌合物终凝时间_代表值.ZrEnumType = ZrCHKFormBase.ZrCHKEnum.无;
+            this.拌合物终凝时间_代表值.ZrEnumType = -1;
             this.拌合物终凝时间_代表值.ZrExplain = null;
             this.拌合物终凝时间_代表值.ZrField = "拌合物终凝时间_代表值";
             this.拌合物终凝时间_代表值.ZrFieldLength = 20;
@@ -581,7 +581,7 @@ namespace CHK_SlurryRate
             this.拌合物初凝时间_代表值.Size = new System.Drawing.Size(100, 21);
             this.拌合物初凝时间_代表值.TabIndex = 356;
             this.拌合物初凝时间_代表值.ZrDescription = "拌合物初凝时间_代表值";
-            this.拌合物初凝时间_代表值.ZrEnumType = ZrCHKFormBase.ZrCHKEnum.无;
+            this.拌合物初凝时间_代表值.ZrEnumType = -1;
             this.拌合物初凝时间_代表值.ZrExplain = null;
             this.拌合物初凝时间_代表值.ZrField = "拌合物初凝时间_代表值";
             this.拌合物初凝时间_代表值.ZrFieldLength = 20;
@@ -611,7 +611,7 @@ namespace CHK_SlurryRate
             this.拌合物初凝时间_检测结论.Size = new System.Drawing.Size(100, 20);
             this.拌合物初凝时间_检测结论.TabIndex = 358;
             this.拌合物初凝时间_检测结论.ZrDescription = "拌合物初凝时间_检测结论";
-            this.拌合物初凝时间_检测结论.ZrEnumType = ZrCHKFormBase.ZrCHKEnum.无;
+            this.拌合物初凝时间_检测结论.ZrEnumType = -1;
             this.拌合物初凝时间_检测结论.ZrExplain = null;
             this.拌合物初凝时间_检测结论.ZrField = "拌合物初凝时间_检测结论";
             this.拌合物初凝时间_检测结论.ZrFieldLength = 20;
@@ -639,7 +639,7 @@ namespace CHK_SlurryRate
             this.拌合物初凝时间_判定结果.Size = new System.Drawing.Size(100, 21);
             this.拌合物初凝时间_判定结果.TabIndex = 360;
             this.拌合物初凝时间_判定结果.ZrDescription = "拌合物初凝时间_判定结果";
-            this.拌合物初凝时间_判定结果.ZrEnumType = ZrCHKFormBase.ZrCHKEnum.无;
+            this.拌合物初凝时间_判定结果.ZrEnumType = -1;
             this.拌合物初凝时间_判定结果.ZrExplain = null;
             this.拌合物初凝时间_判定结果.ZrField = "拌合物初凝时间_判定结果";
             this.拌合物初凝时间_判定结果.ZrFieldLength = 0;
@@ -676,7 +676,7 @@ namespace CHK_SlurryRate
             this.耐久性收缩率_指标要求.Size = new System.Drawing.Size(100, 20);
             this.耐久性收缩率_指标要求.TabIndex = 409;
             this.耐久性收缩率_指标要求.ZrDescription = "耐久性收缩率_指标要求";
-            this.耐久性收缩率_指标要求.ZrEnumType = ZrCHKFormBase.ZrCHKEnum.试验子项名称;
+            this.耐久性收缩率_指标要求.ZrEnumType = 1;
             this.耐久性收缩率_指标要求.ZrExplain = null;
             this.耐久性收缩率_指标要求.ZrField = "耐久性收缩率_指标要求";
             this.耐久性收缩率_指标要求.ZrFieldLength = 20;
@@ -713,7 +713,7 @@ namespace CHK_SlurryRate
             this.耐久性收缩率_代表值.Size = new System.Drawing.Size(100, 21);
             this.耐久性收缩率_代表值.TabIndex = 403;
             this.耐久性收缩率_代表值.ZrDescription = "耐久性收缩率_代表值";
-            this.耐久性收缩率_代表值.ZrEnumType = ZrCHKFormBase.ZrCHKEnum.无;
+            this.耐久性收缩率_代表值.ZrEnumType = -1;
             this.耐久性收缩率_代表值.ZrExplain = null;
             this.耐久性收缩率_代表值.ZrField = "耐久性收缩率_代表值";
             this.耐久性收缩率_代表值.ZrFieldLength = 20;
@@ -743,7 +743,7 @@ namespace CHK_SlurryRate
             this.耐久性收缩率_检测结论.Size = new System.Drawing.Size(100, 20);
             this.耐久性收缩率_检测结论.TabIndex = 405;
             this.耐久性收缩率_检测结论.ZrDescription = "耐久性收缩率_检测结论";
-            this.耐久性收缩率_检测结论.ZrEnumType = ZrCHKFormBase.ZrCHKEnum.无;
+            this.耐久性收缩率_检测结论.ZrEnumType = -1;
             this.耐久性收缩率_检测结论.ZrExplain = null;
             this.耐久性收缩率_检测结论.ZrField = "耐久性收缩率_检测结论";
             this.耐久性收缩率_检测结论.ZrFieldLength = 20;
@@ -771,7 +771,7 @@ namespace CHK_SlurryRate
             this.耐久性收缩率_判定结果.Size = new System.Drawing.Size(100, 21);
             this.耐久性收缩率_判定结果.TabIndex = 407;
             this.耐久性收缩率_判定结果.ZrDescription = "耐久性收缩率_判定结果";
-            this.耐久性收缩率_判定结果.ZrEnumType = ZrCHKFormBase.ZrCHKEnum.无;
+            this.耐久性收缩率_判定结果.ZrEnumType = -1;
             this.耐久性收缩率_判定结果.ZrExplain = null;
             this.耐久性收缩率_判定结果.ZrField = "耐久性收缩率_判定结果";
             this.耐久性收缩率_判定结果.ZrFieldLength = 0;
@@ -808,7 +808,7 @@ namespace CHK_SlurryRate
             this.拌合物含气量_指标要求.Size = new System.Drawing.Size(100, 20);
             this.拌合物含气量_指标要求.TabIndex = 377;
             this.拌合物含气量_指标要求.ZrDescription = "拌合物含气量_指标要求";
-            this.拌合物含气量_指标要求.ZrEnumType = ZrCHKFormBase.ZrCHKEnum.试验子项名称;
+            this.拌合物含气量_指标要求.ZrEnumType = 1;
             this.拌合物含气量_指标要求.ZrExplain = null;
             this.拌合物含气量_指标要求.ZrField = "拌合物含气量_指标要求";
             this.拌合物含气量_指标要求.ZrFieldLength = 20;
@@ -845,7 +845,7 @@ namespace CHK_SlurryRate
             this.拌合物含气量_代表值.Size = new System.Drawing.Size(100, 21);
             this.拌合物含气量_代表值.TabIndex = 371;
             this.拌合物含气量_代表值.ZrDescription = "拌合物含气量_代表值";
-            this.拌合物含气量_代表值.ZrEnumType = ZrCHKFormBase.ZrCHKEnum.无;
+            this.拌合物含气量_代表值.ZrEnumType = -1;
             this.拌合物含气量_代表值.ZrExplain = null;
             this.拌合物含气量_代表值.ZrField = "拌合物含气量_代表值";
             this.拌合物含气量_代表值.ZrFieldLength = 20;
@@ -875,7 +875,7 @@ namespace CHK_SlurryRate
             this.拌合物含气量_检测结论.Size = new System.Drawing.Size(100, 20);
             this.拌合物含气量_检测结论.TabIndex = 373;
             this.拌合物含气量_检测结论.ZrDescription = "拌合物含气量_检测结论";
-            this.拌合物含气量_检测结论.ZrEnumType = ZrCHKFormBase.ZrCHKEnum.无;
+            this.拌合物含气量_检测结论.ZrEnumType = -1;
             this.拌合物含气量_检测结论.ZrExplain = null;
             this.拌合物含气量_检测结论.ZrField = "拌合物含气量_检测结论";
             this.拌合物含气量_检测结论.ZrFieldLength = 20;
@@ -903,7 +903,7 @@ namespace CHK_SlurryRate
             this.拌合物含气量_判定结果.Size = new System.Drawing.Size(100, 21);
             this.拌合物含气量_判定结果.TabIndex = 375;
             this.拌合物含气量_判定结果.ZrDescription = "拌合物含气量_判定结果";
-            this.拌合物含气量_判定结果.ZrEnumType = ZrCHKFormBase.ZrCHKEnum.无;
+            this.拌合物含气量_判定结果.ZrEnumType = -1;
             this.拌合物含气量_判定结果.ZrExplain = null;
             this.拌合物含气量_判定结果.ZrField = "拌合物含气量_判定结果";
             this.拌合物含气量_判定结果.ZrFieldLength = 0;
@@ -940,7 +940,7 @@ namespace CHK_SlurryRate
             this.耐久性抗渗_指标要求.Size = new System.Drawing.Size(194, 20);
             this.耐久性抗渗_指标要求.TabIndex = 413;
             this.耐久性抗渗_指标要求.ZrDescription = "耐久性抗渗_指标要求";
-            this.耐久性抗渗_指标要求.ZrEnumType = ZrCHKFormBase.ZrCHKEnum.试验子项名称;
+            this.耐久性抗渗_指标要求.ZrEnumType = 1;
             this.耐久性抗渗_指标要求.ZrExplain = null;
             this.耐久性抗渗_指标要求.ZrField = "耐久性抗渗_指标要求";
             this.耐久性抗渗_指标要求.ZrFieldLength = 60;
@@ -959,7 +959,7 @@ namespace CHK_SlurryRate
             this.耐久性抗渗_代表值.Size = new System.Drawing.Size(394, 37);
             this.耐久性抗渗_代表值.TabIndex = 412;
             this.耐久性抗渗_代表值.ZrDescription = "耐久性抗渗_代表值";
-            this.耐久性抗渗_代表值.ZrEnumType = ZrCHKFormBase.ZrCHKEnum.无;
+            this.耐久性抗渗_代表值.ZrEnumType = -1;
             this.耐久性抗渗_代表值.ZrExplain = null;
             this.耐久性抗渗_代表值.ZrField = "耐久性抗渗_代表值";
             this.耐久性抗渗_代表值.ZrFieldLength = 100;
@@ -1008,7 +1008,7 @@ namespace CHK_SlurryRate
             this.耐久性抗渗_检测结论.Size = new System.Drawing.Size(100, 20);
             this.耐久性抗渗_检测结论.TabIndex = 408;
             this.耐久性抗渗_检测结论.ZrDescription = "耐久性抗渗_检测结论";
-            this.耐久性抗渗_检测结论.ZrEnumType = ZrCHKFormBase.ZrCHKEnum.无;
+            this.耐久性抗渗_检测结论.ZrEnumType = -1;
             this.耐久性抗渗_检测结论.ZrExplain = null;
             this.耐久性抗渗_检测结论.ZrField = "耐久性抗渗_检测结论";
             this.耐久性抗渗_检测结论.ZrFieldLength = 20;
@@ -1036,7 +1036,7 @@ namespace CHK_SlurryRate
             this.耐久性抗渗_判定结果.Size = new System.Drawing.Size(100, 21);
             this.耐久性抗渗_判定结果.TabIndex = 410;
             this.耐久性抗渗_判定结果.ZrDescription = "耐久性抗渗_判定结果";
-            this.耐久性抗渗_判定结果.ZrEnumType = ZrCHKFormBase.ZrCHKEnum.无;
+            this.耐久性抗渗_判定结果.ZrEnumType = -1;
             this.耐久性抗渗_判定结果.ZrExplain = null;
             this.耐久性抗渗_判定结果.ZrField = "耐久性抗渗_判定结果";
             this.耐久性抗渗_判定结果.ZrFieldLength = 0;

@@ -178,7 +178,7 @@ namespace CHK_SlurryRate
             this.txbA_外观7d1.ZrIsNotNull = false;
             this.txbA_外观7d1.ZrIsReadOnly = false;
             this.txbA_外观7d1.ZrShowLabelName = null;
-            this.txbA_外观7d1.ZrShowMode = ZRWITNESSMANAGE.InputMode.Auto;
+            this.txbA_外观7d1.ZrShowMode = 0;
             this.txbA_外观7d1.ZrTable = "T_CHK_SlurryRate";
             this.txbA_外观7d1.ZrVerify = "";
             // 
@@ -198,7 +198,7 @@ namespace CHK_SlurryRate
             this.txbA_长度7d1.ZrIsNotNull = false;
             this.txbA_长度7d1.ZrIsReadOnly = false;
             this.txbA_长度7d1.ZrShowLabelName = null;
-            this.txbA_长度7d1.ZrShowMode = ZRWITNESSMANAGE.InputMode.Auto;
+            this.txbA_长度7d1.ZrShowMode = 0;
             this.txbA_长度7d1.ZrTable = "T_CHK_SlurryRate";
             this.txbA_长度7d1.ZrVerify = "";
             // 
@@ -218,7 +218,7 @@ namespace CHK_SlurryRate
             this.txbA_高度7d1.ZrIsNotNull = false;
             this.txbA_高度7d1.ZrIsReadOnly = false;
             this.txbA_高度7d1.ZrShowLabelName = null;
-            this.txbA_高度7d1.ZrShowMode = ZRWITNESSMANAGE.InputMode.Auto;
+            this.txbA_高度7d1.ZrShowMode = 0;
             this.txbA_高度7d1.ZrTable = "T_CHK_SlurryRate";
             this.txbA_高度7d1.ZrVerify = "";
             // 
@@ -238,7 +238,7 @@ namespace CHK_SlurryRate
             this.txbA_面积7d1.ZrIsNotNull = false;
             this.txbA_面积7d1.ZrIsReadOnly = false;
             this.txbA_面积7d1.ZrShowLabelName = null;
-            this.txbA_面积7d1.ZrShowMode = ZRWITNESSMANAGE.InputMode.Auto;
+            this.txbA_面积7d1.ZrShowMode = 0;
             this.txbA_面积7d1.ZrTable = "T_CHK_SlurryRate";
             this.txbA_面积7d1.ZrVerify = "";
             // 
@@ -258,7 +258,7 @@ namespace CHK_SlurryRate
             this.txbA_荷载7d1.ZrIsNotNull = false;
             this.txbA_荷载7d1.ZrIsReadOnly = false;
             this.txbA_荷载7d1.ZrShowLabelName = null;
-            this.txbA_荷载7d1.ZrShowMode = ZRWITNESSMANAGE.InputMode.Auto;
+            this.txbA_荷载7d1.ZrShowMode = 0;
             this.txbA_荷载7d1.ZrTable = "T_CHK_SlurryRate";
             this.txbA_荷载7d1.ZrVerify = "";
             // 
@@ -278,7 +278,7 @@ namespace CHK_SlurryRate
             this.txbA_强度7d1.ZrIsNotNull = false;
             this.txbA_强度7d1.ZrIsReadOnly = false;
             this.txbA_强度7d1.ZrShowLabelName = null;
-            this.txbA_强度7d1.ZrShowMode = ZRWITNESSMANAGE.InputMode.Auto;
+            this.txbA_强度7d1.ZrShowMode = 0;
             this.txbA_强度7d1.ZrTable = "T_CHK_SlurryRate";
             this.txbA_强度7d1.ZrVerify = "";
             // 
@@ -298,7 +298,7 @@ namespace CHK_SlurryRate
             this.txbA_强度代表值7d.ZrIsNotNull = false;
             this.txbA_强度代表值7d.ZrIsReadOnly = false;
             this.txbA_强度代表值7d.ZrShowLabelName = null;
-            this.txbA_强度代表值7d.ZrShowMode = ZRWITNESSMANAGE.InputMode.Auto;
+            this.txbA_强度代表值7d.ZrShowMode = 0;
             this.txbA_强度代表值7d.ZrTable = "T_CHK_SlurryRate";
             this.txbA_强度代表值7d.ZrVerify = "";
             // 
@@ -318,7 +318,7 @@ namespace CHK_SlurryRate
             this.txbA_外观7d2.ZrIsNotNull = false;
             this.txbA_外观7d2.ZrIsReadOnly = false;
             this.txbA_外观7d2.ZrShowLabelName = null;
-            this.txbA_外观7d2.ZrShowMode = ZRWITNESSMANAGE.InputMode.Auto;
+            this.txbA_外观7d2.ZrShowMode = 0;
             this.txbA_外观7d2.ZrTable = "T_CHK_SlurryRate";
             this.txbA_外观7d2.ZrVerify = "";
             // 
@@ -338,7 +338,7 @@ namespace CHK_SlurryRate
             this.txbA_长度7d2.ZrIsNotNull = false;
             this.txbA_长度7d2.ZrIsReadOnly = false;
             this.txbA_长度7d2.ZrShowLabelName = null;
-            this.txbA_长度7d2.ZrShowMode = ZRWITNESSMANAGE.InputMode.Auto;
+            this.txbA_长度7d2.ZrShowMode = 0;
             this.txbA_长度7d2.ZrTable = "T_CHK_SlurryRate";
             this.txbA_长度7d2.ZrVerify = "";
             // 
@@ -358,7 +358,7 @@ namespace CHK_SlurryRate
             this.txbA_高度7d2.ZrIsNotNull = false;
             this.txbA_高度7d2.ZrIsReadOnly = false;
             this.txbA_高度7d2.ZrShowLabelName = null;
-            this.txbA_高度7d2.ZrShowMode = ZRWITNESSMANAGE.InputMode.Auto;
+            this.txbA_高度7d2.ZrShowMode = 0;
             this.txbA_高度7d2.ZrTable = "T_CHK_SlurryRate";
             this.txbA_高度7d2.ZrVerify = "";
             // 
@@ -378,7 +378,7 @@ namespace CHK_SlurryRate
             this.txbA_面积7d2.ZrIsNotNull = false;
             this.txbA_面积7d2.ZrIsReadOnly = false;
             this.txbA_面积7d2.ZrShowLabelName = null;
-            this.txbA_面积7d2.ZrShowMode = ZRWITNESSMANAGE.InputMode.Auto;
+            this.txbA_面积7d2.ZrShowMode = 0;
             this.txbA_面积7d2.ZrTable = "T_CHK_SlurryRate";
             this.txbA_面积7d2.ZrVerify = "";
             // 
@@ -398,7 +398,7 @@ namespace CHK_SlurryRate
             this.txbA_荷载7d2.ZrIsNotNull = false;
             this.txbA_荷载7d2.ZrIsReadOnly = false;
             this.txbA_荷载7d2.ZrShowLabelName = null;
-            this.txbA_荷载7d2.ZrShowMode = ZRWITNESSMANAGE.InputMode.Auto;
+            this.txbA_荷载7d2.ZrShowMode = 0;
             this.txbA_荷载7d2.ZrTable = "T_CHK_SlurryRate";
             this.txbA_荷载7d2.ZrVerify = "";
             // 
@@ -418,7 +418,7 @@ namespace CHK_SlurryRate
             this.txbA_强度7d2.ZrIsNotNull = false;
             this.txbA_强度7d2.ZrIsReadOnly = false;
             this.txbA_强度7d2.ZrShowLabelName = null;
-            this.txbA_强度7d2.ZrShowMode = ZRWITNESSMANAGE.InputMode.Auto;
+            this.txbA_强度7d2.ZrShowMode = 0;
             this.txbA_强度7d2.ZrTable = "T_CHK_SlurryRate";
             this.txbA_强度7d2.ZrVerify = "";
             // 
@@ -441,7 +441,7 @@ namespace CHK_SlurryRate
             this.dtpA_破型日期7d.Value = new System.DateTime(2017, 7, 18, 0, 0, 0, 0);
             this.dtpA_破型日期7d.ZrAlreadySet = false;
             this.dtpA_破型日期7d.ZrDescription = "A_破型日期7d";
-            this.dtpA_破型日期7d.ZrDisplayModeOfEmpty = ZRWITNESSMANAGE.DateDisplayMode.Empty;
+            this.dtpA_破型日期7d.ZrDisplayModeOfEmpty = 0;
             this.dtpA_破型日期7d.ZrEnumType = 0;
             this.dtpA_破型日期7d.ZrExplain = null;
             this.dtpA_破型日期7d.ZrField = "A_破型日期7d";
@@ -468,7 +468,7 @@ namespace CHK_SlurryRate
             this.txbA_外观7d3.ZrIsNotNull = false;
             this.txbA_外观7d3.ZrIsReadOnly = false;
             this.txbA_外观7d3.ZrShowLabelName = null;
-            this.txbA_外观7d3.ZrShowMode = ZRWITNESSMANAGE.InputMode.Auto;
+            this.txbA_外观7d3.ZrShowMode = 0;
             this.txbA_外观7d3.ZrTable = "T_CHK_SlurryRate";
             this.txbA_外观7d3.ZrVerify = "";
             // 
@@ -488,7 +488,7 @@ namespace CHK_SlurryRate
             this.txbA_长度7d3.ZrIsNotNull = false;
             this.txbA_长度7d3.ZrIsReadOnly = false;
             this.txbA_长度7d3.ZrShowLabelName = null;
-            this.txbA_长度7d3.ZrShowMode = ZRWITNESSMANAGE.InputMode.Auto;
+            this.txbA_长度7d3.ZrShowMode = 0;
             this.txbA_长度7d3.ZrTable = "T_CHK_SlurryRate";
             this.txbA_长度7d3.ZrVerify = "";
             // 
@@ -508,7 +508,7 @@ namespace CHK_SlurryRate
             this.txbA_高度7d3.ZrIsNotNull = false;
             this.txbA_高度7d3.ZrIsReadOnly = false;
             this.txbA_高度7d3.ZrShowLabelName = null;
-            this.txbA_高度7d3.ZrShowMode = ZRWITNESSMANAGE.InputMode.Auto;
+            this.txbA_高度7d3.ZrShowMode = 0;
             this.txbA_高度7d3.ZrTable = "T_CHK_SlurryRate";
             this.txbA_高度7d3.ZrVerify = "";
             // 
@@ -528,7 +528,7 @@ namespace CHK_SlurryRate
             this.txbA_面积7d3.ZrIsNotNull = false;
             this.txbA_面积7d3.ZrIsReadOnly = false;
             this.txbA_面积7d3.ZrShowLabelName = null;
-            this.txbA_面积7d3.ZrShowMode = ZRWITNESSMANAGE.InputMode.Auto;
+            this.txbA_面积7d3.ZrShowMode = 0;
             this.txbA_面积7d3.ZrTable = "T_CHK_SlurryRate";
             this.txbA_面积7d3.ZrVerify = "";
             // 
@@ -548,7 +548,7 @@ namespace CHK_SlurryRate
             this.txbA_荷载7d3.ZrIsNotNull = false;
             this.txbA_荷载7d3.ZrIsReadOnly = false;
             this.txbA_荷载7d3.ZrShowLabelName = null;
-            this.txbA_荷载7d3.ZrShowMode = ZRWITNESSMANAGE.InputMode.Auto;
+            this.txbA_荷载7d3.ZrShowMode = 0;
             this.txbA_荷载7d3.ZrTable = "T_CHK_SlurryRate";
             this.txbA_荷载7d3.ZrVerify = "";
             // 
@@ -568,7 +568,7 @@ namespace CHK_SlurryRate
             this.txbA_强度7d3.ZrIsNotNull = false;
             this.txbA_强度7d3.ZrIsReadOnly = false;
             this.txbA_强度7d3.ZrShowLabelName = null;
-            this.txbA_强度7d3.ZrShowMode = ZRWITNESSMANAGE.InputMode.Auto;
+            this.txbA_强度7d3.ZrShowMode = 0;
             this.txbA_强度7d3.ZrTable = "T_CHK_SlurryRate";
             this.txbA_强度7d3.ZrVerify = "";
             // 
@@ -729,7 +729,7 @@ namespace CHK_SlurryRate
             this.txbA_外观28d1.ZrIsNotNull = false;
             this.txbA_外观28d1.ZrIsReadOnly = false;
             this.txbA_外观28d1.ZrShowLabelName = null;
-            this.txbA_外观28d1.ZrShowMode = ZRWITNESSMANAGE.InputMode.Auto;
+            this.txbA_外观28d1.ZrShowMode = 0;
             this.txbA_外观28d1.ZrTable = "T_CHK_SlurryRate";
             this.txbA_外观28d1.ZrVerify = "";
             // 
@@ -749,7 +749,7 @@ namespace CHK_SlurryRate
             this.txbA_长度28d1.ZrIsNotNull = false;
             this.txbA_长度28d1.ZrIsReadOnly = false;
             this.txbA_长度28d1.ZrShowLabelName = null;
-            this.txbA_长度28d1.ZrShowMode = ZRWITNESSMANAGE.InputMode.Auto;
+            this.txbA_长度28d1.ZrShowMode = 0;
             this.txbA_长度28d1.ZrTable = "T_CHK_SlurryRate";
             this.txbA_长度28d1.ZrVerify = "";
             // 
@@ -769,7 +769,7 @@ namespace CHK_SlurryRate
             this.txbA_高度28d1.ZrIsNotNull = false;
             this.txbA_高度28d1.ZrIsReadOnly = false;
             this.txbA_高度28d1.ZrShowLabelName = null;
-            this.txbA_高度28d1.ZrShowMode = ZRWITNESSMANAGE.InputMode.Auto;
+            this.txbA_高度28d1.ZrShowMode = 0;
             this.txbA_高度28d1.ZrTable = "T_CHK_SlurryRate";
             this.txbA_高度28d1.ZrVerify = "";
             // 
@@ -789,7 +789,7 @@ namespace CHK_SlurryRate
             this.txbA_面积28d1.ZrIsNotNull = false;
             this.txbA_面积28d1.ZrIsReadOnly = false;
             this.txbA_面积28d1.ZrShowLabelName = null;
-            this.txbA_面积28d1.ZrShowMode = ZRWITNESSMANAGE.InputMode.Auto;
+            this.txbA_面积28d1.ZrShowMode = 0;
             this.txbA_面积28d1.ZrTable = "T_CHK_SlurryRate";
             this.txbA_面积28d1.ZrVerify = "";
             // 
@@ -809,7 +809,7 @@ namespace CHK_SlurryRate
             this.txbA_荷载28d1.ZrIsNotNull = false;
             this.txbA_荷载28d1.ZrIsReadOnly = false;
             this.txbA_荷载28d1.ZrShowLabelName = null;
-            this.txbA_荷载28d1.ZrShowMode = ZRWITNESSMANAGE.InputMode.Auto;
+            this.txbA_荷载28d1.ZrShowMode = 0;
             this.txbA_荷载28d1.ZrTable = "T_CHK_SlurryRate";
             this.txbA_荷载28d1.ZrVerify = "";
             // 
@@ -829,7 +829,7 @@ namespace CHK_SlurryRate
             this.txbA_强度28d1.ZrIsNotNull = false;
             this.txbA_强度28d1.ZrIsReadOnly = false;
             this.txbA_强度28d1.ZrShowLabelName = null;
-            this.txbA_强度28d1.ZrShowMode = ZRWITNESSMANAGE.InputMode.Auto;
+            this.txbA_强度28d1.ZrShowMode = 0;
             this.txbA_强度28d1.ZrTable = "T_CHK_SlurryRate";
             this.txbA_强度28d1.ZrVerify = "";
             // 
@@ -849,7 +849,7 @@ namespace CHK_SlurryRate
             this.txbA_强度代表值28d.ZrIsNotNull = false;
             this.txbA_强度代表值28d.ZrIsReadOnly = false;
             this.txbA_强度代表值28d.ZrShowLabelName = null;
-            this.txbA_强度代表值28d.ZrShowMode = ZRWITNESSMANAGE.InputMode.Auto;
+            this.txbA_强度代表值28d.ZrShowMode = 0;
             this.txbA_强度代表值28d.ZrTable = "T_CHK_SlurryRate";
             this.txbA_强度代表值28d.ZrVerify = "";
             // 
@@ -869,7 +869,7 @@ namespace CHK_SlurryRate
             this.txbA_外观28d2.ZrIsNotNull = false;
             this.txbA_外观28d2.ZrIsReadOnly = false;
             this.txbA_外观28d2.ZrShowLabelName = null;
-            this.txbA_外观28d2.ZrShowMode = ZRWITNESSMANAGE.InputMode.Auto;
+            this.txbA_外观28d2.ZrShowMode = 0;
             this.txbA_外观28d2.ZrTable = "T_CHK_SlurryRate";
             this.txbA_外观28d2.ZrVerify = "";
             // 
@@ -889,7 +889,7 @@ namespace CHK_SlurryRate
             this.txbA_长度28d2.ZrIsNotNull = false;
             this.txbA_长度28d2.ZrIsReadOnly = false;
             this.txbA_长度28d2.ZrShowLabelName = null;
-            this.txbA_长度28d2.ZrShowMode = ZRWITNESSMANAGE.InputMode.Auto;
+            this.txbA_长度28d2.ZrShowMode = 0;
             this.txbA_长度28d2.ZrTable = "T_CHK_SlurryRate";
             this.txbA_长度28d2.ZrVerify = "";
             // 
@@ -909,7 +909,7 @@ namespace CHK_SlurryRate
             this.txbA_高度28d2.ZrIsNotNull = false;
             this.txbA_高度28d2.ZrIsReadOnly = false;
             this.txbA_高度28d2.ZrShowLabelName = null;
-            this.txbA_高度28d2.ZrShowMode = ZRWITNESSMANAGE.InputMode.Auto;
+            this.txbA_高度28d2.ZrShowMode = 0;
             this.txbA_高度28d2.ZrTable = "T_CHK_SlurryRate";
             this.txbA_高度28d2.ZrVerify = "";
             // 
@@ -929,7 +929,7 @@ namespace CHK_SlurryRate
             this.txbA_面积28d2.ZrIsNotNull = false;
             this.txbA_面积28d2.ZrIsReadOnly = false;
             this.txbA_面积28d2.ZrShowLabelName = null;
-            this.txbA_面积28d2.ZrShowMode = ZRWITNESSMANAGE.InputMode.Auto;
+            this.txbA_面积28d2.ZrShowMode = 0;
             this.txbA_面积28d2.ZrTable = "T_CHK_SlurryRate";
             this.txbA_面积28d2.ZrVerify = "";
             // 
@@ -949,7 +949,7 @@ namespace CHK_SlurryRate
             this.txbA_荷载28d2.ZrIsNotNull = false;
             this.txbA_荷载28d2.ZrIsReadOnly = false;
             this.txbA_荷载28d2.ZrShowLabelName = null;
-            this.txbA_荷载28d2.ZrShowMode = ZRWITNESSMANAGE.InputMode.Auto;
+            this.txbA_荷载28d2.ZrShowMode = 0;
             this.txbA_荷载28d2.ZrTable = "T_CHK_SlurryRate";
             this.txbA_荷载28d2.ZrVerify = "";
             // 
@@ -969,7 +969,7 @@ namespace CHK_SlurryRate
             this.txbA_强度28d2.ZrIsNotNull = false;
             this.txbA_强度28d2.ZrIsReadOnly = false;
             this.txbA_强度28d2.ZrShowLabelName = null;
-            this.txbA_强度28d2.ZrShowMode = ZRWITNESSMANAGE.InputMode.Auto;
+            this.txbA_强度28d2.ZrShowMode = 0;
             this.txbA_强度28d2.ZrTable = "T_CHK_SlurryRate";
             this.txbA_强度28d2.ZrVerify = "";
             // 
@@ -992,7 +992,7 @@ namespace CHK_SlurryRate
             this.dtpA_破型日期28d.Value = new System.DateTime(2017, 7, 18, 0, 0, 0, 0);
             this.dtpA_破型日期28d.ZrAlreadySet = false;
             this.dtpA_破型日期28d.ZrDescription = "A_破型日期28d";
-            this.dtpA_破型日期28d.ZrDisplayModeOfEmpty = ZRWITNESSMANAGE.DateDisplayMode.Empty;
+            this.dtpA_破型日期28d.ZrDisplayModeOfEmpty = 0;
             this.dtpA_破型日期28d.ZrEnumType = 0;
             this.dtpA_破型日期28d.ZrExplain = null;
             this.dtpA_破型日期28d.ZrField = "A_破型日期28d";
@@ -1019,7 +1019,7 @@ namespace CHK_SlurryRate
             this.txbA_外观28d3.ZrIsNotNull = false;
             this.txbA_外观28d3.ZrIsReadOnly = false;
             this.txbA_外观28d3.ZrShowLabelName = null;
-            this.txbA_外观28d3.ZrShowMode = ZRWITNESSMANAGE.InputMode.Auto;
+            this.txbA_外观28d3.ZrShowMode = 0;
             this.txbA_外观28d3.ZrTable = "T_CHK_SlurryRate";
             this.txbA_外观28d3.ZrVerify = "";
             // 
@@ -1039,7 +1039,7 @@ namespace CHK_SlurryRate
             this.txbA_长度28d3.ZrIsNotNull = false;
             this.txbA_长度28d3.ZrIsReadOnly = false;
             this.txbA_长度28d3.ZrShowLabelName = null;
-            this.txbA_长度28d3.ZrShowMode = ZRWITNESSMANAGE.InputMode.Auto;
+            this.txbA_长度28d3.ZrShowMode = 0;
             this.txbA_长度28d3.ZrTable = "T_CHK_SlurryRate";
             this.txbA_长度28d3.ZrVerify = "";
             // 
@@ -1059,7 +1059,7 @@ namespace CHK_SlurryRate
             this.txbA_高度28d3.ZrIsNotNull = false;
             this.txbA_高度28d3.ZrIsReadOnly = false;
             this.txbA_高度28d3.ZrShowLabelName = null;
-            this.txbA_高度28d3.ZrShowMode = ZRWITNESSMANAGE.InputMode.Auto;
+            this.txbA_高度28d3.ZrShowMode = 0;
             this.txbA_高度28d3.ZrTable = "T_CHK_SlurryRate";
             this.txbA_高度28d3.ZrVerify = "";
             // 
@@ -1079,7 +1079,7 @@ namespace CHK_SlurryRate
             this.txbA_面积28d3.ZrIsNotNull = false;
             this.txbA_面积28d3.ZrIsReadOnly = false;
             this.txbA_面积28d3.ZrShowLabelName = null;
-            this.txbA_面积28d3.ZrShowMode = ZRWITNESSMANAGE.InputMode.Auto;
+            this.txbA_面积28d3.ZrShowMode = 0;
             this.txbA_面积28d3.ZrTable = "T_CHK_SlurryRate";
             this.txbA_面积28d3.ZrVerify = "";
             // 
@@ -1099,7 +1099,7 @@ namespace CHK_SlurryRate
             this.txbA_荷载28d3.ZrIsNotNull = false;
             this.txbA_荷载28d3.ZrIsReadOnly = false;
             this.txbA_荷载28d3.ZrShowLabelName = null;
-            this.txbA_荷载28d3.ZrShowMode = ZRWITNESSMANAGE.InputMode.Auto;
+            this.txbA_荷载28d3.ZrShowMode = 0;
             this.txbA_荷载28d3.ZrTable = "T_CHK_SlurryRate";
             this.txbA_荷载28d3.ZrVerify = "";
             // 

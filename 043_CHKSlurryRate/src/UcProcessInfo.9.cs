@@ -72,7 +72,7 @@ namespace CHK_SlurryRate
             this.cmbC_试件尺寸7d.Size = new System.Drawing.Size(100, 20);
             this.cmbC_试件尺寸7d.TabIndex = 71;
             this.cmbC_试件尺寸7d.ZrDescription = "C_试件尺寸7d";
-            this.cmbC_试件尺寸7d.ZrEnumType = CHK_SlurryRate.ZrEnum.无;
+            this.cmbC_试件尺寸7d.ZrEnumType = -1;
             this.cmbC_试件尺寸7d.ZrExplain = null;
             this.cmbC_试件尺寸7d.ZrField = "C_试件尺寸7d";
             this.cmbC_试件尺寸7d.ZrFieldLength = 20;
@@ -153,7 +153,7 @@ namespace CHK_SlurryRate
             this.txbC_外观7d1.Size = new System.Drawing.Size(100, 21);
             this.txbC_外观7d1.TabIndex = 80;
             this.txbC_外观7d1.ZrDescription = "C_外观7d1";
-            this.txbC_外观7d1.ZrEnumType = CHK_SlurryRate.ZrEnum.无;
+            this.txbC_外观7d1.ZrEnumType = -1;
             this.txbC_外观7d1.ZrExplain = null;
             this.txbC_外观7d1.ZrField = "C_外观7d1";
             this.txbC_外观7d1.ZrFieldLength = 20;
@@ -161,7 +161,7 @@ namespace CHK_SlurryRate
             this.txbC_外观7d1.ZrIsNotNull = false;
             this.txbC_外观7d1.ZrIsReadOnly = false;
             this.txbC_外观7d1.ZrShowLabelName = null;
-            this.txbC_外观7d1.ZrShowMode = ZrControl.ShowMode.ShowLabel;
+            this.txbC_外观7d1.ZrShowMode = 0;
             this.txbC_外观7d1.ZrTable = "T_CHK_SlurryRate";
             this.txbC_外观7d1.ZrVerify = "";
             //
@@ -173,7 +173,7 @@ namespace CHK_SlurryRate
             this.txbC_长度7d1.Size = new System.Drawing.Size(100, 21);
             this.txbC_长度7d1.TabIndex = 81;
             this.txbC_长度7d1.ZrDescription = "C_长度7d1";
-            this.txbC_长度7d1.ZrEnumType = CHK_SlurryRate.ZrEnum.无;
+            this.txbC_长度7d1.ZrEnumType = -1;
             this.txbC_长度7d1.ZrExplain = null;
             this.txbC_长度7d1.ZrField = "C_长度7d1";
             this.txbC_长度7d1.ZrFieldLength = 20;
@@ -181,7 +181,7 @@ namespace CHK_SlurryRate
             this.txbC_长度7d1.ZrIsNotNull = false;
             this.txbC_长度7d1.ZrIsReadOnly = false;
             this.txbC_长度7d1.ZrShowLabelName = null;
-            this.txbC_长度7d1.ZrShowMode = ZrControl.ShowMode.ShowLabel;
+            this.txbC_长度7d1.ZrShowMode = 0;
             this.txbC_长度7d1.ZrTable = "T_CHK_SlurryRate";
             this.txbC_长度7d1.ZrVerify = "";
             //
@@ -193,7 +193,7 @@ namespace CHK_SlurryRate
             this.txbC_高度7d1.Size = new System.Drawing.Size(100, 21);
             this.txbC_高度7d1.TabIndex = 82;
             this.txbC_高度7d1.ZrDescription = "C_高度7d1";
-            this.txbC_高度7d1.ZrEnumType = CHK_SlurryRate.ZrEnum.无;
+            this.txbC_高度7d1.ZrEnumType = -1;
             this.txbC_高度7d1.ZrExplain = null;
             this.txbC_高度7d1.ZrField = "C_高度7d1";
             this.txbC_高度7d1.ZrFieldLength = 20;
@@ -201,7 +201,7 @@ namespace CHK_SlurryRate
             this.txbC_高度7d1.ZrIsNotNull = false;
             this.txbC_高度7d1.ZrIsReadOnly = false;
             this.txbC_高度7d1.ZrShowLabelName = null;
-            this.txbC_高度7d1.ZrShowMode = ZrControl.ShowMode.ShowLabel;
+            this.txbC_高度7d1.ZrShowMode = 0;
             this.txbC_高度7d1.ZrTable = "T_CHK_SlurryRate";
             this.txbC_高度7d1.ZrVerify = "";
             //
@@ -213,7 +213,7 @@ namespace CHK_SlurryRate
             this.txbC_面积7d1.Size = new System.Drawing.Size(100, 21);
             this.txbC_面积7d1.TabIndex = 83;
             this.txbC_面积7d1.ZrDescription = "C_面积7d1";
-            this.txbC_面积7d1.ZrEnumType = CHK_SlurryRate.ZrEnum.无;
+            this.txbC_面积7d1.ZrEnumType = -1;
             this.txbC_面积7d1.ZrExplain = null;
             this.txbC_面积7d1.ZrField = "C_面积7d1";
             this.txbC_面积7d1.ZrFieldLength = 20;
@@ -221,7 +221,7 @@ namespace CHK_SlurryRate
             this.txbC_面积7d1.ZrIsNotNull = false;
             this.txbC_面积7d1.ZrIsReadOnly = false;
             this.txbC_面积7d1.ZrShowLabelName = null;
-            this.txbC_面积7d1.ZrShowMode = ZrControl.ShowMode.ShowLabel;
+            this.txbC_面积7d1.ZrShowMode = 0;
             this.txbC_面积7d1.ZrTable = "T_CHK_SlurryRate";
             this.txbC_面积7d1.ZrVerify = "";
             //
@@ -233,7 +233,7 @@ namespace CHK_SlurryRate
             this.txbC_荷载7d1.Size = new System.Drawing.Size(100, 21);
             this.txbC_荷载7d1.TabIndex = 84;
             this.txbC_荷载7d1.ZrDescription = "C_荷载7d1";
-            this.txbC_荷载7d1.ZrEnumType = CHK_SlurryRate.ZrEnum.无;
+            this.txbC_荷载7d1.ZrEnumType = -1;
             this.txbC_荷载7d1.ZrExplain = null;
             this.txbC_荷载7d1.ZrField = "C_荷载7d1";
             this.txbC_荷载7d1.ZrFieldLength = 20;
@@ -241,7 +241,7 @@ namespace CHK_SlurryRate
             this.txbC_荷载7d1.ZrIsNotNull = false;
             this.txbC_荷载7d1.ZrIsReadOnly = false;
             this.txbC_荷载7d1.ZrShowLabelName = null;
-            this.txbC_荷载7d1.ZrShowMode = ZrControl.ShowMode.ShowLabel;
+            this.txbC_荷载7d1.ZrShowMode = 0;
             this.txbC_荷载7d1.ZrTable = "T_CHK_SlurryRate";
             this.txbC_荷载7d1.ZrVerify = "";
             //
@@ -253,7 +253,7 @@ namespace CHK_SlurryRate
             this.txbC_强度7d1.Size = new System.Drawing.Size(100, 21);
             this.txbC_强度7d1.TabIndex = 85;
             this.txbC_强度7d1.ZrDescription = "C_强度7d1";
-            this.txbC_强度7d1.ZrEnumType = CHK_SlurryRate.ZrEnum.无;
+            this.txbC_强度7d1.ZrEnumType = -1;
             this.txbC_强度7d1.ZrExplain = null;
             this.txbC_强度7d1.ZrField = "C_强度7d1";
             this.txbC_强度7d1.ZrFieldLength = 20;
@@ -261,7 +261,7 @@ namespace CHK_SlurryRate
             this.txbC_强度7d1.ZrIsNotNull = false;
             this.txbC_强度7d1.ZrIsReadOnly = false;
             this.txbC_强度7d1.ZrShowLabelName = null;
-            this.txbC_强度7d1.ZrShowMode = ZrControl.ShowMode.ShowLabel;
+            this.txbC_强度7d1.ZrShowMode = 0;
             this.txbC_强度7d1.ZrTable = "T_CHK_SlurryRate";
             this.txbC_强度7d1.ZrVerify = "";
             //
@@ -273,7 +273,7 @@ namespace CHK_SlurryRate
             this.txbC_强度代表值7d.Size = new System.Drawing.Size(100, 21);
             this.txbC_强度代表值7d.TabIndex = 86;
             this.txbC_强度代表值7d.ZrDescription = "C_强度代表值7d";
-            this.txbC_强度代表值7d.ZrEnumType = CHK_SlurryRate.ZrEnum.无;
+            this.txbC_强度代表值7d.ZrEnumType = -1;
             this.txbC_强度代表值7d.ZrExplain = null;
             this.txbC_强度代表值7d.ZrField = "C_强度代表值7d";
             this.txbC_强度代表值7d.ZrFieldLength = 20;
@@ -281,7 +281,7 @@ namespace CHK_SlurryRate
             this.txbC_强度代表值7d.ZrIsNotNull = false;
             this.txbC_强度代表值7d.ZrIsReadOnly = false;
             this.txbC_强度代表值7d.ZrShowLabelName = null;
-            this.txbC_强度代表值7d.ZrShowMode = ZrControl.ShowMode.ShowLabel;
+            this.txbC_强度代表值7d.ZrShowMode = 0;
             this.txbC_强度代表值7d.ZrTable = "T_CHK_SlurryRate";
             this.txbC_强度代表值7d.ZrVerify = "";
             //
@@ -293,7 +293,7 @@ namespace CHK_SlurryRate
             this.txbC_外观7d2.Size = new System.Drawing.Size(100, 21);
             this.txbC_外观7d2.TabIndex = 87;
             this.txbC_外观7d2.ZrDescription = "C_外观7d2";
-            this.txbC_外观7d2.ZrEnumType = CHK_SlurryRate.ZrEnum.无;
+            this.txbC_外观7d2.ZrEnumType = -1;
             this.txbC_外观7d2.ZrExplain = null;
             this.txbC_外观7d2.ZrField = "C_外观7d2";
             this.txbC_外观7d2.ZrFieldLength = 20;
@@ -301,7 +301,7 @@ namespace CHK_SlurryRate
             this.txbC_外观7d2.ZrIsNotNull = false;
             this.txbC_外观7d2.ZrIsReadOnly = false;
             this.txbC_外观7d2.ZrShowLabelName = null;
-            this.txbC_外观7d2.ZrShowMode = ZrControl.ShowMode.ShowLabel;
+            this.txbC_外观7d2.ZrShowMode = 0;
             this.txbC_外观7d2.ZrTable = "T_CHK_SlurryRate";
             this.txbC_外观7d2.ZrVerify = "";
             //
@@ -313,7 +313,7 @@ namespace CHK_SlurryRate
             this.txbC_长度7d2.Size = new System.Drawing.Size(100, 21);
             this.txbC_长度7d2.TabIndex = 88;
             this.txbC_长度7d2.ZrDescription = "C_长度7d2";
-            this.txbC_长度7d2.ZrEnumType = CHK_SlurryRate.ZrEnum.无;
+            this.txbC_长度7d2.ZrEnumType = -1;
             this.txbC_长度7d2.ZrExplain = null;
             this.txbC_长度7d2.ZrField = "C_长度7d2";
             this.txbC_长度7d2.ZrFieldLength = 20;
@@ -321,7 +321,7 @@ namespace CHK_SlurryRate
             this.txbC_长度7d2.ZrIsNotNull = false;
             this.txbC_长度7d2.ZrIsReadOnly = false;
             this.txbC_长度7d2.ZrShowLabelName = null;
-            this.txbC_长度7d2.ZrShowMode = ZrControl.ShowMode.ShowLabel;
+            this.txbC_长度7d2.ZrShowMode = 0;
             this.txbC_长度7d2.ZrTable = "T_CHK_SlurryRate";
             this.txbC_长度7d2.ZrVerify = "";
             //
@@ -333,7 +333,7 @@ namespace CHK_SlurryRate
             this.txbC_高度7d2.Size = new System.Drawing.Size(100, 21);
             this.txbC_高度7d2.TabIndex = 89;
             this.txbC_高度7d2.ZrDescription = "C_高度7d2";
-            this.txbC_高度7d2.ZrEnumType = CHK_SlurryRate.ZrEnum.无;
+            this.txbC_高度7d2.ZrEnumType = -1;
             this.txbC_高度7d2.ZrExplain = null;
             this.txbC_高度7d2.ZrField = "C_高度7d2";
             this.txbC_高度7d2.ZrFieldLength = 20;
@@ -341,7 +341,7 @@ namespace CHK_SlurryRate
             this.txbC_高度7d2.ZrIsNotNull = false;
             this.txbC_高度7d2.ZrIsReadOnly = false;
             this.txbC_高度7d2.ZrShowLabelName = null;
-            this.txbC_高度7d2.ZrShowMode = ZrControl.ShowMode.ShowLabel;
+            this.txbC_高度7d2.ZrShowMode = 0;
             this.txbC_高度7d2.ZrTable = "T_CHK_SlurryRate";
             this.txbC_高度7d2.ZrVerify = "";
             //
@@ -353,7 +353,7 @@ namespace CHK_SlurryRate
             this.txbC_面积7d2.Size = new System.Drawing.Size(100, 21);
             this.txbC_面积7d2.TabIndex = 90;
             this.txbC_面积7d2.ZrDescription = "C_面积7d2";
-            this.txbC_面积7d2.ZrEnumType = CHK_SlurryRate.ZrEnum.无;
+            this.txbC_面积7d2.ZrEnumType = -1;
             this.txbC_面积7d2.ZrExplain = null;
             this.txbC_面积7d2.ZrField = "C_面积7d2";
             this.txbC_面积7d2.ZrFieldLength = 20;
@@ -361,7 +361,7 @@ namespace CHK_SlurryRate
             this.txbC_面积7d2.ZrIsNotNull = false;
             this.txbC_面积7d2.ZrIsReadOnly = false;
             this.txbC_面积7d2.ZrShowLabelName = null;
-            this.txbC_面积7d2.ZrShowMode = ZrControl.ShowMode.ShowLabel;
+            this.txbC_面积7d2.ZrShowMode = 0;
             this.txbC_面积7d2.ZrTable = "T_CHK_SlurryRate";
             this.txbC_面积7d2.ZrVerify = "";
             //
@@ -373,7 +373,7 @@ namespace CHK_SlurryRate
             this.txbC_荷载7d2.Size = new System.Drawing.Size(100, 21);
             this.txbC_荷载7d2.TabIndex = 91;
             this.txbC_荷载7d2.ZrDescription = "C_荷载7d2";
-            this.txbC_荷载7d2.ZrEnumType = CHK_SlurryRate.ZrEnum.无;
+            this.txbC_荷载7d2.ZrEnumType = -1;
             this.txbC_荷载7d2.ZrExplain = null;
             this.txbC_荷载7d2.ZrField = "C_荷载7d2";
             this.txbC_荷载7d2.ZrFieldLength = 20;
@@ -381,7 +381,7 @@ namespace CHK_SlurryRate
             this.txbC_荷载7d2.ZrIsNotNull = false;
             this.txbC_荷载7d2.ZrIsReadOnly = false;
             this.txbC_荷载7d2.ZrShowLabelName = null;
-            this.txbC_荷载7d2.ZrShowMode = ZrControl.ShowMode.ShowLabel;
+            this.txbC_荷载7d2.ZrShowMode = 0;
             this.txbC_荷载7d2.ZrTable = "T_CHK_SlurryRate";
             this.txbC_荷载7d2.ZrVerify = "";
             //
@@ -393,7 +393,7 @@ namespace CHK_SlurryRate
             this.txbC_强度7d2.Size = new System.Drawing.Size(100, 21);
             this.txbC_强度7d2.TabIndex = 92;
             this.txbC_强度7d2.ZrDescription = "C_强度7d2";
-            this.txbC_强度7d2.ZrEnumType = CHK_SlurryRate.ZrEnum.无;
+            this.txbC_强度7d2.ZrEnumType = -1;
             this.txbC_强度7d2.ZrExplain = null;
             this.txbC_强度7d2.ZrField = "C_强度7d2";
             this.txbC_强度7d2.ZrFieldLength = 20;
@@ -401,7 +401,7 @@ namespace CHK_SlurryRate
             this.txbC_强度7d2.ZrIsNotNull = false;
             this.txbC_强度7d2.ZrIsReadOnly = false;
             this.txbC_强度7d2.ZrShowLabelName = null;
-            this.txbC_强度7d2.ZrShowMode = ZrControl.ShowMode.ShowLabel;
+            this.txbC_强度7d2.ZrShowMode = 0;
             this.txbC_强度7d2.ZrTable = "T_CHK_SlurryRate";
             this.txbC_强度7d2.ZrVerify = "";
             //
@@ -424,8 +424,8 @@ namespace CHK_SlurryRate
             this.dtpC_破型日期7d.TabIndex = 94;
             this.dtpC_破型日期7d.ZrAlreadySet = false;
             this.dtpC_破型日期7d.ZrDescription = "C_破型日期7d";
-            this.dtpC_破型日期7d.ZrDisplayModeOfEmpty = ZrControl.DateDisplayModeOfEmpty.Normal;
-            this.dtpC_破型日期7d.ZrEnumType = default(CHK_SlurryRate.ZrEnum);
+            this.dtpC_破型日期7d.ZrDisplayModeOfEmpty = 0;
+            this.dtpC_破型日期7d.ZrEnumType = 0;
             this.dtpC_破型日期7d.ZrExplain = null;
             this.dtpC_破型日期7d.ZrField = "C_破型日期7d";
             this.dtpC_破型日期7d.ZrFieldLength = 0;
@@ -443,7 +443,7 @@ namespace CHK_SlurryRate
             this.txbC_外观7d3.Size = new System.Drawing.Size(100, 21);
             this.txbC_外观7d3.TabIndex = 95;
             this.txbC_外观7d3.ZrDescription = "C_外观7d3";
-            this.txbC_外观7d3.ZrEnumType = CHK_SlurryRate.ZrEnum.无;
+            this.txbC_外观7d3.ZrEnumType = -1;
             this.txbC_外观7d3.ZrExplain = null;
             this.txbC_外观7d3.ZrField = "C_外观7d3";
             this.txbC_外观7d3.ZrFieldLength = 20;
@@ -451,7 +451,7 @@ namespace CHK_SlurryRate
             this.txbC_外观7d3.ZrIsNotNull = false;
             this.txbC_外观7d3.ZrIsReadOnly = false;
             this.txbC_外观7d3.ZrShowLabelName = null;
-            this.txbC_外观7d3.ZrShowMode = ZrControl.ShowMode.ShowLabel;
+            this.txbC_外观7d3.ZrShowMode = 0;
             this.txbC_外观7d3.ZrTable = "T_CHK_SlurryRate";
             this.txbC_外观7d3.ZrVerify = "";
             //
@@ -463,7 +463,7 @@ namespace CHK_SlurryRate
             this.txbC_长度7d3.Size = new System.Drawing.Size(100, 21);
             this.txbC_长度7d3.TabIndex = 96;
             this.txbC_长度7d3.ZrDescription = "C_长度7d3";
-            this.txbC_长度7d3.ZrEnumType = CHK_SlurryRate.ZrEnum.无;
+            this.txbC_长度7d3.ZrEnumType = -1;
             this.txbC_长度7d3.ZrExplain = null;
             this.txbC_长度7d3.ZrField = "C_长度7d3";
             this.txbC_长度7d3.ZrFieldLength = 20;
@@ -471,7 +471,7 @@ namespace CHK_SlurryRate
             this.txbC_长度7d3.ZrIsNotNull = false;
             this.txbC_长度7d3.ZrIsReadOnly = false;
             this.txbC_长度7d3.ZrShowLabelName = null;
-            this.txbC_长度7d3.ZrShowMode = ZrControl.ShowMode.ShowLabel;
+            this.txbC_长度7d3.ZrShowMode = 0;
             this.txbC_长度7d3.ZrTable = "T_CHK_SlurryRate";
             this.txbC_长度7d3.ZrVerify = "";
             //
@@ -483,7 +483,7 @@ namespace CHK_SlurryRate
             this.txbC_高度7d3.Size = new System.Drawing.Size(100, 21);
             this.txbC_高度7d3.TabIndex = 97;
             this.txbC_高度7d3.ZrDescription = "C_高度7d3";
-            this.txbC_高度7d3.ZrEnumType = CHK_SlurryRate.ZrEnum.无;
+            this.txbC_高度7d3.ZrEnumType = -1;
             this.txbC_高度7d3.ZrExplain = null;
             this.txbC_高度7d3.ZrField = "C_高度7d3";
             this.txbC_高度7d3.ZrFieldLength = 20;
@@ -491,7 +491,7 @@ namespace CHK_SlurryRate
             this.txbC_高度7d3.ZrIsNotNull = false;
             this.txbC_高度7d3.ZrIsReadOnly = false;
             this.txbC_高度7d3.ZrShowLabelName = null;
-            this.txbC_高度7d3.ZrShowMode = ZrControl.ShowMode.ShowLabel;
+            this.txbC_高度7d3.ZrShowMode = 0;
             this.txbC_高度7d3.ZrTable = "T_CHK_SlurryRate";
             this.txbC_高度7d3.ZrVerify = "";
             //
@@ -503,7 +503,7 @@ namespace CHK_SlurryRate
             this.txbC_面积7d3.Size = new System.Drawing.Size(100, 21);
             this.txbC_面积7d3.TabIndex = 98;
             this.txbC_面积7d3.ZrDescription = "C_面积7d3";
-            this.txbC_面积7d3.ZrEnumType = CHK_SlurryRate.ZrEnum.无;
+            this.txbC_面积7d3.ZrEnumType = -1;
             this.txbC_面积7d3.ZrExplain = null;
             this.txbC_面积7d3.ZrField = "C_面积7d3";
             this.txbC_面积7d3.ZrFieldLength = 20;
@@ -511,7 +511,7 @@ namespace CHK_SlurryRate
             this.txbC_面积7d3.ZrIsNotNull = false;
             this.txbC_面积7d3.ZrIsReadOnly = false;
             this.txbC_面积7d3.ZrShowLabelName = null;
-            this.txbC_面积7d3.ZrShowMode = ZrControl.ShowMode.ShowLabel;
+            this.txbC_面积7d3.ZrShowMode = 0;
             this.txbC_面积7d3.ZrTable = "T_CHK_SlurryRate";
             this.txbC_面积7d3.ZrVerify = "";
             //
@@ -523,7 +523,7 @@ namespace CHK_SlurryRate
             this.txbC_荷载7d3.Size = new System.Drawing.Size(100, 21);
             this.txbC_荷载7d3.TabIndex = 99;
             this.txbC_荷载7d3.ZrDescription = "C_荷载7d3";
-            this.txbC_荷载7d3.ZrEnumType = CHK_SlurryRate.ZrEnum.无;
+            this.txbC_荷载7d3.ZrEnumType = -1;
             this.txbC_荷载7d3.ZrExplain = null;
             this.txbC_荷载7d3.ZrField = "C_荷载7d3";
             this.txbC_荷载7d3.ZrFieldLength = 20;
@@ -531,7 +531,7 @@ namespace CHK_SlurryRate
             this.txbC_荷载7d3.ZrIsNotNull = false;
             this.txbC_荷载7d3.ZrIsReadOnly = false;
             this.txbC_荷载7d3.ZrShowLabelName = null;
-            this.txbC_荷载7d3.ZrShowMode = ZrControl.ShowMode.ShowLabel;
+            this.txbC_荷载7d3.ZrShowMode = 0;
             this.txbC_荷载7d3.ZrTable = "T_CHK_SlurryRate";
             this.txbC_荷载7d3.ZrVerify = "";
             //
@@ -543,7 +543,7 @@ namespace CHK_SlurryRate
             this.txbC_强度7d3.Size = new System.Drawing.Size(100, 21);
             this.txbC_强度7d3.TabIndex = 100;
             this.txbC_强度7d3.ZrDescription = "C_强度7d3";
-            this.txbC_强度7d3.ZrEnumType = CHK_SlurryRate.ZrEnum.无;
+            this.txbC_强度7d3.ZrEnumType = -1;
             this.txbC_强度7d3.ZrExplain = null;
             this.txbC_强度7d3.ZrField = "C_强度7d3";
             this.txbC_强度7d3.ZrFieldLength = 20;
@@ -551,7 +551,7 @@ namespace CHK_SlurryRate
             this.txbC_强度7d3.ZrIsNotNull = false;
             this.txbC_强度7d3.ZrIsReadOnly = false;
             this.txbC_强度7d3.ZrShowLabelName = null;
-            this.txbC_强度7d3.ZrShowMode = ZrControl.ShowMode.ShowLabel;
+            this.txbC_强度7d3.ZrShowMode = 0;
             this.txbC_强度7d3.ZrTable = "T_CHK_SlurryRate";
             this.txbC_强度7d3.ZrVerify = "";
             //
@@ -624,7 +624,7 @@ namespace CHK_SlurryRate
             this.cmbC_试件尺寸28d.Size = new System.Drawing.Size(100, 20);
             this.cmbC_试件尺寸28d.TabIndex = 102;
             this.cmbC_试件尺寸28d.ZrDescription = "C_试件尺寸28d";
-            this.cmbC_试件尺寸28d.ZrEnumType = CHK_SlurryRate.ZrEnum.无;
+            this.cmbC_试件尺寸28d.ZrEnumType = -1;
             this.cmbC_试件尺寸28d.ZrExplain = null;
             this.cmbC_试件尺寸28d.ZrField = "C_试件尺寸28d";
             this.cmbC_试件尺寸28d.ZrFieldLength = 20;
@@ -705,7 +705,7 @@ namespace CHK_SlurryRate
             this.txbC_外观28d1.Size = new System.Drawing.Size(100, 21);
             this.txbC_外观28d1.TabIndex = 111;
             this.txbC_外观28d1.ZrDescription = "C_外观28d1";
-            this.txbC_外观28d1.ZrEnumType = CHK_SlurryRate.ZrEnum.无;
+            this.txbC_外观28d1.ZrEnumType = -1;
             this.txbC_外观28d1.ZrExplain = null;
             this.txbC_外观28d1.ZrField = "C_外观28d1";
             this.txbC_外观28d1.ZrFieldLength = 20;
@@ -713,7 +713,7 @@ namespace CHK_SlurryRate
             this.txbC_外观28d1.ZrIsNotNull = false;
             this.txbC_外观28d1.ZrIsReadOnly = false;
             this.txbC_外观28d1.ZrShowLabelName = null;
-            this.txbC_外观28d1.ZrShowMode = ZrControl.ShowMode.ShowLabel;
+            this.txbC_外观28d1.ZrShowMode = 0;
             this.txbC_外观28d1.ZrTable = "T_CHK_SlurryRate";
             this.txbC_外观28d1.ZrVerify = "";
             //
@@ -725,7 +725,7 @@ namespace CHK_SlurryRate
             this.txbC_长度28d1.Size = new System.Drawing.Size(100, 21);
             this.txbC_长度28d1.TabIndex = 112;
             this.txbC_长度28d1.ZrDescription = "C_长度28d1";
-            this.txbC_长度28d1.ZrEnumType = CHK_SlurryRate.ZrEnum.无;
+            this.txbC_长度28d1.ZrEnumType = -1;
             this.txbC_长度28d1.ZrExplain = null;
             this.txbC_长度28d1.ZrField = "C_长度28d1";
             this.txbC_长度28d1.ZrFieldLength = 20;
@@ -733,7 +733,7 @@ namespace CHK_SlurryRate
             this.txbC_长度28d1.ZrIsNotNull = false;
             this.txbC_长度28d1.ZrIsReadOnly = false;
             this.txbC_长度28d1.ZrShowLabelName = null;
-            this.txbC_长度28d1.ZrShowMode = ZrControl.ShowMode.ShowLabel;
+            this.txbC_长度28d1.ZrShowMode = 0;
             this.txbC_长度28d1.ZrTable = "T_CHK_SlurryRate";
             this.txbC_长度28d1.ZrVerify = "";
             //
@@ -745,7 +745,7 @@ namespace CHK_SlurryRate
             this.txbC_高度28d1.Size = new System.Drawing.Size(100, 21);
             this.txbC_高度28d1.TabIndex = 113;
             this.txbC_高度28d1.ZrDescription = "C_高度28d1";
-            this.txbC_高度28d1.ZrEnumType = CHK_SlurryRate.ZrEnum.无;
+            this.txbC_高度28d1.ZrEnumType = -1;
             this.txbC_高度28d1.ZrExplain = null;
             this.txbC_高度28d1.ZrField = "C_高度28d1";
             this.txbC_高度28d1.ZrFieldLength = 20;
@@ -753,7 +753,7 @@ namespace CHK_SlurryRate
             this.txbC_高度28d1.ZrIsNotNull = false;
             this.txbC_高度28d1.ZrIsReadOnly = false;
             this.txbC_高度28d1.ZrShowLabelName = null;
-            this.txbC_高度28d1.ZrShowMode = ZrControl.ShowMode.ShowLabel;
+            this.txbC_高度28d1.ZrShowMode = 0;
             this.txbC_高度28d1.ZrTable = "T_CHK_SlurryRate";
             this.txbC_高度28d1.ZrVerify = "";
             //
@@ -765,7 +765,7 @@ namespace CHK_SlurryRate
             this.txbC_面积28d1.Size = new System.Drawing.Size(100, 21);
             this.txbC_面积28d1.TabIndex = 114;
             this.txbC_面积28d1.ZrDescription = "C_面积28d1";
-            this.txbC_面积28d1.ZrEnumType = CHK_SlurryRate.ZrEnum.无;
+            this.txbC_面积28d1.ZrEnumType = -1;
             this.txbC_面积28d1.ZrExplain = null;
             this.txbC_面积28d1.ZrField = "C_面积28d1";
             this.txbC_面积28d1.ZrFieldLength = 20;
@@ -773,7 +773,7 @@ namespace CHK_SlurryRate
             this.txbC_面积28d1.ZrIsNotNull = false;
             this.txbC_面积28d1.ZrIsReadOnly = false;
             this.txbC_面积28d1.ZrShowLabelName = null;
-            this.txbC_面积28d1.ZrShowMode = ZrControl.ShowMode.ShowLabel;
+            this.txbC_面积28d1.ZrShowMode = 0;
             this.txbC_面积28d1.ZrTable = "T_CHK_SlurryRate";
             this.txbC_面积28d1.ZrVerify = "";
             //
@@ -785,7 +785,7 @@ namespace CHK_SlurryRate
             this.txbC_荷载28d1.Size = new System.Drawing.Size(100, 21);
             this.txbC_荷载28d1.TabIndex = 115;
             this.txbC_荷载28d1.ZrDescription = "C_荷载28d1";
-            this.txbC_荷载28d1.ZrEnumType = CHK_SlurryRate.ZrEnum.无;
+            this.txbC_荷载28d1.ZrEnumType = -1;
             this.txbC_荷载28d1.ZrExplain = null;
             this.txbC_荷载28d1.ZrField = "C_荷载28d1";
             this.txbC_荷载28d1.ZrFieldLength = 20;
@@ -793,7 +793,7 @@ namespace CHK_SlurryRate
             this.txbC_荷载28d1.ZrIsNotNull = false;
             this.txbC_荷载28d1.ZrIsReadOnly = false;
             this.txbC_荷载28d1.ZrShowLabelName = null;
-            this.txbC_荷载28d1.ZrShowMode = ZrControl.ShowMode.ShowLabel;
+            this.txbC_荷载28d1.ZrShowMode = 0;
             this.txbC_荷载28d1.ZrTable = "T_CHK_SlurryRate";
             this.txbC_荷载28d1.ZrVerify = "";
             //
@@ -805,7 +805,7 @@ namespace CHK_SlurryRate
             this.txbC_强度28d1.Size = new System.Drawing.Size(100, 21);
             this.txbC_强度28d1.TabIndex = 116;
             this.txbC_强度28d1.ZrDescription = "C_强度28d1";
-            this.txbC_强度28d1.ZrEnumType = CHK_SlurryRate.ZrEnum.无;
+            this.txbC_强度28d1.ZrEnumType = -1;
             this.txbC_强度28d1.ZrExplain = null;
             this.txbC_强度28d1.ZrField = "C_强度28d1";
             this.txbC_强度28d1.ZrFieldLength = 20;
@@ -813,7 +813,7 @@ namespace CHK_SlurryRate
             this.txbC_强度28d1.ZrIsNotNull = false;
             this.txbC_强度28d1.ZrIsReadOnly = false;
             this.txbC_强度28d1.ZrShowLabelName = null;
-            this.txbC_强度28d1.ZrShowMode = ZrControl.ShowMode.ShowLabel;
+            this.txbC_强度28d1.ZrShowMode = 0;
             this.txbC_强度28d1.ZrTable = "T_CHK_SlurryRate";
             this.txbC_强度28d1.ZrVerify = "";
             //
@@ -825,7 +825,7 @@ namespace CHK_SlurryRate
             this.txbC_强度代表值28d.Size = new System.Drawing.Size(100, 21);
             this.txbC_强度代表值28d.TabIndex = 117;
             this.txbC_强度代表值28d.ZrDescription = "C_强度代表值28d";
-            this.txbC_强度代表值28d.ZrEnumType = CHK_SlurryRate.ZrEnum.无;
+            this.txbC_强度代表值28d.ZrEnumType = -1;
             this.txbC_强度代表值28d.ZrExplain = null;
             this.txbC_强度代表值28d.ZrField = "C_强度代表值28d";
             this.txbC_强度代表值28d.ZrFieldLength = 20;
@@ -833,7 +833,7 @@ namespace CHK_SlurryRate
             this.txbC_强度代表值28d.ZrIsNotNull = false;
             this.txbC_强度代表值28d.ZrIsReadOnly = false;
             this.txbC_强度代表值28d.ZrShowLabelName = null;
-            this.txbC_强度代表值28d.ZrShowMode = ZrControl.ShowMode.ShowLabel;
+            this.txbC_强度代表值28d.ZrShowMode = 0;
             this.txbC_强度代表值28d.ZrTable = "T_CHK_SlurryRate";
             this.txbC_强度代表值28d.ZrVerify = "";
             //
@@ -845,7 +845,7 @@ namespace CHK_SlurryRate
             this.txbC_外观28d2.Size = new System.Drawing.Size(100, 21);
             this.txbC_外观28d2.TabIndex = 118;
             this.txbC_外观28d2.ZrDescription = "C_外观28d2";
-            this.txbC_外观28d2.ZrEnumType = CHK_SlurryRate.ZrEnum.无;
+            this.txbC_外观28d2.ZrEnumType = -1;
             this.txbC_外观28d2.ZrExplain = null;
             this.txbC_外观28d2.ZrField = "C_外观28d2";
             this.txbC_外观28d2.ZrFieldLength = 20;
@@ -853,7 +853,7 @@ namespace CHK_SlurryRate
             this.txbC_外观28d2.ZrIsNotNull = false;
             this.txbC_外观28d2.ZrIsReadOnly = false;
             this.txbC_外观28d2.ZrShowLabelName = null;
-            this.txbC_外观28d2.ZrShowMode = ZrControl.ShowMode.ShowLabel;
+            this.txbC_外观28d2.ZrShowMode = 0;
             this.txbC_外观28d2.ZrTable = "T_CHK_SlurryRate";
             this.txbC_外观28d2.ZrVerify = "";
             //
@@ -865,7 +865,7 @@ namespace CHK_SlurryRate
             this.txbC_长度28d2.Size = new System.Drawing.Size(100, 21);
             this.txbC_长度28d2.TabIndex = 119;
             this.txbC_长度28d2.ZrDescription = "C_长度28d2";
-            this.txbC_长度28d2.ZrEnumType = CHK_SlurryRate.ZrEnum.无;
+            this.txbC_长度28d2.ZrEnumType = -1;
             this.txbC_长度28d2.ZrExplain = null;
             this.txbC_长度28d2.ZrField = "C_长度28d2";
             this.txbC_长度28d2.ZrFieldLength = 20;
@@ -873,7 +873,7 @@ namespace CHK_SlurryRate
             this.txbC_长度28d2.ZrIsNotNull = false;
             this.txbC_长度28d2.ZrIsReadOnly = false;
             this.txbC_长度28d2.ZrShowLabelName = null;
-            this.txbC_长度28d2.ZrShowMode = ZrControl.ShowMode.ShowLabel;
+            this.txbC_长度28d2.ZrShowMode = 0;
             this.txbC_长度28d2.ZrTable = "T_CHK_SlurryRate";
             this.txbC_长度28d2.ZrVerify = "";
             //
@@ -885,7 +885,7 @@ namespace CHK_SlurryRate
             this.txbC_高度28d2.Size = new System.Drawing.Size(100, 21);
             this.txbC_高度28d2.TabIndex = 120;
             this.txbC_高度28d2.ZrDescription = "C_高度28d2";
-            this.txbC_高度28d2.ZrEnumType = CHK_SlurryRate.ZrEnum.无;
+            this.txbC_高度28d2.ZrEnumType = -1;
             this.txbC_高度28d2.ZrExplain = null;
             this.txbC_高度28d2.ZrField = "C_高度28d2";
             this.txbC_高度28d2.ZrFieldLength = 20;
@@ -893,7 +893,7 @@ namespace CHK_SlurryRate
             this.txbC_高度28d2.ZrIsNotNull = false;
             this.txbC_高度28d2.ZrIsReadOnly = false;
             this.txbC_高度28d2.ZrShowLabelName = null;
-            this.txbC_高度28d2.ZrShowMode = ZrControl.ShowMode.ShowLabel;
+            this.txbC_高度28d2.ZrShowMode = 0;
             this.txbC_高度28d2.ZrTable = "T_CHK_SlurryRate";
             this.txbC_高度28d2.ZrVerify = "";
             //
@@ -905,7 +905,7 @@ namespace CHK_SlurryRate
             this.txbC_面积28d2.Size = new System.Drawing.Size(100, 21);
             this.txbC_面积28d2.TabIndex = 121;
             this.txbC_面积28d2.ZrDescription = "C_面积28d2";
-            this.txbC_面积28d2.ZrEnumType = CHK_SlurryRate.ZrEnum.无;
+            this.txbC_面积28d2.ZrEnumType = -1;
             this.txbC_面积28d2.ZrExplain = null;
             this.txbC_面积28d2.ZrField = "C_面积28d2";
             this.txbC_面积28d2.ZrFieldLength = 20;
@@ -913,7 +913,7 @@ namespace CHK_SlurryRate
             this.txbC_面积28d2.ZrIsNotNull = false;
             this.txbC_面积28d2.ZrIsReadOnly = false;
             this.txbC_面积28d2.ZrShowLabelName = null;
-            this.txbC_面积28d2.ZrShowMode = ZrControl.ShowMode.ShowLabel;
+            this.txbC_面积28d2.ZrShowMode = 0;
             this.txbC_面积28d2.ZrTable = "T_CHK_SlurryRate";
             this.txbC_面积28d2.ZrVerify = "";
             //
@@ -925,7 +925,7 @@ namespace CHK_SlurryRate
             this.txbC_荷载28d2.Size = new System.Drawing.Size(100, 21);
             this.txbC_荷载28d2.TabIndex = 122;
             this.txbC_荷载28d2.ZrDescription = "C_荷载28d2";
-            this.txbC_荷载28d2.ZrEnumType = CHK_SlurryRate.ZrEnum.无;
+            this.txbC_荷载28d2.ZrEnumType = -1;
             this.txbC_荷载28d2.ZrExplain = null;
             this.txbC_荷载28d2.ZrField = "C_荷载28d2";
             this.txbC_荷载28d2.ZrFieldLength = 20;
@@ -933,7 +933,7 @@ namespace CHK_SlurryRate
             this.txbC_荷载28d2.ZrIsNotNull = false;
             this.txbC_荷载28d2.ZrIsReadOnly = false;
             this.txbC_荷载28d2.ZrShowLabelName = null;
-            this.txbC_荷载28d2.ZrShowMode = ZrControl.ShowMode.ShowLabel;
+            this.txbC_荷载28d2.ZrShowMode = 0;
             this.txbC_荷载28d2.ZrTable = "T_CHK_SlurryRate";
             this.txbC_荷载28d2.ZrVerify = "";
             //
@@ -945,7 +945,7 @@ namespace CHK_SlurryRate
             this.txbC_强度28d2.Size = new System.Drawing.Size(100, 21);
             this.txbC_强度28d2.TabIndex = 123;
             this.txbC_强度28d2.ZrDescription = "C_强度28d2";
-            this.txbC_强度28d2.ZrEnumType = CHK_SlurryRate.ZrEnum.无;
+            this.txbC_强度28d2.ZrEnumType = -1;
             this.txbC_强度28d2.ZrExplain = null;
             this.txbC_强度28d2.ZrField = "C_强度28d2";
             this.txbC_强度28d2.ZrFieldLength = 20;
@@ -953,7 +953,7 @@ namespace CHK_SlurryRate
             this.txbC_强度28d2.ZrIsNotNull = false;
             this.txbC_强度28d2.ZrIsReadOnly = false;
             this.txbC_强度28d2.ZrShowLabelName = null;
-            this.txbC_强度28d2.ZrShowMode = ZrControl.ShowMode.ShowLabel;
+            this.txbC_强度28d2.ZrShowMode = 0;
             this.txbC_强度28d2.ZrTable = "T_CHK_SlurryRate";
             this.txbC_强度28d2.ZrVerify = "";
             //
@@ -976,8 +976,8 @@ namespace CHK_SlurryRate
             this.dtpC_破型日期28d.TabIndex = 125;
             this.dtpC_破型日期28d.ZrAlreadySet = false;
             this.dtpC_破型日期28d.ZrDescription = "C_破型日期28d";
-            this.dtpC_破型日期28d.ZrDisplayModeOfEmpty = ZrControl.DateDisplayModeOfEmpty.Normal;
-            this.dtpC_破型日期28d.ZrEnumType = default(CHK_SlurryRate.ZrEnum);
+            this.dtpC_破型日期28d.ZrDisplayModeOfEmpty = 0;
+            this.dtpC_破型日期28d.ZrEnumType = 0;
             this.dtpC_破型日期28d.ZrExplain = null;
             this.dtpC_破型日期28d.ZrField = "C_破型日期28d";
             this.dtpC_破型日期28d.ZrFieldLength = 0;
@@ -995,7 +995,7 @@ namespace CHK_SlurryRate
             this.txbC_外观28d3.Size = new System.Drawing.Size(100, 21);
             this.txbC_外观28d3.TabIndex = 126;
             this.txbC_外观28d3.ZrDescription = "C_外观28d3";
-            this.txbC_外观28d3.ZrEnumType = CHK_SlurryRate.ZrEnum.无;
+            this.txbC_外观28d3.ZrEnumType = -1;
             this.txbC_外观28d3.ZrExplain = null;
             this.txbC_外观28d3.ZrField = "C_外观28d3";
             this.txbC_外观28d3.ZrFieldLength = 20;
@@ -1003,7 +1003,7 @@ namespace CHK_SlurryRate
             this.txbC_外观28d3.ZrIsNotNull = false;
             this.txbC_外观28d3.ZrIsReadOnly = false;
             this.txbC_外观28d3.ZrShowLabelName = null;
-            this.txbC_外观28d3.ZrShowMode = ZrControl.ShowMode.ShowLabel;
+            this.txbC_外观28d3.ZrShowMode = 0;
             this.txbC_外观28d3.ZrTable = "T_CHK_SlurryRate";
             this.txbC_外观28d3.ZrVerify = "";
             //
@@ -1015,7 +1015,7 @@ namespace CHK_SlurryRate
             this.txbC_长度28d3.Size = new System.Drawing.Size(100, 21);
             this.txbC_长度28d3.TabIndex = 127;
             this.txbC_长度28d3.ZrDescription = "C_长度28d3";
-            this.txbC_长度28d3.ZrEnumType = CHK_SlurryRate.ZrEnum.无;
+            this.txbC_长度28d3.ZrEnumType = -1;
             this.txbC_长度28d3.ZrExplain = null;
             this.txbC_长度28d3.ZrField = "C_长度28d3";
             this.txbC_长度28d3.ZrFieldLength = 20;
@@ -1023,7 +1023,7 @@ namespace CHK_SlurryRate
             this.txbC_长度28d3.ZrIsNotNull = false;
             this.txbC_长度28d3.ZrIsReadOnly = false;
             this.txbC_长度28d3.ZrShowLabelName = null;
-            this.txbC_长度28d3.ZrShowMode = ZrControl.ShowMode.ShowLabel;
+            this.txbC_长度28d3.ZrShowMode = 0;
             this.txbC_长度28d3.ZrTable = "T_CHK_SlurryRate";
             this.txbC_长度28d3.ZrVerify = "";
             //
@@ -1035,7 +1035,7 @@ namespace CHK_SlurryRate
             this.txbC_高度28d3.Size = new System.Drawing.Size(100, 21);
             this.txbC_高度28d3.TabIndex = 128;
             this.txbC_高度28d3.ZrDescription = "C_高度28d3";
-            this.txbC_高度28d3.ZrEnumType = CHK_SlurryRate.ZrEnum.无;
+            this.txbC_高度28d3.ZrEnumType = -1;
             this.txbC_高度28d3.ZrExplain = null;
             this.txbC_高度28d3.ZrField = "C_高度28d3";
             this.txbC_高度28d3.ZrFieldLength = 20;
@@ -1043,7 +1043,7 @@ namespace CHK_SlurryRate
             this.txbC_高度28d3.ZrIsNotNull = false;
             this.txbC_高度28d3.ZrIsReadOnly = false;
             this.txbC_高度28d3.ZrShowLabelName = null;
-            this.txbC_高度28d3.ZrShowMode = ZrControl.ShowMode.ShowLabel;
+            this.txbC_高度28d3.ZrShowMode = 0;
             this.txbC_高度28d3.ZrTable = "T_CHK_SlurryRate";
             this.txbC_高度28d3.ZrVerify = "";
             //
@@ -1055,7 +1055,7 @@ namespace CHK_SlurryRate
             this.txbC_面积28d3.Size = new System.Drawing.Size(100, 21);
             this.txbC_面积28d3.TabIndex = 129;
             this.txbC_面积28d3.ZrDescription = "C_面积28d3";
-            this.txbC_面积28d3.ZrEnumType = CHK_SlurryRate.ZrEnum.无;
+            this.txbC_面积28d3.ZrEnumType = -1;
             this.txbC_面积28d3.ZrExplain = null;
             this.txbC_面积28d3.ZrField = "C_面积28d3";
             this.txbC_面积28d3.ZrFieldLength = 20;
@@ -1063,7 +1063,7 @@ namespace CHK_SlurryRate
             this.txbC_面积28d3.ZrIsNotNull = false;
             this.txbC_面积28d3.ZrIsReadOnly = false;
             this.txbC_面积28d3.ZrShowLabelName = null;
-            this.txbC_面积28d3.ZrShowMode = ZrControl.ShowMode.ShowLabel;
+            this.txbC_面积28d3.ZrShowMode = 0;
             this.txbC_面积28d3.ZrTable = "T_CHK_SlurryRate";
             this.txbC_面积28d3.ZrVerify = "";
             //
@@ -1075,7 +1075,7 @@ namespace CHK_SlurryRate
             this.txbC_荷载28d3.Size = new System.Drawing.Size(100, 21);
             this.txbC_荷载28d3.TabIndex = 130;
             this.txbC_荷载28d3.ZrDescription = "C_荷载28d3";
-            this.txbC_荷载28d3.ZrEnumType = CHK_SlurryRate.ZrEnum.无;
+            this.txbC_荷载28d3.ZrEnumType = -1;
             this.txbC_荷载28d3.ZrExplain = null;
             this.txbC_荷载28d3.ZrField = "C_荷载28d3";
             this.txbC_荷载28d3.ZrFieldLength = 20;
@@ -1083,7 +1083,7 @@ namespace CHK_SlurryRate
             this.txbC_荷载28d3.ZrIsNotNull = false;
             this.txbC_荷载28d3.ZrIsReadOnly = false;
             this.txbC_荷载28d3.ZrShowLabelName = null;
-            this.txbC_荷载28d3.ZrShowMode = ZrControl.ShowMode.ShowLabel;
+            this.txbC_荷载28d3.ZrShowMode = 0;
             this.txbC_荷载28d3.ZrTable = "T_CHK_SlurryRate";
             this.txbC_荷载28d3.ZrVerify = "";
             //
@@ -1095,7 +1095,7 @@ namespace CHK_SlurryRate
             this.txbC_强度28d3.Size = new System.Drawing.Size(100, 21);
             this.txbC_强度28d3.TabIndex = 131;
             this.txbC_强度28d3.ZrDescription = "C_强度28d3";
-            this.txbC_强度28d3.ZrEnumType = CHK_SlurryRate.ZrEnum.无;
+            this.txbC_强度28d3.ZrEnumType = -1;
             this.txbC_强度28d3.ZrExplain = null;
             this.txbC_强度28d3.ZrField = "C_强度28d3";
             this.txbC_强度28d3.ZrFieldLength = 20;
@@ -1103,7 +1103,7 @@ namespace CHK_SlurryRate
             this.txbC_强度28d3.ZrIsNotNull = false;
             this.txbC_强度28d3.ZrIsReadOnly = false;
             this.txbC_强度28d3.ZrShowLabelName = null;
-            this.txbC_强度28d3.ZrShowMode = ZrControl.ShowMode.ShowLabel;
+            this.txbC_强度28d3.ZrShowMode = 0;
             this.txbC_强度28d3.ZrTable = "T_CHK_SlurryRate";
             this.txbC_强度28d3.ZrVerify = "";
             //

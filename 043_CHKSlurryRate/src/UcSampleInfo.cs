@@ -270,7 +270,7 @@ namespace CHK_SlurryRate
             this.txb设计稠度.ZrIsNotNull = false;
             this.txb设计稠度.ZrIsReadOnly = false;
             this.txb设计稠度.ZrShowLabelName = null;
-            this.txb设计稠度.ZrShowMode = ZrControl.ZrDynamicUserControl.emShowMode.Indicator;
+            this.txb设计稠度.ZrShowMode = 0;
             this.txb设计稠度.ZrTable = "T_CHK_SlurryRate";
             this.txb设计稠度.ZrVerify = "";
             // 
@@ -350,7 +350,7 @@ namespace CHK_SlurryRate
             this.txb取样员证号.ZrIsNotNull = false;
             this.txb取样员证号.ZrIsReadOnly = false;
             this.txb取样员证号.ZrShowLabelName = null;
-            this.txb取样员证号.ZrShowMode = ZrControl.ZrDynamicUserControl.emShowMode.Indicator;
+            this.txb取样员证号.ZrShowMode = 0;
             this.txb取样员证号.ZrTable = "T_CHK_SlurryRate";
             this.txb取样员证号.ZrVerify = "";
             // 
@@ -430,7 +430,7 @@ namespace CHK_SlurryRate
             this.txb取样员.ZrIsNotNull = false;
             this.txb取样员.ZrIsReadOnly = false;
             this.txb取样员.ZrShowLabelName = null;
-            this.txb取样员.ZrShowMode = ZrControl.ZrDynamicUserControl.emShowMode.Indicator;
+            this.txb取样员.ZrShowMode = 0;
             this.txb取样员.ZrTable = "T_CHK_SlurryRate";
             this.txb取样员.ZrVerify = "";
             // 
@@ -458,7 +458,7 @@ namespace CHK_SlurryRate
             this.txb使用部位.ZrIsNotNull = false;
             this.txb使用部位.ZrIsReadOnly = false;
             this.txb使用部位.ZrShowLabelName = null;
-            this.txb使用部位.ZrShowMode = ZrControl.ZrDynamicUserControl.emShowMode.Indicator;
+            this.txb使用部位.ZrShowMode = 0;
             this.txb使用部位.ZrTable = "T_CHK_SlurryRate";
             this.txb使用部位.ZrVerify = "";
             // 
@@ -541,7 +541,7 @@ namespace CHK_SlurryRate
             this.txb水泥_样品编号.ZrIsNotNull = false;
             this.txb水泥_样品编号.ZrIsReadOnly = false;
             this.txb水泥_样品编号.ZrShowLabelName = null;
-            this.txb水泥_样品编号.ZrShowMode = ZrControl.ZrDynamicUserControl.emShowMode.Indicator;
+            this.txb水泥_样品编号.ZrShowMode = 0;
             this.txb水泥_样品编号.ZrTable = "T_CHK_SlurryRate";
             this.txb水泥_样品编号.ZrVerify = "";
             // 
@@ -560,7 +560,7 @@ namespace CHK_SlurryRate
             this.txb水泥_品种.ZrIsNotNull = false;
             this.txb水泥_品种.ZrIsReadOnly = false;
             this.txb水泥_品种.ZrShowLabelName = null;
-            this.txb水泥_品种.ZrShowMode = ZrControl.ZrDynamicUserControl.emShowMode.Indicator;
+            this.txb水泥_品种.ZrShowMode = 0;
             this.txb水泥_品种.ZrTable = "T_CHK_SlurryRate";
             this.txb水泥_品种.ZrVerify = "";
             // 
@@ -579,7 +579,7 @@ namespace CHK_SlurryRate
             this.txb水泥_强度等级.ZrIsNotNull = false;
             this.txb水泥_强度等级.ZrIsReadOnly = false;
             this.txb水泥_强度等级.ZrShowLabelName = null;
-            this.txb水泥_强度等级.ZrShowMode = ZrControl.ZrDynamicUserControl.emShowMode.Indicator;
+            this.txb水泥_强度等级.ZrShowMode = 0;
             this.txb水泥_强度等级.ZrTable = "T_CHK_SlurryRate";
             this.txb水泥_强度等级.ZrVerify = "";
             // 
@@ -598,7 +598,7 @@ namespace CHK_SlurryRate
             this.txb水泥_出厂编号.ZrIsNotNull = false;
             this.txb水泥_出厂编号.ZrIsReadOnly = false;
             this.txb水泥_出厂编号.ZrShowLabelName = null;
-            this.txb水泥_出厂编号.ZrShowMode = ZrControl.ZrDynamicUserControl.emShowMode.Indicator;
+            this.txb水泥_出厂编号.ZrShowMode = 0;
             this.txb水泥_出厂编号.ZrTable = "T_CHK_SlurryRate";
             this.txb水泥_出厂编号.ZrVerify = "";
             // 
@@ -617,7 +617,7 @@ namespace CHK_SlurryRate
             this.txb水泥_出厂日期.ZrIsNotNull = false;
             this.txb水泥_出厂日期.ZrIsReadOnly = false;
             this.txb水泥_出厂日期.ZrShowLabelName = null;
-            this.txb水泥_出厂日期.ZrShowMode = ZrControl.ZrDynamicUserControl.emShowMode.Indicator;
+            this.txb水泥_出厂日期.ZrShowMode = 0;
             this.txb水泥_出厂日期.ZrTable = "T_CHK_SlurryRate";
             this.txb水泥_出厂日期.ZrVerify = "";
             // 
@@ -636,7 +636,7 @@ namespace CHK_SlurryRate
             this.txb水泥_厂别.ZrIsNotNull = false;
             this.txb水泥_厂别.ZrIsReadOnly = false;
             this.txb水泥_厂别.ZrShowLabelName = null;
-            this.txb水泥_厂别.ZrShowMode = ZrControl.ZrDynamicUserControl.emShowMode.Indicator;
+            this.txb水泥_厂别.ZrShowMode = 0;
             this.txb水泥_厂别.ZrTable = "T_CHK_SlurryRate";
             this.txb水泥_厂别.ZrVerify = "";
             // 
@@ -710,7 +710,7 @@ namespace CHK_SlurryRate
             this.txb砂1_样品编号.ZrIsNotNull = false;
             this.txb砂1_样品编号.ZrIsReadOnly = false;
             this.txb砂1_样品编号.ZrShowLabelName = null;
-            this.txb砂1_样品编号.ZrShowMode = ZrControl.ZrDynamicUserControl.emShowMode.Indicator;
+            this.txb砂1_样品编号.ZrShowMode = 0;
             this.txb砂1_样品编号.ZrTable = "T_CHK_SlurryRate";
             this.txb砂1_样品编号.ZrVerify = "";
             // 
@@ -729,7 +729,7 @@ namespace CHK_SlurryRate
             this.txb砂1_种类.ZrIsNotNull = false;
             this.txb砂1_种类.ZrIsReadOnly = false;
             this.txb砂1_种类.ZrShowLabelName = null;
-            this.txb砂1_种类.ZrShowMode = ZrControl.ZrDynamicUserControl.emShowMode.Indicator;
+            this.txb砂1_种类.ZrShowMode = 0;
             this.txb砂1_种类.ZrTable = "T_CHK_SlurryRate";
             this.txb砂1_种类.ZrVerify = "";
             // 
@@ -748,7 +748,7 @@ namespace CHK_SlurryRate
             this.txb砂1_细度模数.ZrIsNotNull = false;
             this.txb砂1_细度模数.ZrIsReadOnly = false;
             this.txb砂1_细度模数.ZrShowLabelName = null;
-            this.txb砂1_细度模数.ZrShowMode = ZrControl.ZrDynamicUserControl.emShowMode.Indicator;
+            this.txb砂1_细度模数.ZrShowMode = 0;
             this.txb砂1_细度模数.ZrTable = "T_CHK_SlurryRate";
             this.txb砂1_细度模数.ZrVerify = "";
             // 
@@ -767,7 +767,7 @@ namespace CHK_SlurryRate
             this.txb砂1_产地.ZrIsNotNull = false;
             this.txb砂1_产地.ZrIsReadOnly = false;
             this.txb砂1_产地.ZrShowLabelName = null;
-            this.txb砂1_产地.ZrShowMode = ZrControl.ZrDynamicUserControl.emShowMode.Indicator;
+            this.txb砂1_产地.ZrShowMode = 0;
             this.txb砂1_产地.ZrTable = "T_CHK_SlurryRate";
             this.txb砂1_产地.ZrVerify = "";
             // 
@@ -786,7 +786,7 @@ namespace CHK_SlurryRate
             this.txb砂1_含水率.ZrIsNotNull = false;
             this.txb砂1_含水率.ZrIsReadOnly = false;
             this.txb砂1_含水率.ZrShowLabelName = null;
-            this.txb砂1_含水率.ZrShowMode = ZrControl.ZrDynamicUserControl.emShowMode.Indicator;
+            this.txb砂1_含水率.ZrShowMode = 0;
             this.txb砂1_含水率.ZrTable = "T_CHK_SlurryRate";
             this.txb砂1_含水率.ZrVerify = "";
             // 
@@ -860,7 +860,7 @@ namespace CHK_SlurryRate
             this.txb外加剂1_样品编号.ZrIsNotNull = false;
             this.txb外加剂1_样品编号.ZrIsReadOnly = false;
             this.txb外加剂1_样品编号.ZrShowLabelName = null;
-            this.txb外加剂1_样品编号.ZrShowMode = ZrControl.ZrDynamicUserControl.emShowMode.Indicator;
+            this.txb外加剂1_样品编号.ZrShowMode = 0;
             this.txb外加剂1_样品编号.ZrTable = "T_CHK_SlurryRate";
             this.txb外加剂1_样品编号.ZrVerify = "";
             // 
@@ -879,7 +879,7 @@ namespace CHK_SlurryRate
             this.txb外加剂1_种类.ZrIsNotNull = false;
             this.txb外加剂1_种类.ZrIsReadOnly = false;
             this.txb外加剂1_种类.ZrShowLabelName = null;
-            this.txb外加剂1_种类.ZrShowMode = ZrControl.ZrDynamicUserControl.emShowMode.Indicator;
+            this.txb外加剂1_种类.ZrShowMode = 0;
             this.txb外加剂1_种类.ZrTable = "T_CHK_SlurryRate";
             this.txb外加剂1_种类.ZrVerify = "";
             // 
@@ -898,7 +898,7 @@ namespace CHK_SlurryRate
             this.txb外加剂1_型号.ZrIsNotNull = false;
             this.txb外加剂1_型号.ZrIsReadOnly = false;
             this.txb外加剂1_型号.ZrShowLabelName = null;
-            this.txb外加剂1_型号.ZrShowMode = ZrControl.ZrDynamicUserControl.emShowMode.Indicator;
+            this.txb外加剂1_型号.ZrShowMode = 0;
             this.txb外加剂1_型号.ZrTable = "T_CHK_SlurryRate";
             this.txb外加剂1_型号.ZrVerify = "";
             // 
@@ -917,7 +917,7 @@ namespace CHK_SlurryRate
             this.txb外加剂1_厂别.ZrIsNotNull = false;
             this.txb外加剂1_厂别.ZrIsReadOnly = false;
             this.txb外加剂1_厂别.ZrShowLabelName = null;
-            this.txb外加剂1_厂别.ZrShowMode = ZrControl.ZrDynamicUserControl.emShowMode.Indicator;
+            this.txb外加剂1_厂别.ZrShowMode = 0;
             this.txb外加剂1_厂别.ZrTable = "T_CHK_SlurryRate";
             this.txb外加剂1_厂别.ZrVerify = "";
             // 
@@ -936,7 +936,7 @@ namespace CHK_SlurryRate
             this.txb外加剂1_掺量.ZrIsNotNull = false;
             this.txb外加剂1_掺量.ZrIsReadOnly = false;
             this.txb外加剂1_掺量.ZrShowLabelName = null;
-            this.txb外加剂1_掺量.ZrShowMode = ZrControl.ZrDynamicUserControl.emShowMode.Indicator;
+            this.txb外加剂1_掺量.ZrShowMode = 0;
             this.txb外加剂1_掺量.ZrTable = "T_CHK_SlurryRate";
             this.txb外加剂1_掺量.ZrVerify = "";
             // 
@@ -965,7 +965,7 @@ namespace CHK_SlurryRate
             this.txb外加剂2_样品编号.ZrIsNotNull = false;
             this.txb外加剂2_样品编号.ZrIsReadOnly = false;
             this.txb外加剂2_样品编号.ZrShowLabelName = null;
-            this.txb外加剂2_样品编号.ZrShowMode = ZrControl.ZrDynamicUserControl.emShowMode.Indicator;
+            this.txb外加剂2_样品编号.ZrShowMode = 0;
             this.txb外加剂2_样品编号.ZrTable = "T_CHK_SlurryRate";
             this.txb外加剂2_样品编号.ZrVerify = "";
             // 
@@ -984,7 +984,7 @@ namespace CHK_SlurryRate
             this.txb外加剂2_种类.ZrIsNotNull = false;
             this.txb外加剂2_种类.ZrIsReadOnly = false;
             this.txb外加剂2_种类.ZrShowLabelName = null;
-            this.txb外加剂2_种类.ZrShowMode = ZrControl.ZrDynamicUserControl.emShowMode.Indicator;
+            this.txb外加剂2_种类.ZrShowMode = 0;
             this.txb外加剂2_种类.ZrTable = "T_CHK_SlurryRate";
             this.txb外加剂2_种类.ZrVerify = "";
             // 
@@ -1003,7 +1003,7 @@ namespace CHK_SlurryRate
             this.txb外加剂2_型号.ZrIsNotNull = false;
             this.txb外加剂2_型号.ZrIsReadOnly = false;
             this.txb外加剂2_型号.ZrShowLabelName = null;
-            this.txb外加剂2_型号.ZrShowMode = ZrControl.ZrDynamicUserControl.emShowMode.Indicator;
+            this.txb外加剂2_型号.ZrShowMode = 0;
             this.txb外加剂2_型号.ZrTable = "T_CHK_SlurryRate";
             this.txb外加剂2_型号.ZrVerify = "";
             // 
@@ -1022,7 +1022,7 @@ namespace CHK_SlurryRate
             this.txb外加剂2_厂别.ZrIsNotNull = false;
             this.txb外加剂2_厂别.ZrIsReadOnly = false;
             this.txb外加剂2_厂别.ZrShowLabelName = null;
-            this.txb外加剂2_厂别.ZrShowMode = ZrControl.ZrDynamicUserControl.emShowMode.Indicator;
+            this.txb外加剂2_厂别.ZrShowMode = 0;
             this.txb外加剂2_厂别.ZrTable = "T_CHK_SlurryRate";
             this.txb外加剂2_厂别.ZrVerify = "";
             // 
@@ -1041,7 +1041,7 @@ namespace CHK_SlurryRate
             this.txb外加剂2_掺量.ZrIsNotNull = false;
             this.txb外加剂2_掺量.ZrIsReadOnly = false;
             this.txb外加剂2_掺量.ZrShowLabelName = null;
-            this.txb外加剂2_掺量.ZrShowMode = ZrControl.ZrDynamicUserControl.emShowMode.Indicator;
+            this.txb外加剂2_掺量.ZrShowMode = 0;
             this.txb外加剂2_掺量.ZrTable = "T_CHK_SlurryRate";
             this.txb外加剂2_掺量.ZrVerify = "";
             // 
@@ -1115,7 +1115,7 @@ namespace CHK_SlurryRate
             this.txb掺合料_样品编号.ZrIsNotNull = false;
             this.txb掺合料_样品编号.ZrIsReadOnly = false;
             this.txb掺合料_样品编号.ZrShowLabelName = null;
-            this.txb掺合料_样品编号.ZrShowMode = ZrControl.ZrDynamicUserControl.emShowMode.Indicator;
+            this.txb掺合料_样品编号.ZrShowMode = 0;
             this.txb掺合料_样品编号.ZrTable = "T_CHK_SlurryRate";
             this.txb掺合料_样品编号.ZrVerify = "";
             // 
@@ -1134,7 +1134,7 @@ namespace CHK_SlurryRate
             this.txb掺合料_种类.ZrIsNotNull = false;
             this.txb掺合料_种类.ZrIsReadOnly = false;
             this.txb掺合料_种类.ZrShowLabelName = null;
-            this.txb掺合料_种类.ZrShowMode = ZrControl.ZrDynamicUserControl.emShowMode.Indicator;
+            this.txb掺合料_种类.ZrShowMode = 0;
             this.txb掺合料_种类.ZrTable = "T_CHK_SlurryRate";
             this.txb掺合料_种类.ZrVerify = "";
             // 
@@ -1153,7 +1153,7 @@ namespace CHK_SlurryRate
             this.txb掺合料_厂别.ZrIsNotNull = false;
             this.txb掺合料_厂别.ZrIsReadOnly = false;
             this.txb掺合料_厂别.ZrShowLabelName = null;
-            this.txb掺合料_厂别.ZrShowMode = ZrControl.ZrDynamicUserControl.emShowMode.Indicator;
+            this.txb掺合料_厂别.ZrShowMode = 0;
             this.txb掺合料_厂别.ZrTable = "T_CHK_SlurryRate";
             this.txb掺合料_厂别.ZrVerify = "";
             // 
@@ -1172,7 +1172,7 @@ namespace CHK_SlurryRate
             this.txb掺合料_出厂日期.ZrIsNotNull = false;
             this.txb掺合料_出厂日期.ZrIsReadOnly = false;
             this.txb掺合料_出厂日期.ZrShowLabelName = null;
-            this.txb掺合料_出厂日期.ZrShowMode = ZrControl.ZrDynamicUserControl.emShowMode.Indicator;
+            this.txb掺合料_出厂日期.ZrShowMode = 0;
             this.txb掺合料_出厂日期.ZrTable = "T_CHK_SlurryRate";
             this.txb掺合料_出厂日期.ZrVerify = "";
             // 
@@ -1191,7 +1191,7 @@ namespace CHK_SlurryRate
             this.txb掺合料_掺量.ZrIsNotNull = false;
             this.txb掺合料_掺量.ZrIsReadOnly = false;
             this.txb掺合料_掺量.ZrShowLabelName = null;
-            this.txb掺合料_掺量.ZrShowMode = ZrControl.ZrDynamicUserControl.emShowMode.Indicator;
+            this.txb掺合料_掺量.ZrShowMode = 0;
             this.txb掺合料_掺量.ZrTable = "T_CHK_SlurryRate";
             this.txb掺合料_掺量.ZrVerify = "";
             // 
@@ -1285,7 +1285,7 @@ namespace CHK_SlurryRate
             this.txb砂1_表观密度.ZrIsNotNull = false;
             this.txb砂1_表观密度.ZrIsReadOnly = false;
             this.txb砂1_表观密度.ZrShowLabelName = null;
-            this.txb砂1_表观密度.ZrShowMode = ZrControl.ZrDynamicUserControl.emShowMode.Indicator;
+            this.txb砂1_表观密度.ZrShowMode = 0;
             this.txb砂1_表观密度.ZrTable = "T_CHK_SlurryRate";
             this.txb砂1_表观密度.ZrVerify = "";
             // 
@@ -1313,7 +1313,7 @@ namespace CHK_SlurryRate
             this.txb掺合料_品种级别.ZrIsNotNull = false;
             this.txb掺合料_品种级别.ZrIsReadOnly = false;
             this.txb掺合料_品种级别.ZrShowLabelName = null;
-            this.txb掺合料_品种级别.ZrShowMode = ZrControl.ZrDynamicUserControl.emShowMode.Indicator;
+            this.txb掺合料_品种级别.ZrShowMode = 0;
             this.txb掺合料_品种级别.ZrTable = "T_CHK_SlurryRate";
             this.txb掺合料_品种级别.ZrVerify = "";
             // 
@@ -1341,7 +1341,7 @@ namespace CHK_SlurryRate
             this.txb外加剂1_出厂编号.ZrIsNotNull = false;
             this.txb外加剂1_出厂编号.ZrIsReadOnly = false;
             this.txb外加剂1_出厂编号.ZrShowLabelName = null;
-            this.txb外加剂1_出厂编号.ZrShowMode = ZrControl.ZrDynamicUserControl.emShowMode.Indicator;
+            this.txb外加剂1_出厂编号.ZrShowMode = 0;
             this.txb外加剂1_出厂编号.ZrTable = "T_CHK_SlurryRate";
             this.txb外加剂1_出厂编号.ZrVerify = "";
             // 
@@ -1360,7 +1360,7 @@ namespace CHK_SlurryRate
             this.txb外加剂2_出厂编号.ZrIsNotNull = false;
             this.txb外加剂2_出厂编号.ZrIsReadOnly = false;
             this.txb外加剂2_出厂编号.ZrShowLabelName = null;
-            this.txb外加剂2_出厂编号.ZrShowMode = ZrControl.ZrDynamicUserControl.emShowMode.Indicator;
+            this.txb外加剂2_出厂编号.ZrShowMode = 0;
             this.txb外加剂2_出厂编号.ZrTable = "T_CHK_SlurryRate";
             this.txb外加剂2_出厂编号.ZrVerify = "";
             // 
@@ -1388,7 +1388,7 @@ namespace CHK_SlurryRate
             this.txb外加剂1_出厂日期.ZrIsNotNull = false;
             this.txb外加剂1_出厂日期.ZrIsReadOnly = false;
             this.txb外加剂1_出厂日期.ZrShowLabelName = null;
-            this.txb外加剂1_出厂日期.ZrShowMode = ZrControl.ZrDynamicUserControl.emShowMode.Indicator;
+            this.txb外加剂1_出厂日期.ZrShowMode = 0;
             this.txb外加剂1_出厂日期.ZrTable = "T_CHK_SlurryRate";
             this.txb外加剂1_出厂日期.ZrVerify = "";
             // 
@@ -1407,7 +1407,7 @@ namespace CHK_SlurryRate
             this.txb外加剂2_出厂日期.ZrIsNotNull = false;
             this.txb外加剂2_出厂日期.ZrIsReadOnly = false;
             this.txb外加剂2_出厂日期.ZrShowLabelName = null;
-            this.txb外加剂2_出厂日期.ZrShowMode = ZrControl.ZrDynamicUserControl.emShowMode.Indicator;
+            this.txb外加剂2_出厂日期.ZrShowMode = 0;
             this.txb外加剂2_出厂日期.ZrTable = "T_CHK_SlurryRate";
             this.txb外加剂2_出厂日期.ZrVerify = "";
             // 

@@ -11,7 +11,7 @@ namespace CHK_Steel
             // 
             this.txb抗拉试验_抗拉荷载3.TabIndex = 36;
             this.txb抗拉试验_抗拉荷载3.ZrDescription = "抗拉荷载3";
-            this.txb抗拉试验_抗拉荷载3.ZrEnumType = ZrCHKFormBase.ZRINPUTENUM.英汉字母;
+            this.txb抗拉试验_抗拉荷载3.ZrEnumType = -1;
             this.txb抗拉试验_抗拉荷载3.ZrExplain = null;
             this.txb抗拉试验_抗拉荷载3.ZrField = "抗拉试验_抗拉荷载3";
             this.txb抗拉试验_抗拉荷载3.ZrFieldLength = 20;
@@ -41,7 +41,7 @@ namespace CHK_Steel
             this.txb抗拉试验_抗拉强度2.Size = new System.Drawing.Size(100, 21);
             this.txb抗拉试验_抗拉强度2.TabIndex = 29;
             this.txb抗拉试验_抗拉强度2.ZrDescription = "抗拉强度2";
-            this.txb抗拉试验_抗拉强度2.ZrEnumType = ZrCHKFormBase.ZRINPUTENUM.英汉字母;
+            this.txb抗拉试验_抗拉强度2.ZrEnumType = -1;
             this.txb抗拉试验_抗拉强度2.ZrExplain = null;
             this.txb抗拉试验_抗拉强度2.ZrField = "抗拉试验_抗拉强度2";
             this.txb抗拉试验_抗拉强度2.ZrFieldLength = 20;
@@ -61,7 +61,7 @@ namespace CHK_Steel
             this.txb抗拉试验_抗拉荷载2.Size = new System.Drawing.Size(100, 21);
             this.txb抗拉试验_抗拉荷载2.TabIndex = 28;
             this.txb抗拉试验_抗拉荷载2.ZrDescription = "抗拉荷载2";
-            this.txb抗拉试验_抗拉荷载2.ZrEnumType = ZrCHKFormBase.ZRINPUTENUM.英汉字母;
+            this.txb抗拉试验_抗拉荷载2.ZrEnumType = -1;
             this.txb抗拉试验_抗拉荷载2.ZrExplain = null;
             this.txb抗拉试验_抗拉荷载2.ZrField = "抗拉试验_抗拉荷载2";
             this.txb抗拉试验_抗拉荷载2.ZrFieldLength = 20;
@@ -99,7 +99,7 @@ namespace CHK_Steel
             this.txb抗拉试验_抗拉荷载1.Size = new System.Drawing.Size(100, 21);
             this.txb抗拉试验_抗拉荷载1.TabIndex = 20;
             this.txb抗拉试验_抗拉荷载1.ZrDescription = "抗拉荷载1";
-            this.txb抗拉试验_抗拉荷载1.ZrEnumType = ZrCHKFormBase.ZRINPUTENUM.英汉字母;
+            this.txb抗拉试验_抗拉荷载1.ZrEnumType = -1;
             this.txb抗拉试验_抗拉荷载1.ZrExplain = null;
             this.txb抗拉试验_抗拉荷载1.ZrField = "抗拉试验_抗拉荷载1";
             this.txb抗拉试验_抗拉荷载1.ZrFieldLength = 20;
@@ -120,7 +120,7 @@ namespace CHK_Steel
             this.txb抗拉试验_抗拉强度1.Size = new System.Drawing.Size(100, 21);
             this.txb抗拉试验_抗拉强度1.TabIndex = 21;
             this.txb抗拉试验_抗拉强度1.ZrDescription = "抗拉强度1";
-            this.txb抗拉试验_抗拉强度1.ZrEnumType = ZrCHKFormBase.ZRINPUTENUM.英汉字母;
+            this.txb抗拉试验_抗拉强度1.ZrEnumType = -1;
             this.txb抗拉试验_抗拉强度1.ZrExplain = null;
             this.txb抗拉试验_抗拉强度1.ZrField = "抗拉试验_抗拉强度1";
             this.txb抗拉试验_抗拉强度1.ZrFieldLength = 20;
@@ -196,7 +196,7 @@ namespace CHK_Steel
             this.txb非比例强度_标距4.Size = new System.Drawing.Size(100, 21);
             this.txb非比例强度_标距4.TabIndex = 23;
             this.txb非比例强度_标距4.ZrDescription = "非比例强度引伸计标距4";
-            this.txb非比例强度_标距4.ZrEnumType = ZrCHKFormBase.ZRINPUTENUM.英汉字母;
+            this.txb非比例强度_标距4.ZrEnumType = -1;
             this.txb非比例强度_标距4.ZrExplain = null;
             this.txb非比例强度_标距4.ZrField = "非比例强度_标距4";
             this.txb非比例强度_标距4.ZrFieldLength = 20;
@@ -227,7 +227,7 @@ namespace CHK_Steel
             this.txb非比例强度_强度6.Size = new System.Drawing.Size(100, 21);
             this.txb非比例强度_强度6.TabIndex = 36;
             this.txb非比例强度_强度6.ZrDescription = "非比例强度6";
-            this.txb非比例强度_强度6.ZrEnumType = ZrCHKFormBase.ZRINPUTENUM.英汉字母;
+            this.txb非比例强度_强度6.ZrEnumType = -1;
             this.txb非比例强度_强度6.ZrExplain = null;
             this.txb非比例强度_强度6.ZrField = "非比例强度_强度6";
             this.txb非比例强度_强度6.ZrFieldLength = 20;
@@ -257,7 +257,7 @@ namespace CHK_Steel
             this.txb非比例强度_荷载6.Size = new System.Drawing.Size(100, 21);
             this.txb非比例强度_荷载6.TabIndex = 35;
             this.txb非比例强度_荷载6.ZrDescription = "非比例强度荷载6";
-            this.txb非比例强度_荷载6.ZrEnumType = ZrCHKFormBase.ZRINPUTENUM.英汉字母;
+            this.txb非比例强度_荷载6.ZrEnumType = -1;
             this.txb非比例强度_荷载6.ZrExplain = null;
             this.txb非比例强度_荷载6.ZrField = "非比例强度_荷载6";
             this.txb非比例强度_荷载6.ZrFieldLength = 20;
@@ -287,7 +287,7 @@ namespace CHK_Steel
             this.txb非比例强度_标距6.Size = new System.Drawing.Size(100, 21);
             this.txb非比例强度_标距6.TabIndex = 33;
             this.txb非比例强度_标距6.ZrDescription = "非比例强度引伸计标距6";
-            this.txb非比例强度_标距6.ZrEnumType = ZrCHKFormBase.ZRINPUTENUM.英汉字母;
+            this.txb非比例强度_标距6.ZrEnumType = -1;
             this.txb非比例强度_标距6.ZrExplain = null;
             this.txb非比例强度_标距6.ZrField = "非比例强度_标距6";
             this.txb非比例强度_标距6.ZrFieldLength = 20;
@@ -317,7 +317,7 @@ namespace CHK_Steel
             this.txb非比例强度_强度5.Size = new System.Drawing.Size(100, 21);
             this.txb非比例强度_强度5.TabIndex = 31;
             this.txb非比例强度_强度5.ZrDescription = "非比例强度5";
-            this.txb非比例强度_强度5.ZrEnumType = ZrCHKFormBase.ZRINPUTENUM.英汉字母;
+            this.txb非比例强度_强度5.ZrEnumType = -1;
             this.txb非比例强度_强度5.ZrExplain = null;
             this.txb非比例强度_强度5.ZrField = "非比例强度_强度5";
             this.txb非比例强度_强度5.ZrFieldLength = 20;
@@ -337,7 +337,7 @@ namespace CHK_Steel
             this.txb非比例强度_荷载5.Size = new System.Drawing.Size(100, 21);
             this.txb非比例强度_荷载5.TabIndex = 30;
             this.txb非比例强度_荷载5.ZrDescription = "非比例强度荷载5";
-            this.txb非比例强度_荷载5.ZrEnumType = ZrCHKFormBase.ZRINPUTENUM.英汉字母;
+            this.txb非比例强度_荷载5.ZrEnumType = -1;
             this.txb非比例强度_荷载5.ZrExplain = null;
             this.txb非比例强度_荷载5.ZrField = "非比例强度_荷载5";
             this.txb非比例强度_荷载5.ZrFieldLength = 20;
@@ -357,7 +357,7 @@ namespace CHK_Steel
             this.txb非比例强度_标距5.Size = new System.Drawing.Size(100, 21);
             this.txb非比例强度_标距5.TabIndex = 28;
             this.txb非比例强度_标距5.ZrDescription = "非比例强度引伸计标距5";
-            this.txb非比例强度_标距5.ZrEnumType = ZrCHKFormBase.ZRINPUTENUM.英汉字母;
+            this.txb非比例强度_标距5.ZrEnumType = -1;
             this.txb非比例强度_标距5.ZrExplain = null;
             this.txb非比例强度_标距5.ZrField = "非比例强度_标距5";
             this.txb非比例强度_标距5.ZrFieldLength = 20;
@@ -387,7 +387,7 @@ namespace CHK_Steel
             this.txb非比例强度_强度4.Size = new System.Drawing.Size(100, 21);
             this.txb非比例强度_强度4.TabIndex = 26;
             this.txb非比例强度_强度4.ZrDescription = "非比例强度4";
-            this.txb非比例强度_强度4.ZrEnumType = ZrCHKFormBase.ZRINPUTENUM.英汉字母;
+            this.txb非比例强度_强度4.ZrEnumType = -1;
             this.txb非比例强度_强度4.ZrExplain = null;
             this.txb非比例强度_强度4.ZrField = "非比例强度_强度4";
             this.txb非比例强度_强度4.ZrFieldLength = 20;
@@ -407,7 +407,7 @@ namespace CHK_Steel
             this.txb非比例强度_荷载4.Size = new System.Drawing.Size(100, 21);
             this.txb非比例强度_荷载4.TabIndex = 25;
             this.txb非比例强度_荷载4.ZrDescription = "非比例强度荷载4";
-            this.txb非比例强度_荷载4.ZrEnumType = ZrCHKFormBase.ZRINPUTENUM.英汉字母;
+            this.txb非比例强度_荷载4.ZrEnumType = -1;
             this.txb非比例强度_荷载4.ZrExplain = null;
             this.txb非比例强度_荷载4.ZrField = "非比例强度_荷载4";
             this.txb非比例强度_荷载4.ZrFieldLength = 20;
@@ -476,7 +476,7 @@ namespace CHK_Steel
             this.txb非比例强度_指标要求.Size = new System.Drawing.Size(100, 21);
             this.txb非比例强度_指标要求.TabIndex = 2;
             this.txb非比例强度_指标要求.ZrDescription = "非比例强度指标要求";
-            this.txb非比例强度_指标要求.ZrEnumType = ZrCHKFormBase.ZRINPUTENUM.英汉字母;
+            this.txb非比例强度_指标要求.ZrEnumType = -1;
             this.txb非比例强度_指标要求.ZrExplain = null;
             this.txb非比例强度_指标要求.ZrField = "非比例强度_指标要求";
             this.txb非比例强度_指标要求.ZrFieldLength = 30;
@@ -541,7 +541,7 @@ namespace CHK_Steel
             this.txb非比例强度_标距1.Size = new System.Drawing.Size(100, 21);
             this.txb非比例强度_标距1.TabIndex = 8;
             this.txb非比例强度_标距1.ZrDescription = "非比例强度引伸计标距1";
-            this.txb非比例强度_标距1.ZrEnumType = ZrCHKFormBase.ZRINPUTENUM.英汉字母;
+            this.txb非比例强度_标距1.ZrEnumType = -1;
             this.txb非比例强度_标距1.ZrExplain = null;
             this.txb非比例强度_标距1.ZrField = "非比例强度_标距1";
             this.txb非比例强度_标距1.ZrFieldLength = 20;
@@ -561,7 +561,7 @@ namespace CHK_Steel
             this.txb非比例强度_荷载1.Size = new System.Drawing.Size(100, 21);
             this.txb非比例强度_荷载1.TabIndex = 10;
             this.txb非比例强度_荷载1.ZrDescription = "非比例强度荷载1";
-            this.txb非比例强度_荷载1.ZrEnumType = ZrCHKFormBase.ZRINPUTENUM.英汉字母;
+            this.txb非比例强度_荷载1.ZrEnumType = -1;
             this.txb非比例强度_荷载1.ZrExplain = null;
             this.txb非比例强度_荷载1.ZrField = "非比例强度_荷载1";
             this.txb非比例强度_荷载1.ZrFieldLength = 20;
@@ -582,7 +582,7 @@ namespace CHK_Steel
             this.txb非比例强度_强度1.Size = new System.Drawing.Size(100, 21);
             this.txb非比例强度_强度1.TabIndex = 11;
             this.txb非比例强度_强度1.ZrDescription = "非比例强度1";
-            this.txb非比例强度_强度1.ZrEnumType = ZrCHKFormBase.ZRINPUTENUM.英汉字母;
+            this.txb非比例强度_强度1.ZrEnumType = -1;
             this.txb非比例强度_强度1.ZrExplain = null;
             this.txb非比例强度_强度1.ZrField = "非比例强度_强度1";
             this.txb非比例强度_强度1.ZrFieldLength = 20;
@@ -611,7 +611,7 @@ namespace CHK_Steel
             this.txb非比例强度_标距2.Size = new System.Drawing.Size(100, 21);
             this.txb非比例强度_标距2.TabIndex = 13;
             this.txb非比例强度_标距2.ZrDescription = "非比例强度引伸计标距2";
-            this.txb非比例强度_标距2.ZrEnumType = ZrCHKFormBase.ZRINPUTENUM.英汉字母;
+            this.txb非比例强度_标距2.ZrEnumType = -1;
             this.txb非比例强度_标距2.ZrExplain = null;
             this.txb非比例强度_标距2.ZrField = "非比例强度_标距2";
             this.txb非比例强度_标距2.ZrFieldLength = 20;
@@ -631,7 +631,7 @@ namespace CHK_Steel
             this.txb非比例强度_荷载2.Size = new System.Drawing.Size(100, 21);
             this.txb非比例强度_荷载2.TabIndex = 15;
             this.txb非比例强度_荷载2.ZrDescription = "非比例强度荷载2";
-            this.txb非比例强度_荷载2.ZrEnumType = ZrCHKFormBase.ZRINPUTENUM.英汉字母;
+            this.txb非比例强度_荷载2.ZrEnumType = -1;
             this.txb非比例强度_荷载2.ZrExplain = null;
             this.txb非比例强度_荷载2.ZrField = "非比例强度_荷载2";
             this.txb非比例强度_荷载2.ZrFieldLength = 20;
@@ -652,7 +652,7 @@ namespace CHK_Steel
             this.txb非比例强度_强度2.Size = new System.Drawing.Size(100, 21);
             this.txb非比例强度_强度2.TabIndex = 16;
             this.txb非比例强度_强度2.ZrDescription = "非比例强度2";
-            this.txb非比例强度_强度2.ZrEnumType = ZrCHKFormBase.ZRINPUTENUM.英汉字母;
+            this.txb非比例强度_强度2.ZrEnumType = -1;
             this.txb非比例强度_强度2.ZrExplain = null;
             this.txb非比例强度_强度2.ZrField = "非比例强度_强度2";
             this.txb非比例强度_强度2.ZrFieldLength = 20;
@@ -681,7 +681,7 @@ namespace CHK_Steel
             this.txb非比例强度_标距3.Size = new System.Drawing.Size(100, 21);
             this.txb非比例强度_标距3.TabIndex = 18;
             this.txb非比例强度_标距3.ZrDescription = "非比例强度引伸计标距3";
-            this.txb非比例强度_标距3.ZrEnumType = ZrCHKFormBase.ZRINPUTENUM.英汉字母;
+            this.txb非比例强度_标距3.ZrEnumType = -1;
             this.txb非比例强度_标距3.ZrExplain = null;
             this.txb非比例强度_标距3.ZrField = "非比例强度_标距3";
             this.txb非比例强度_标距3.ZrFieldLength = 20;
@@ -701,7 +701,7 @@ namespace CHK_Steel
             this.txb非比例强度_荷载3.Size = new System.Drawing.Size(100, 21);
             this.txb非比例强度_荷载3.TabIndex = 20;
             this.txb非比例强度_荷载3.ZrDescription = "非比例强度荷载3";
-            this.txb非比例强度_荷载3.ZrEnumType = ZrCHKFormBase.ZRINPUTENUM.英汉字母;
+            this.txb非比例强度_荷载3.ZrEnumType = -1;
             this.txb非比例强度_荷载3.ZrExplain = null;
             this.txb非比例强度_荷载3.ZrField = "非比例强度_荷载3";
             this.txb非比例强度_荷载3.ZrFieldLength = 20;
@@ -722,7 +722,7 @@ namespace CHK_Steel
             this.txb非比例强度_强度3.Size = new System.Drawing.Size(100, 21);
             this.txb非比例强度_强度3.TabIndex = 21;
             this.txb非比例强度_强度3.ZrDescription = "非比例强度3";
-            this.txb非比例强度_强度3.ZrEnumType = ZrCHKFormBase.ZRINPUTENUM.英汉字母;
+            this.txb非比例强度_强度3.ZrEnumType = -1;
             this.txb非比例强度_强度3.ZrExplain = null;
             this.txb非比例强度_强度3.ZrField = "非比例强度_强度3";
             this.txb非比例强度_强度3.ZrFieldLength = 20;
@@ -752,7 +752,7 @@ namespace CHK_Steel
             this.cmb非比例强度_检测结论.Size = new System.Drawing.Size(100, 20);
             this.cmb非比例强度_检测结论.TabIndex = 38;
             this.cmb非比例强度_检测结论.ZrDescription = "非比例强度检测结论";
-            this.cmb非比例强度_检测结论.ZrEnumType = ZrCHKFormBase.ZRINPUTENUM.英汉字母;
+            this.cmb非比例强度_检测结论.ZrEnumType = -1;
             this.cmb非比例强度_检测结论.ZrExplain = null;
             this.cmb非比例强度_检测结论.ZrField = "非比例强度_检测结论";
             this.cmb非比例强度_检测结论.ZrFieldLength = 30;
@@ -780,7 +780,7 @@ namespace CHK_Steel
             this.txb非比例强度_判定结果.Size = new System.Drawing.Size(100, 21);
             this.txb非比例强度_判定结果.TabIndex = 40;
             this.txb非比例强度_判定结果.ZrDescription = "非比例强度判定结果";
-            this.txb非比例强度_判定结果.ZrEnumType = ZrCHKFormBase.ZRINPUTENUM.英汉字母;
+            this.txb非比例强度_判定结果.ZrEnumType = -1;
             this.txb非比例强度_判定结果.ZrExplain = null;
             this.txb非比例强度_判定结果.ZrField = "非比例强度_判定结果";
             this.txb非比例强度_判定结果.ZrFieldLength = 0;
@@ -856,7 +856,7 @@ namespace CHK_Steel
             this.txb重量偏差_长度21.Size = new System.Drawing.Size(100, 21);
             this.txb重量偏差_长度21.TabIndex = 25;
             this.txb重量偏差_长度21.ZrDescription = "重量偏差长度21";
-            this.txb重量偏差_长度21.ZrEnumType = ZrCHKFormBase.ZRINPUTENUM.英汉字母;
+            this.txb重量偏差_长度21.ZrEnumType = -1;
             this.txb重量偏差_长度21.ZrExplain = null;
             this.txb重量偏差_长度21.ZrField = "重量偏差_长度21";
             this.txb重量偏差_长度21.ZrFieldLength = 20;
@@ -876,7 +876,7 @@ namespace CHK_Steel
             this.txb重量偏差_偏差2.Size = new System.Drawing.Size(100, 21);
             this.txb重量偏差_偏差2.TabIndex = 35;
             this.txb重量偏差_偏差2.ZrDescription = "重量偏差偏差2";
-            this.txb重量偏差_偏差2.ZrEnumType = ZrCHKFormBase.ZRINPUTENUM.英汉字母;
+            this.txb重量偏差_偏差2.ZrEnumType = -1;
             this.txb重量偏差_偏差2.ZrExplain = null;
             this.txb重量偏差_偏差2.ZrField = "重量偏差_偏差2";
             this.txb重量偏差_偏差2.ZrFieldLength = 20;
@@ -906,7 +906,7 @@ namespace CHK_Steel
             this.txb重量偏差_实际总重2.Size = new System.Drawing.Size(100, 21);
             this.txb重量偏差_实际总重2.TabIndex = 33;
             this.txb重量偏差_实际总重2.ZrDescription = "重量偏差实际总重2";
-            this.txb重量偏差_实际总重2.ZrEnumType = ZrCHKFormBase.ZRINPUTENUM.英汉字母;
+            this.txb重量偏差_实际总重2.ZrEnumType = -1;
             this.txb重量偏差_实际总重2.ZrExplain = null;
             this.txb重量偏差_实际总重2.ZrField = "重量偏差_实际总重2";
             this.txb重量偏差_实际总重2.ZrFieldLength = 20;
@@ -936,7 +936,7 @@ namespace CHK_Steel
             this.txb重量偏差_总长2.Size = new System.Drawing.Size(100, 21);
             this.txb重量偏差_总长2.TabIndex = 31;
             this.txb重量偏差_总长2.ZrDescription = "重量偏差总长2";
-            this.txb重量偏差_总长2.ZrEnumType = ZrCHKFormBase.ZRINPUTENUM.英汉字母;
+            this.txb重量偏差_总长2.ZrEnumType = -1;
             this.txb重量偏差_总长2.ZrExplain = null;
             this.txb重量偏差_总长2.ZrField = "重量偏差_总长2";
             this.txb重量偏差_总长2.ZrFieldLength = 20;
@@ -966,7 +966,7 @@ namespace CHK_Steel
             this.txb重量偏差_长度25.Size = new System.Drawing.Size(100, 21);
             this.txb重量偏差_长度25.TabIndex = 29;
             this.txb重量偏差_长度25.ZrDescription = "重量偏差长度25";
-            this.txb重量偏差_长度25.ZrEnumType = ZrCHKFormBase.ZRINPUTENUM.英汉字母;
+            this.txb重量偏差_长度25.ZrEnumType = -1;
             this.txb重量偏差_长度25.ZrExplain = null;
             this.txb重量偏差_长度25.ZrField = "重量偏差_长度25";
             this.txb重量偏差_长度25.ZrFieldLength = 20;
@@ -986,7 +986,7 @@ namespace CHK_Steel
             this.txb重量偏差_长度24.Size = new System.Drawing.Size(100, 21);
             this.txb重量偏差_长度24.TabIndex = 28;
             this.txb重量偏差_长度24.ZrDescription = "重量偏差长度24";
-            this.txb重量偏差_长度24.ZrEnumType = ZrCHKFormBase.ZRINPUTENUM.英汉字母;
+            this.txb重量偏差_长度24.ZrEnumType = -1;
             this.txb重量偏差_长度24.ZrExplain = null;
             this.txb重量偏差_长度24.ZrField = "重量偏差_长度24";
             this.txb重量偏差_长度24.ZrFieldLength = 20;
@@ -1006,7 +1006,7 @@ namespace CHK_Steel
             this.txb重量偏差_长度23.Size = new System.Drawing.Size(100, 21);
             this.txb重量偏差_长度23.TabIndex = 27;
             this.txb重量偏差_长度23.ZrDescription = "重量偏差长度23";
-            this.txb重量偏差_长度23.ZrEnumType = ZrCHKFormBase.ZRINPUTENUM.英汉字母;
+            this.txb重量偏差_长度23.ZrEnumType = -1;
             this.txb重量偏差_长度23.ZrExplain = null;
             this.txb重量偏差_长度23.ZrField = "重量偏差_长度23";
             this.txb重量偏差_长度23.ZrFieldLength = 20;
@@ -1026,7 +1026,7 @@ namespace CHK_Steel
             this.txb重量偏差_长度22.Size = new System.Drawing.Size(100, 21);
             this.txb重量偏差_长度22.TabIndex = 26;
             this.txb重量偏差_长度22.ZrDescription = "重量偏差长度22";
-            this.txb重量偏差_长度22.ZrEnumType = ZrCHKFormBase.ZRINPUTENUM.英汉字母;
+            this.txb重量偏差_长度22.ZrEnumType = -1;
             this.txb重量偏差_长度22.ZrExplain = null;
             this.txb重量偏差_长度22.ZrField = "重量偏差_长度22";
             this.txb重量偏差_长度22.ZrFieldLength = 20;

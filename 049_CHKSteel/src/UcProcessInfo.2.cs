@@ -1069,7 +1069,7 @@ namespace CHK_Steel
             this.cmb修约标准3.Size = new System.Drawing.Size(100, 20);
             this.cmb修约标准3.TabIndex = 86;
             this.cmb修约标准3.ZrDescription = "检测标准3";
-            this.cmb修约标准3.ZrEnumType = ControlEx.AutoLoadDBDataCombox.EnumType.检验标准;
+            this.cmb修约标准3.ZrEnumType = 1;
             this.cmb修约标准3.ZrExplain = null;
             this.cmb修约标准3.ZrField = "检测标准3";
             this.cmb修约标准3.ZrFieldLength = 20;

@@ -26,7 +26,7 @@ namespace CHK_Steel
             this.txb反向弯曲_弯心直径3.ZrIsNotNull = false;
             this.txb反向弯曲_弯心直径3.ZrIsReadOnly = false;
             this.txb反向弯曲_弯心直径3.ZrShowLabelName = null;
-            this.txb反向弯曲_弯心直径3.ZrShowMode = System.Windows.Forms.ZrShowMode.OnlyShowValue;
+            this.txb反向弯曲_弯心直径3.ZrShowMode = 0;
             this.txb反向弯曲_弯心直径3.ZrTable = "T_CHK_Steel";
             this.txb反向弯曲_弯心直径3.ZrVerify = "";
             // 
@@ -46,7 +46,7 @@ namespace CHK_Steel
             this.txb反向弯曲_弯曲角度3.ZrIsNotNull = false;
             this.txb反向弯曲_弯曲角度3.ZrIsReadOnly = false;
             this.txb反向弯曲_弯曲角度3.ZrShowLabelName = null;
-            this.txb反向弯曲_弯曲角度3.ZrShowMode = System.Windows.Forms.ZrShowMode.OnlyShowValue;
+            this.txb反向弯曲_弯曲角度3.ZrShowMode = 0;
             this.txb反向弯曲_弯曲角度3.ZrTable = "T_CHK_Steel";
             this.txb反向弯曲_弯曲角度3.ZrVerify = "";
             // 
@@ -139,7 +139,7 @@ namespace CHK_Steel
             this.txb反向弯曲_弯心直径5.ZrIsNotNull = false;
             this.txb反向弯曲_弯心直径5.ZrIsReadOnly = false;
             this.txb反向弯曲_弯心直径5.ZrShowLabelName = null;
-            this.txb反向弯曲_弯心直径5.ZrShowMode = System.Windows.Forms.ZrShowMode.OnlyShowValue;
+            this.txb反向弯曲_弯心直径5.ZrShowMode = 0;
             this.txb反向弯曲_弯心直径5.ZrTable = "T_CHK_Steel";
             this.txb反向弯曲_弯心直径5.ZrVerify = "";
             // 
@@ -191,7 +191,7 @@ namespace CHK_Steel
             this.txb反向弯曲_弯曲角度5.ZrIsNotNull = false;
             this.txb反向弯曲_弯曲角度5.ZrIsReadOnly = false;
             this.txb反向弯曲_弯曲角度5.ZrShowLabelName = null;
-            this.txb反向弯曲_弯曲角度5.ZrShowMode = System.Windows.Forms.ZrShowMode.OnlyShowValue;
+            this.txb反向弯曲_弯曲角度5.ZrShowMode = 0;
             this.txb反向弯曲_弯曲角度5.ZrTable = "T_CHK_Steel";
             this.txb反向弯曲_弯曲角度5.ZrVerify = "";
             // 
@@ -243,7 +243,7 @@ namespace CHK_Steel
             this.txb反向弯曲_弯心直径6.ZrIsNotNull = false;
             this.txb反向弯曲_弯心直径6.ZrIsReadOnly = false;
             this.txb反向弯曲_弯心直径6.ZrShowLabelName = null;
-            this.txb反向弯曲_弯心直径6.ZrShowMode = System.Windows.Forms.ZrShowMode.OnlyShowValue;
+            this.txb反向弯曲_弯心直径6.ZrShowMode = 0;
             this.txb反向弯曲_弯心直径6.ZrTable = "T_CHK_Steel";
             this.txb反向弯曲_弯心直径6.ZrVerify = "";
             // 
@@ -287,7 +287,7 @@ namespace CHK_Steel
             this.txb反向弯曲_弯曲角度.ZrIsNotNull = false;
             this.txb反向弯曲_弯曲角度.ZrIsReadOnly = false;
             this.txb反向弯曲_弯曲角度.ZrShowLabelName = null;
-            this.txb反向弯曲_弯曲角度.ZrShowMode = System.Windows.Forms.ZrShowMode.OnlyShowValue;
+            this.txb反向弯曲_弯曲角度.ZrShowMode = 0;
             this.txb反向弯曲_弯曲角度.ZrTable = "T_CHK_Steel";
             this.txb反向弯曲_弯曲角度.ZrVerify = "";
             // 
@@ -396,7 +396,7 @@ namespace CHK_Steel
             this.txb反向弯曲_弯心直径4.ZrIsNotNull = false;
             this.txb反向弯曲_弯心直径4.ZrIsReadOnly = false;
             this.txb反向弯曲_弯心直径4.ZrShowLabelName = null;
-            this.txb反向弯曲_弯心直径4.ZrShowMode = System.Windows.Forms.ZrShowMode.OnlyShowValue;
+            this.txb反向弯曲_弯心直径4.ZrShowMode = 0;
             this.txb反向弯曲_弯心直径4.ZrTable = "T_CHK_Steel";
             this.txb反向弯曲_弯心直径4.ZrVerify = "";
             // 
@@ -440,7 +440,7 @@ namespace CHK_Steel
             this.txb反向弯曲_弯曲角度4.ZrIsNotNull = false;
             this.txb反向弯曲_弯曲角度4.ZrIsReadOnly = false;
             this.txb反向弯曲_弯曲角度4.ZrShowLabelName = null;
-            this.txb反向弯曲_弯曲角度4.ZrShowMode = System.Windows.Forms.ZrShowMode.OnlyShowValue;
+            this.txb反向弯曲_弯曲角度4.ZrShowMode = 0;
             this.txb反向弯曲_弯曲角度4.ZrTable = "T_CHK_Steel";
             this.txb反向弯曲_弯曲角度4.ZrVerify = "";
             // 
@@ -531,7 +531,7 @@ namespace CHK_Steel
             this.txb反向弯曲_弯心直径1.ZrIsNotNull = false;
             this.txb反向弯曲_弯心直径1.ZrIsReadOnly = false;
             this.txb反向弯曲_弯心直径1.ZrShowLabelName = null;
-            this.txb反向弯曲_弯心直径1.ZrShowMode = System.Windows.Forms.ZrShowMode.OnlyShowValue;
+            this.txb反向弯曲_弯心直径1.ZrShowMode = 0;
             this.txb反向弯曲_弯心直径1.ZrTable = "T_CHK_Steel";
             this.txb反向弯曲_弯心直径1.ZrVerify = "";
             // 
@@ -551,7 +551,7 @@ namespace CHK_Steel
             this.txb反向弯曲_弯曲角度1.ZrIsNotNull = false;
             this.txb反向弯曲_弯曲角度1.ZrIsReadOnly = false;
             this.txb反向弯曲_弯曲角度1.ZrShowLabelName = null;
-            this.txb反向弯曲_弯曲角度1.ZrShowMode = System.Windows.Forms.ZrShowMode.OnlyShowValue;
+            this.txb反向弯曲_弯曲角度1.ZrShowMode = 0;
             this.txb反向弯曲_弯曲角度1.ZrTable = "T_CHK_Steel";
             this.txb反向弯曲_弯曲角度1.ZrVerify = "";
             // 
@@ -609,7 +609,7 @@ namespace CHK_Steel
             this.txb反向弯曲_判定结果.ZrIsNotNull = false;
             this.txb反向弯曲_判定结果.ZrIsReadOnly = false;
             this.txb反向弯曲_判定结果.ZrShowLabelName = null;
-            this.txb反向弯曲_判定结果.ZrShowMode = System.Windows.Forms.ZrShowMode.OnlyShowValue;
+            this.txb反向弯曲_判定结果.ZrShowMode = 0;
             this.txb反向弯曲_判定结果.ZrTable = "T_CHK_Steel";
             this.txb反向弯曲_判定结果.ZrVerify = "";
             // 

@@ -77,7 +77,7 @@ namespace CHK_Strike
             this.txb击实_水密度.ZrIsNotNull = false;
             this.txb击实_水密度.ZrIsReadOnly = false;
             this.txb击实_水密度.ZrShowLabelName = null;
-            this.txb击实_水密度.ZrShowMode = ZrControl.ShowMode.Default;
+            this.txb击实_水密度.ZrShowMode = 0;
             this.txb击实_水密度.ZrTable = "T_CHK_Strike";
             this.txb击实_水密度.ZrVerify = "";
             // 
@@ -107,7 +107,7 @@ namespace CHK_Strike
             this.txb击实_最优含水率.ZrIsNotNull = false;
             this.txb击实_最优含水率.ZrIsReadOnly = false;
             this.txb击实_最优含水率.ZrShowLabelName = null;
-            this.txb击实_最优含水率.ZrShowMode = ZrControl.ShowMode.Default;
+            this.txb击实_最优含水率.ZrShowMode = 0;
             this.txb击实_最优含水率.ZrTable = "T_CHK_Strike";
             this.txb击实_最优含水率.ZrVerify = "";
             // 
@@ -137,7 +137,7 @@ namespace CHK_Strike
             this.txb击实_土质量.ZrIsNotNull = false;
             this.txb击实_土质量.ZrIsReadOnly = false;
             this.txb击实_土质量.ZrShowLabelName = null;
-            this.txb击实_土质量.ZrShowMode = ZrControl.ShowMode.Default;
+            this.txb击实_土质量.ZrShowMode = 0;
             this.txb击实_土质量.ZrTable = "T_CHK_Strike";
             this.txb击实_土质量.ZrVerify = "";
             // 
@@ -167,7 +167,7 @@ namespace CHK_Strike
             this.txb击实_最大干密度.ZrIsNotNull = false;
             this.txb击实_最大干密度.ZrIsReadOnly = false;
             this.txb击实_最大干密度.ZrShowLabelName = null;
-            this.txb击实_最大干密度.ZrShowMode = ZrControl.ShowMode.Default;
+            this.txb击实_最大干密度.ZrShowMode = 0;
             this.txb击实_最大干密度.ZrTable = "T_CHK_Strike";
             this.txb击实_最大干密度.ZrVerify = "";
             // 
@@ -197,7 +197,7 @@ namespace CHK_Strike
             this.txb击实_百分数.ZrIsNotNull = false;
             this.txb击实_百分数.ZrIsReadOnly = false;
             this.txb击实_百分数.ZrShowLabelName = null;
-            this.txb击实_百分数.ZrShowMode = ZrControl.ShowMode.Default;
+            this.txb击实_百分数.ZrShowMode = 0;
             this.txb击实_百分数.ZrTable = "T_CHK_Strike";
             this.txb击实_百分数.ZrVerify = "";
             // 
@@ -227,7 +227,7 @@ namespace CHK_Strike
             this.txb击实_校正最优含水率.ZrIsNotNull = false;
             this.txb击实_校正最优含水率.ZrIsReadOnly = false;
             this.txb击实_校正最优含水率.ZrShowLabelName = null;
-            this.txb击实_校正最优含水率.ZrShowMode = ZrControl.ShowMode.Default;
+            this.txb击实_校正最优含水率.ZrShowMode = 0;
             this.txb击实_校正最优含水率.ZrTable = "T_CHK_Strike";
             this.txb击实_校正最优含水率.ZrVerify = "";
             // 
@@ -257,7 +257,7 @@ namespace CHK_Strike
             this.txb击实_面干比重.ZrIsNotNull = false;
             this.txb击实_面干比重.ZrIsReadOnly = false;
             this.txb击实_面干比重.ZrShowLabelName = null;
-            this.txb击实_面干比重.ZrShowMode = ZrControl.ShowMode.Default;
+            this.txb击实_面干比重.ZrShowMode = 0;
             this.txb击实_面干比重.ZrTable = "T_CHK_Strike";
             this.txb击实_面干比重.ZrVerify = "";
             // 
@@ -287,7 +287,7 @@ namespace CHK_Strike
             this.txb击实_校正最大干密度.ZrIsNotNull = false;
             this.txb击实_校正最大干密度.ZrIsReadOnly = false;
             this.txb击实_校正最大干密度.ZrShowLabelName = null;
-            this.txb击实_校正最大干密度.ZrShowMode = ZrControl.ShowMode.Default;
+            this.txb击实_校正最大干密度.ZrShowMode = 0;
             this.txb击实_校正最大干密度.ZrTable = "T_CHK_Strike";
             this.txb击实_校正最大干密度.ZrVerify = "";
             // 
@@ -317,7 +317,7 @@ namespace CHK_Strike
             this.txb击实_吸着含水率.ZrIsNotNull = false;
             this.txb击实_吸着含水率.ZrIsReadOnly = false;
             this.txb击实_吸着含水率.ZrShowLabelName = null;
-            this.txb击实_吸着含水率.ZrShowMode = ZrControl.ShowMode.Default;
+            this.txb击实_吸着含水率.ZrShowMode = 0;
             this.txb击实_吸着含水率.ZrTable = "T_CHK_Strike";
             this.txb击实_吸着含水率.ZrVerify = "";
             // 
@@ -346,7 +346,7 @@ namespace CHK_Strike
             this.zrDynamicTextBox1.ZrIsNotNull = false;
             this.zrDynamicTextBox1.ZrIsReadOnly = false;
             this.zrDynamicTextBox1.ZrShowLabelName = null;
-            this.zrDynamicTextBox1.ZrShowMode = ZrControl.ShowMode.Default;
+            this.zrDynamicTextBox1.ZrShowMode = 0;
             this.zrDynamicTextBox1.ZrTable = "T_CHK_Strike";
             this.zrDynamicTextBox1.ZrVerify = "";
             // 
@@ -366,7 +366,7 @@ namespace CHK_Strike
             this.zrDynamicTextBox2.ZrIsNotNull = false;
             this.zrDynamicTextBox2.ZrIsReadOnly = false;
             this.zrDynamicTextBox2.ZrShowLabelName = null;
-            this.zrDynamicTextBox2.ZrShowMode = ZrControl.ShowMode.Default;
+            this.zrDynamicTextBox2.ZrShowMode = 0;
             this.zrDynamicTextBox2.ZrTable = "T_CHK_Strike";
             this.zrDynamicTextBox2.ZrVerify = "";
             // 

@@ -397,7 +397,7 @@ namespace CHK_Strike
             this.txb风干_湿土1.Size = new System.Drawing.Size(100, 21);
             this.txb风干_湿土1.TabIndex = 36;
             this.txb风干_湿土1.ZrDescription = "风干_湿土1";
-            this.txb风干_湿土1.ZrEnumType = UpDataType.None;
+            this.txb风干_湿土1.ZrEnumType = -1;
             this.txb风干_湿土1.ZrExplain = null;
             this.txb风干_湿土1.ZrField = "风干_湿土1";
             this.txb风干_湿土1.ZrFieldLength = 20;
@@ -405,7 +405,7 @@ namespace CHK_Strike
             this.txb风干_湿土1.ZrIsNotNull = false;
             this.txb风干_湿土1.ZrIsReadOnly = false;
             this.txb风干_湿土1.ZrShowLabelName = null;
-            this.txb风干_湿土1.ZrShowMode = CHKControlShowMode.NoLabel;
+            this.txb风干_湿土1.ZrShowMode = 0;
             this.txb风干_湿土1.ZrTable = "T_CHK_Strike";
             this.txb风干_湿土1.ZrVerify = "";
             // 
@@ -417,7 +417,7 @@ namespace CHK_Strike
             this.txb风干_湿土2.Size = new System.Drawing.Size(100, 21);
             this.txb风干_湿土2.TabIndex = 37;
             this.txb风干_湿土2.ZrDescription = "风干_湿土2";
-            this.txb风干_湿土2.ZrEnumType = UpDataType.None;
+            this.txb风干_湿土2.ZrEnumType = -1;
             this.txb风干_湿土2.ZrExplain = null;
             this.txb风干_湿土2.ZrField = "风干_湿土2";
             this.txb风干_湿土2.ZrFieldLength = 20;
@@ -425,7 +425,7 @@ namespace CHK_Strike
             this.txb风干_湿土2.ZrIsNotNull = false;
             this.txb风干_湿土2.ZrIsReadOnly = false;
             this.txb风干_湿土2.ZrShowLabelName = null;
-            this.txb风干_湿土2.ZrShowMode = CHKControlShowMode.NoLabel;
+            this.txb风干_湿土2.ZrShowMode = 0;
             this.txb风干_湿土2.ZrTable = "T_CHK_Strike";
             this.txb风干_湿土2.ZrVerify = "";
             // 
@@ -447,7 +447,7 @@ namespace CHK_Strike
             this.txb风干_指标要求.Size = new System.Drawing.Size(100, 21);
             this.txb风干_指标要求.TabIndex = 2;
             this.txb风干_指标要求.ZrDescription = "风干_指标要求";
-            this.txb风干_指标要求.ZrEnumType = UpDataType.None;
+            this.txb风干_指标要求.ZrEnumType = -1;
             this.txb风干_指标要求.ZrExplain = null;
             this.txb风干_指标要求.ZrField = "风干_指标要求";
             this.txb风干_指标要求.ZrFieldLength = 20;
@@ -455,7 +455,7 @@ namespace CHK_Strike
             this.txb风干_指标要求.ZrIsNotNull = false;
             this.txb风干_指标要求.ZrIsReadOnly = false;
             this.txb风干_指标要求.ZrShowLabelName = null;
-            this.txb风干_指标要求.ZrShowMode = CHKControlShowMode.NoLabel;
+            this.txb风干_指标要求.ZrShowMode = 0;
             this.txb风干_指标要求.ZrTable = "T_CHK_Strike";
             this.txb风干_指标要求.ZrVerify = "";
             // 
@@ -477,7 +477,7 @@ namespace CHK_Strike
             this.txb风干_试样质量.Size = new System.Drawing.Size(100, 21);
             this.txb风干_试样质量.TabIndex = 4;
             this.txb风干_试样质量.ZrDescription = "风干_试样质量";
-            this.txb风干_试样质量.ZrEnumType = UpDataType.None;
+            this.txb风干_试样质量.ZrEnumType = -1;
             this.txb风干_试样质量.ZrExplain = null;
             this.txb风干_试样质量.ZrField = "风干_试样质量";
             this.txb风干_试样质量.ZrFieldLength = 20;
@@ -485,7 +485,7 @@ namespace CHK_Strike
             this.txb风干_试样质量.ZrIsNotNull = false;
             this.txb风干_试样质量.ZrIsReadOnly = false;
             this.txb风干_试样质量.ZrShowLabelName = null;
-            this.txb风干_试样质量.ZrShowMode = CHKControlShowMode.NoLabel;
+            this.txb风干_试样质量.ZrShowMode = 0;
             this.txb风干_试样质量.ZrTable = "T_CHK_Strike";
             this.txb风干_试样质量.ZrVerify = "";
             // 
@@ -507,7 +507,7 @@ namespace CHK_Strike
             this.txb风干_筛分后质量.Size = new System.Drawing.Size(100, 21);
             this.txb风干_筛分后质量.TabIndex = 6;
             this.txb风干_筛分后质量.ZrDescription = "风干_筛分后质量";
-            this.txb风干_筛分后质量.ZrEnumType = UpDataType.None;
+            this.txb风干_筛分后质量.ZrEnumType = -1;
             this.txb风干_筛分后质量.ZrExplain = null;
             this.txb风干_筛分后质量.ZrField = "风干_筛分后质量";
             this.txb风干_筛分后质量.ZrFieldLength = 20;
@@ -515,7 +515,7 @@ namespace CHK_Strike
             this.txb风干_筛分后质量.ZrIsNotNull = false;
             this.txb风干_筛分后质量.ZrIsReadOnly = false;
             this.txb风干_筛分后质量.ZrShowLabelName = null;
-            this.txb风干_筛分后质量.ZrShowMode = CHKControlShowMode.NoLabel;
+            this.txb风干_筛分后质量.ZrShowMode = 0;
             this.txb风干_筛分后质量.ZrTable = "T_CHK_Strike";
             this.txb风干_筛分后质量.ZrVerify = "";
             // 
@@ -537,7 +537,7 @@ namespace CHK_Strike
             this.txb风干_大于5mm质量.Size = new System.Drawing.Size(100, 21);
             this.txb风干_大于5mm质量.TabIndex = 8;
             this.txb风干_大于5mm质量.ZrDescription = "风干_大于5mm质量";
-            this.txb风干_大于5mm质量.ZrEnumType = UpDataType.None;
+            this.txb风干_大于5mm质量.ZrEnumType = -1;
             this.txb风干_大于5mm质量.ZrExplain = null;
             this.txb风干_大于5mm质量.ZrField = "风干_大于5mm质量";
             this.txb风干_大于5mm质量.ZrFieldLength = 20;
@@ -545,7 +545,7 @@ namespace CHK_Strike
             this.txb风干_大于5mm质量.ZrIsNotNull = false;
             this.txb风干_大于5mm质量.ZrIsReadOnly = false;
             this.txb风干_大于5mm质量.ZrShowLabelName = null;
-            this.txb风干_大于5mm质量.ZrShowMode = CHKControlShowMode.NoLabel;
+            this.txb风干_大于5mm质量.ZrShowMode = 0;
             this.txb风干_大于5mm质量.ZrTable = "T_CHK_Strike";
             this.txb风干_大于5mm质量.ZrVerify = "";
             // 
@@ -567,7 +567,7 @@ namespace CHK_Strike
             this.txb风干_大于5mm含量.Size = new System.Drawing.Size(100, 21);
             this.txb风干_大于5mm含量.TabIndex = 10;
             this.txb风干_大于5mm含量.ZrDescription = "风干_大于5mm含量";
-            this.txb风干_大于5mm含量.ZrEnumType = UpDataType.None;
+            this.txb风干_大于5mm含量.ZrEnumType = -1;
             this.txb风干_大于5mm含量.ZrExplain = null;
             this.txb风干_大于5mm含量.ZrField = "风干_大于5mm含量";
             this.txb风干_大于5mm含量.ZrFieldLength = 20;
@@ -575,7 +575,7 @@ namespace CHK_Strike
             this.txb风干_大于5mm含量.ZrIsNotNull = false;
             this.txb风干_大于5mm含量.ZrIsReadOnly = false;
             this.txb风干_大于5mm含量.ZrShowLabelName = null;
-            this.txb风干_大于5mm含量.ZrShowMode = CHKControlShowMode.NoLabel;
+            this.txb风干_大于5mm含量.ZrShowMode = 0;
             this.txb风干_大于5mm含量.ZrTable = "T_CHK_Strike";
             this.txb风干_大于5mm含量.ZrVerify = "";
             // 
@@ -661,7 +661,7 @@ namespace CHK_Strike
             this.txb风干_盒重1.Size = new System.Drawing.Size(100, 21);
             this.txb风干_盒重1.TabIndex = 19;
             this.txb风干_盒重1.ZrDescription = "风干_盒重1";
-            this.txb风干_盒重1.ZrEnumType = UpDataType.None;
+            this.txb风干_盒重1.ZrEnumType = -1;
             this.txb风干_盒重1.ZrExplain = null;
             this.txb风干_盒重1.ZrField = "风干_盒重1";
             this.txb风干_盒重1.ZrFieldLength = 20;
@@ -669,7 +669,7 @@ namespace CHK_Strike
             this.txb风干_盒重1.ZrIsNotNull = false;
             this.txb风干_盒重1.ZrIsReadOnly = false;
             this.txb风干_盒重1.ZrShowLabelName = null;
-            this.txb风干_盒重1.ZrShowMode = CHKControlShowMode.NoLabel;
+            this.txb风干_盒重1.ZrShowMode = 0;
             this.txb风干_盒重1.ZrTable = "T_CHK_Strike";
             this.txb风干_盒重1.ZrVerify = "";
             // 
@@ -681,7 +681,7 @@ namespace CHK_Strike
             this.txb风干_盒土重1.Size = new System.Drawing.Size(100, 21);
             this.txb风干_盒土重1.TabIndex = 20;
             this.txb风干_盒土重1.ZrDescription = "风干_盒土重1";
-            this.txb风干_盒土重1.ZrEnumType = UpDataType.None;
+            this.txb风干_盒土重1.ZrEnumType = -1;
             this.txb风干_盒土重1.ZrExplain = null;
             this.txb风干_盒土重1.ZrField = "风干_盒土重1";
             this.txb风干_盒土重1.ZrFieldLength = 20;
@@ -689,7 +689,7 @@ namespace CHK_Strike
             this.txb风干_盒土重1.ZrIsNotNull = false;
             this.txb风干_盒土重1.ZrIsReadOnly = false;
             this.txb风干_盒土重1.ZrShowLabelName = null;
-            this.txb风干_盒土重1.ZrShowMode = CHKControlShowMode.NoLabel;
+            this.txb风干_盒土重1.ZrShowMode = 0;
             this.txb风干_盒土重1.ZrTable = "T_CHK_Strike";
             this.txb风干_盒土重1.ZrVerify = "";
             // 
@@ -701,7 +701,7 @@ namespace CHK_Strike
             this.txb风干_盒干土重1.Size = new System.Drawing.Size(100, 21);
             this.txb风干_盒干土重1.TabIndex = 21;
             this.txb风干_盒干土重1.ZrDescription = "风干_盒干土重1";
-            this.txb风干_盒干土重1.ZrEnumType = UpDataType.None;
+            this.txb风干_盒干土重1.ZrEnumType = -1;
             this.txb风干_盒干土重1.ZrExplain = null;
             this.txb风干_盒干土重1.ZrField = "风干_盒干土重1";
             this.txb风干_盒干土重1.ZrFieldLength = 20;
@@ -709,7 +709,7 @@ namespace CHK_Strike
             this.txb风干_盒干土重1.ZrIsNotNull = false;
             this.txb风干_盒干土重1.ZrIsReadOnly = false;
             this.txb风干_盒干土重1.ZrShowLabelName = null;
-            this.txb风干_盒干土重1.ZrShowMode = CHKControlShowMode.NoLabel;
+            this.txb风干_盒干土重1.ZrShowMode = 0;
             this.txb风干_盒干土重1.ZrTable = "T_CHK_Strike";
             this.txb风干_盒干土重1.ZrVerify = "";
             // 
@@ -721,7 +721,7 @@ namespace CHK_Strike
             this.txb风干_干土1.Size = new System.Drawing.Size(100, 21);
             this.txb风干_干土1.TabIndex = 22;
             this.txb风干_干土1.ZrDescription = "风干_干土1";
-            this.txb风干_干土1.ZrEnumType = UpDataType.None;
+            this.txb风干_干土1.ZrEnumType = -1;
             this.txb风干_干土1.ZrExplain = null;
             this.txb风干_干土1.ZrField = "风干_干土1";
             this.txb风干_干土1.ZrFieldLength = 20;
@@ -729,7 +729,7 @@ namespace CHK_Strike
             this.txb风干_干土1.ZrIsNotNull = false;
             this.txb风干_干土1.ZrIsReadOnly = false;
             this.txb风干_干土1.ZrShowLabelName = null;
-            this.txb风干_干土1.ZrShowMode = CHKControlShowMode.NoLabel;
+            this.txb风干_干土1.ZrShowMode = 0;
             this.txb风干_干土1.ZrTable = "T_CHK_Strike";
             this.txb风干_干土1.ZrVerify = "";
             // 
@@ -741,7 +741,7 @@ namespace CHK_Strike
             this.txb风干_含水率1.Size = new System.Drawing.Size(100, 21);
             this.txb风干_含水率1.TabIndex = 23;
             this.txb风干_含水率1.ZrDescription = "风干_含水率1";
-            this.txb风干_含水率1.ZrEnumType = UpDataType.None;
+            this.txb风干_含水率1.ZrEnumType = -1;
             this.txb风干_含水率1.ZrExplain = null;
             this.txb风干_含水率1.ZrField = "风干_含水率1";
             this.txb风干_含水率1.ZrFieldLength = 20;
@@ -749,7 +749,7 @@ namespace CHK_Strike
             this.txb风干_含水率1.ZrIsNotNull = false;
             this.txb风干_含水率1.ZrIsReadOnly = false;
             this.txb风干_含水率1.ZrShowLabelName = null;
-            this.txb风干_含水率1.ZrShowMode = CHKControlShowMode.NoLabel;
+            this.txb风干_含水率1.ZrShowMode = 0;
             this.txb风干_含水率1.ZrTable = "T_CHK_Strike";
             this.txb风干_含水率1.ZrVerify = "";
             // 
@@ -761,7 +761,7 @@ namespace CHK_Strike
             this.txb风干_平均值.Size = new System.Drawing.Size(100, 21);
             this.txb风干_平均值.TabIndex = 24;
             this.txb风干_平均值.ZrDescription = "风干_平均值";
-            this.txb风干_平均值.ZrEnumType = UpDataType.None;
+            this.txb风干_平均值.ZrEnumType = -1;
             this.txb风干_平均值.ZrExplain = null;
             this.txb风干_平均值.ZrField = "风干_平均值";
             this.txb风干_平均值.ZrFieldLength = 20;
@@ -769,7 +769,7 @@ namespace CHK_Strike
             this.txb风干_平均值.ZrIsNotNull = false;
             this.txb风干_平均值.ZrIsReadOnly = false;
             this.txb风干_平均值.ZrShowLabelName = null;
-            this.txb风干_平均值.ZrShowMode = CHKControlShowMode.NoLabel;
+            this.txb风干_平均值.ZrShowMode = 0;
             this.txb风干_平均值.ZrTable = "T_CHK_Strike";
             this.txb风干_平均值.ZrVerify = "";
             // 
@@ -791,7 +791,7 @@ namespace CHK_Strike
             this.txb风干_盒重2.Size = new System.Drawing.Size(100, 21);
             this.txb风干_盒重2.TabIndex = 26;
             this.txb风干_盒重2.ZrDescription = "风干_盒重2";
-            this.txb风干_盒重2.ZrEnumType = UpDataType.None;
+            this.txb风干_盒重2.ZrEnumType = -1;
             this.txb风干_盒重2.ZrExplain = null;
             this.txb风干_盒重2.ZrField = "风干_盒重2";
             this.txb风干_盒重2.ZrFieldLength = 20;
@@ -799,7 +799,7 @@ namespace CHK_Strike
             this.txb风干_盒重2.ZrIsNotNull = false;
             this.txb风干_盒重2.ZrIsReadOnly = false;
             this.txb风干_盒重2.ZrShowLabelName = null;
-            this.txb风干_盒重2.ZrShowMode = CHKControlShowMode.NoLabel;
+            this.txb风干_盒重2.ZrShowMode = 0;
             this.txb风干_盒重2.ZrTable = "T_CHK_Strike";
             this.txb风干_盒重2.ZrVerify = "";
             // 
@@ -811,7 +811,7 @@ namespace CHK_Strike
             this.txb风干_盒土重2.Size = new System.Drawing.Size(100, 21);
             this.txb风干_盒土重2.TabIndex = 27;
             this.txb风干_盒土重2.ZrDescription = "风干_盒土重2";
-            this.txb风干_盒土重2.ZrEnumType = UpDataType.None;
+            this.txb风干_盒土重2.ZrEnumType = -1;
             this.txb风干_盒土重2.ZrExplain = null;
             this.txb风干_盒土重2.ZrField = "风干_盒土重2";
             this.txb风干_盒土重2.ZrFieldLength = 20;
@@ -819,7 +819,7 @@ namespace CHK_Strike
             this.txb风干_盒土重2.ZrIsNotNull = false;
             this.txb风干_盒土重2.ZrIsReadOnly = false;
             this.txb风干_盒土重2.ZrShowLabelName = null;
-            this.txb风干_盒土重2.ZrShowMode = CHKControlShowMode.NoLabel;
+            this.txb风干_盒土重2.ZrShowMode = 0;
             this.txb风干_盒土重2.ZrTable = "T_CHK_Strike";
             this.txb风干_盒土重2.ZrVerify = "";
             // 
@@ -831,7 +831,7 @@ namespace CHK_Strike
             this.txb风干_盒干土重2.Size = new System.Drawing.Size(100, 21);
             this.txb风干_盒干土重2.TabIndex = 28;
             this.txb风干_盒干土重2.ZrDescription = "风干_盒干土重2";
-            this.txb风干_盒干土重2.ZrEnumType = UpDataType.None;
+            this.txb风干_盒干土重2.ZrEnumType = -1;
             this.txb风干_盒干土重2.ZrExplain = null;
             this.txb风干_盒干土重2.ZrField = "风干_盒干土重2";
             this.txb风干_盒干土重2.ZrFieldLength = 20;
@@ -839,7 +839,7 @@ namespace CHK_Strike
             this.txb风干_盒干土重2.ZrIsNotNull = false;
             this.txb风干_盒干土重2.ZrIsReadOnly = false;
             this.txb风干_盒干土重2.ZrShowLabelName = null;
-            this.txb风干_盒干土重2.ZrShowMode = CHKControlShowMode.NoLabel;
+            this.txb风干_盒干土重2.ZrShowMode = 0;
             this.txb风干_盒干土重2.ZrTable = "T_CHK_Strike";
             this.txb风干_盒干土重2.ZrVerify = "";
             // 
@@ -851,7 +851,7 @@ namespace CHK_Strike
             this.txb风干_干土2.Size = new System.Drawing.Size(100, 21);
             this.txb风干_干土2.TabIndex = 29;
             this.txb风干_干土2.ZrDescription = "风干_干土2";
-            this.txb风干_干土2.ZrEnumType = UpDataType.None;
+            this.txb风干_干土2.ZrEnumType = -1;
             this.txb风干_干土2.ZrExplain = null;
             this.txb风干_干土2.ZrField = "风干_干土2";
             this.txb风干_干土2.ZrFieldLength = 20;
@@ -859,7 +859,7 @@ namespace CHK_Strike
             this.txb风干_干土2.ZrIsNotNull = false;
             this.txb风干_干土2.ZrIsReadOnly = false;
             this.txb风干_干土2.ZrShowLabelName = null;
-            this.txb风干_干土2.ZrShowMode = CHKControlShowMode.NoLabel;
+            this.txb风干_干土2.ZrShowMode = 0;
             this.txb风干_干土2.ZrTable = "T_CHK_Strike";
             this.txb风干_干土2.ZrVerify = "";
             // 
@@ -871,7 +871,7 @@ namespace CHK_Strike
             this.txb风干_含水率2.Size = new System.Drawing.Size(100, 21);
             this.txb风干_含水率2.TabIndex = 30;
             this.txb风干_含水率2.ZrDescription = "风干_含水率2";
-            this.txb风干_含水率2.ZrEnumType = UpDataType.None;
+            this.txb风干_含水率2.ZrEnumType = -1;
             this.txb风干_含水率2.ZrExplain = null;
             this.txb风干_含水率2.ZrField = "风干_含水率2";
             this.txb风干_含水率2.ZrFieldLength = 20;
@@ -879,7 +879,7 @@ namespace CHK_Strike
             this.txb风干_含水率2.ZrIsNotNull = false;
             this.txb风干_含水率2.ZrIsReadOnly = false;
             this.txb风干_含水率2.ZrShowLabelName = null;
-            this.txb风干_含水率2.ZrShowMode = CHKControlShowMode.NoLabel;
+            this.txb风干_含水率2.ZrShowMode = 0;
             this.txb风干_含水率2.ZrTable = "T_CHK_Strike";
             this.txb风干_含水率2.ZrVerify = "";
             // 
@@ -901,7 +901,7 @@ namespace CHK_Strike
             this.cmb风干_检测结论.Size = new System.Drawing.Size(100, 20);
             this.cmb风干_检测结论.TabIndex = 32;
             this.cmb风干_检测结论.ZrDescription = "风干_检测结论";
-            this.cmb风干_检测结论.ZrEnumType = UpDataType.None;
+            this.cmb风干_检测结论.ZrEnumType = -1;
             this.cmb风干_检测结论.ZrExplain = null;
             this.cmb风干_检测结论.ZrField = "风干_检测结论";
             this.cmb风干_检测结论.ZrFieldLength = 20;
@@ -929,7 +929,7 @@ namespace CHK_Strike
             this.txb风干_判定结果.Size = new System.Drawing.Size(100, 21);
             this.txb风干_判定结果.TabIndex = 34;
             this.txb风干_判定结果.ZrDescription = "风干_判定结果";
-            this.txb风干_判定结果.ZrEnumType = UpDataType.None;
+            this.txb风干_判定结果.ZrEnumType = -1;
             this.txb风干_判定结果.ZrExplain = null;
             this.txb风干_判定结果.ZrField = "风干_判定结果";
             this.txb风干_判定结果.ZrFieldLength = 0;
@@ -937,7 +937,7 @@ namespace CHK_Strike
             this.txb风干_判定结果.ZrIsNotNull = false;
             this.txb风干_判定结果.ZrIsReadOnly = false;
             this.txb风干_判定结果.ZrShowLabelName = null;
-            this.txb风干_判定结果.ZrShowMode = CHKControlShowMode.NoLabel;
+            this.txb风干_判定结果.ZrShowMode = 0;
             this.txb风干_判定结果.ZrTable = "T_CHK_Strike";
             this.txb风干_判定结果.ZrVerify = "";
             // 

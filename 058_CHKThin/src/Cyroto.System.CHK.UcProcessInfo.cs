@@ -25,7 +25,7 @@ namespace CHK_Thin
 
              this.txb含水率_恒重过程1_1.ZrIsReadOnly = false;
              this.txb含水率_恒重过程1_1.ZrShowLabelName = null;
-             this.txb含水率_恒重过程1_1.ZrShowMode = jqGridControl.JQGridComboBoxStatus.ShowIDAndValue;
+             this.txb含水率_恒重过程1_1.ZrShowMode = 0;
              this.txb含水率_恒重过程1_1.ZrTable = "T_CHK_Thin";
              this.txb含水率_恒重过程1_1.ZrVerify = "";
             // 
@@ -45,7 +45,7 @@ namespace CHK_Thin
             this.txb含水率_恒重过程1_2.ZrIsNotNull = false;
             this.txb含水率_恒重过程1_2.ZrIsReadOnly = false;
             this.txb含水率_恒重过程1_2.ZrShowLabelName = null;
-            this.txb含水率_恒重过程1_2.ZrShowMode = jqGridControl.JQGridComboBoxStatus.ShowIDAndValue;
+            this.txb含水率_恒重过程1_2.ZrShowMode = 0;
             this.txb含水率_恒重过程1_2.ZrTable = "T_CHK_Thin";
             this.txb含水率_恒重过程1_2.ZrVerify = "";
             // 
@@ -65,7 +65,7 @@ namespace CHK_Thin
             this.txb含水率_恒重过程1_3.ZrIsNotNull = false;
             this.txb含水率_恒重过程1_3.ZrIsReadOnly = false;
             this.txb含水率_恒重过程1_3.ZrShowLabelName = null;
-            this.txb含水率_恒重过程1_3.ZrShowMode = jqGridControl.JQGridComboBoxStatus.ShowIDAndValue;
+            this.txb含水率_恒重过程1_3.ZrShowMode = 0;
             this.txb含水率_恒重过程1_3.ZrTable = "T_CHK_Thin";
             this.txb含水率_恒重过程1_3.ZrVerify = "";
             // 
@@ -85,7 +85,7 @@ namespace CHK_Thin
             this.txb含水率_恒重过程1_4.ZrIsNotNull = false;
             this.txb含水率_恒重过程1_4.ZrIsReadOnly = false;
             this.txb含水率_恒重过程1_4.ZrShowLabelName = null;
-            this.txb含水率_恒重过程1_4.ZrShowMode = jqGridControl.JQGridComboBoxStatus.ShowIDAndValue;
+            this.txb含水率_恒重过程1_4.ZrShowMode = 0;
             this.txb含水率_恒重过程1_4.ZrTable = "T_CHK_Thin";
             this.txb含水率_恒重过程1_4.ZrVerify = "";
             // 
@@ -105,7 +105,7 @@ namespace CHK_Thin
             this.txb含水率_恒重过程1_5.ZrIsNotNull = false;
             this.txb含水率_恒重过程1_5.ZrIsReadOnly = false;
             this.txb含水率_恒重过程1_5.ZrShowLabelName = null;
-            this.txb含水率_恒重过程1_5.ZrShowMode = jqGridControl.JQGridComboBoxStatus.ShowIDAndValue;
+            this.txb含水率_恒重过程1_5.ZrShowMode = 0;
             this.txb含水率_恒重过程1_5.ZrTable = "T_CHK_Thin";
             this.txb含水率_恒重过程1_5.ZrVerify = "";
             // 
@@ -135,7 +135,7 @@ namespace CHK_Thin
             this.txb含水率_恒重过程2_1.ZrIsNotNull = false;
             this.txb含水率_恒重过程2_1.ZrIsReadOnly = false;
             this.txb含水率_恒重过程2_1.ZrShowLabelName = null;
-            this.txb含水率_恒重过程2_1.ZrShowMode = jqGridControl.JQGridComboBoxStatus.ShowIDAndValue;
+            this.txb含水率_恒重过程2_1.ZrShowMode = 0;
             this.txb含水率_恒重过程2_1.ZrTable = "T_CHK_Thin";
             this.txb含水率_恒重过程2_1.ZrVerify = "";
             // 
@@ -155,7 +155,7 @@ namespace CHK_Thin
             this.txb含水率_恒重过程2_2.ZrIsNotNull = false;
             this.txb含水率_恒重过程2_2.ZrIsReadOnly = false;
             this.txb含水率_恒重过程2_2.ZrShowLabelName = null;
-            this.txb含水率_恒重过程2_2.ZrShowMode = jqGridControl.JQGridComboBoxStatus.ShowIDAndValue;
+            this.txb含水率_恒重过程2_2.ZrShowMode = 0;
             this.txb含水率_恒重过程2_2.ZrTable = "T_CHK_Thin";
             this.txb含水率_恒重过程2_2.ZrVerify = "";
             // 
@@ -175,7 +175,7 @@ namespace CHK_Thin
             this.txb含水率_恒重过程2_3.ZrIsNotNull = false;
             this.txb含水率_恒重过程2_3.ZrIsReadOnly = false;
             this.txb含水率_恒重过程2_3.ZrShowLabelName = null;
-            this.txb含水率_恒重过程2_3.ZrShowMode = jqGridControl.JQGridComboBoxStatus.ShowIDAndValue;
+            this.txb含水率_恒重过程2_3.ZrShowMode = 0;
             this.txb含水率_恒重过程2_3.ZrTable = "T_CHK_Thin";
             this.txb含水率_恒重过程2_3.ZrVerify = "";
             // 
@@ -195,7 +195,7 @@ namespace CHK_Thin
             this.txb含水率_恒重过程2_4.ZrIsNotNull = false;
             this.txb含水率_恒重过程2_4.ZrIsReadOnly = false;
             this.txb含水率_恒重过程2_4.ZrShowLabelName = null;
-            this.txb含水率_恒重过程2_4.ZrShowMode = jqGridControl.JQGridComboBoxStatus.ShowIDAndValue;
+            this.txb含水率_恒重过程2_4.ZrShowMode = 0;
             this.txb含水率_恒重过程2_4.ZrTable = "T_CHK_Thin";
             this.txb含水率_恒重过程2_4.ZrVerify = "";
             // 
@@ -215,7 +215,7 @@ namespace CHK_Thin
             this.txb含水率_恒重过程2_5.ZrIsNotNull = false;
             this.txb含水率_恒重过程2_5.ZrIsReadOnly = false;
             this.txb含水率_恒重过程2_5.ZrShowLabelName = null;
-            this.txb含水率_恒重过程2_5.ZrShowMode = jqGridControl.JQGridComboBoxStatus.ShowIDAndValue;
+            this.txb含水率_恒重过程2_5.ZrShowMode = 0;
             this.txb含水率_恒重过程2_5.ZrTable = "T_CHK_Thin";
             this.txb含水率_恒重过程2_5.ZrVerify = "";
             // 
@@ -288,7 +288,7 @@ namespace CHK_Thin
             this.txb含水率_容器质量1.ZrIsNotNull = false;
             this.txb含水率_容器质量1.ZrIsReadOnly = false;
             this.txb含水率_容器质量1.ZrShowLabelName = null;
-            this.txb含水率_容器质量1.ZrShowMode = jqGridControl.JQGridComboBoxStatus.ShowIDAndValue;
+            this.txb含水率_容器质量1.ZrShowMode = 0;
             this.txb含水率_容器质量1.ZrTable = "T_CHK_Thin";
             this.txb含水率_容器质量1.ZrVerify = "";
             // 
@@ -308,7 +308,7 @@ namespace CHK_Thin
             this.txb含水率_未干试样与容器总质量1.ZrIsNotNull = false;
             this.txb含水率_未干试样与容器总质量1.ZrIsReadOnly = false;
             this.txb含水率_未干试样与容器总质量1.ZrShowLabelName = null;
-            this.txb含水率_未干试样与容器总质量1.ZrShowMode = jqGridControl.JQGridComboBoxStatus.ShowIDAndValue;
+            this.txb含水率_未干试样与容器总质量1.ZrShowMode = 0;
             this.txb含水率_未干试样与容器总质量1.ZrTable = "T_CHK_Thin";
             this.txb含水率_未干试样与容器总质量1.ZrVerify = "";
             // 
@@ -328,7 +328,7 @@ namespace CHK_Thin
             this.txb含水率_烘干试样与容器总质量1.ZrIsNotNull = false;
             this.txb含水率_烘干试样与容器总质量1.ZrIsReadOnly = false;
             this.txb含水率_烘干试样与容器总质量1.ZrShowLabelName = null;
-            this.txb含水率_烘干试样与容器总质量1.ZrShowMode = jqGridControl.JQGridComboBoxStatus.ShowIDAndValue;
+            this.txb含水率_烘干试样与容器总质量1.ZrShowMode = 0;
             this.txb含水率_烘干试样与容器总质量1.ZrTable = "T_CHK_Thin";
             this.txb含水率_烘干试样与容器总质量1.ZrVerify = "";
             // 
@@ -348,7 +348,7 @@ namespace CHK_Thin
             this.txb含水率1.ZrIsNotNull = false;
             this.txb含水率1.ZrIsReadOnly = false;
             this.txb含水率1.ZrShowLabelName = null;
-            this.txb含水率1.ZrShowMode = jqGridControl.JQGridComboBoxStatus.ShowIDAndValue;
+            this.txb含水率1.ZrShowMode = 0;
             this.txb含水率1.ZrTable = "T_CHK_Thin";
             this.txb含水率1.ZrVerify = "";
             // 
@@ -368,7 +368,7 @@ namespace CHK_Thin
             this.txb含水率平均值.ZrIsNotNull = false;
             this.txb含水率平均值.ZrIsReadOnly = false;
             this.txb含水率平均值.ZrShowLabelName = null;
-            this.txb含水率平均值.ZrShowMode = jqGridControl.JQGridComboBoxStatus.ShowIDAndValue;
+            this.txb含水率平均值.ZrShowMode = 0;
             this.txb含水率平均值.ZrTable = "T_CHK_Thin";
             this.txb含水率平均值.ZrVerify = "";
             // 
@@ -398,7 +398,7 @@ namespace CHK_Thin
             this.txb含水率_容器质量2.ZrIsNotNull = false;
             this.txb含水率_容器质量2.ZrIsReadOnly = false;
             this.txb含水率_容器质量2.ZrShowLabelName = null;
-            this.txb含水率_容器质量2.ZrShowMode = jqGridControl.JQGridComboBoxStatus.ShowIDAndValue;
+            this.txb含水率_容器质量2.ZrShowMode = 0;
             this.txb含水率_容器质量2.ZrTable = "T_CHK_Thin";
             this.txb含水率_容器质量2.ZrVerify = "";
             // 
@@ -418,7 +418,7 @@ namespace CHK_Thin
             this.txb含水率_未干试样与容器总质量2.ZrIsNotNull = false;
             this.txb含水率_未干试样与容器总质量2.ZrIsReadOnly = false;
             this.txb含水率_未干试样与容器总质量2.ZrShowLabelName = null;
-            this.txb含水率_未干试样与容器总质量2.ZrShowMode = jqGridControl.JQGridComboBoxStatus.ShowIDAndValue;
+            this.txb含水率_未干试样与容器总质量2.ZrShowMode = 0;
             this.txb含水率_未干试样与容器总质量2.ZrTable = "T_CHK_Thin";
             this.txb含水率_未干试样与容器总质量2.ZrVerify = "";
             // 
@@ -438,7 +438,7 @@ namespace CHK_Thin
             this.txb含水率_烘干试样与容器总质量2.ZrIsNotNull = false;
             this.txb含水率_烘干试样与容器总质量2.ZrIsReadOnly = false;
             this.txb含水率_烘干试样与容器总质量2.ZrShowLabelName = null;
-            this.txb含水率_烘干试样与容器总质量2.ZrShowMode = jqGridControl.JQGridComboBoxStatus.ShowIDAndValue;
+            this.txb含水率_烘干试样与容器总质量2.ZrShowMode = 0;
             this.txb含水率_烘干试样与容器总质量2.ZrTable = "T_CHK_Thin";
             this.txb含水率_烘干试样与容器总质量2.ZrVerify = "";
             // 
@@ -458,7 +458,7 @@ namespace CHK_Thin
             this.txb含水率2.ZrIsNotNull = false;
             this.txb含水率2.ZrIsReadOnly = false;
             this.txb含水率2.ZrShowLabelName = null;
-            this.txb含水率2.ZrShowMode = jqGridControl.JQGridComboBoxStatus.ShowIDAndValue;
+            this.txb含水率2.ZrShowMode = 0;
             this.txb含水率2.ZrTable = "T_CHK_Thin";
             this.txb含水率2.ZrVerify = "";
             // 
@@ -517,7 +517,7 @@ namespace CHK_Thin
             this.txb含水率_判定结果.ZrIsNotNull = false;
             this.txb含水率_判定结果.ZrIsReadOnly = true;
             this.txb含水率_判定结果.ZrShowLabelName = null;
-            this.txb含水率_判定结果.ZrShowMode = jqGridControl.JQGridComboBoxStatus.ShowIDAndValue;
+            this.txb含水率_判定结果.ZrShowMode = 0;
             this.txb含水率_判定结果.ZrTable = "T_CHK_Thin";
             this.txb含水率_判定结果.ZrVerify = "";
             // 
@@ -668,7 +668,7 @@ namespace CHK_Thin
             this.txb坚固性_蒸馏水温度.ZrIsNotNull = false;
             this.txb坚固性_蒸馏水温度.ZrIsReadOnly = false;
             this.txb坚固性_蒸馏水温度.ZrShowLabelName = null;
-            this.txb坚固性_蒸馏水温度.ZrShowMode = jqGridControl.JQGridComboBoxStatus.ShowIDAndValue;
+            this.txb坚固性_蒸馏水温度.ZrShowMode = 0;
             this.txb坚固性_蒸馏水温度.ZrTable = "T_CHK_Thin";
             this.txb坚固性_蒸馏水温度.ZrVerify = "";
             // 
@@ -688,7 +688,7 @@ namespace CHK_Thin
             this.txb坚固性_硫酸钠体积.ZrIsNotNull = false;
             this.txb坚固性_硫酸钠体积.ZrIsReadOnly = false;
             this.txb坚固性_硫酸钠体积.ZrShowLabelName = null;
-            this.txb坚固性_硫酸钠体积.ZrShowMode = jqGridControl.JQGridComboBoxStatus.ShowIDAndValue;
+            this.txb坚固性_硫酸钠体积.ZrShowMode = 0;
             this.txb坚固性_硫酸钠体积.ZrTable = "T_CHK_Thin";
             this.txb坚固性_硫酸钠体积.ZrVerify = "";
             // 
@@ -727,7 +727,7 @@ namespace CHK_Thin
             this.txb坚固性_硫酸钠相对密度.ZrIsNotNull = false;
             this.txb坚固性_硫酸钠相对密度.ZrIsReadOnly = false;
             this.txb坚固性_硫酸钠相对密度.ZrShowLabelName = null;
-            this.txb坚固性_硫酸钠相对密度.ZrShowMode = jqGridControl.JQGridComboBoxStatus.ShowIDAndValue;
+            this.txb坚固性_硫酸钠相对密度.ZrShowMode = 0;
             this.txb坚固性_硫酸钠相对密度.ZrTable = "T_CHK_Thin";
             this.txb坚固性_硫酸钠相对密度.ZrVerify = "";
             // 
@@ -775,7 +775,7 @@ namespace CHK_Thin
             this.txb坚固性_硫酸钠质量.ZrIsNotNull = false;
             this.txb坚固性_硫酸钠质量.ZrIsReadOnly = false;
             this.txb坚固性_硫酸钠质量.ZrShowLabelName = null;
-            this.txb坚固性_硫酸钠质量.ZrShowMode = jqGridControl.JQGridComboBoxStatus.ShowIDAndValue;
+            this.txb坚固性_硫酸钠质量.ZrShowMode = 0;
             this.txb坚固性_硫酸钠质量.ZrTable = "T_CHK_Thin";
             this.txb坚固性_硫酸钠质量.ZrVerify = "";
             // 
@@ -824,7 +824,7 @@ namespace CHK_Thin
             this.txb坚固性_溶液温度1.ZrIsNotNull = false;
             this.txb坚固性_溶液温度1.ZrIsReadOnly = false;
             this.txb坚固性_溶液温度1.ZrShowLabelName = null;
-            this.txb坚固性_溶液温度1.ZrShowMode = jqGridControl.JQGridComboBoxStatus.ShowIDAndValue;
+            this.txb坚固性_溶液温度1.ZrShowMode = 0;
             this.txb坚固性_溶液温度1.ZrTable = "T_CHK_Thin";
             this.txb坚固性_溶液温度1.ZrVerify = "";
             // 
@@ -854,7 +854,7 @@ namespace CHK_Thin
             this.txb坚固性_浸泡时间1.ZrIsNotNull = false;
             this.txb坚固性_浸泡时间1.ZrIsReadOnly = false;
             this.txb坚固性_浸泡时间1.ZrShowLabelName = null;
-            this.txb坚固性_浸泡时间1.ZrShowMode = jqGridControl.JQGridComboBoxStatus.ShowIDAndValue;
+            this.txb坚固性_浸泡时间1.ZrShowMode = 0;
             this.txb坚固性_浸泡时间1.ZrTable = "T_CHK_Thin";
             this.txb坚固性_浸泡时间1.ZrVerify = "";
             // 
@@ -874,7 +874,7 @@ namespace CHK_Thin
             this.txb坚固性_量杯和硫酸钠质量.ZrIsNotNull = false;
             this.txb坚固性_量杯和硫酸钠质量.ZrIsReadOnly = false;
             this.txb坚固性_量杯和硫酸钠质量.ZrShowLabelName = null;
-            this.txb坚固性_量杯和硫酸钠质量.ZrShowMode = jqGridControl.JQGridComboBoxStatus.ShowIDAndValue;
+            this.txb坚固性_量杯和硫酸钠质量.ZrShowMode = 0;
             this.txb坚固性_量杯和硫酸钠质量.ZrTable = "T_CHK_Thin";
             this.txb坚固性_量杯和硫酸钠质量.ZrVerify = "";
             // 
@@ -894,7 +894,7 @@ namespace CHK_Thin
             this.txb坚固性_烘箱温度1.ZrIsNotNull = false;
             this.txb坚固性_烘箱温度1.ZrIsReadOnly = false;
             this.txb坚固性_烘箱温度1.ZrShowLabelName = null;
-            this.txb坚固性_烘箱温度1.ZrShowMode = jqGridControl.JQGridComboBoxStatus.ShowIDAndValue;
+            this.txb坚固性_烘箱温度1.ZrShowMode = 0;
             this.txb坚固性_烘箱温度1.ZrTable = "T_CHK_Thin";
             this.txb坚固性_烘箱温度1.ZrVerify = "";
             // 
@@ -924,7 +924,7 @@ namespace CHK_Thin
             this.txb坚固性_置烘箱时间1.ZrIsNotNull = false;
             this.txb坚固性_置烘箱时间1.ZrIsReadOnly = false;
             this.txb坚固性_置烘箱时间1.ZrShowLabelName = null;
-            this.txb坚固性_置烘箱时间1.ZrShowMode = jqGridControl.JQGridComboBoxStatus.ShowIDAndValue;
+            this.txb坚固性_置烘箱时间1.ZrShowMode = 0;
             this.txb坚固性_置烘箱时间1.ZrTable = "T_CHK_Thin";
             this.txb坚固性_置烘箱时间1.ZrVerify = "";
             // 
@@ -964,7 +964,7 @@ namespace CHK_Thin
             this.txb坚固性_蒸馏水体积.ZrIsNotNull = false;
             this.txb坚固性_蒸馏水体积.ZrIsReadOnly = false;
             this.txb坚固性_蒸馏水体积.ZrShowLabelName = null;
-            this.txb坚固性_蒸馏水体积.ZrShowMode = jqGridControl.JQGridComboBoxStatus.ShowIDAndValue;
+            this.txb坚固性_蒸馏水体积.ZrShowMode = 0;
             this.txb坚固性_蒸馏水体积.ZrTable = "T_CHK_Thin";
             this.txb坚固性_蒸馏水体积.ZrVerify = "";
             // 
@@ -984,7 +984,7 @@ namespace CHK_Thin
             this.txb坚固性_溶液温度2.ZrIsNotNull = false;
             this.txb坚固性_溶液温度2.ZrIsReadOnly = false;
             this.txb坚固性_溶液温度2.ZrShowLabelName = null;
-            this.txb坚固性_溶液温度2.ZrShowMode = jqGridControl.JQGridComboBoxStatus.ShowIDAndValue;
+            this.txb坚固性_溶液温度2.ZrShowMode = 0;
             this.txb坚固性_溶液温度2.ZrTable = "T_CHK_Thin";
             this.txb坚固性_溶液温度2.ZrVerify = "";
             // 

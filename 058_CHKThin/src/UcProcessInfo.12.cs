@@ -99,7 +99,7 @@ namespace CHK_Thin
             this.txb轻物质含量_加水体积1.ZrIsNotNull = false;
             this.txb轻物质含量_加水体积1.ZrIsReadOnly = false;
             this.txb轻物质含量_加水体积1.ZrShowLabelName = null;
-            this.txb轻物质含量_加水体积1.ZrShowMode = UCShowModeEnum.text;
+            this.txb轻物质含量_加水体积1.ZrShowMode = 0;
             this.txb轻物质含量_加水体积1.ZrTable = "T_CHK_Thin";
             this.txb轻物质含量_加水体积1.ZrVerify = "";
 
@@ -119,7 +119,7 @@ namespace CHK_Thin
             this.txb轻物质含量_氧化锌质量1.ZrIsNotNull = false;
             this.txb轻物质含量_氧化锌质量1.ZrIsReadOnly = false;
             this.txb轻物质含量_氧化锌质量1.ZrShowLabelName = null;
-            this.txb轻物质含量_氧化锌质量1.ZrShowMode = UCShowModeEnum.text;
+            this.txb轻物质含量_氧化锌质量1.ZrShowMode = 0;
             this.txb轻物质含量_氧化锌质量1.ZrTable = "T_CHK_Thin";
             this.txb轻物质含量_氧化锌质量1.ZrVerify = "";
 
@@ -139,7 +139,7 @@ namespace CHK_Thin
             this.txb轻物质含量_量筒质量1.ZrIsNotNull = false;
             this.txb轻物质含量_量筒质量1.ZrIsReadOnly = false;
             this.txb轻物质含量_量筒质量1.ZrShowLabelName = null;
-            this.txb轻物质含量_量筒质量1.ZrShowMode = UCShowModeEnum.text;
+            this.txb轻物质含量_量筒质量1.ZrShowMode = 0;
             this.txb轻物质含量_量筒质量1.ZrTable = "T_CHK_Thin";
             this.txb轻物质含量_量筒质量1.ZrVerify = "";
 
@@ -159,7 +159,7 @@ namespace CHK_Thin
             this.txb轻物质含量_量筒和重液质量1.ZrIsNotNull = false;
             this.txb轻物质含量_量筒和重液质量1.ZrIsReadOnly = false;
             this.txb轻物质含量_量筒和重液质量1.ZrShowLabelName = null;
-            this.txb轻物质含量_量筒和重液质量1.ZrShowMode = UCShowModeEnum.text;
+            this.txb轻物质含量_量筒和重液质量1.ZrShowMode = 0;
             this.txb轻物质含量_量筒和重液质量1.ZrTable = "T_CHK_Thin";
             this.txb轻物质含量_量筒和重液质量1.ZrVerify = "";
 
@@ -179,7 +179,7 @@ namespace CHK_Thin
             this.txb轻物质含量_重液相对密度1.ZrIsNotNull = false;
             this.txb轻物质含量_重液相对密度1.ZrIsReadOnly = false;
             this.txb轻物质含量_重液相对密度1.ZrShowLabelName = null;
-            this.txb轻物质含量_重液相对密度1.ZrShowMode = UCShowModeEnum.text;
+            this.txb轻物质含量_重液相对密度1.ZrShowMode = 0;
             this.txb轻物质含量_重液相对密度1.ZrTable = "T_CHK_Thin";
             this.txb轻物质含量_重液相对密度1.ZrVerify = "";
 
@@ -209,7 +209,7 @@ namespace CHK_Thin
             this.txb轻物质含量_加水体积2.ZrIsNotNull = false;
             this.txb轻物质含量_加水体积2.ZrIsReadOnly = false;
             this.txb轻物质含量_加水体积2.ZrShowLabelName = null;
-            this.txb轻物质含量_加水体积2.ZrShowMode = UCShowModeEnum.text;
+            this.txb轻物质含量_加水体积2.ZrShowMode = 0;
             this.txb轻物质含量_加水体积2.ZrTable = "T_CHK_Thin";
             this.txb轻物质含量_加水体积2.ZrVerify = "";
 
@@ -229,7 +229,7 @@ namespace CHK_Thin
             this.txb轻物质含量_氧化锌质量2.ZrIsNotNull = false;
             this.txb轻物质含量_氧化锌质量2.ZrIsReadOnly = false;
             this.txb轻物质含量_氧化锌质量2.ZrShowLabelName = null;
-            this.txb轻物质含量_氧化锌质量2.ZrShowMode = UCShowModeEnum.text;
+            this.txb轻物质含量_氧化锌质量2.ZrShowMode = 0;
             this.txb轻物质含量_氧化锌质量2.ZrTable = "T_CHK_Thin";
             this.txb轻物质含量_氧化锌质量2.ZrVerify = "";
 
@@ -249,7 +249,7 @@ namespace CHK_Thin
             this.txb轻物质含量_量筒质量2.ZrIsNotNull = false;
             this.txb轻物质含量_量筒质量2.ZrIsReadOnly = false;
             this.txb轻物质含量_量筒质量2.ZrShowLabelName = null;
-            this.txb轻物质含量_量筒质量2.ZrShowMode = UCShowModeEnum.text;
+            this.txb轻物质含量_量筒质量2.ZrShowMode = 0;
             this.txb轻物质含量_量筒质量2.ZrTable = "T_CHK_Thin";
             this.txb轻物质含量_量筒质量2.ZrVerify = "";
 
@@ -269,7 +269,7 @@ namespace CHK_Thin
             this.txb轻物质含量_量筒和重液质量2.ZrIsNotNull = false;
             this.txb轻物质含量_量筒和重液质量2.ZrIsReadOnly = false;
             this.txb轻物质含量_量筒和重液质量2.ZrShowLabelName = null;
-            this.txb轻物质含量_量筒和重液质量2.ZrShowMode = UCShowModeEnum.text;
+            this.txb轻物质含量_量筒和重液质量2.ZrShowMode = 0;
             this.txb轻物质含量_量筒和重液质量2.ZrTable = "T_CHK_Thin";
             this.txb轻物质含量_量筒和重液质量2.ZrVerify = "";
 
@@ -289,7 +289,7 @@ namespace CHK_Thin
             this.txb轻物质含量_重液相对密度2.ZrIsNotNull = false;
             this.txb轻物质含量_重液相对密度2.ZrIsReadOnly = false;
             this.txb轻物质含量_重液相对密度2.ZrShowLabelName = null;
-            this.txb轻物质含量_重液相对密度2.ZrShowMode = UCShowModeEnum.text;
+            this.txb轻物质含量_重液相对密度2.ZrShowMode = 0;
             this.txb轻物质含量_重液相对密度2.ZrTable = "T_CHK_Thin";
             this.txb轻物质含量_重液相对密度2.ZrVerify = "";
 
@@ -383,7 +383,7 @@ namespace CHK_Thin
             this.txb轻物质含量_试验前恒重过程1_1.ZrIsNotNull = false;
             this.txb轻物质含量_试验前恒重过程1_1.ZrIsReadOnly = false;
             this.txb轻物质含量_试验前恒重过程1_1.ZrShowLabelName = null;
-            this.txb轻物质含量_试验前恒重过程1_1.ZrShowMode = UCShowModeEnum.text;
+            this.txb轻物质含量_试验前恒重过程1_1.ZrShowMode = 0;
             this.txb轻物质含量_试验前恒重过程1_1.ZrTable = "T_CHK_Thin";
             this.txb轻物质含量_试验前恒重过程1_1.ZrVerify = "";
 
@@ -403,7 +403,7 @@ namespace CHK_Thin
             this.txb轻物质含量_试验前恒重过程1_2.ZrIsNotNull = false;
             this.txb轻物质含量_试验前恒重过程1_2.ZrIsReadOnly = false;
             this.txb轻物质含量_试验前恒重过程1_2.ZrShowLabelName = null;
-            this.txb轻物质含量_试验前恒重过程1_2.ZrShowMode = UCShowModeEnum.text;
+            this.txb轻物质含量_试验前恒重过程1_2.ZrShowMode = 0;
             this.txb轻物质含量_试验前恒重过程1_2.ZrTable = "T_CHK_Thin";
             this.txb轻物质含量_试验前恒重过程1_2.ZrVerify = "";
 
@@ -423,7 +423,7 @@ namespace CHK_Thin
             this.txb轻物质含量_试验前恒重过程1_3.ZrIsNotNull = false;
             this.txb轻物质含量_试验前恒重过程1_3.ZrIsReadOnly = false;
             this.txb轻物质含量_试验前恒重过程1_3.ZrShowLabelName = null;
-            this.txb轻物质含量_试验前恒重过程1_3.ZrShowMode = UCShowModeEnum.text;
+            this.txb轻物质含量_试验前恒重过程1_3.ZrShowMode = 0;
             this.txb轻物质含量_试验前恒重过程1_3.ZrTable = "T_CHK_Thin";
             this.txb轻物质含量_试验前恒重过程1_3.ZrVerify = "";
 
@@ -443,7 +443,7 @@ namespace CHK_Thin
             this.txb轻物质含量_试验前恒重过程1_4.ZrIsNotNull = false;
             this.txb轻物质含量_试验前恒重过程1_4.ZrIsReadOnly = false;
             this.txb轻物质含量_试验前恒重过程1_4.ZrShowLabelName = null;
-            this.txb轻物质含量_试验前恒重过程1_4.ZrShowMode = UCShowModeEnum.text;
+            this.txb轻物质含量_试验前恒重过程1_4.ZrShowMode = 0;
             this.txb轻物质含量_试验前恒重过程1_4.ZrTable = "T_CHK_Thin";
             this.txb轻物质含量_试验前恒重过程1_4.ZrVerify = "";
 
@@ -463,7 +463,7 @@ namespace CHK_Thin
             this.txb轻物质含量_试验前恒重过程1_5.ZrIsNotNull = false;
             this.txb轻物质含量_试验前恒重过程1_5.ZrIsReadOnly = false;
             this.txb轻物质含量_试验前恒重过程1_5.ZrShowLabelName = null;
-            this.txb轻物质含量_试验前恒重过程1_5.ZrShowMode = UCShowModeEnum.text;
+            this.txb轻物质含量_试验前恒重过程1_5.ZrShowMode = 0;
             this.txb轻物质含量_试验前恒重过程1_5.ZrTable = "T_CHK_Thin";
             this.txb轻物质含量_试验前恒重过程1_5.ZrVerify = "";
 
@@ -483,7 +483,7 @@ namespace CHK_Thin
             this.txb轻物质含量_烘干试样质量1.ZrIsNotNull = false;
             this.txb轻物质含量_烘干试样质量1.ZrIsReadOnly = false;
             this.txb轻物质含量_烘干试样质量1.ZrShowLabelName = null;
-            this.txb轻物质含量_烘干试样质量1.ZrShowMode = UCShowModeEnum.text;
+            this.txb轻物质含量_烘干试样质量1.ZrShowMode = 0;
             this.txb轻物质含量_烘干试样质量1.ZrTable = "T_CHK_Thin";
             this.txb轻物质含量_烘干试样质量1.ZrVerify = "";
 
@@ -513,7 +513,7 @@ namespace CHK_Thin
             this.txb轻物质含量_试验前恒重过程2_1.ZrIsNotNull = false;
             this.txb轻物质含量_试验前恒重过程2_1.ZrIsReadOnly = false;
             this.txb轻物质含量_试验前恒重过程2_1.ZrShowLabelName = null;
-            this.txb轻物质含量_试验前恒重过程2_1.ZrShowMode = UCShowModeEnum.text;
+            this.txb轻物质含量_试验前恒重过程2_1.ZrShowMode = 0;
             this.txb轻物质含量_试验前恒重过程2_1.ZrTable = "T_CHK_Thin";
             this.txb轻物质含量_试验前恒重过程2_1.ZrVerify = "";
 
@@ -533,7 +533,7 @@ namespace CHK_Thin
             this.txb轻物质含量_试验前恒重过程2_2.ZrIsNotNull = false;
             this.txb轻物质含量_试验前恒重过程2_2.ZrIsReadOnly = false;
             this.txb轻物质含量_试验前恒重过程2_2.ZrShowLabelName = null;
-            this.txb轻物质含量_试验前恒重过程2_2.ZrShowMode = UCShowModeEnum.text;
+            this.txb轻物质含量_试验前恒重过程2_2.ZrShowMode = 0;
             this.txb轻物质含量_试验前恒重过程2_2.ZrTable = "T_CHK_Thin";
             this.txb轻物质含量_试验前恒重过程2_2.ZrVerify = "";
 
@@ -553,7 +553,7 @@ namespace CHK_Thin
             this.txb轻物质含量_试验前恒重过程2_3.ZrIsNotNull = false;
             this.txb轻物质含量_试验前恒重过程2_3.ZrIsReadOnly = false;
             this.txb轻物质含量_试验前恒重过程2_3.ZrShowLabelName = null;
-            this.txb轻物质含量_试验前恒重过程2_3.ZrShowMode = UCShowModeEnum.text;
+            this.txb轻物质含量_试验前恒重过程2_3.ZrShowMode = 0;
             this.txb轻物质含量_试验前恒重过程2_3.ZrTable = "T_CHK_Thin";
             this.txb轻物质含量_试验前恒重过程2_3.ZrVerify = "";
 
@@ -573,7 +573,7 @@ namespace CHK_Thin
             this.txb轻物质含量_试验前恒重过程2_4.ZrIsNotNull = false;
             this.txb轻物质含量_试验前恒重过程2_4.ZrIsReadOnly = false;
             this.txb轻物质含量_试验前恒重过程2_4.ZrShowLabelName = null;
-            this.txb轻物质含量_试验前恒重过程2_4.ZrShowMode = UCShowModeEnum.text;
+            this.txb轻物质含量_试验前恒重过程2_4.ZrShowMode = 0;
             this.txb轻物质含量_试验前恒重过程2_4.ZrTable = "T_CHK_Thin";
             this.txb轻物质含量_试验前恒重过程2_4.ZrVerify = "";
 
@@ -593,7 +593,7 @@ namespace CHK_Thin
             this.txb轻物质含量_试验前恒重过程2_5.ZrIsNotNull = false;
             this.txb轻物质含量_试验前恒重过程2_5.ZrIsReadOnly = false;
             this.txb轻物质含量_试验前恒重过程2_5.ZrShowLabelName = null;
-            this.txb轻物质含量_试验前恒重过程2_5.ZrShowMode = UCShowModeEnum.text;
+            this.txb轻物质含量_试验前恒重过程2_5.ZrShowMode = 0;
             this.txb轻物质含量_试验前恒重过程2_5.ZrTable = "T_CHK_Thin";
             this.txb轻物质含量_试验前恒重过程2_5.ZrVerify = "";
 
@@ -613,7 +613,7 @@ namespace CHK_Thin
             this.txb轻物质含量_烘干试样质量2.ZrIsNotNull = false;
             this.txb轻物质含量_烘干试样质量2.ZrIsReadOnly = false;
             this.txb轻物质含量_烘干试样质量2.ZrShowLabelName = null;
-            this.txb轻物质含量_烘干试样质量2.ZrShowMode = UCShowModeEnum.text;
+            this.txb轻物质含量_烘干试样质量2.ZrShowMode = 0;
             this.txb轻物质含量_烘干试样质量2.ZrTable = "T_CHK_Thin";
             this.txb轻物质含量_烘干试样质量2.ZrVerify = "";
 
@@ -707,7 +707,7 @@ namespace CHK_Thin
             this.txb轻物质含量_试验中恒重过程1_1.ZrIsNotNull = false;
             this.txb轻物质含量_试验中恒重过程1_1.ZrIsReadOnly = false;
             this.txb轻物质含量_试验中恒重过程1_1.ZrShowLabelName = null;
-            this.txb轻物质含量_试验中恒重过程1_1.ZrShowMode = UCShowModeEnum.text;
+            this.txb轻物质含量_试验中恒重过程1_1.ZrShowMode = 0;
             this.txb轻物质含量_试验中恒重过程1_1.ZrTable = "T_CHK_Thin";
             this.txb轻物质含量_试验中恒重过程1_1.ZrVerify = "";
 
@@ -727,7 +727,7 @@ namespace CHK_Thin
             this.txb轻物质含量_试验中恒重过程1_2.ZrIsNotNull = false;
             this.txb轻物质含量_试验中恒重过程1_2.ZrIsReadOnly = false;
             this.txb轻物质含量_试验中恒重过程1_2.ZrShowLabelName = null;
-            this.txb轻物质含量_试验中恒重过程1_2.ZrShowMode = UCShowModeEnum.text;
+            this.txb轻物质含量_试验中恒重过程1_2.ZrShowMode = 0;
             this.txb轻物质含量_试验中恒重过程1_2.ZrTable = "T_CHK_Thin";
             this.txb轻物质含量_试验中恒重过程1_2.ZrVerify = "";
 
@@ -747,7 +747,7 @@ namespace CHK_Thin
             this.txb轻物质含量_试验中恒重过程1_3.ZrIsNotNull = false;
             this.txb轻物质含量_试验中恒重过程1_3.ZrIsReadOnly = false;
             this.txb轻物质含量_试验中恒重过程1_3.ZrShowLabelName = null;
-            this.txb轻物质含量_试验中恒重过程1_3.ZrShowMode = UCShowModeEnum.text;
+            this.txb轻物质含量_试验中恒重过程1_3.ZrShowMode = 0;
             this.txb轻物质含量_试验中恒重过程1_3.ZrTable = "T_CHK_Thin";
             this.txb轻物质含量_试验中恒重过程1_3.ZrVerify = "";
 
@@ -767,7 +767,7 @@ namespace CHK_Thin
             this.txb轻物质含量_试验中恒重过程1_4.ZrIsNotNull = false;
             this.txb轻物质含量_试验中恒重过程1_4.ZrIsReadOnly = false;
             this.txb轻物质含量_试验中恒重过程1_4.ZrShowLabelName = null;
-            this.txb轻物质含量_试验中恒重过程1_4.ZrShowMode = UCShowModeEnum.text;
+            this.txb轻物质含量_试验中恒重过程1_4.ZrShowMode = 0;
             this.txb轻物质含量_试验中恒重过程1_4.ZrTable = "T_CHK_Thin";
             this.txb轻物质含量_试验中恒重过程1_4.ZrVerify = "";
 
@@ -787,7 +787,7 @@ namespace CHK_Thin
             this.txb轻物质含量_试验中恒重过程1_5.ZrIsNotNull = false;
             this.txb轻物质含量_试验中恒重过程1_5.ZrIsReadOnly = false;
             this.txb轻物质含量_试验中恒重过程1_5.ZrShowLabelName = null;
-            this.txb轻物质含量_试验中恒重过程1_5.ZrShowMode = UCShowModeEnum.text;
+            this.txb轻物质含量_试验中恒重过程1_5.ZrShowMode = 0;
             this.txb轻物质含量_试验中恒重过程1_5.ZrTable = "T_CHK_Thin";
             this.txb轻物质含量_试验中恒重过程1_5.ZrVerify = "";
 
@@ -807,7 +807,7 @@ namespace CHK_Thin
             this.txb轻物质含量_总质量1.ZrIsNotNull = false;
             this.txb轻物质含量_总质量1.ZrIsReadOnly = false;
             this.txb轻物质含量_总质量1.ZrShowLabelName = null;
-            this.txb轻物质含量_总质量1.ZrShowMode = UCShowModeEnum.text;
+            this.txb轻物质含量_总质量1.ZrShowMode = 0;
             this.txb轻物质含量_总质量1.ZrTable = "T_CHK_Thin";
             this.txb轻物质含量_总质量1.ZrVerify = "";
 
@@ -837,7 +837,7 @@ namespace CHK_Thin
             this.txb轻物质含量_试验中恒重过程2_1.ZrIsNotNull = false;
             this.txb轻物质含量_试验中恒重过程2_1.ZrIsReadOnly = false;
             this.txb轻物质含量_试验中恒重过程2_1.ZrShowLabelName = null;
-            this.txb轻物质含量_试验中恒重过程2_1.ZrShowMode = UCShowModeEnum.text;
+            this.txb轻物质含量_试验中恒重过程2_1.ZrShowMode = 0;
             this.txb轻物质含量_试验中恒重过程2_1.ZrTable = "T_CHK_Thin";
             this.txb轻物质含量_试验中恒重过程2_1.ZrVerify = "";
 
@@ -857,7 +857,7 @@ namespace CHK_Thin
             this.txb轻物质含量_试验中恒重过程2_2.ZrIsNotNull = false;
             this.txb轻物质含量_试验中恒重过程2_2.ZrIsReadOnly = false;
             this.txb轻物质含量_试验中恒重过程2_2.ZrShowLabelName = null;
-            this.txb轻物质含量_试验中恒重过程2_2.ZrShowMode = UCShowModeEnum.text;
+            this.txb轻物质含量_试验中恒重过程2_2.ZrShowMode = 0;
             this.txb轻物质含量_试验中恒重过程2_2.ZrTable = "T_CHK_Thin";
             this.txb轻物质含量_试验中恒重过程2_2.ZrVerify = "";
 
@@ -877,7 +877,7 @@ namespace CHK_Thin
             this.txb轻物质含量_试验中恒重过程2_3.ZrIsNotNull = false;
             this.txb轻物质含量_试验中恒重过程2_3.ZrIsReadOnly = false;
             this.txb轻物质含量_试验中恒重过程2_3.ZrShowLabelName = null;
-            this.txb轻物质含量_试验中恒重过程2_3.ZrShowMode = UCShowModeEnum.text;
+            this.txb轻物质含量_试验中恒重过程2_3.ZrShowMode = 0;
             this.txb轻物质含量_试验中恒重过程2_3.ZrTable = "T_CHK_Thin";
             this.txb轻物质含量_试验中恒重过程2_3.ZrVerify = "";
 
@@ -897,7 +897,7 @@ namespace CHK_Thin
             this.txb轻物质含量_试验中恒重过程2_4.ZrIsNotNull = false;
             this.txb轻物质含量_试验中恒重过程2_4.ZrIsReadOnly = false;
             this.txb轻物质含量_试验中恒重过程2_4.ZrShowLabelName = null;
-            this.txb轻物质含量_试验中恒重过程2_4.ZrShowMode = UCShowModeEnum.text;
+            this.txb轻物质含量_试验中恒重过程2_4.ZrShowMode = 0;
             this.txb轻物质含量_试验中恒重过程2_4.ZrTable = "T_CHK_Thin";
             this.txb轻物质含量_试验中恒重过程2_4.ZrVerify = "";
 
@@ -917,7 +917,7 @@ namespace CHK_Thin
             this.txb轻物质含量_试验中恒重过程2_5.ZrIsNotNull = false;
             this.txb轻物质含量_试验中恒重过程2_5.ZrIsReadOnly = false;
             this.txb轻物质含量_试验中恒重过程2_5.ZrShowLabelName = null;
-            this.txb轻物质含量_试验中恒重过程2_5.ZrShowMode = UCShowModeEnum.text;
+            this.txb轻物质含量_试验中恒重过程2_5.ZrShowMode = 0;
             this.txb轻物质含量_试验中恒重过程2_5.ZrTable = "T_CHK_Thin";
             this.txb轻物质含量_试验中恒重过程2_5.ZrVerify = "";
 
@@ -937,7 +937,7 @@ namespace CHK_Thin
             this.txb轻物质含量_总质量2.ZrIsNotNull = false;
             this.txb轻物质含量_总质量2.ZrIsReadOnly = false;
             this.txb轻物质含量_总质量2.ZrShowLabelName = null;
-            this.txb轻物质含量_总质量2.ZrShowMode = UCShowModeEnum.text;
+            this.txb轻物质含量_总质量2.ZrShowMode = 0;
             this.txb轻物质含量_总质量2.ZrTable = "T_CHK_Thin";
             this.txb轻物质含量_总质量2.ZrVerify = "";
 
@@ -997,7 +997,7 @@ namespace CHK_Thin
             this.txb轻物质含量_烧杯质量1.ZrIsNotNull = false;
             this.txb轻物质含量_烧杯质量1.ZrIsReadOnly = false;
             this.txb轻物质含量_烧杯质量1.ZrShowLabelName = null;
-            this.txb轻物质含量_烧杯质量1.ZrShowMode = UCShowModeEnum.text;
+            this.txb轻物质含量_烧杯质量1.ZrShowMode = 0;
             this.txb轻物质含量_烧杯质量1.ZrTable = "T_CHK_Thin";
             this.txb轻物质含量_烧杯质量1.ZrVerify = "";
 

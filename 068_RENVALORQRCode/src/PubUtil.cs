@@ -51,9 +51,8 @@ namespace RENVALOR.QRCode
             {
                 Byte[] bytes = Convert.FromBase64String(StrBase64);
                 MemoryStream memory = new MemoryStream(bytes);
+                // The stream stays open: GDI+ reads the bitmap from it for as long as the bitmap lives.
                 System.Drawing.Bitmap bmp = new Bitmap(memory);
-                memory.Dispose();
-                memory.Close();
                 return bmp;
             }
             catch (Exception)
@@ -99,9 +98,8 @@ namespace RENVALOR.QRCode
             try
             {
                 MemoryStream memory = new MemoryStream(bytes);
+                // The stream stays open: GDI+ reads the bitmap from it for as long as the bitmap lives.
                 System.Drawing.Bitmap bmp = new Bitmap(memory);
-                memory.Dispose();
-                memory.Close();
                 return bmp;
             }
             catch (Exception)

@@ -28,6 +28,13 @@ namespace BRARITOR.Model
         /// <summary>
         /// 脚本执行
         /// </summary>
-        Excel = 3
+        Excel = 3,
+
+        通用 = 4,
+        太阳能 = 5,
+        液晶面板 = 6,
+        电池与材料 = 7,
+        video = 8,
+        simulateVideo = 9
     }
 }

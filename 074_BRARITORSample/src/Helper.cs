@@ -1,4 +1,4 @@
-using Runtime;
+using ZR.Runtime;
 using System;
 using System.Data;
 using System.IO;

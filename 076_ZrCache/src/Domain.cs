@@ -224,5 +224,26 @@ namespace ZrCache{
         /// </summary>
         CK_CurveXInterval_,
         #endregion
+
+        /// <summary>
+        /// 域：设备名称（按设备ID与分支）
+        /// </summary>
+        Machine,
+        /// <summary>
+        /// 域：报告签名图片文件
+        /// </summary>
+        ReportSignImage,
+        /// <summary>
+        /// 域：本机的查询结果
+        /// </summary>
+        LocalHelper,
+        /// <summary>
+        /// 域：曲线横坐标时间间隔
+        /// </summary>
+        横坐标时间间隔,
+        /// <summary>
+        /// 域：福建监管
+        /// </summary>
+        FUJIANJIANGUAN,
     }
 }

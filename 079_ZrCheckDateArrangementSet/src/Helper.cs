@@ -81,9 +81,9 @@ namespace ZrCheckDateArrangementSet
                 // what the checks below test.
                 var TriggerItem = dicAllCustomCtrlItem.FirstOrDefault(p => p.Key == item.TriggerControlOrField.Replace("[", "").Replace("]", ""));
                 var CalculatedItem = dicAllCustomCtrlItem.FirstOrDefault(p => p.Key == item.CalculatedControlOrField.Replace("[", "").Replace("]", ""));
-                var ComputeItem = dicAllCustomCtrlItem.FirstOrDefault(p => p.Key == item.UsedToComputeControlOrField.Replace("[", "").Replace("]", ""));
+                var ComputeItem = dicAllCustomCtrlItem.FirstOrDefault(p => p.Key == (item.UsedToComputeControlOrField ?? "").Replace("[", "").Replace("]", ""));
                 // Rules whose trigger or calculated field is absent from this form are dropped. A
-                // missing compute field only leaves Item3 as null.
+                // missing or NULL compute field only leaves Item3 as null.
                 if (string.IsNullOrEmpty(TriggerItem.Key) || string.IsNullOrEmpty(CalculatedItem.Key)) continue; ;
                 // This collects each "[field] =" on the left of an equals sign. In "[a]=[b]" only
                 // a is picked up, so changes to b are not subscribed through this list.
@@ -158,10 +158,10 @@ namespace ZrCheckDateArrangementSet
                 // subscription calls Control_TextChanged, which walks every rule, so such a
                 // control runs the rule set once per subscription.
                 tupleControllist.Item1.TextChanged += new System.EventHandler(this.Control_TextChanged);
-                if (tupleControllist.Item5 == "被计算控件=触发计算控件-计算控件")
+                if (tupleControllist.Item5 == "被计算控件=触发计算控件-计算控件" && tupleControllist.Item3 != null)
                 {
                     // The difference formula depends on both dates, so a change to the compute
-                    // control must also recalculate.
+                    // control must also recalculate (when the form has one).
                     tupleControllist.Item3.TextChanged += new System.EventHandler(this.Control_TextChanged);
                 }
                 if (tupleControllist.Rest.Item1.Count > 0)
@@ -437,9 +437,7 @@ namespace ZrCheckDateArrangementSet
                                 }
                             }
                             //无or 有and的列表
-                            regexCode = "^and \\s*\\[[^\\[\\]]*?\\]\\s*=\\s*\\[[^\\[\\]]*?\\]";
-                            // Unlike the other "and" patterns, this one needs at least one literal
-                            // space right after "and".
+                            regexCode = "^and\\s*\\[[^\\[\\]]*?\\]\\s*=\\s*\\[[^\\[\\]]*?\\]";
                             lstRegexStrChild = GetRegexStr(regexCode, strallcondition);
                             if (lstRegexStrChild != null)
                             {

@@ -178,7 +178,7 @@ namespace ZrCommon
             this.txt字典值.Size = new System.Drawing.Size(127, 21);
             this.txt字典值.TabIndex = 1;
             this.txt字典值.ZrDescription = null;
-            this.txt字典值.ZrEnumType = BRARITOR.Model.ZrFieldEnumType.普通;
+            this.txt字典值.ZrEnumType = -1;
             this.txt字典值.ZrField = null;
             this.txt字典值.ZrFieldLength = 0;
             this.txt字典值.ZrFormat = null;

@@ -354,7 +354,7 @@ namespace ZrCommon
             this.rtxbDefaultValue.ZrField = null;
             this.rtxbDefaultValue.ZrFieldLength = 0;
             this.rtxbDefaultValue.ZrFormat = null;
-            this.rtxbDefaultValue.ZrEnumType = BRARITOR.Model.ZrFieldEnumType.普通;
+            this.rtxbDefaultValue.ZrEnumType = -1;
             this.rtxbDefaultValue.ZrIsNotNull = false;
             this.rtxbDefaultValue.ZrIsReadOnly = false;
             this.rtxbDefaultValue.ZrTable = null;

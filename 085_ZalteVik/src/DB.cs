@@ -12,6 +12,11 @@ namespace ZalteVik
     public static class DB
     {
         public static string Log_ConnString;
+        /// <summary>
+        /// ADO.NET provider of Log_ConnString (DbProviderFactories invariant name), set by the host
+        /// with the connection string.
+        /// </summary>
+        public static string Log_ProviderName = "System.Data.SqlClient";
         public static string Log_FC;
         public static string Log_CurrentUserName;
         public static DateTime StartUpDateTime = DateTime.Now;

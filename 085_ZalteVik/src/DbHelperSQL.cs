@@ -1,3 +1,5 @@
+using System;
+using System.Data.Common;
 using System.Data.SqlClient;
 
 namespace ZalteVik
@@ -16,21 +18,34 @@ namespace ZalteVik
         {
             if (string.IsNullOrEmpty(DB.Log_ConnString))
                 return;
-            using (SqlConnection conn = new SqlConnection(DB.Log_ConnString))
+            // Through the provider named with the connection string (SqlClient on a customer's
+            // site), so the parameters are handed over by name and value.
+            DbProviderFactory factory = DbProviderFactories.GetFactory(DB.Log_ProviderName);
+            using (DbConnection conn = factory.CreateConnection())
             {
-                using (SqlCommand cmd = new SqlCommand(exSql, conn))
+                conn.ConnectionString = DB.Log_ConnString;
+                using (DbCommand cmd = conn.CreateCommand())
                 {
+                    cmd.CommandText = exSql;
                     if (parameters != null)
-                        cmd.Parameters.AddRange(parameters);
-                    // Only SqlException is caught, so a failed insert is dropped and that entry is
-                    // lost; other exceptions propagate to the caller.
+                    {
+                        foreach (SqlParameter p in parameters)
+                        {
+                            DbParameter dp = cmd.CreateParameter();
+                            dp.ParameterName = p.ParameterName;
+                            dp.Value = p.Value ?? DBNull.Value;
+                            cmd.Parameters.Add(dp);
+                        }
+                    }
+                    // Only database errors are caught, so a failed insert is dropped and that
+                    // entry is lost; other exceptions propagate to the caller.
                     try
                     {
                         conn.Open();
                         cmd.CommandTimeout = timeOut;
                         int rows = cmd.ExecuteNonQuery();
                     }
-                    catch (SqlException)
+                    catch (DbException)
                     {
                         conn.Close();
                     }

@@ -741,6 +741,81 @@ namespace SymeDex
         漳州建设平台接口地址,
 
         [ConfigKey(Tag = "业务", Remark = "漳州建设平台接口ApiCode", Default = "")]
-        漳州建设平台接口ApiCode
+        漳州建设平台接口ApiCode,
+
+        [ConfigKey(Tag = "系统", Remark = "检测机构名称", Default = "", Enterprise = "")]
+        Org_Name,
+
+        [ConfigKey(Tag = "系统", Remark = "检测机构组织机构代码", Default = "", Enterprise = "")]
+        Org_Code,
+
+        [ConfigKey(Tag = "系统", Remark = "检测机构统一社会信用代码", Default = "", Enterprise = "")]
+        Org_Unitcredit_Code,
+
+        [ConfigKey(Tag = "报告", Remark = "报告声明", Default = "", Enterprise = "")]
+        Report_Declare,
+
+        [ConfigKey(Tag = "报告", Remark = "报告上的单位地址", Default = "", Enterprise = "")]
+        Report_Address,
+
+        [ConfigKey(Tag = "报告", Remark = "是否使用自定义二维码地址", Default = "否", Enterprise = "")]
+        IsUsingCustomQRCode,
+
+        [ConfigKey(Tag = "报告", Remark = "自定义二维码生成地址", Default = "", Enterprise = "")]
+        CustomQRCodeServerUrl,
+
+        [ConfigKey(Tag = "业务", Remark = "根据阶段更新报告日期，空值视为是", Default = "是", Enterprise = "")]
+        UpdateReportDateByProcess,
+
+        [ConfigKey(Tag = "业务", Remark = "管理平台地址", Default = "", Enterprise = "")]
+        管理平台Url,
+
+        [ConfigKey(Tag = "业务", Remark = "管理平台接口ApiCode", Default = "", Enterprise = "")]
+        管理平台Api,
+
+        [ConfigKey(Tag = "业务", Remark = "管理平台报告生成接口地址", Default = "", Enterprise = "")]
+        管理平台报告生成接口UrlHost,
+
+        [ConfigKey(Tag = "系统", Remark = "曲线数据表格显示采集时间", Default = "否", Enterprise = "")]
+        数据表格显示采集时间,
+
+        [ConfigKey(Tag = "系统", Remark = "曲线列表特殊删除密码", Default = "", Enterprise = "")]
+        特殊删除密码,
+
+        [ConfigKey(Tag = "业务", Remark = "荷载与时间单位是N的样品，逗号分隔", Default = "", Enterprise = "")]
+        荷载与时间单位是N类样品,
+
+        [ConfigKey(Tag = "业务", Remark = "住建局信息平台Api地址", Default = "", Enterprise = "")]
+        住建局信息平台Api地址,
+
+        [ConfigKey(Tag = "业务", Remark = "新监管平台地址，获取工程信息使用", Default = "", Enterprise = "")]
+        新监管平台地址,
+
+        [ConfigKey(Tag = "业务", Remark = "传递新监管平台的校验Key", Default = "", Enterprise = "")]
+        传递新监管平台校验Key,
+
+        [ConfigKey(Tag = "业务", Remark = "传递住建局信息平台Api的校验Key", Default = "", Enterprise = "")]
+        传递住建局信息平台Api校验Key,
+
+        [ConfigKey(Tag = "业务", Remark = "绍兴水利立德接口地址", Default = "", Enterprise = "")]
+        绍兴水利立德接口地址,
+
+        [ConfigKey(Tag = "业务", Remark = "福建工程接口地址", Default = "", Enterprise = "")]
+        福建工程接口地址,
+
+        [ConfigKey(Tag = "业务", Remark = "工程信息的检测类别，逗号分隔", Default = "", Enterprise = "")]
+        DetectionType,
+
+        [ConfigKey(Tag = "业务", Remark = "工程上传接口ApiCode", Default = "", Enterprise = "")]
+        CQZT_GALLADORPrjYanZiCode,
+
+        [ConfigKey(Tag = "签章", Remark = "签批设备类型", Default = "", Enterprise = "")]
+        签批设备,
+
+        [ConfigKey(Tag = "业务", Remark = "报告阶段回退时追加到备注的格式，@ReportID、@NewReportID 换成原、新报告编号", Default = "", Enterprise = "")]
+        SampleFlowRebackRemarkFormat,
+
+        [ConfigKey(Tag = "报告", Remark = "福建监管二维码显示文字", Default = "", Enterprise = "")]
+        FuJianQRCodeShow
     }
 }

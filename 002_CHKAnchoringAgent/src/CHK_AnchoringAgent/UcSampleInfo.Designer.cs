@@ -69,7 +69,7 @@ namespace CHK_AnchoringAgent
             this.cmb样品名称.Size = new System.Drawing.Size(185, 20);
             this.cmb样品名称.TabIndex = 2;
             this.cmb样品名称.ZrDescription = "样品名称";
-            this.cmb样品名称.ZrEnumType = ZrControl.EnumType.表示读取零日志中的枚举;
+            this.cmb样品名称.ZrEnumType = 1;
             this.cmb样品名称.ZrField = "样品名称";
             this.cmb样品名称.ZrFieldLength = 50;
             this.cmb样品名称.ZrFormat = "";
@@ -96,14 +96,14 @@ namespace CHK_AnchoringAgent
             this.txb品种.Size = new System.Drawing.Size(100, 21);
             this.txb品种.TabIndex = 4;
             this.txb品种.ZrDescription = "品种";
-            this.txb品种.ZrEnumType = ZrControl.EnumType.不读取枚举;
+            this.txb品种.ZrEnumType = -1;
             this.txb品种.ZrField = "品种";
             this.txb品种.ZrFieldLength = 50;
             this.txb品种.ZrFormat = "";
             this.txb品种.ZrIsNotNull = false;
             this.txb品种.ZrIsReadOnly = false;
             this.txb品种.ZrShowLabelName = null;
-            this.txb品种.ZrShowMode = ZrControl.ShowMode.小窗口;
+            this.txb品种.ZrShowMode = 0;
             this.txb品种.ZrTable = "T_CHK_AnchoringAgent";
             this.txb品种.ZrVerify = "";
             // 
@@ -125,7 +125,7 @@ namespace CHK_AnchoringAgent
             this.cmb规格型号.Size = new System.Drawing.Size(100, 20);
             this.cmb规格型号.TabIndex = 6;
             this.cmb规格型号.ZrDescription = "规格型号";
-            this.cmb规格型号.ZrEnumType = ZrControl.EnumType.表示读取零日志中的枚举;
+            this.cmb规格型号.ZrEnumType = 1;
             this.cmb规格型号.ZrField = "规格型号";
             this.cmb规格型号.ZrFieldLength = 50;
             this.cmb规格型号.ZrFormat = "";
@@ -152,7 +152,7 @@ namespace CHK_AnchoringAgent
             this.cmb生产厂家.Size = new System.Drawing.Size(185, 20);
             this.cmb生产厂家.TabIndex = 8;
             this.cmb生产厂家.ZrDescription = "生产厂家";
-            this.cmb生产厂家.ZrEnumType = ZrControl.EnumType.表示读取零日志中的枚举;
+            this.cmb生产厂家.ZrEnumType = 1;
             this.cmb生产厂家.ZrField = "生产厂家";
             this.cmb生产厂家.ZrFieldLength = 100;
             this.cmb生产厂家.ZrFormat = "";
@@ -181,7 +181,7 @@ namespace CHK_AnchoringAgent
             this.dtp出厂日期.TabIndex = 10;
             this.dtp出厂日期.ZrAlreadySet = false;
             this.dtp出厂日期.ZrDescription = "出厂日期";
-            this.dtp出厂日期.ZrDisplayModeOfEmpty = ZrControl.EmptyDisplayMode.不填写;
+            this.dtp出厂日期.ZrDisplayModeOfEmpty = 0;
             this.dtp出厂日期.ZrField = "出厂日期";
             this.dtp出厂日期.ZrFormat = null;
             this.dtp出厂日期.ZrTable = "T_CHK_AnchoringAgent";
@@ -204,14 +204,14 @@ namespace CHK_AnchoringAgent
             this.txb出厂编号.Size = new System.Drawing.Size(100, 21);
             this.txb出厂编号.TabIndex = 12;
             this.txb出厂编号.ZrDescription = "出厂编号";
-            this.txb出厂编号.ZrEnumType = ZrControl.EnumType.不读取枚举;
+            this.txb出厂编号.ZrEnumType = -1;
             this.txb出厂编号.ZrField = "出厂编号";
             this.txb出厂编号.ZrFieldLength = 20;
             this.txb出厂编号.ZrFormat = "";
             this.txb出厂编号.ZrIsNotNull = false;
             this.txb出厂编号.ZrIsReadOnly = false;
             this.txb出厂编号.ZrShowLabelName = null;
-            this.txb出厂编号.ZrShowMode = ZrControl.ShowMode.小窗口;
+            this.txb出厂编号.ZrShowMode = 0;
             this.txb出厂编号.ZrTable = "T_CHK_AnchoringAgent";
             this.txb出厂编号.ZrVerify = "";
             // 
@@ -233,14 +233,14 @@ namespace CHK_AnchoringAgent
             this.txb配料比.Size = new System.Drawing.Size(185, 21);
             this.txb配料比.TabIndex = 14;
             this.txb配料比.ZrDescription = "配料比";
-            this.txb配料比.ZrEnumType = ZrControl.EnumType.不读取枚举;
+            this.txb配料比.ZrEnumType = -1;
             this.txb配料比.ZrField = "配料比";
             this.txb配料比.ZrFieldLength = 20;
             this.txb配料比.ZrFormat = "";
             this.txb配料比.ZrIsNotNull = false;
             this.txb配料比.ZrIsReadOnly = false;
             this.txb配料比.ZrShowLabelName = null;
-            this.txb配料比.ZrShowMode = ZrControl.ShowMode.小窗口;
+            this.txb配料比.ZrShowMode = 0;
             this.txb配料比.ZrTable = "T_CHK_AnchoringAgent";
             this.txb配料比.ZrVerify = "";
             // 
@@ -262,7 +262,7 @@ namespace CHK_AnchoringAgent
             this.cmb代表数量.Size = new System.Drawing.Size(100, 20);
             this.cmb代表数量.TabIndex = 16;
             this.cmb代表数量.ZrDescription = "代表数量";
-            this.cmb代表数量.ZrEnumType = ZrControl.EnumType.表示读取零日志中的枚举;
+            this.cmb代表数量.ZrEnumType = 1;
             this.cmb代表数量.ZrField = "代表数量";
             this.cmb代表数量.ZrFieldLength = 20;
             this.cmb代表数量.ZrFormat = "";
@@ -289,7 +289,7 @@ namespace CHK_AnchoringAgent
             this.cmb样品数量.Size = new System.Drawing.Size(100, 20);
             this.cmb样品数量.TabIndex = 18;
             this.cmb样品数量.ZrDescription = "样品数量";
-            this.cmb样品数量.ZrEnumType = ZrControl.EnumType.表示读取零日志中的枚举;
+            this.cmb样品数量.ZrEnumType = 1;
             this.cmb样品数量.ZrField = "样品数量";
             this.cmb样品数量.ZrFieldLength = 20;
             this.cmb样品数量.ZrFormat = "";
@@ -316,14 +316,14 @@ namespace CHK_AnchoringAgent
             this.txb结构部位.Size = new System.Drawing.Size(598, 21);
             this.txb结构部位.TabIndex = 20;
             this.txb结构部位.ZrDescription = "结构部位";
-            this.txb结构部位.ZrEnumType = ZrControl.EnumType.不读取枚举;
+            this.txb结构部位.ZrEnumType = -1;
             this.txb结构部位.ZrField = "结构部位";
             this.txb结构部位.ZrFieldLength = 500;
             this.txb结构部位.ZrFormat = "";
             this.txb结构部位.ZrIsNotNull = false;
             this.txb结构部位.ZrIsReadOnly = false;
             this.txb结构部位.ZrShowLabelName = null;
-            this.txb结构部位.ZrShowMode = ZrControl.ShowMode.小窗口;
+            this.txb结构部位.ZrShowMode = 0;
             this.txb结构部位.ZrTable = "T_CHK_AnchoringAgent";
             this.txb结构部位.ZrVerify = "";
             // 

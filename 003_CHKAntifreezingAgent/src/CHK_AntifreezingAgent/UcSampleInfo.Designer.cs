@@ -105,7 +105,7 @@ namespace CHK_AntifreezingAgent
             this.txb规格型号.ZrIsNotNull = false;
             this.txb规格型号.ZrIsReadOnly = false;
             this.txb规格型号.ZrShowLabelName = null;
-            this.txb规格型号.ZrShowMode = ZrControl.ZrDynamicTextBoxShowMode.正常;
+            this.txb规格型号.ZrShowMode = 0;
             this.txb规格型号.ZrTable = "T_CHK_AntifreezingAgent";
             this.txb规格型号.ZrVerify = "";
             // 
@@ -134,7 +134,7 @@ namespace CHK_AntifreezingAgent
             this.txb品种.ZrIsNotNull = false;
             this.txb品种.ZrIsReadOnly = false;
             this.txb品种.ZrShowLabelName = null;
-            this.txb品种.ZrShowMode = ZrControl.ZrDynamicTextBoxShowMode.正常;
+            this.txb品种.ZrShowMode = 0;
             this.txb品种.ZrTable = "T_CHK_AntifreezingAgent";
             this.txb品种.ZrVerify = "";
             // 
@@ -163,7 +163,7 @@ namespace CHK_AntifreezingAgent
             this.txb批号.ZrIsNotNull = false;
             this.txb批号.ZrIsReadOnly = false;
             this.txb批号.ZrShowLabelName = null;
-            this.txb批号.ZrShowMode = ZrControl.ZrDynamicTextBoxShowMode.正常;
+            this.txb批号.ZrShowMode = 0;
             this.txb批号.ZrTable = "T_CHK_AntifreezingAgent";
             this.txb批号.ZrVerify = "";
             // 
@@ -202,7 +202,7 @@ namespace CHK_AntifreezingAgent
             this.txb掺量.ZrIsNotNull = false;
             this.txb掺量.ZrIsReadOnly = false;
             this.txb掺量.ZrShowLabelName = null;
-            this.txb掺量.ZrShowMode = ZrControl.ZrDynamicTextBoxShowMode.正常;
+            this.txb掺量.ZrShowMode = 0;
             this.txb掺量.ZrTable = "T_CHK_AntifreezingAgent";
             this.txb掺量.ZrVerify = "";
             // 
@@ -285,7 +285,7 @@ namespace CHK_AntifreezingAgent
             this.txb水料比.ZrIsNotNull = false;
             this.txb水料比.ZrIsReadOnly = false;
             this.txb水料比.ZrShowLabelName = null;
-            this.txb水料比.ZrShowMode = ZrControl.ZrDynamicTextBoxShowMode.正常;
+            this.txb水料比.ZrShowMode = 0;
             this.txb水料比.ZrTable = "T_CHK_AntifreezingAgent";
             this.txb水料比.ZrVerify = "";
             // 
@@ -314,7 +314,7 @@ namespace CHK_AntifreezingAgent
             this.txb生产厂家.ZrIsNotNull = false;
             this.txb生产厂家.ZrIsReadOnly = false;
             this.txb生产厂家.ZrShowLabelName = null;
-            this.txb生产厂家.ZrShowMode = ZrControl.ZrDynamicTextBoxShowMode.正常;
+            this.txb生产厂家.ZrShowMode = 0;
             this.txb生产厂家.ZrTable = "T_CHK_AntifreezingAgent";
             this.txb生产厂家.ZrVerify = "";
             // 
@@ -343,7 +343,7 @@ namespace CHK_AntifreezingAgent
             this.txb结构部位.ZrIsNotNull = false;
             this.txb结构部位.ZrIsReadOnly = false;
             this.txb结构部位.ZrShowLabelName = null;
-            this.txb结构部位.ZrShowMode = ZrControl.ZrDynamicTextBoxShowMode.正常;
+            this.txb结构部位.ZrShowMode = 0;
             this.txb结构部位.ZrTable = "T_CHK_AntifreezingAgent";
             this.txb结构部位.ZrVerify = "";
             // 
@@ -358,7 +358,7 @@ namespace CHK_AntifreezingAgent
             this.dtp出厂日期.TabIndex = 10;
             this.dtp出厂日期.ZrAlreadySet = false;
             this.dtp出厂日期.ZrDescription = "出厂日期";
-            this.dtp出厂日期.ZrDisplayModeOfEmpty = ZrControl.ZrDateTimePickerDisplayModeOfEmpty.不是空白;
+            this.dtp出厂日期.ZrDisplayModeOfEmpty = 1;
             this.dtp出厂日期.ZrField = "出厂日期";
             this.dtp出厂日期.ZrFormat = null;
             this.dtp出厂日期.ZrTable = "T_CHK_AntifreezingAgent";

@@ -180,7 +180,7 @@ namespace CHK_Betonautifreeze
             this.txb结构部位.ZrIsNotNull = false;
             this.txb结构部位.ZrIsReadOnly = false;
             this.txb结构部位.ZrShowLabelName = null;
-            this.txb结构部位.ZrShowMode = ZrControl.UseType.EditMode;
+            this.txb结构部位.ZrShowMode = 0;
             this.txb结构部位.ZrTable = "T_CHK_Betonautifreeze";
             this.txb结构部位.ZrVerify = "";
             // 

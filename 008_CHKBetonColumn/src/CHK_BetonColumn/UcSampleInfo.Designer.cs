@@ -397,7 +397,7 @@ namespace CHK_BetonColumn
             this.dtp钻芯日期.TabIndex = 24;
             this.dtp钻芯日期.ZrAlreadySet = false;
             this.dtp钻芯日期.ZrDescription = "钻芯日期";
-            this.dtp钻芯日期.ZrDisplayModeOfEmpty = ZrControl.DateTimePickerDisplayModeOfEmpty.显示当前时间;
+            this.dtp钻芯日期.ZrDisplayModeOfEmpty = 1;
             this.dtp钻芯日期.ZrField = "钻芯日期";
             this.dtp钻芯日期.ZrFormat = null;
             this.dtp钻芯日期.ZrTable = "T_CHK_BetonColumn";
@@ -413,7 +413,7 @@ namespace CHK_BetonColumn
             this.dtp浇筑日期.TabIndex = 18;
             this.dtp浇筑日期.ZrAlreadySet = false;
             this.dtp浇筑日期.ZrDescription = "浇筑日期";
-            this.dtp浇筑日期.ZrDisplayModeOfEmpty = ZrControl.DateTimePickerDisplayModeOfEmpty.显示当前时间;
+            this.dtp浇筑日期.ZrDisplayModeOfEmpty = 1;
             this.dtp浇筑日期.ZrField = "浇筑日期";
             this.dtp浇筑日期.ZrFormat = null;
             this.dtp浇筑日期.ZrTable = "T_CHK_BetonColumn";

@@ -96,7 +96,7 @@ namespace CHK_Facingbrick
             this.txb样品名称.Size = new System.Drawing.Size(151, 21);
             this.txb样品名称.TabIndex = 2;
             this.txb样品名称.ZrDescription = "样品名称";
-            this.txb样品名称.ZrEnumType = ZrControlDefine.ZrEnumType.NotEnum;
+            this.txb样品名称.ZrEnumType = -1;
             this.txb样品名称.ZrField = "样品名称";
             this.txb样品名称.ZrFieldLength = 50;
             this.txb样品名称.ZrFormat = "";
@@ -123,7 +123,7 @@ namespace CHK_Facingbrick
             this.cmb基体材料.Size = new System.Drawing.Size(120, 20);
             this.cmb基体材料.TabIndex = 4;
             this.cmb基体材料.ZrDescription = "基体材料";
-            this.cmb基体材料.ZrEnumType = ZrControlDefine.ZrEnumType.Enum;
+            this.cmb基体材料.ZrEnumType = 1;
             this.cmb基体材料.ZrField = "基体材料";
             this.cmb基体材料.ZrFieldLength = 100;
             this.cmb基体材料.ZrFormat = "";
@@ -150,7 +150,7 @@ namespace CHK_Facingbrick
             this.cmb粘结材料.Size = new System.Drawing.Size(118, 20);
             this.cmb粘结材料.TabIndex = 6;
             this.cmb粘结材料.ZrDescription = "粘结材料";
-            this.cmb粘结材料.ZrEnumType = ZrControlDefine.ZrEnumType.Enum;
+            this.cmb粘结材料.ZrEnumType = 1;
             this.cmb粘结材料.ZrField = "粘结材料";
             this.cmb粘结材料.ZrFieldLength = 100;
             this.cmb粘结材料.ZrFormat = "";
@@ -177,7 +177,7 @@ namespace CHK_Facingbrick
             this.txb样品规格.Size = new System.Drawing.Size(151, 21);
             this.txb样品规格.TabIndex = 8;
             this.txb样品规格.ZrDescription = "样品规格";
-            this.txb样品规格.ZrEnumType = ZrControlDefine.ZrEnumType.NotEnum;
+            this.txb样品规格.ZrEnumType = -1;
             this.txb样品规格.ZrField = "样品规格";
             this.txb样品规格.ZrFieldLength = 20;
             this.txb样品规格.ZrFormat = "";
@@ -204,7 +204,7 @@ namespace CHK_Facingbrick
             this.cmb胶黏剂.Size = new System.Drawing.Size(120, 20);
             this.cmb胶黏剂.TabIndex = 10;
             this.cmb胶黏剂.ZrDescription = "胶黏剂";
-            this.cmb胶黏剂.ZrEnumType = ZrControlDefine.ZrEnumType.Enum;
+            this.cmb胶黏剂.ZrEnumType = 1;
             this.cmb胶黏剂.ZrField = "胶黏剂";
             this.cmb胶黏剂.ZrFieldLength = 100;
             this.cmb胶黏剂.ZrFormat = "";
@@ -231,7 +231,7 @@ namespace CHK_Facingbrick
             this.cmb代表数量.Size = new System.Drawing.Size(118, 20);
             this.cmb代表数量.TabIndex = 12;
             this.cmb代表数量.ZrDescription = "代表数量";
-            this.cmb代表数量.ZrEnumType = ZrControlDefine.ZrEnumType.Enum;
+            this.cmb代表数量.ZrEnumType = 1;
             this.cmb代表数量.ZrField = "代表数量";
             this.cmb代表数量.ZrFieldLength = 20;
             this.cmb代表数量.ZrFormat = "";
@@ -258,7 +258,7 @@ namespace CHK_Facingbrick
             this.cmb商标.Size = new System.Drawing.Size(151, 20);
             this.cmb商标.TabIndex = 14;
             this.cmb商标.ZrDescription = "商标";
-            this.cmb商标.ZrEnumType = ZrControlDefine.ZrEnumType.Enum;
+            this.cmb商标.ZrEnumType = 1;
             this.cmb商标.ZrField = "商标";
             this.cmb商标.ZrFieldLength = 100;
             this.cmb商标.ZrFormat = "";
@@ -287,7 +287,7 @@ namespace CHK_Facingbrick
             this.dtp出厂日期.TabIndex = 16;
             this.dtp出厂日期.ZrAlreadySet = false;
             this.dtp出厂日期.ZrDescription = "出厂日期";
-            this.dtp出厂日期.ZrDisplayModeOfEmpty = ZrControl.DateTimePickerDisplayModeOfEmpty.Blank;
+            this.dtp出厂日期.ZrDisplayModeOfEmpty = 0;
             this.dtp出厂日期.ZrField = "出厂日期";
             this.dtp出厂日期.ZrFormat = null;
             this.dtp出厂日期.ZrTable = "T_CHK_Facingbrick";
@@ -310,7 +310,7 @@ namespace CHK_Facingbrick
             this.cmb样品数量.Size = new System.Drawing.Size(118, 20);
             this.cmb样品数量.TabIndex = 18;
             this.cmb样品数量.ZrDescription = "样品数量";
-            this.cmb样品数量.ZrEnumType = ZrControlDefine.ZrEnumType.Enum;
+            this.cmb样品数量.ZrEnumType = 1;
             this.cmb样品数量.ZrField = "样品数量";
             this.cmb样品数量.ZrFieldLength = 20;
             this.cmb样品数量.ZrFormat = "";
@@ -358,7 +358,7 @@ namespace CHK_Facingbrick
             this.txb初检样品编号.Size = new System.Drawing.Size(100, 21);
             this.txb初检样品编号.TabIndex = 22;
             this.txb初检样品编号.ZrDescription = "初检样品编号";
-            this.txb初检样品编号.ZrEnumType = ZrControlDefine.ZrEnumType.NotEnum;
+            this.txb初检样品编号.ZrEnumType = -1;
             this.txb初检样品编号.ZrField = "初检样品编号";
             this.txb初检样品编号.ZrFieldLength = 50;
             this.txb初检样品编号.ZrFormat = "";
@@ -385,7 +385,7 @@ namespace CHK_Facingbrick
             this.txb结构部位.Size = new System.Drawing.Size(541, 21);
             this.txb结构部位.TabIndex = 24;
             this.txb结构部位.ZrDescription = "结构部位";
-            this.txb结构部位.ZrEnumType = ZrControlDefine.ZrEnumType.NotEnum;
+            this.txb结构部位.ZrEnumType = -1;
             this.txb结构部位.ZrField = "结构部位";
             this.txb结构部位.ZrFieldLength = 500;
             this.txb结构部位.ZrFormat = "";

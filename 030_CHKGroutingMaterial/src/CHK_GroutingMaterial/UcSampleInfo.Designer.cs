@@ -182,7 +182,7 @@ namespace CHK_GroutingMaterial
             this.dtp出厂日期.TabIndex = 10;
             this.dtp出厂日期.ZrAlreadySet = false;
             this.dtp出厂日期.ZrDescription = "出厂日期";
-            this.dtp出厂日期.ZrDisplayModeOfEmpty = ZrControl.DisplayModeOfEmpty.DefaultDate;
+            this.dtp出厂日期.ZrDisplayModeOfEmpty = 0;
             this.dtp出厂日期.ZrField = "出厂日期";
             this.dtp出厂日期.ZrFormat = null;
             this.dtp出厂日期.ZrTable = "T_CHK_GroutingMaterial";

@@ -145,7 +145,7 @@ namespace CHK_InsulationMaterial
             this.time_出厂日期.TabIndex = 58;
             this.time_出厂日期.ZrAlreadySet = false;
             this.time_出厂日期.ZrDescription = "出厂日期";
-            this.time_出厂日期.ZrDisplayModeOfEmpty = ZrControl.ZrDateTimePicker.DisplayModeOfEmpty.Empty;
+            this.time_出厂日期.ZrDisplayModeOfEmpty = 0;
             this.time_出厂日期.ZrEnumType = 0;
             this.time_出厂日期.ZrField = "出厂日期";
             this.time_出厂日期.ZrFieldLength = 0;

@@ -69,8 +69,8 @@ namespace CHK_PuttyForInterior
             this.time_出厂日期.TabIndex = 32;
             this.time_出厂日期.ZrAlreadySet = false;
             this.time_出厂日期.ZrDescription = "出厂日期";
-            this.time_出厂日期.ZrDisplayModeOfEmpty = ZrControl.ZrDisplayModeEnmu.DBNow;
-            this.time_出厂日期.ZrEnumType = ZrControl.ZrFieldEnumType.NorEnmu;
+            this.time_出厂日期.ZrDisplayModeOfEmpty = 1;
+            this.time_出厂日期.ZrEnumType = -1;
             this.time_出厂日期.ZrField = "出厂日期";
             this.time_出厂日期.ZrFieldLength = 0;
             this.time_出厂日期.ZrFormat = null;
@@ -97,7 +97,7 @@ namespace CHK_PuttyForInterior
             this.cmb样品名称.Size = new System.Drawing.Size(100, 20);
             this.cmb样品名称.TabIndex = 24;
             this.cmb样品名称.ZrDescription = "样品名称";
-            this.cmb样品名称.ZrEnumType = ZrControl.ZrFieldEnumType.NoHasEnmu;
+            this.cmb样品名称.ZrEnumType = -1;
             this.cmb样品名称.ZrField = "样品名称";
             this.cmb样品名称.ZrFieldLength = 100;
             this.cmb样品名称.ZrFormat = "";
@@ -124,14 +124,14 @@ namespace CHK_PuttyForInterior
             this.txb规格型号.Size = new System.Drawing.Size(100, 21);
             this.txb规格型号.TabIndex = 26;
             this.txb规格型号.ZrDescription = "规格型号";
-            this.txb规格型号.ZrEnumType = ZrControl.ZrFieldEnumType.NonEnmu;
+            this.txb规格型号.ZrEnumType = -1;
             this.txb规格型号.ZrField = "规格型号";
             this.txb规格型号.ZrFieldLength = 60;
             this.txb规格型号.ZrFormat = "";
             this.txb规格型号.ZrIsNotNull = false;
             this.txb规格型号.ZrIsReadOnly = false;
             this.txb规格型号.ZrShowLabelName = null;
-            this.txb规格型号.ZrShowMode = ZrControl.ZrDynamicTextBoxShowModeEnmu.FullFormat;
+            this.txb规格型号.ZrShowMode = 0;
             this.txb规格型号.ZrTable = "T_CHK_PuttyForInterior";
             this.txb规格型号.ZrVerify = "";
             // 
@@ -153,14 +153,14 @@ namespace CHK_PuttyForInterior
             this.txb品种.Size = new System.Drawing.Size(100, 21);
             this.txb品种.TabIndex = 28;
             this.txb品种.ZrDescription = "品种";
-            this.txb品种.ZrEnumType = ZrControl.ZrFieldEnumType.NonEnmu;
+            this.txb品种.ZrEnumType = -1;
             this.txb品种.ZrField = "品种";
             this.txb品种.ZrFieldLength = 60;
             this.txb品种.ZrFormat = "";
             this.txb品种.ZrIsNotNull = false;
             this.txb品种.ZrIsReadOnly = false;
             this.txb品种.ZrShowLabelName = null;
-            this.txb品种.ZrShowMode = ZrControl.ZrDynamicTextBoxShowModeEnmu.FullFormat;
+            this.txb品种.ZrShowMode = 0;
             this.txb品种.ZrTable = "T_CHK_PuttyForInterior";
             this.txb品种.ZrVerify = "";
             // 
@@ -182,14 +182,14 @@ namespace CHK_PuttyForInterior
             this.txb批号.Size = new System.Drawing.Size(100, 21);
             this.txb批号.TabIndex = 30;
             this.txb批号.ZrDescription = "批号";
-            this.txb批号.ZrEnumType = ZrControl.ZrFieldEnumType.NonEnmu;
+            this.txb批号.ZrEnumType = -1;
             this.txb批号.ZrField = "批号";
             this.txb批号.ZrFieldLength = 60;
             this.txb批号.ZrFormat = "";
             this.txb批号.ZrIsNotNull = false;
             this.txb批号.ZrIsReadOnly = false;
             this.txb批号.ZrShowLabelName = null;
-            this.txb批号.ZrShowMode = ZrControl.ZrDynamicTextBoxShowModeEnmu.FullFormat;
+            this.txb批号.ZrShowMode = 0;
             this.txb批号.ZrTable = "T_CHK_PuttyForInterior";
             this.txb批号.ZrVerify = "";
             // 
@@ -221,7 +221,7 @@ namespace CHK_PuttyForInterior
             this.cmb样品数量.Size = new System.Drawing.Size(100, 20);
             this.cmb样品数量.TabIndex = 36;
             this.cmb样品数量.ZrDescription = "样品数量";
-            this.cmb样品数量.ZrEnumType = ZrControl.ZrFieldEnumType.NoHasEnmu;
+            this.cmb样品数量.ZrEnumType = -1;
             this.cmb样品数量.ZrField = "样品数量";
             this.cmb样品数量.ZrFieldLength = 20;
             this.cmb样品数量.ZrFormat = "";
@@ -248,7 +248,7 @@ namespace CHK_PuttyForInterior
             this.cmb代表数量.Size = new System.Drawing.Size(100, 20);
             this.cmb代表数量.TabIndex = 38;
             this.cmb代表数量.ZrDescription = "代表数量";
-            this.cmb代表数量.ZrEnumType = ZrControl.ZrFieldEnumType.NoHasEnmu;
+            this.cmb代表数量.ZrEnumType = -1;
             this.cmb代表数量.ZrField = "代表数量";
             this.cmb代表数量.ZrFieldLength = 20;
             this.cmb代表数量.ZrFormat = "";
@@ -275,14 +275,14 @@ namespace CHK_PuttyForInterior
             this.txb生产厂家.Size = new System.Drawing.Size(503, 21);
             this.txb生产厂家.TabIndex = 42;
             this.txb生产厂家.ZrDescription = "生产厂家";
-            this.txb生产厂家.ZrEnumType = ZrControl.ZrFieldEnumType.NonEnmu;
+            this.txb生产厂家.ZrEnumType = -1;
             this.txb生产厂家.ZrField = "生产厂家";
             this.txb生产厂家.ZrFieldLength = 100;
             this.txb生产厂家.ZrFormat = "";
             this.txb生产厂家.ZrIsNotNull = false;
             this.txb生产厂家.ZrIsReadOnly = false;
             this.txb生产厂家.ZrShowLabelName = null;
-            this.txb生产厂家.ZrShowMode = ZrControl.ZrDynamicTextBoxShowModeEnmu.FullFormat;
+            this.txb生产厂家.ZrShowMode = 0;
             this.txb生产厂家.ZrTable = "T_CHK_PuttyForInterior";
             this.txb生产厂家.ZrVerify = "";
             // 
@@ -304,14 +304,14 @@ namespace CHK_PuttyForInterior
             this.txb结构部位.Size = new System.Drawing.Size(503, 21);
             this.txb结构部位.TabIndex = 44;
             this.txb结构部位.ZrDescription = "结构部位";
-            this.txb结构部位.ZrEnumType = ZrControl.ZrFieldEnumType.NonEnmu;
+            this.txb结构部位.ZrEnumType = -1;
             this.txb结构部位.ZrField = "结构部位";
             this.txb结构部位.ZrFieldLength = 500;
             this.txb结构部位.ZrFormat = "";
             this.txb结构部位.ZrIsNotNull = false;
             this.txb结构部位.ZrIsReadOnly = false;
             this.txb结构部位.ZrShowLabelName = null;
-            this.txb结构部位.ZrShowMode = ZrControl.ZrDynamicTextBoxShowModeEnmu.FullFormat;
+            this.txb结构部位.ZrShowMode = 0;
             this.txb结构部位.ZrTable = "T_CHK_PuttyForInterior";
             this.txb结构部位.ZrVerify = "";
             // 
@@ -333,14 +333,14 @@ namespace CHK_PuttyForInterior
             this.txb规格等级.Size = new System.Drawing.Size(100, 21);
             this.txb规格等级.TabIndex = 46;
             this.txb规格等级.ZrDescription = "规格等级";
-            this.txb规格等级.ZrEnumType = ZrControl.ZrFieldEnumType.NonEnmu;
+            this.txb规格等级.ZrEnumType = -1;
             this.txb规格等级.ZrField = "规格等级";
             this.txb规格等级.ZrFieldLength = 60;
             this.txb规格等级.ZrFormat = "";
             this.txb规格等级.ZrIsNotNull = false;
             this.txb规格等级.ZrIsReadOnly = false;
             this.txb规格等级.ZrShowLabelName = null;
-            this.txb规格等级.ZrShowMode = ZrControl.ZrDynamicTextBoxShowModeEnmu.FullFormat;
+            this.txb规格等级.ZrShowMode = 0;
             this.txb规格等级.ZrTable = "T_CHK_PuttyForInterior";
             this.txb规格等级.ZrVerify = "";
             // 
@@ -362,14 +362,14 @@ namespace CHK_PuttyForInterior
             this.txb样品状态.Size = new System.Drawing.Size(100, 21);
             this.txb样品状态.TabIndex = 48;
             this.txb样品状态.ZrDescription = "样品状态";
-            this.txb样品状态.ZrEnumType = ZrControl.ZrFieldEnumType.NonEnmu;
+            this.txb样品状态.ZrEnumType = -1;
             this.txb样品状态.ZrField = "样品状态";
             this.txb样品状态.ZrFieldLength = 60;
             this.txb样品状态.ZrFormat = "";
             this.txb样品状态.ZrIsNotNull = false;
             this.txb样品状态.ZrIsReadOnly = false;
             this.txb样品状态.ZrShowLabelName = null;
-            this.txb样品状态.ZrShowMode = ZrControl.ZrDynamicTextBoxShowModeEnmu.FullFormat;
+            this.txb样品状态.ZrShowMode = 0;
             this.txb样品状态.ZrTable = "T_CHK_PuttyForInterior";
             this.txb样品状态.ZrVerify = "";
             // 

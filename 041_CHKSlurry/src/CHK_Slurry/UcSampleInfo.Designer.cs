@@ -71,7 +71,7 @@ namespace CHK_Slurry
             this.cmb砂浆种类.Size = new System.Drawing.Size(100, 20);
             this.cmb砂浆种类.TabIndex = 2;
             this.cmb砂浆种类.ZrDescription = "砂浆种类";
-            this.cmb砂浆种类.ZrEnumType = ZRBase.CommonFunctions.EnumData.ENUM_数据类型.枚举_32;
+            this.cmb砂浆种类.ZrEnumType = 1;
             this.cmb砂浆种类.ZrField = "砂浆种类";
             this.cmb砂浆种类.ZrFieldLength = 10;
             this.cmb砂浆种类.ZrFormat = "";
@@ -98,14 +98,14 @@ namespace CHK_Slurry
             this.txb强度等级.Size = new System.Drawing.Size(100, 21);
             this.txb强度等级.TabIndex = 4;
             this.txb强度等级.ZrDescription = "强度等级";
-            this.txb强度等级.ZrEnumType = ZRBase.CommonFunctions.EnumData.ENUM_数据类型.字符_5;
+            this.txb强度等级.ZrEnumType = -1;
             this.txb强度等级.ZrField = "强度等级";
             this.txb强度等级.ZrFieldLength = 10;
             this.txb强度等级.ZrFormat = "";
             this.txb强度等级.ZrIsNotNull = false;
             this.txb强度等级.ZrIsReadOnly = false;
             this.txb强度等级.ZrShowLabelName = null;
-            this.txb强度等级.ZrShowMode = ZrControl.ZrDynamicTextBox.ShowModeType.TextBoxMode;
+            this.txb强度等级.ZrShowMode = 0;
             this.txb强度等级.ZrTable = "T_CHK_Slurry";
             this.txb强度等级.ZrVerify = "";
             // 
@@ -127,14 +127,14 @@ namespace CHK_Slurry
             this.txb配合比编号.Size = new System.Drawing.Size(100, 21);
             this.txb配合比编号.TabIndex = 6;
             this.txb配合比编号.ZrDescription = "配合比编号";
-            this.txb配合比编号.ZrEnumType = ZRBase.CommonFunctions.EnumData.ENUM_数据类型.字符_5;
+            this.txb配合比编号.ZrEnumType = -1;
             this.txb配合比编号.ZrField = "配合比编号";
             this.txb配合比编号.ZrFieldLength = 30;
             this.txb配合比编号.ZrFormat = "";
             this.txb配合比编号.ZrIsNotNull = false;
             this.txb配合比编号.ZrIsReadOnly = false;
             this.txb配合比编号.ZrShowLabelName = null;
-            this.txb配合比编号.ZrShowMode = ZrControl.ZrDynamicTextBox.ShowModeType.TextBoxMode;
+            this.txb配合比编号.ZrShowMode = 0;
             this.txb配合比编号.ZrTable = "T_CHK_Slurry";
             this.txb配合比编号.ZrVerify = "";
             // 
@@ -156,7 +156,7 @@ namespace CHK_Slurry
             this.cmb养护方法.Size = new System.Drawing.Size(100, 20);
             this.cmb养护方法.TabIndex = 8;
             this.cmb养护方法.ZrDescription = "养护方法";
-            this.cmb养护方法.ZrEnumType = ZRBase.CommonFunctions.EnumData.ENUM_数据类型.枚举_32;
+            this.cmb养护方法.ZrEnumType = 1;
             this.cmb养护方法.ZrField = "养护方法";
             this.cmb养护方法.ZrFieldLength = 30;
             this.cmb养护方法.ZrFormat = "";
@@ -183,7 +183,7 @@ namespace CHK_Slurry
             this.cmb拌制方法.Size = new System.Drawing.Size(100, 20);
             this.cmb拌制方法.TabIndex = 10;
             this.cmb拌制方法.ZrDescription = "拌制方法";
-            this.cmb拌制方法.ZrEnumType = ZRBase.CommonFunctions.EnumData.ENUM_数据类型.枚举_32;
+            this.cmb拌制方法.ZrEnumType = 1;
             this.cmb拌制方法.ZrField = "拌制方法";
             this.cmb拌制方法.ZrFieldLength = 30;
             this.cmb拌制方法.ZrFormat = "";
@@ -220,14 +220,14 @@ namespace CHK_Slurry
             this.txb取样员证号.Size = new System.Drawing.Size(100, 21);
             this.txb取样员证号.TabIndex = 14;
             this.txb取样员证号.ZrDescription = "取样员证号";
-            this.txb取样员证号.ZrEnumType = ZRBase.CommonFunctions.EnumData.ENUM_数据类型.字符_5;
+            this.txb取样员证号.ZrEnumType = -1;
             this.txb取样员证号.ZrField = "取样员证号";
             this.txb取样员证号.ZrFieldLength = 60;
             this.txb取样员证号.ZrFormat = "";
             this.txb取样员证号.ZrIsNotNull = false;
             this.txb取样员证号.ZrIsReadOnly = false;
             this.txb取样员证号.ZrShowLabelName = null;
-            this.txb取样员证号.ZrShowMode = ZrControl.ZrDynamicTextBox.ShowModeType.TextBoxMode;
+            this.txb取样员证号.ZrShowMode = 0;
             this.txb取样员证号.ZrTable = "T_CHK_Slurry";
             this.txb取样员证号.ZrVerify = "";
             // 
@@ -249,14 +249,14 @@ namespace CHK_Slurry
             this.txb取样员.Size = new System.Drawing.Size(100, 21);
             this.txb取样员.TabIndex = 16;
             this.txb取样员.ZrDescription = "取样员";
-            this.txb取样员.ZrEnumType = ZRBase.CommonFunctions.EnumData.ENUM_数据类型.字符_5;
+            this.txb取样员.ZrEnumType = -1;
             this.txb取样员.ZrField = "取样员";
             this.txb取样员.ZrFieldLength = 20;
             this.txb取样员.ZrFormat = "";
             this.txb取样员.ZrIsNotNull = false;
             this.txb取样员.ZrIsReadOnly = false;
             this.txb取样员.ZrShowLabelName = null;
-            this.txb取样员.ZrShowMode = ZrControl.ZrDynamicTextBox.ShowModeType.TextBoxMode;
+            this.txb取样员.ZrShowMode = 0;
             this.txb取样员.ZrTable = "T_CHK_Slurry";
             this.txb取样员.ZrVerify = "";
             // 
@@ -278,14 +278,14 @@ namespace CHK_Slurry
             this.txb样品数量.Size = new System.Drawing.Size(100, 21);
             this.txb样品数量.TabIndex = 18;
             this.txb样品数量.ZrDescription = "样品数量";
-            this.txb样品数量.ZrEnumType = ZRBase.CommonFunctions.EnumData.ENUM_数据类型.字符_5;
+            this.txb样品数量.ZrEnumType = -1;
             this.txb样品数量.ZrField = "样品数量";
             this.txb样品数量.ZrFieldLength = 10;
             this.txb样品数量.ZrFormat = "";
             this.txb样品数量.ZrIsNotNull = false;
             this.txb样品数量.ZrIsReadOnly = false;
             this.txb样品数量.ZrShowLabelName = null;
-            this.txb样品数量.ZrShowMode = ZrControl.ZrDynamicTextBox.ShowModeType.TextBoxMode;
+            this.txb样品数量.ZrShowMode = 0;
             this.txb样品数量.ZrTable = "T_CHK_Slurry";
             this.txb样品数量.ZrVerify = "";
             // 
@@ -307,14 +307,14 @@ namespace CHK_Slurry
             this.txb结构部位.Size = new System.Drawing.Size(288, 21);
             this.txb结构部位.TabIndex = 20;
             this.txb结构部位.ZrDescription = "结构部位";
-            this.txb结构部位.ZrEnumType = ZRBase.CommonFunctions.EnumData.ENUM_数据类型.字符_5;
+            this.txb结构部位.ZrEnumType = -1;
             this.txb结构部位.ZrField = "结构部位";
             this.txb结构部位.ZrFieldLength = 500;
             this.txb结构部位.ZrFormat = "";
             this.txb结构部位.ZrIsNotNull = false;
             this.txb结构部位.ZrIsReadOnly = false;
             this.txb结构部位.ZrShowLabelName = null;
-            this.txb结构部位.ZrShowMode = ZrControl.ZrDynamicTextBox.ShowModeType.TextBoxMode;
+            this.txb结构部位.ZrShowMode = 0;
             this.txb结构部位.ZrTable = "T_CHK_Slurry";
             this.txb结构部位.ZrVerify = "";
             // 
@@ -329,7 +329,7 @@ namespace CHK_Slurry
             this.dtp成型日期.TabIndex = 307;
             this.dtp成型日期.ZrAlreadySet = false;
             this.dtp成型日期.ZrDescription = "成型日期";
-            this.dtp成型日期.ZrDisplayModeOfEmpty = ZrControl.ZrDateTimePicker.DisplayModeType.SystemTime;
+            this.dtp成型日期.ZrDisplayModeOfEmpty = 1;
             this.dtp成型日期.ZrField = "成型日期";
             this.dtp成型日期.ZrFormat = null;
             this.dtp成型日期.ZrTable = "T_CHK_Slurry";
@@ -351,14 +351,14 @@ namespace CHK_Slurry
             this.txb龄期.Size = new System.Drawing.Size(100, 21);
             this.txb龄期.TabIndex = 308;
             this.txb龄期.ZrDescription = "龄期";
-            this.txb龄期.ZrEnumType = ZRBase.CommonFunctions.EnumData.ENUM_数据类型.字符_5;
+            this.txb龄期.ZrEnumType = -1;
             this.txb龄期.ZrField = "龄期";
             this.txb龄期.ZrFieldLength = 10;
             this.txb龄期.ZrFormat = "";
             this.txb龄期.ZrIsNotNull = false;
             this.txb龄期.ZrIsReadOnly = false;
             this.txb龄期.ZrShowLabelName = null;
-            this.txb龄期.ZrShowMode = ZrControl.ZrDynamicTextBox.ShowModeType.TextBoxMode;
+            this.txb龄期.ZrShowMode = 0;
             this.txb龄期.ZrTable = "T_CHK_Slurry";
             this.txb龄期.ZrVerify = "";
             // 

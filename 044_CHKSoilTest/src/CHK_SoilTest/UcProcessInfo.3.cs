@@ -24,7 +24,7 @@ namespace CHK_SoilTest
             this.txb相对密度_最小_读值2_3.Size = new System.Drawing.Size(100, 21);
             this.txb相对密度_最小_读值2_3.TabIndex = 26;
             this.txb相对密度_最小_读值2_3.ZrDescription = "相对密度_最小_读值2_3";
-            this.txb相对密度_最小_读值2_3.ZrEnumType = ZrControl.EnumType.Empty;
+            this.txb相对密度_最小_读值2_3.ZrEnumType = -1;
             this.txb相对密度_最小_读值2_3.ZrField = "相对密度_最小_读值2_3";
             this.txb相对密度_最小_读值2_3.ZrFieldLength = 20;
             this.txb相对密度_最小_读值2_3.ZrFormat = "";
@@ -51,7 +51,7 @@ namespace CHK_SoilTest
             this.txb相对密度_最小_读值2_2.Size = new System.Drawing.Size(100, 21);
             this.txb相对密度_最小_读值2_2.TabIndex = 25;
             this.txb相对密度_最小_读值2_2.ZrDescription = "相对密度_最小_读值2_2";
-            this.txb相对密度_最小_读值2_2.ZrEnumType = ZrControl.EnumType.Empty;
+            this.txb相对密度_最小_读值2_2.ZrEnumType = -1;
             this.txb相对密度_最小_读值2_2.ZrField = "相对密度_最小_读值2_2";
             this.txb相对密度_最小_读值2_2.ZrFieldLength = 20;
             this.txb相对密度_最小_读值2_2.ZrFormat = "";
@@ -68,7 +68,7 @@ namespace CHK_SoilTest
             this.txb相对密度_最小_读值2_1.Size = new System.Drawing.Size(100, 21);
             this.txb相对密度_最小_读值2_1.TabIndex = 24;
             this.txb相对密度_最小_读值2_1.ZrDescription = "相对密度_最小_读值2_1";
-            this.txb相对密度_最小_读值2_1.ZrEnumType = ZrControl.EnumType.Empty;
+            this.txb相对密度_最小_读值2_1.ZrEnumType = -1;
             this.txb相对密度_最小_读值2_1.ZrField = "相对密度_最小_读值2_1";
             this.txb相对密度_最小_读值2_1.ZrFieldLength = 20;
             this.txb相对密度_最小_读值2_1.ZrFormat = "";
@@ -95,7 +95,7 @@ namespace CHK_SoilTest
             this.txb相对密度_最小_质量2.Size = new System.Drawing.Size(100, 21);
             this.txb相对密度_最小_质量2.TabIndex = 23;
             this.txb相对密度_最小_质量2.ZrDescription = "相对密度_最小_质量2";
-            this.txb相对密度_最小_质量2.ZrEnumType = ZrControl.EnumType.Empty;
+            this.txb相对密度_最小_质量2.ZrEnumType = -1;
             this.txb相对密度_最小_质量2.ZrField = "相对密度_最小_质量2";
             this.txb相对密度_最小_质量2.ZrFieldLength = 20;
             this.txb相对密度_最小_质量2.ZrFormat = "";
@@ -141,7 +141,7 @@ namespace CHK_SoilTest
             this.txb相对密度_最小_平均值.Size = new System.Drawing.Size(100, 21);
             this.txb相对密度_最小_平均值.TabIndex = 21;
             this.txb相对密度_最小_平均值.ZrDescription = "相对密度_最小_平均值";
-            this.txb相对密度_最小_平均值.ZrEnumType = ZrControl.EnumType.Empty;
+            this.txb相对密度_最小_平均值.ZrEnumType = -1;
             this.txb相对密度_最小_平均值.ZrField = "相对密度_最小_平均值";
             this.txb相对密度_最小_平均值.ZrFieldLength = 20;
             this.txb相对密度_最小_平均值.ZrFormat = "0.01d";
@@ -168,7 +168,7 @@ namespace CHK_SoilTest
             this.txb相对密度_最小_干密度1.Size = new System.Drawing.Size(100, 21);
             this.txb相对密度_最小_干密度1.TabIndex = 20;
             this.txb相对密度_最小_干密度1.ZrDescription = "相对密度_最小_干密度1";
-            this.txb相对密度_最小_干密度1.ZrEnumType = ZrControl.EnumType.Empty;
+            this.txb相对密度_最小_干密度1.ZrEnumType = -1;
             this.txb相对密度_最小_干密度1.ZrField = "相对密度_最小_干密度1";
             this.txb相对密度_最小_干密度1.ZrFieldLength = 20;
             this.txb相对密度_最小_干密度1.ZrFormat = "0.01d";
@@ -194,7 +194,7 @@ namespace CHK_SoilTest
             this.txb相对密度_最小_体积1.Size = new System.Drawing.Size(100, 21);
             this.txb相对密度_最小_体积1.TabIndex = 19;
             this.txb相对密度_最小_体积1.ZrDescription = "相对密度_最小_体积1";
-            this.txb相对密度_最小_体积1.ZrEnumType = ZrControl.EnumType.Empty;
+            this.txb相对密度_最小_体积1.ZrEnumType = -1;
             this.txb相对密度_最小_体积1.ZrField = "相对密度_最小_体积1";
             this.txb相对密度_最小_体积1.ZrFieldLength = 20;
             this.txb相对密度_最小_体积1.ZrFormat = "";
@@ -220,7 +220,7 @@ namespace CHK_SoilTest
             this.txb相对密度_最小_读值1_3.Size = new System.Drawing.Size(100, 21);
             this.txb相对密度_最小_读值1_3.TabIndex = 18;
             this.txb相对密度_最小_读值1_3.ZrDescription = "相对密度_最小_读值1_3";
-            this.txb相对密度_最小_读值1_3.ZrEnumType = ZrControl.EnumType.Empty;
+            this.txb相对密度_最小_读值1_3.ZrEnumType = -1;
             this.txb相对密度_最小_读值1_3.ZrField = "相对密度_最小_读值1_3";
             this.txb相对密度_最小_读值1_3.ZrFieldLength = 20;
             this.txb相对密度_最小_读值1_3.ZrFormat = "";
@@ -246,7 +246,7 @@ namespace CHK_SoilTest
             this.txb相对密度_最小_读值1_2.Size = new System.Drawing.Size(100, 21);
             this.txb相对密度_最小_读值1_2.TabIndex = 17;
             this.txb相对密度_最小_读值1_2.ZrDescription = "相对密度_最小_读值1_2";
-            this.txb相对密度_最小_读值1_2.ZrEnumType = ZrControl.EnumType.Empty;
+            this.txb相对密度_最小_读值1_2.ZrEnumType = -1;
             this.txb相对密度_最小_读值1_2.ZrField = "相对密度_最小_读值1_2";
             this.txb相对密度_最小_读值1_2.ZrFieldLength = 20;
             this.txb相对密度_最小_读值1_2.ZrFormat = "";
@@ -272,7 +272,7 @@ namespace CHK_SoilTest
             this.txb相对密度_最小_读值1_1.Size = new System.Drawing.Size(100, 21);
             this.txb相对密度_最小_读值1_1.TabIndex = 16;
             this.txb相对密度_最小_读值1_1.ZrDescription = "相对密度_最小_读值1_1";
-            this.txb相对密度_最小_读值1_1.ZrEnumType = ZrControl.EnumType.Empty;
+            this.txb相对密度_最小_读值1_1.ZrEnumType = -1;
             this.txb相对密度_最小_读值1_1.ZrField = "相对密度_最小_读值1_1";
             this.txb相对密度_最小_读值1_1.ZrFieldLength = 20;
             this.txb相对密度_最小_读值1_1.ZrFormat = "";
@@ -299,7 +299,7 @@ namespace CHK_SoilTest
             this.txb相对密度_最小_质量1.Size = new System.Drawing.Size(100, 21);
             this.txb相对密度_最小_质量1.TabIndex = 15;
             this.txb相对密度_最小_质量1.ZrDescription = "相对密度_最小_质量1";
-            this.txb相对密度_最小_质量1.ZrEnumType = ZrControl.EnumType.Empty;
+            this.txb相对密度_最小_质量1.ZrEnumType = -1;
             this.txb相对密度_最小_质量1.ZrField = "相对密度_最小_质量1";
             this.txb相对密度_最小_质量1.ZrFieldLength = 20;
             this.txb相对密度_最小_质量1.ZrFormat = "";
@@ -316,7 +316,7 @@ namespace CHK_SoilTest
             this.cmb相对密度_检测结论.Size = new System.Drawing.Size(100, 20);
             this.cmb相对密度_检测结论.TabIndex = 67;
             this.cmb相对密度_检测结论.ZrDescription = "相对密度_检测结论";
-            this.cmb相对密度_检测结论.ZrEnumType = ZrControl.EnumType.Empty;
+            this.cmb相对密度_检测结论.ZrEnumType = -1;
             this.cmb相对密度_检测结论.ZrField = "相对密度_检测结论";
             this.cmb相对密度_检测结论.ZrFieldLength = 20;
             this.cmb相对密度_检测结论.ZrFormat = "";

@@ -201,7 +201,7 @@ namespace CHK_SteelLightSeal
             this.txb拉伸试验_荷载4.Size = new System.Drawing.Size(100, 21);
             this.txb拉伸试验_荷载4.TabIndex = 28;
             this.txb拉伸试验_荷载4.ZrDescription = "拉伸试验_荷载4";
-            this.txb拉伸试验_荷载4.ZrEnumType = ZrControl.EnumType.None;
+            this.txb拉伸试验_荷载4.ZrEnumType = -1;
             this.txb拉伸试验_荷载4.ZrField = "拉伸试验_荷载4";
             this.txb拉伸试验_荷载4.ZrFieldLength = 20;
             this.txb拉伸试验_荷载4.ZrFormat = "0.1d";
@@ -222,7 +222,7 @@ namespace CHK_SteelLightSeal
             this.cmb拉伸试验_破坏状态6.TabIndex = 41;
             this.cmb拉伸试验_破坏状态6.Text = "延性断裂";
             this.cmb拉伸试验_破坏状态6.ZrDescription = "拉伸试验_破坏状态6";
-            this.cmb拉伸试验_破坏状态6.ZrEnumType = ZrControl.EnumType.None;
+            this.cmb拉伸试验_破坏状态6.ZrEnumType = -1;
             this.cmb拉伸试验_破坏状态6.ZrField = "拉伸试验_破坏状态6";
             this.cmb拉伸试验_破坏状态6.ZrFieldLength = 50;
             this.cmb拉伸试验_破坏状态6.ZrFormat = "";
@@ -244,7 +244,7 @@ namespace CHK_SteelLightSeal
             this.cmb拉伸试验_破坏部位6.TabIndex = 40;
             this.cmb拉伸试验_破坏部位6.Text = "钢筋母材";
             this.cmb拉伸试验_破坏部位6.ZrDescription = "拉伸试验_破坏部位6";
-            this.cmb拉伸试验_破坏部位6.ZrEnumType = ZrControl.EnumType.None;
+            this.cmb拉伸试验_破坏部位6.ZrEnumType = -1;
             this.cmb拉伸试验_破坏部位6.ZrField = "拉伸试验_破坏部位6";
             this.cmb拉伸试验_破坏部位6.ZrFieldLength = 50;
             this.cmb拉伸试验_破坏部位6.ZrFormat = "";
@@ -261,7 +261,7 @@ namespace CHK_SteelLightSeal
             this.txb拉伸试验_强度6.Size = new System.Drawing.Size(100, 21);
             this.txb拉伸试验_强度6.TabIndex = 39;
             this.txb拉伸试验_强度6.ZrDescription = "拉伸试验_强度6";
-            this.txb拉伸试验_强度6.ZrEnumType = ZrControl.EnumType.None;
+            this.txb拉伸试验_强度6.ZrEnumType = -1;
             this.txb拉伸试验_强度6.ZrField = "拉伸试验_强度6";
             this.txb拉伸试验_强度6.ZrFieldLength = 20;
             this.txb拉伸试验_强度6.ZrFormat = "5d";
@@ -278,7 +278,7 @@ namespace CHK_SteelLightSeal
             this.txb拉伸试验_荷载6.Size = new System.Drawing.Size(100, 21);
             this.txb拉伸试验_荷载6.TabIndex = 38;
             this.txb拉伸试验_荷载6.ZrDescription = "拉伸试验_荷载6";
-            this.txb拉伸试验_荷载6.ZrEnumType = ZrControl.EnumType.None;
+            this.txb拉伸试验_荷载6.ZrEnumType = -1;
             this.txb拉伸试验_荷载6.ZrField = "拉伸试验_荷载6";
             this.txb拉伸试验_荷载6.ZrFieldLength = 20;
             this.txb拉伸试验_荷载6.ZrFormat = "0.1d";
@@ -308,7 +308,7 @@ namespace CHK_SteelLightSeal
             this.cmb拉伸试验_破坏状态5.TabIndex = 36;
             this.cmb拉伸试验_破坏状态5.Text = "延性断裂";
             this.cmb拉伸试验_破坏状态5.ZrDescription = "拉伸试验_破坏状态5";
-            this.cmb拉伸试验_破坏状态5.ZrEnumType = ZrControl.EnumType.None;
+            this.cmb拉伸试验_破坏状态5.ZrEnumType = -1;
             this.cmb拉伸试验_破坏状态5.ZrField = "拉伸试验_破坏状态5";
             this.cmb拉伸试验_破坏状态5.ZrFieldLength = 50;
             this.cmb拉伸试验_破坏状态5.ZrFormat = "";
@@ -330,7 +330,7 @@ namespace CHK_SteelLightSeal
             this.cmb拉伸试验_破坏部位5.TabIndex = 35;
             this.cmb拉伸试验_破坏部位5.Text = "钢筋母材";
             this.cmb拉伸试验_破坏部位5.ZrDescription = "拉伸试验_破坏部位5";
-            this.cmb拉伸试验_破坏部位5.ZrEnumType = ZrControl.EnumType.None;
+            this.cmb拉伸试验_破坏部位5.ZrEnumType = -1;
             this.cmb拉伸试验_破坏部位5.ZrField = "拉伸试验_破坏部位5";
             this.cmb拉伸试验_破坏部位5.ZrFieldLength = 50;
             this.cmb拉伸试验_破坏部位5.ZrFormat = "";
@@ -347,7 +347,7 @@ namespace CHK_SteelLightSeal
             this.txb拉伸试验_强度5.Size = new System.Drawing.Size(100, 21);
             this.txb拉伸试验_强度5.TabIndex = 34;
             this.txb拉伸试验_强度5.ZrDescription = "拉伸试验_强度5";
-            this.txb拉伸试验_强度5.ZrEnumType = ZrControl.EnumType.None;
+            this.txb拉伸试验_强度5.ZrEnumType = -1;
             this.txb拉伸试验_强度5.ZrField = "拉伸试验_强度5";
             this.txb拉伸试验_强度5.ZrFieldLength = 20;
             this.txb拉伸试验_强度5.ZrFormat = "5d";
@@ -364,7 +364,7 @@ namespace CHK_SteelLightSeal
             this.txb拉伸试验_荷载5.Size = new System.Drawing.Size(100, 21);
             this.txb拉伸试验_荷载5.TabIndex = 33;
             this.txb拉伸试验_荷载5.ZrDescription = "拉伸试验_荷载5";
-            this.txb拉伸试验_荷载5.ZrEnumType = ZrControl.EnumType.None;
+            this.txb拉伸试验_荷载5.ZrEnumType = -1;
             this.txb拉伸试验_荷载5.ZrField = "拉伸试验_荷载5";
             this.txb拉伸试验_荷载5.ZrFieldLength = 20;
             this.txb拉伸试验_荷载5.ZrFormat = "0.1d";
@@ -394,7 +394,7 @@ namespace CHK_SteelLightSeal
             this.cmb拉伸试验_破坏状态4.TabIndex = 31;
             this.cmb拉伸试验_破坏状态4.Text = "延性断裂";
             this.cmb拉伸试验_破坏状态4.ZrDescription = "拉伸试验_破坏状态4";
-            this.cmb拉伸试验_破坏状态4.ZrEnumType = ZrControl.EnumType.None;
+            this.cmb拉伸试验_破坏状态4.ZrEnumType = -1;
             this.cmb拉伸试验_破坏状态4.ZrField = "拉伸试验_破坏状态4";
             this.cmb拉伸试验_破坏状态4.ZrFieldLength = 50;
             this.cmb拉伸试验_破坏状态4.ZrFormat = "";
@@ -416,7 +416,7 @@ namespace CHK_SteelLightSeal
             this.cmb拉伸试验_破坏部位4.TabIndex = 30;
             this.cmb拉伸试验_破坏部位4.Text = "钢筋母材";
             this.cmb拉伸试验_破坏部位4.ZrDescription = "拉伸试验_破坏部位4";
-            this.cmb拉伸试验_破坏部位4.ZrEnumType = ZrControl.EnumType.None;
+            this.cmb拉伸试验_破坏部位4.ZrEnumType = -1;
             this.cmb拉伸试验_破坏部位4.ZrField = "拉伸试验_破坏部位4";
             this.cmb拉伸试验_破坏部位4.ZrFieldLength = 50;
             this.cmb拉伸试验_破坏部位4.ZrFormat = "";
@@ -433,7 +433,7 @@ namespace CHK_SteelLightSeal
             this.txb拉伸试验_强度4.Size = new System.Drawing.Size(100, 21);
             this.txb拉伸试验_强度4.TabIndex = 29;
             this.txb拉伸试验_强度4.ZrDescription = "拉伸试验_强度4";
-            this.txb拉伸试验_强度4.ZrEnumType = ZrControl.EnumType.None;
+            this.txb拉伸试验_强度4.ZrEnumType = -1;
             this.txb拉伸试验_强度4.ZrField = "拉伸试验_强度4";
             this.txb拉伸试验_强度4.ZrFieldLength = 20;
             this.txb拉伸试验_强度4.ZrFormat = "5d";
@@ -470,7 +470,7 @@ namespace CHK_SteelLightSeal
             this.txb拉伸试验_指标要求.Size = new System.Drawing.Size(100, 21);
             this.txb拉伸试验_指标要求.TabIndex = 2;
             this.txb拉伸试验_指标要求.ZrDescription = "拉伸试验_指标要求";
-            this.txb拉伸试验_指标要求.ZrEnumType = ZrControl.EnumType.None;
+            this.txb拉伸试验_指标要求.ZrEnumType = -1;
             this.txb拉伸试验_指标要求.ZrField = "拉伸试验_指标要求";
             this.txb拉伸试验_指标要求.ZrFieldLength = 20;
             this.txb拉伸试验_指标要求.ZrFormat = "";
@@ -498,7 +498,7 @@ namespace CHK_SteelLightSeal
             this.txb公称面积.Size = new System.Drawing.Size(100, 21);
             this.txb公称面积.TabIndex = 6;
             this.txb公称面积.ZrDescription = "公称面积";
-            this.txb公称面积.ZrEnumType = ZrControl.EnumType.None;
+            this.txb公称面积.ZrEnumType = -1;
             this.txb公称面积.ZrField = "公称面积";
             this.txb公称面积.ZrFieldLength = 20;
             this.txb公称面积.ZrFormat = "";
@@ -569,7 +569,7 @@ namespace CHK_SteelLightSeal
             this.txb拉伸试验_荷载1.Size = new System.Drawing.Size(100, 21);
             this.txb拉伸试验_荷载1.TabIndex = 13;
             this.txb拉伸试验_荷载1.ZrDescription = "拉伸试验_荷载1";
-            this.txb拉伸试验_荷载1.ZrEnumType = ZrControl.EnumType.None;
+            this.txb拉伸试验_荷载1.ZrEnumType = -1;
             this.txb拉伸试验_荷载1.ZrField = "拉伸试验_荷载1";
             this.txb拉伸试验_荷载1.ZrFieldLength = 20;
             this.txb拉伸试验_荷载1.ZrFormat = "0.1d";
@@ -586,7 +586,7 @@ namespace CHK_SteelLightSeal
             this.txb拉伸试验_强度1.Size = new System.Drawing.Size(100, 21);
             this.txb拉伸试验_强度1.TabIndex = 14;
             this.txb拉伸试验_强度1.ZrDescription = "拉伸试验_强度1";
-            this.txb拉伸试验_强度1.ZrEnumType = ZrControl.EnumType.None;
+            this.txb拉伸试验_强度1.ZrEnumType = -1;
             this.txb拉伸试验_强度1.ZrField = "拉伸试验_强度1";
             this.txb拉伸试验_强度1.ZrFieldLength = 20;
             this.txb拉伸试验_强度1.ZrFormat = "5d";
@@ -608,7 +608,7 @@ namespace CHK_SteelLightSeal
             this.cmb拉伸试验_破坏部位1.TabIndex = 15;
             this.cmb拉伸试验_破坏部位1.Text = "钢筋母材";
             this.cmb拉伸试验_破坏部位1.ZrDescription = "拉伸试验_破坏部位1";
-            this.cmb拉伸试验_破坏部位1.ZrEnumType = ZrControl.EnumType.None;
+            this.cmb拉伸试验_破坏部位1.ZrEnumType = -1;
             this.cmb拉伸试验_破坏部位1.ZrField = "拉伸试验_破坏部位1";
             this.cmb拉伸试验_破坏部位1.ZrFieldLength = 50;
             this.cmb拉伸试验_破坏部位1.ZrFormat = "";
@@ -629,7 +629,7 @@ namespace CHK_SteelLightSeal
             this.cmb拉伸试验_破坏状态1.TabIndex = 16;
             this.cmb拉伸试验_破坏状态1.Text = "延性断裂";
             this.cmb拉伸试验_破坏状态1.ZrDescription = "拉伸试验_破坏状态1";
-            this.cmb拉伸试验_破坏状态1.ZrEnumType = ZrControl.EnumType.None;
+            this.cmb拉伸试验_破坏状态1.ZrEnumType = -1;
             this.cmb拉伸试验_破坏状态1.ZrField = "拉伸试验_破坏状态1";
             this.cmb拉伸试验_破坏状态1.ZrFieldLength = 50;
             this.cmb拉伸试验_破坏状态1.ZrFormat = "";
@@ -655,7 +655,7 @@ namespace CHK_SteelLightSeal
             this.txb拉伸试验_荷载2.Size = new System.Drawing.Size(100, 21);
             this.txb拉伸试验_荷载2.TabIndex = 18;
             this.txb拉伸试验_荷载2.ZrDescription = "拉伸试验_荷载2";
-            this.txb拉伸试验_荷载2.ZrEnumType = ZrControl.EnumType.None;
+            this.txb拉伸试验_荷载2.ZrEnumType = -1;
             this.txb拉伸试验_荷载2.ZrField = "拉伸试验_荷载2";
             this.txb拉伸试验_荷载2.ZrFieldLength = 20;
             this.txb拉伸试验_荷载2.ZrFormat = "0.1d";
@@ -672,7 +672,7 @@ namespace CHK_SteelLightSeal
             this.txb拉伸试验_强度2.Size = new System.Drawing.Size(100, 21);
             this.txb拉伸试验_强度2.TabIndex = 19;
             this.txb拉伸试验_强度2.ZrDescription = "拉伸试验_强度2";
-            this.txb拉伸试验_强度2.ZrEnumType = ZrControl.EnumType.None;
+            this.txb拉伸试验_强度2.ZrEnumType = -1;
             this.txb拉伸试验_强度2.ZrField = "拉伸试验_强度2";
             this.txb拉伸试验_强度2.ZrFieldLength = 20;
             this.txb拉伸试验_强度2.ZrFormat = "5d";
@@ -694,7 +694,7 @@ namespace CHK_SteelLightSeal
             this.cmb拉伸试验_破坏部位2.TabIndex = 20;
             this.cmb拉伸试验_破坏部位2.Text = "钢筋母材";
             this.cmb拉伸试验_破坏部位2.ZrDescription = "拉伸试验_破坏部位2";
-            this.cmb拉伸试验_破坏部位2.ZrEnumType = ZrControl.EnumType.None;
+            this.cmb拉伸试验_破坏部位2.ZrEnumType = -1;
             this.cmb拉伸试验_破坏部位2.ZrField = "拉伸试验_破坏部位2";
             this.cmb拉伸试验_破坏部位2.ZrFieldLength = 50;
             this.cmb拉伸试验_破坏部位2.ZrFormat = "";
@@ -715,7 +715,7 @@ namespace CHK_SteelLightSeal
             this.cmb拉伸试验_破坏状态2.TabIndex = 21;
             this.cmb拉伸试验_破坏状态2.Text = "延性断裂";
             this.cmb拉伸试验_破坏状态2.ZrDescription = "拉伸试验_破坏状态2";
-            this.cmb拉伸试验_破坏状态2.ZrEnumType = ZrControl.EnumType.None;
+            this.cmb拉伸试验_破坏状态2.ZrEnumType = -1;
             this.cmb拉伸试验_破坏状态2.ZrField = "拉伸试验_破坏状态2";
             this.cmb拉伸试验_破坏状态2.ZrFieldLength = 50;
             this.cmb拉伸试验_破坏状态2.ZrFormat = "";
@@ -741,7 +741,7 @@ namespace CHK_SteelLightSeal
             this.txb拉伸试验_荷载3.Size = new System.Drawing.Size(100, 21);
             this.txb拉伸试验_荷载3.TabIndex = 23;
             this.txb拉伸试验_荷载3.ZrDescription = "拉伸试验_荷载3";
-            this.txb拉伸试验_荷载3.ZrEnumType = ZrControl.EnumType.None;
+            this.txb拉伸试验_荷载3.ZrEnumType = -1;
             this.txb拉伸试验_荷载3.ZrField = "拉伸试验_荷载3";
             this.txb拉伸试验_荷载3.ZrFieldLength = 20;
             this.txb拉伸试验_荷载3.ZrFormat = "0.1d";
@@ -758,7 +758,7 @@ namespace CHK_SteelLightSeal
             this.txb拉伸试验_强度3.Size = new System.Drawing.Size(100, 21);
             this.txb拉伸试验_强度3.TabIndex = 24;
             this.txb拉伸试验_强度3.ZrDescription = "拉伸试验_强度3";
-            this.txb拉伸试验_强度3.ZrEnumType = ZrControl.EnumType.None;
+            this.txb拉伸试验_强度3.ZrEnumType = -1;
             this.txb拉伸试验_强度3.ZrField = "拉伸试验_强度3";
             this.txb拉伸试验_强度3.ZrFieldLength = 20;
             this.txb拉伸试验_强度3.ZrFormat = "5d";
@@ -780,7 +780,7 @@ namespace CHK_SteelLightSeal
             this.cmb拉伸试验_破坏部位3.TabIndex = 25;
             this.cmb拉伸试验_破坏部位3.Text = "钢筋母材";
             this.cmb拉伸试验_破坏部位3.ZrDescription = "拉伸试验_破坏部位3";
-            this.cmb拉伸试验_破坏部位3.ZrEnumType = ZrControl.EnumType.None;
+            this.cmb拉伸试验_破坏部位3.ZrEnumType = -1;
             this.cmb拉伸试验_破坏部位3.ZrField = "拉伸试验_破坏部位3";
             this.cmb拉伸试验_破坏部位3.ZrFieldLength = 50;
             this.cmb拉伸试验_破坏部位3.ZrFormat = "";
@@ -801,7 +801,7 @@ namespace CHK_SteelLightSeal
             this.cmb拉伸试验_破坏状态3.TabIndex = 26;
             this.cmb拉伸试验_破坏状态3.Text = "延性断裂";
             this.cmb拉伸试验_破坏状态3.ZrDescription = "拉伸试验_破坏状态3";
-            this.cmb拉伸试验_破坏状态3.ZrEnumType = ZrControl.EnumType.None;
+            this.cmb拉伸试验_破坏状态3.ZrEnumType = -1;
             this.cmb拉伸试验_破坏状态3.ZrField = "拉伸试验_破坏状态3";
             this.cmb拉伸试验_破坏状态3.ZrFieldLength = 50;
             this.cmb拉伸试验_破坏状态3.ZrFormat = "";
@@ -828,7 +828,7 @@ namespace CHK_SteelLightSeal
             this.cmb拉伸试验_检测结论.Size = new System.Drawing.Size(100, 20);
             this.cmb拉伸试验_检测结论.TabIndex = 43;
             this.cmb拉伸试验_检测结论.ZrDescription = "拉伸试验_检测结论";
-            this.cmb拉伸试验_检测结论.ZrEnumType = ZrControl.EnumType.None;
+            this.cmb拉伸试验_检测结论.ZrEnumType = -1;
             this.cmb拉伸试验_检测结论.ZrField = "拉伸试验_检测结论";
             this.cmb拉伸试验_检测结论.ZrFieldLength = 20;
             this.cmb拉伸试验_检测结论.ZrFormat = "";
@@ -856,7 +856,7 @@ namespace CHK_SteelLightSeal
             this.txb拉伸试验_判定结果.Size = new System.Drawing.Size(100, 21);
             this.txb拉伸试验_判定结果.TabIndex = 45;
             this.txb拉伸试验_判定结果.ZrDescription = "拉伸试验_判定结果";
-            this.txb拉伸试验_判定结果.ZrEnumType = ZrControl.EnumType.None;
+            this.txb拉伸试验_判定结果.ZrEnumType = -1;
             this.txb拉伸试验_判定结果.ZrField = "拉伸试验_判定结果";
             this.txb拉伸试验_判定结果.ZrFieldLength = 0;
             this.txb拉伸试验_判定结果.ZrFormat = "";
@@ -928,7 +928,7 @@ namespace CHK_SteelLightSeal
             this.txb弯曲试验_直径4.Size = new System.Drawing.Size(100, 21);
             this.txb弯曲试验_直径4.TabIndex = 18;
             this.txb弯曲试验_直径4.ZrDescription = "弯曲试验_直径4";
-            this.txb弯曲试验_直径4.ZrEnumType = ZrControl.EnumType.None;
+            this.txb弯曲试验_直径4.ZrEnumType = -1;
             this.txb弯曲试验_直径4.ZrField = "弯曲试验_直径4";
             this.txb弯曲试验_直径4.ZrFieldLength = 20;
             this.txb弯曲试验_直径4.ZrFormat = "";
@@ -949,7 +949,7 @@ namespace CHK_SteelLightSeal
             this.cmb弯曲试验_是否破裂6.Size = new System.Drawing.Size(100, 20);
             this.cmb弯曲试验_是否破裂6.TabIndex = 28;
             this.cmb弯曲试验_是否破裂6.ZrDescription = "弯曲试验_是否破裂6";
-            this.cmb弯曲试验_是否破裂6.ZrEnumType = ZrControl.EnumType.None;
+            this.cmb弯曲试验_是否破裂6.ZrEnumType = -1;
             this.cmb弯曲试验_是否破裂6.ZrField = "弯曲试验_是否破裂6";
             this.cmb弯曲试验_是否破裂6.ZrFieldLength = 20;
             this.cmb弯曲试验_是否破裂6.ZrFormat = "";
@@ -966,7 +966,7 @@ namespace CHK_SteelLightSeal
             this.txb弯曲试验_角度6.Size = new System.Drawing.Size(100, 21);
             this.txb弯曲试验_角度6.TabIndex = 27;
             this.txb弯曲试验_角度6.ZrDescription = "弯曲试验_角度6";
-            this.txb弯曲试验_角度6.ZrEnumType = ZrControl.EnumType.None;
+            this.txb弯曲试验_角度6.ZrEnumType = -1;
             this.txb弯曲试验_角度6.ZrField = "弯曲试验_角度6";
             this.txb弯曲试验_角度6.ZrFieldLength = 20;
             this.txb弯曲试验_角度6.ZrFormat = "";
@@ -983,7 +983,7 @@ namespace CHK_SteelLightSeal
             this.txb弯曲试验_直径6.Size = new System.Drawing.Size(100, 21);
             this.txb弯曲试验_直径6.TabIndex = 26;
             this.txb弯曲试验_直径6.ZrDescription = "弯曲试验_直径6";
-            this.txb弯曲试验_直径6.ZrEnumType = ZrControl.EnumType.None;
+            this.txb弯曲试验_直径6.ZrEnumType = -1;
             this.txb弯曲试验_直径6.ZrField = "弯曲试验_直径6";
             this.txb弯曲试验_直径6.ZrFieldLength = 20;
             this.txb弯曲试验_直径6.ZrFormat = "";
@@ -1014,7 +1014,7 @@ namespace CHK_SteelLightSeal
             this.cmb弯曲试验_弯曲结果4.Size = new System.Drawing.Size(100, 20);
             this.cmb弯曲试验_弯曲结果4.TabIndex = 36;
             this.cmb弯曲试验_弯曲结果4.ZrDescription = "弯曲试验_弯曲结果4";
-            this.cmb弯曲试验_弯曲结果4.ZrEnumType = ZrControl.EnumType.None;
+            this.cmb弯曲试验_弯曲结果4.ZrEnumType = -1;
             this.cmb弯曲试验_弯曲结果4.ZrField = "弯曲试验_弯曲结果4";
             this.cmb弯曲试验_弯曲结果4.ZrFieldLength = 20;
             this.cmb弯曲试验_弯曲结果4.ZrFormat = "";
@@ -1035,7 +1035,7 @@ namespace CHK_SteelLightSeal
             this.cmb弯曲试验_是否破裂5.Size = new System.Drawing.Size(100, 20);
             this.cmb弯曲试验_是否破裂5.TabIndex = 24;
             this.cmb弯曲试验_是否破裂5.ZrDescription = "弯曲试验_是否破裂5";
-            this.cmb弯曲试验_是否破裂5.ZrEnumType = ZrControl.EnumType.None;
+            this.cmb弯曲试验_是否破裂5.ZrEnumType = -1;
             this.cmb弯曲试验_是否破裂5.ZrField = "弯曲试验_是否破裂5";
             this.cmb弯曲试验_是否破裂5.ZrFieldLength = 20;
             this.cmb弯曲试验_是否破裂5.ZrFormat = "";
@@ -1057,7 +1057,7 @@ namespace CHK_SteelLightSeal
             this.cmb弯曲试验_弯曲结果5.Size = new System.Drawing.Size(100, 20);
             this.cmb弯曲试验_弯曲结果5.TabIndex = 37;
             this.cmb弯曲试验_弯曲结果5.ZrDescription = "弯曲试验_弯曲结果5";
-            this.cmb弯曲试验_弯曲结果5.ZrEnumType = ZrControl.EnumType.None;
+            this.cmb弯曲试验_弯曲结果5.ZrEnumType = -1;
             this.cmb弯曲试验_弯曲结果5.ZrField = "弯曲试验_弯曲结果5";
             this.cmb弯曲试验_弯曲结果5.ZrFieldLength = 20;
             this.cmb弯曲试验_弯曲结果5.ZrFormat = "";
@@ -1074,7 +1074,7 @@ namespace CHK_SteelLightSeal
             this.txb弯曲试验_角度5.Size = new System.Drawing.Size(100, 21);
             this.txb弯曲试验_角度5.TabIndex = 23;
             this.txb弯曲试验_角度5.ZrDescription = "弯曲试验_角度5";
-            this.txb弯曲试验_角度5.ZrEnumType = ZrControl.EnumType.None;
+            this.txb弯曲试验_角度5.ZrEnumType = -1;
             this.txb弯曲试验_角度5.ZrField = "弯曲试验_角度5";
             this.txb弯曲试验_角度5.ZrFieldLength = 20;
             this.txb弯曲试验_角度5.ZrFormat = "";
@@ -1096,7 +1096,7 @@ namespace CHK_SteelLightSeal
             this.cmb弯曲试验_弯曲结果6.Size = new System.Drawing.Size(100, 20);
             this.cmb弯曲试验_弯曲结果6.TabIndex = 38;
             this.cmb弯曲试验_弯曲结果6.ZrDescription = "弯曲试验_弯曲结果6";
-            this.cmb弯曲试验_弯曲结果6.ZrEnumType = ZrControl.EnumType.None;
+            this.cmb弯曲试验_弯曲结果6.ZrEnumType = -1;
             this.cmb弯曲试验_弯曲结果6.ZrField = "弯曲试验_弯曲结果6";
             this.cmb弯曲试验_弯曲结果6.ZrFieldLength = 20;
             this.cmb弯曲试验_弯曲结果6.ZrFormat = "";
@@ -1113,7 +1113,7 @@ namespace CHK_SteelLightSeal
             this.txb弯曲试验_直径5.Size = new System.Drawing.Size(100, 21);
             this.txb弯曲试验_直径5.TabIndex = 22;
             this.txb弯曲试验_直径5.ZrDescription = "弯曲试验_直径5";
-            this.txb弯曲试验_直径5.ZrEnumType = ZrControl.EnumType.None;
+            this.txb弯曲试验_直径5.ZrEnumType = -1;
             this.txb弯曲试验_直径5.ZrField = "弯曲试验_直径5";
             this.txb弯曲试验_直径5.ZrFieldLength = 20;
             this.txb弯曲试验_直径5.ZrFormat = "";
@@ -1143,7 +1143,7 @@ namespace CHK_SteelLightSeal
             this.cmb弯曲试验_是否破裂4.Size = new System.Drawing.Size(100, 20);
             this.cmb弯曲试验_是否破裂4.TabIndex = 20;
             this.cmb弯曲试验_是否破裂4.ZrDescription = "弯曲试验_是否破裂4";
-            this.cmb弯曲试验_是否破裂4.ZrEnumType = ZrControl.EnumType.None;
+            this.cmb弯曲试验_是否破裂4.ZrEnumType = -1;
             this.cmb弯曲试验_是否破裂4.ZrField = "弯曲试验_是否破裂4";
             this.cmb弯曲试验_是否破裂4.ZrFieldLength = 20;
             this.cmb弯曲试验_是否破裂4.ZrFormat = "";
@@ -1160,7 +1160,7 @@ namespace CHK_SteelLightSeal
             this.txb弯曲试验_角度4.Size = new System.Drawing.Size(100, 21);
             this.txb弯曲试验_角度4.TabIndex = 19;
             this.txb弯曲试验_角度4.ZrDescription = "弯曲试验_角度4";
-            this.txb弯曲试验_角度4.ZrEnumType = ZrControl.EnumType.None;
+            this.txb弯曲试验_角度4.ZrEnumType = -1;
             this.txb弯曲试验_角度4.ZrField = "弯曲试验_角度4";
             this.txb弯曲试验_角度4.ZrFieldLength = 20;
             this.txb弯曲试验_角度4.ZrFormat = "";
@@ -1200,7 +1200,7 @@ namespace CHK_SteelLightSeal
             this.cmb弯曲试验_弯曲结果1.Size = new System.Drawing.Size(100, 20);
             this.cmb弯曲试验_弯曲结果1.TabIndex = 33;
             this.cmb弯曲试验_弯曲结果1.ZrDescription = "弯曲试验_弯曲结果1";
-            this.cmb弯曲试验_弯曲结果1.ZrEnumType = ZrControl.EnumType.None;
+            this.cmb弯曲试验_弯曲结果1.ZrEnumType = -1;
             this.cmb弯曲试验_弯曲结果1.ZrField = "弯曲试验_弯曲结果1";
             this.cmb弯曲试验_弯曲结果1.ZrFieldLength = 20;
             this.cmb弯曲试验_弯曲结果1.ZrFormat = "";
@@ -1222,7 +1222,7 @@ namespace CHK_SteelLightSeal
             this.cmb弯曲试验_弯曲结果2.Size = new System.Drawing.Size(100, 20);
             this.cmb弯曲试验_弯曲结果2.TabIndex = 34;
             this.cmb弯曲试验_弯曲结果2.ZrDescription = "弯曲试验_弯曲结果2";
-            this.cmb弯曲试验_弯曲结果2.ZrEnumType = ZrControl.EnumType.None;
+            this.cmb弯曲试验_弯曲结果2.ZrEnumType = -1;
             this.cmb弯曲试验_弯曲结果2.ZrField = "弯曲试验_弯曲结果2";
             this.cmb弯曲试验_弯曲结果2.ZrFieldLength = 20;
             this.cmb弯曲试验_弯曲结果2.ZrFormat = "";
@@ -1244,7 +1244,7 @@ namespace CHK_SteelLightSeal
             this.cmb弯曲试验_弯曲结果3.Size = new System.Drawing.Size(100, 20);
             this.cmb弯曲试验_弯曲结果3.TabIndex = 35;
             this.cmb弯曲试验_弯曲结果3.ZrDescription = "弯曲试验_弯曲结果3";
-            this.cmb弯曲试验_弯曲结果3.ZrEnumType = ZrControl.EnumType.None;
+            this.cmb弯曲试验_弯曲结果3.ZrEnumType = -1;
             this.cmb弯曲试验_弯曲结果3.ZrField = "弯曲试验_弯曲结果3";
             this.cmb弯曲试验_弯曲结果3.ZrFieldLength = 20;
             this.cmb弯曲试验_弯曲结果3.ZrFormat = "";
@@ -1305,7 +1305,7 @@ namespace CHK_SteelLightSeal
             this.txb弯曲试验_直径1.Size = new System.Drawing.Size(100, 21);
             this.txb弯曲试验_直径1.TabIndex = 6;
             this.txb弯曲试验_直径1.ZrDescription = "弯曲试验_直径1";
-            this.txb弯曲试验_直径1.ZrEnumType = ZrControl.EnumType.None;
+            this.txb弯曲试验_直径1.ZrEnumType = -1;
             this.txb弯曲试验_直径1.ZrField = "弯曲试验_直径1";
             this.txb弯曲试验_直径1.ZrFieldLength = 20;
             this.txb弯曲试验_直径1.ZrFormat = "";
@@ -1322,7 +1322,7 @@ namespace CHK_SteelLightSeal
             this.txb弯曲试验_角度1.Size = new System.Drawing.Size(100, 21);
             this.txb弯曲试验_角度1.TabIndex = 7;
             this.txb弯曲试验_角度1.ZrDescription = "弯曲试验_角度1";
-            this.txb弯曲试验_角度1.ZrEnumType = ZrControl.EnumType.None;
+            this.txb弯曲试验_角度1.ZrEnumType = -1;
             this.txb弯曲试验_角度1.ZrField = "弯曲试验_角度1";
             this.txb弯曲试验_角度1.ZrFieldLength = 20;
             this.txb弯曲试验_角度1.ZrFormat = "";
@@ -1343,7 +1343,7 @@ namespace CHK_SteelLightSeal
             this.cmb弯曲试验_是否破裂1.Size = new System.Drawing.Size(100, 20);
             this.cmb弯曲试验_是否破裂1.TabIndex = 8;
             this.cmb弯曲试验_是否破裂1.ZrDescription = "弯曲试验_是否破裂1";
-            this.cmb弯曲试验_是否破裂1.ZrEnumType = ZrControl.EnumType.None;
+            this.cmb弯曲试验_是否破裂1.ZrEnumType = -1;
             this.cmb弯曲试验_是否破裂1.ZrField = "弯曲试验_是否破裂1";
             this.cmb弯曲试验_是否破裂1.ZrFieldLength = 20;
             this.cmb弯曲试验_是否破裂1.ZrFormat = "";
@@ -1369,7 +1369,7 @@ namespace CHK_SteelLightSeal
             this.txb弯曲试验_直径2.Size = new System.Drawing.Size(100, 21);
             this.txb弯曲试验_直径2.TabIndex = 10;
             this.txb弯曲试验_直径2.ZrDescription = "弯曲试验_直径2";
-            this.txb弯曲试验_直径2.ZrEnumType = ZrControl.EnumType.None;
+            this.txb弯曲试验_直径2.ZrEnumType = -1;
             this.txb弯曲试验_直径2.ZrField = "弯曲试验_直径2";
             this.txb弯曲试验_直径2.ZrFieldLength = 20;
             this.txb弯曲试验_直径2.ZrFormat = "";
@@ -1386,7 +1386,7 @@ namespace CHK_SteelLightSeal
             this.txb弯曲试验_角度2.Size = new System.Drawing.Size(100, 21);
             this.txb弯曲试验_角度2.TabIndex = 11;
             this.txb弯曲试验_角度2.ZrDescription = "弯曲试验_角度2";
-            this.txb弯曲试验_角度2.ZrEnumType = ZrControl.EnumType.None;
+            this.txb弯曲试验_角度2.ZrEnumType = -1;
             this.txb弯曲试验_角度2.ZrField = "弯曲试验_角度2";
             this.txb弯曲试验_角度2.ZrFieldLength = 20;
             this.txb弯曲试验_角度2.ZrFormat = "";
@@ -1407,7 +1407,7 @@ namespace CHK_SteelLightSeal
             this.cmb弯曲试验_是否破裂2.Size = new System.Drawing.Size(100, 20);
             this.cmb弯曲试验_是否破裂2.TabIndex = 12;
             this.cmb弯曲试验_是否破裂2.ZrDescription = "弯曲试验_是否破裂2";
-            this.cmb弯曲试验_是否破裂2.ZrEnumType = ZrControl.EnumType.None;
+            this.cmb弯曲试验_是否破裂2.ZrEnumType = -1;
             this.cmb弯曲试验_是否破裂2.ZrField = "弯曲试验_是否破裂2";
             this.cmb弯曲试验_是否破裂2.ZrFieldLength = 20;
             this.cmb弯曲试验_是否破裂2.ZrFormat = "";
@@ -1433,7 +1433,7 @@ namespace CHK_SteelLightSeal
             this.txb弯曲试验_直径3.Size = new System.Drawing.Size(100, 21);
             this.txb弯曲试验_直径3.TabIndex = 14;
             this.txb弯曲试验_直径3.ZrDescription = "弯曲试验_直径3";
-            this.txb弯曲试验_直径3.ZrEnumType = ZrControl.EnumType.None;
+            this.txb弯曲试验_直径3.ZrEnumType = -1;
             this.txb弯曲试验_直径3.ZrField = "弯曲试验_直径3";
             this.txb弯曲试验_直径3.ZrFieldLength = 20;
             this.txb弯曲试验_直径3.ZrFormat = "";
@@ -1450,7 +1450,7 @@ namespace CHK_SteelLightSeal
             this.txb弯曲试验_角度3.Size = new System.Drawing.Size(100, 21);
             this.txb弯曲试验_角度3.TabIndex = 15;
             this.txb弯曲试验_角度3.ZrDescription = "弯曲试验_角度3";
-            this.txb弯曲试验_角度3.ZrEnumType = ZrControl.EnumType.None;
+            this.txb弯曲试验_角度3.ZrEnumType = -1;
             this.txb弯曲试验_角度3.ZrField = "弯曲试验_角度3";
             this.txb弯曲试验_角度3.ZrFieldLength = 20;
             this.txb弯曲试验_角度3.ZrFormat = "";
@@ -1471,7 +1471,7 @@ namespace CHK_SteelLightSeal
             this.cmb弯曲试验_是否破裂3.Size = new System.Drawing.Size(100, 20);
             this.cmb弯曲试验_是否破裂3.TabIndex = 16;
             this.cmb弯曲试验_是否破裂3.ZrDescription = "弯曲试验_是否破裂3";
-            this.cmb弯曲试验_是否破裂3.ZrEnumType = ZrControl.EnumType.None;
+            this.cmb弯曲试验_是否破裂3.ZrEnumType = -1;
             this.cmb弯曲试验_是否破裂3.ZrField = "弯曲试验_是否破裂3";
             this.cmb弯曲试验_是否破裂3.ZrFieldLength = 20;
             this.cmb弯曲试验_是否破裂3.ZrFormat = "";
@@ -1498,7 +1498,7 @@ namespace CHK_SteelLightSeal
             this.cmb弯曲试验_检测结论.Size = new System.Drawing.Size(100, 20);
             this.cmb弯曲试验_检测结论.TabIndex = 30;
             this.cmb弯曲试验_检测结论.ZrDescription = "弯曲试验_检测结论";
-            this.cmb弯曲试验_检测结论.ZrEnumType = ZrControl.EnumType.None;
+            this.cmb弯曲试验_检测结论.ZrEnumType = -1;
             this.cmb弯曲试验_检测结论.ZrField = "弯曲试验_检测结论";
             this.cmb弯曲试验_检测结论.ZrFieldLength = 20;
             this.cmb弯曲试验_检测结论.ZrFormat = "";
@@ -1526,7 +1526,7 @@ namespace CHK_SteelLightSeal
             this.txb弯曲试验_判定结果.Size = new System.Drawing.Size(100, 21);
             this.txb弯曲试验_判定结果.TabIndex = 32;
             this.txb弯曲试验_判定结果.ZrDescription = "弯曲试验_判定结果";
-            this.txb弯曲试验_判定结果.ZrEnumType = ZrControl.EnumType.None;
+            this.txb弯曲试验_判定结果.ZrEnumType = -1;
             this.txb弯曲试验_判定结果.ZrField = "弯曲试验_判定结果";
             this.txb弯曲试验_判定结果.ZrFieldLength = 0;
             this.txb弯曲试验_判定结果.ZrFormat = "";

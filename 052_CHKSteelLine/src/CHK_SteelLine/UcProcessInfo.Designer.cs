@@ -2039,7 +2039,7 @@ namespace CHK_SteelLine
             this.dtp应力松弛性能_测试时间1_1.Value = new System.DateTime(2017, 8, 19, 0, 0, 0, 0);
             this.dtp应力松弛性能_测试时间1_1.ZrAlreadySet = false;
             this.dtp应力松弛性能_测试时间1_1.ZrDescription = "应力松弛性能_测试时间1_1";
-            this.dtp应力松弛性能_测试时间1_1.ZrDisplayModeOfEmpty = BRARITOR.Base.CommonFunctions.DateDisplayEmptyMode.SystemTime;
+            this.dtp应力松弛性能_测试时间1_1.ZrDisplayModeOfEmpty = 1;
             this.dtp应力松弛性能_测试时间1_1.ZrEnumType = 0;
             this.dtp应力松弛性能_测试时间1_1.ZrField = "应力松弛性能_测试时间1_1";
             this.dtp应力松弛性能_测试时间1_1.ZrFieldLength = 0;
@@ -2073,7 +2073,7 @@ namespace CHK_SteelLine
             this.dtp应力松弛性能_测试时间2.Value = new System.DateTime(2017, 8, 19, 0, 0, 0, 0);
             this.dtp应力松弛性能_测试时间2.ZrAlreadySet = false;
             this.dtp应力松弛性能_测试时间2.ZrDescription = "应力松弛性能_测试时间2";
-            this.dtp应力松弛性能_测试时间2.ZrDisplayModeOfEmpty = BRARITOR.Base.CommonFunctions.DateDisplayEmptyMode.SystemTime;
+            this.dtp应力松弛性能_测试时间2.ZrDisplayModeOfEmpty = 1;
             this.dtp应力松弛性能_测试时间2.ZrEnumType = 0;
             this.dtp应力松弛性能_测试时间2.ZrField = "应力松弛性能_测试时间2";
             this.dtp应力松弛性能_测试时间2.ZrFieldLength = 0;
@@ -2104,7 +2104,7 @@ namespace CHK_SteelLine
             this.dtp应力松弛性能_测试时间2_1.Value = new System.DateTime(2017, 8, 19, 0, 0, 0, 0);
             this.dtp应力松弛性能_测试时间2_1.ZrAlreadySet = false;
             this.dtp应力松弛性能_测试时间2_1.ZrDescription = "应力松弛性能_测试时间2_1";
-            this.dtp应力松弛性能_测试时间2_1.ZrDisplayModeOfEmpty = BRARITOR.Base.CommonFunctions.DateDisplayEmptyMode.SystemTime;
+            this.dtp应力松弛性能_测试时间2_1.ZrDisplayModeOfEmpty = 1;
             this.dtp应力松弛性能_测试时间2_1.ZrEnumType = 0;
             this.dtp应力松弛性能_测试时间2_1.ZrField = "应力松弛性能_测试时间2_1";
             this.dtp应力松弛性能_测试时间2_1.ZrFieldLength = 0;
@@ -2277,7 +2277,7 @@ namespace CHK_SteelLine
             this.dtp应力松弛性能_测试时间1.Value = new System.DateTime(2017, 8, 19, 0, 0, 0, 0);
             this.dtp应力松弛性能_测试时间1.ZrAlreadySet = false;
             this.dtp应力松弛性能_测试时间1.ZrDescription = "应力松弛性能_测试时间1";
-            this.dtp应力松弛性能_测试时间1.ZrDisplayModeOfEmpty = BRARITOR.Base.CommonFunctions.DateDisplayEmptyMode.SystemTime;
+            this.dtp应力松弛性能_测试时间1.ZrDisplayModeOfEmpty = 1;
             this.dtp应力松弛性能_测试时间1.ZrEnumType = 0;
             this.dtp应力松弛性能_测试时间1.ZrField = "应力松弛性能_测试时间1";
             this.dtp应力松弛性能_测试时间1.ZrFieldLength = 0;

@@ -236,7 +236,7 @@ namespace CHK_SteelLink
 			this.cmb拉伸试验_破坏部位1.Size = new System.Drawing.Size(100, 20);
 			this.cmb拉伸试验_破坏部位1.TabIndex = 91;
 			this.cmb拉伸试验_破坏部位1.ZrDescription = "拉伸试验_破坏部位1";
-			this.cmb拉伸试验_破坏部位1.ZrEnumType = ZrControl.ZrDynamicEnumType.Static;
+			this.cmb拉伸试验_破坏部位1.ZrEnumType = 0;
 			this.cmb拉伸试验_破坏部位1.ZrExplain = null;
 			this.cmb拉伸试验_破坏部位1.ZrField = "拉伸试验_破坏部位1";
 			this.cmb拉伸试验_破坏部位1.ZrFieldLength = 50;
@@ -258,7 +258,7 @@ namespace CHK_SteelLink
 			this.cmb拉伸试验_破坏部位2.Size = new System.Drawing.Size(100, 20);
 			this.cmb拉伸试验_破坏部位2.TabIndex = 92;
 			this.cmb拉伸试验_破坏部位2.ZrDescription = "拉伸试验_破坏部位2";
-			this.cmb拉伸试验_破坏部位2.ZrEnumType = ZrControl.ZrDynamicEnumType.Static;
+			this.cmb拉伸试验_破坏部位2.ZrEnumType = 0;
 			this.cmb拉伸试验_破坏部位2.ZrExplain = null;
 			this.cmb拉伸试验_破坏部位2.ZrField = "拉伸试验_破坏部位2";
 			this.cmb拉伸试验_破坏部位2.ZrFieldLength = 50;
@@ -277,7 +277,7 @@ namespace CHK_SteelLink
 			this.cmb接头数量.TabIndex = 89;
 			this.cmb接头数量.Visible = false;
 			this.cmb接头数量.ZrDescription = "接头数量";
-			this.cmb接头数量.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.cmb接头数量.ZrEnumType = -1;
 			this.cmb接头数量.ZrExplain = null;
 			this.cmb接头数量.ZrField = "接头数量";
 			this.cmb接头数量.ZrFieldLength = 20;
@@ -285,7 +285,7 @@ namespace CHK_SteelLink
 			this.cmb接头数量.ZrIsNotNull = false;
 			this.cmb接头数量.ZrIsReadOnly = false;
 			this.cmb接头数量.ZrShowLabelName = null;
-			this.cmb接头数量.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.cmb接头数量.ZrShowMode = 0;
 			this.cmb接头数量.ZrTable = "T_CHK_SteelLink";
 			this.cmb接头数量.ZrVerify = "";
 			// 
@@ -320,7 +320,7 @@ namespace CHK_SteelLink
 			this.txb拉伸试验_荷载3.Size = new System.Drawing.Size(100, 21);
 			this.txb拉伸试验_荷载3.TabIndex = 23;
 			this.txb拉伸试验_荷载3.ZrDescription = "拉伸试验_荷载3";
-			this.txb拉伸试验_荷载3.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb拉伸试验_荷载3.ZrEnumType = -1;
 			this.txb拉伸试验_荷载3.ZrExplain = null;
 			this.txb拉伸试验_荷载3.ZrField = "拉伸试验_荷载3";
 			this.txb拉伸试验_荷载3.ZrFieldLength = 20;
@@ -328,7 +328,7 @@ namespace CHK_SteelLink
 			this.txb拉伸试验_荷载3.ZrIsNotNull = false;
 			this.txb拉伸试验_荷载3.ZrIsReadOnly = false;
 			this.txb拉伸试验_荷载3.ZrShowLabelName = null;
-			this.txb拉伸试验_荷载3.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb拉伸试验_荷载3.ZrShowMode = 0;
 			this.txb拉伸试验_荷载3.ZrTable = "T_CHK_SteelLink";
 			this.txb拉伸试验_荷载3.ZrVerify = "";
 			// 
@@ -353,7 +353,7 @@ namespace CHK_SteelLink
 			this.cmb拉伸试验_破坏形态3.TabIndex = 25;
 			this.cmb拉伸试验_破坏形态3.Text = "断于钢筋母材";
 			this.cmb拉伸试验_破坏形态3.ZrDescription = "拉伸试验_破坏形态3";
-			this.cmb拉伸试验_破坏形态3.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.cmb拉伸试验_破坏形态3.ZrEnumType = -1;
 			this.cmb拉伸试验_破坏形态3.ZrExplain = null;
 			this.cmb拉伸试验_破坏形态3.ZrField = "拉伸试验_破坏形态3";
 			this.cmb拉伸试验_破坏形态3.ZrFieldLength = 80;
@@ -371,7 +371,7 @@ namespace CHK_SteelLink
 			this.txb拉伸试验_强度3.Size = new System.Drawing.Size(100, 21);
 			this.txb拉伸试验_强度3.TabIndex = 24;
 			this.txb拉伸试验_强度3.ZrDescription = "拉伸试验_强度3";
-			this.txb拉伸试验_强度3.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb拉伸试验_强度3.ZrEnumType = -1;
 			this.txb拉伸试验_强度3.ZrExplain = null;
 			this.txb拉伸试验_强度3.ZrField = "拉伸试验_强度3";
 			this.txb拉伸试验_强度3.ZrFieldLength = 20;
@@ -379,7 +379,7 @@ namespace CHK_SteelLink
 			this.txb拉伸试验_强度3.ZrIsNotNull = false;
 			this.txb拉伸试验_强度3.ZrIsReadOnly = false;
 			this.txb拉伸试验_强度3.ZrShowLabelName = null;
-			this.txb拉伸试验_强度3.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb拉伸试验_强度3.ZrShowMode = 0;
 			this.txb拉伸试验_强度3.ZrTable = "T_CHK_SteelLink";
 			this.txb拉伸试验_强度3.ZrVerify = "";
 			// 
@@ -400,7 +400,7 @@ namespace CHK_SteelLink
 			this.cmb拉伸试验_破坏部位3.Size = new System.Drawing.Size(100, 20);
 			this.cmb拉伸试验_破坏部位3.TabIndex = 93;
 			this.cmb拉伸试验_破坏部位3.ZrDescription = "拉伸试验_破坏部位3";
-			this.cmb拉伸试验_破坏部位3.ZrEnumType = ZrControl.ZrDynamicEnumType.Static;
+			this.cmb拉伸试验_破坏部位3.ZrEnumType = 0;
 			this.cmb拉伸试验_破坏部位3.ZrExplain = null;
 			this.cmb拉伸试验_破坏部位3.ZrField = "拉伸试验_破坏部位3";
 			this.cmb拉伸试验_破坏部位3.ZrFieldLength = 50;
@@ -431,7 +431,7 @@ namespace CHK_SteelLink
 			this.cmb检测标准.Size = new System.Drawing.Size(100, 20);
 			this.cmb检测标准.TabIndex = 84;
 			this.cmb检测标准.ZrDescription = "检测标准";
-			this.cmb检测标准.ZrEnumType = ZrControl.ZrDynamicEnumType.Static;
+			this.cmb检测标准.ZrEnumType = 0;
 			this.cmb检测标准.ZrExplain = null;
 			this.cmb检测标准.ZrField = "检测标准";
 			this.cmb检测标准.ZrFieldLength = 20;
@@ -459,7 +459,7 @@ namespace CHK_SteelLink
 			this.txb抗拉强度_指标要求1.Size = new System.Drawing.Size(100, 21);
 			this.txb抗拉强度_指标要求1.TabIndex = 52;
 			this.txb抗拉强度_指标要求1.ZrDescription = "抗拉强度_指标要求1";
-			this.txb抗拉强度_指标要求1.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb抗拉强度_指标要求1.ZrEnumType = -1;
 			this.txb抗拉强度_指标要求1.ZrExplain = null;
 			this.txb抗拉强度_指标要求1.ZrField = "抗拉强度_指标要求1";
 			this.txb抗拉强度_指标要求1.ZrFieldLength = 20;
@@ -467,7 +467,7 @@ namespace CHK_SteelLink
 			this.txb抗拉强度_指标要求1.ZrIsNotNull = false;
 			this.txb抗拉强度_指标要求1.ZrIsReadOnly = false;
 			this.txb抗拉强度_指标要求1.ZrShowLabelName = null;
-			this.txb抗拉强度_指标要求1.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb抗拉强度_指标要求1.ZrShowMode = 0;
 			this.txb抗拉强度_指标要求1.ZrTable = "T_CHK_SteelLink";
 			this.txb抗拉强度_指标要求1.ZrVerify = "";
 			// 
@@ -479,7 +479,7 @@ namespace CHK_SteelLink
 			this.txb屈服强度_指标要求.Size = new System.Drawing.Size(100, 21);
 			this.txb屈服强度_指标要求.TabIndex = 48;
 			this.txb屈服强度_指标要求.ZrDescription = "屈服强度_指标要求";
-			this.txb屈服强度_指标要求.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb屈服强度_指标要求.ZrEnumType = -1;
 			this.txb屈服强度_指标要求.ZrExplain = null;
 			this.txb屈服强度_指标要求.ZrField = "屈服强度_指标要求";
 			this.txb屈服强度_指标要求.ZrFieldLength = 20;
@@ -487,7 +487,7 @@ namespace CHK_SteelLink
 			this.txb屈服强度_指标要求.ZrIsNotNull = false;
 			this.txb屈服强度_指标要求.ZrIsReadOnly = false;
 			this.txb屈服强度_指标要求.ZrShowLabelName = null;
-			this.txb屈服强度_指标要求.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb屈服强度_指标要求.ZrShowMode = 0;
 			this.txb屈服强度_指标要求.ZrTable = "T_CHK_SteelLink";
 			this.txb屈服强度_指标要求.ZrVerify = "";
 			// 
@@ -539,7 +539,7 @@ namespace CHK_SteelLink
 			this.cmb拉伸试验_破坏部位5.Size = new System.Drawing.Size(100, 20);
 			this.cmb拉伸试验_破坏部位5.TabIndex = 95;
 			this.cmb拉伸试验_破坏部位5.ZrDescription = "拉伸试验_破坏部位5";
-			this.cmb拉伸试验_破坏部位5.ZrEnumType = ZrControl.ZrDynamicEnumType.Static;
+			this.cmb拉伸试验_破坏部位5.ZrEnumType = 0;
 			this.cmb拉伸试验_破坏部位5.ZrExplain = null;
 			this.cmb拉伸试验_破坏部位5.ZrField = "拉伸试验_破坏部位5";
 			this.cmb拉伸试验_破坏部位5.ZrFieldLength = 50;
@@ -557,7 +557,7 @@ namespace CHK_SteelLink
 			this.txb拉伸试验_荷载5.Size = new System.Drawing.Size(100, 21);
 			this.txb拉伸试验_荷载5.TabIndex = 33;
 			this.txb拉伸试验_荷载5.ZrDescription = "拉伸试验_荷载5";
-			this.txb拉伸试验_荷载5.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb拉伸试验_荷载5.ZrEnumType = -1;
 			this.txb拉伸试验_荷载5.ZrExplain = null;
 			this.txb拉伸试验_荷载5.ZrField = "拉伸试验_荷载5";
 			this.txb拉伸试验_荷载5.ZrFieldLength = 20;
@@ -565,7 +565,7 @@ namespace CHK_SteelLink
 			this.txb拉伸试验_荷载5.ZrIsNotNull = false;
 			this.txb拉伸试验_荷载5.ZrIsReadOnly = false;
 			this.txb拉伸试验_荷载5.ZrShowLabelName = null;
-			this.txb拉伸试验_荷载5.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb拉伸试验_荷载5.ZrShowMode = 0;
 			this.txb拉伸试验_荷载5.ZrTable = "T_CHK_SteelLink";
 			this.txb拉伸试验_荷载5.ZrVerify = "";
 			// 
@@ -577,7 +577,7 @@ namespace CHK_SteelLink
 			this.cmb拉伸试验_破坏部位6.Size = new System.Drawing.Size(100, 20);
 			this.cmb拉伸试验_破坏部位6.TabIndex = 96;
 			this.cmb拉伸试验_破坏部位6.ZrDescription = "拉伸试验_破坏部位6";
-			this.cmb拉伸试验_破坏部位6.ZrEnumType = ZrControl.ZrDynamicEnumType.Static;
+			this.cmb拉伸试验_破坏部位6.ZrEnumType = 0;
 			this.cmb拉伸试验_破坏部位6.ZrExplain = null;
 			this.cmb拉伸试验_破坏部位6.ZrField = "拉伸试验_破坏部位6";
 			this.cmb拉伸试验_破坏部位6.ZrFieldLength = 50;
@@ -608,7 +608,7 @@ namespace CHK_SteelLink
 			this.cmb拉伸试验_破坏形态6.TabIndex = 40;
 			this.cmb拉伸试验_破坏形态6.Text = "断于钢筋母材";
 			this.cmb拉伸试验_破坏形态6.ZrDescription = "拉伸试验_破坏形态6";
-			this.cmb拉伸试验_破坏形态6.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.cmb拉伸试验_破坏形态6.ZrEnumType = -1;
 			this.cmb拉伸试验_破坏形态6.ZrExplain = null;
 			this.cmb拉伸试验_破坏形态6.ZrField = "拉伸试验_破坏形态6";
 			this.cmb拉伸试验_破坏形态6.ZrFieldLength = 80;
@@ -635,7 +635,7 @@ namespace CHK_SteelLink
 			this.txb拉伸试验_强度6.Size = new System.Drawing.Size(100, 21);
 			this.txb拉伸试验_强度6.TabIndex = 39;
 			this.txb拉伸试验_强度6.ZrDescription = "拉伸试验_强度6";
-			this.txb拉伸试验_强度6.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb拉伸试验_强度6.ZrEnumType = -1;
 			this.txb拉伸试验_强度6.ZrExplain = null;
 			this.txb拉伸试验_强度6.ZrField = "拉伸试验_强度6";
 			this.txb拉伸试验_强度6.ZrFieldLength = 20;
@@ -643,7 +643,7 @@ namespace CHK_SteelLink
 			this.txb拉伸试验_强度6.ZrIsNotNull = false;
 			this.txb拉伸试验_强度6.ZrIsReadOnly = false;
 			this.txb拉伸试验_强度6.ZrShowLabelName = null;
-			this.txb拉伸试验_强度6.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb拉伸试验_强度6.ZrShowMode = 0;
 			this.txb拉伸试验_强度6.ZrTable = "T_CHK_SteelLink";
 			this.txb拉伸试验_强度6.ZrVerify = "";
 			// 
@@ -655,7 +655,7 @@ namespace CHK_SteelLink
 			this.txb拉伸试验_强度5.Size = new System.Drawing.Size(100, 21);
 			this.txb拉伸试验_强度5.TabIndex = 34;
 			this.txb拉伸试验_强度5.ZrDescription = "拉伸试验_强度5";
-			this.txb拉伸试验_强度5.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb拉伸试验_强度5.ZrEnumType = -1;
 			this.txb拉伸试验_强度5.ZrExplain = null;
 			this.txb拉伸试验_强度5.ZrField = "拉伸试验_强度5";
 			this.txb拉伸试验_强度5.ZrFieldLength = 20;
@@ -663,7 +663,7 @@ namespace CHK_SteelLink
 			this.txb拉伸试验_强度5.ZrIsNotNull = false;
 			this.txb拉伸试验_强度5.ZrIsReadOnly = false;
 			this.txb拉伸试验_强度5.ZrShowLabelName = null;
-			this.txb拉伸试验_强度5.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb拉伸试验_强度5.ZrShowMode = 0;
 			this.txb拉伸试验_强度5.ZrTable = "T_CHK_SteelLink";
 			this.txb拉伸试验_强度5.ZrVerify = "";
 			// 
@@ -675,7 +675,7 @@ namespace CHK_SteelLink
 			this.txb拉伸试验_荷载6.Size = new System.Drawing.Size(100, 21);
 			this.txb拉伸试验_荷载6.TabIndex = 38;
 			this.txb拉伸试验_荷载6.ZrDescription = "拉伸试验_荷载6";
-			this.txb拉伸试验_荷载6.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb拉伸试验_荷载6.ZrEnumType = -1;
 			this.txb拉伸试验_荷载6.ZrExplain = null;
 			this.txb拉伸试验_荷载6.ZrField = "拉伸试验_荷载6";
 			this.txb拉伸试验_荷载6.ZrFieldLength = 20;
@@ -683,7 +683,7 @@ namespace CHK_SteelLink
 			this.txb拉伸试验_荷载6.ZrIsNotNull = false;
 			this.txb拉伸试验_荷载6.ZrIsReadOnly = false;
 			this.txb拉伸试验_荷载6.ZrShowLabelName = null;
-			this.txb拉伸试验_荷载6.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb拉伸试验_荷载6.ZrShowMode = 0;
 			this.txb拉伸试验_荷载6.ZrTable = "T_CHK_SteelLink";
 			this.txb拉伸试验_荷载6.ZrVerify = "";
 			// 
@@ -708,7 +708,7 @@ namespace CHK_SteelLink
 			this.cmb拉伸试验_破坏形态5.TabIndex = 35;
 			this.cmb拉伸试验_破坏形态5.Text = "断于钢筋母材";
 			this.cmb拉伸试验_破坏形态5.ZrDescription = "拉伸试验_破坏形态5";
-			this.cmb拉伸试验_破坏形态5.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.cmb拉伸试验_破坏形态5.ZrEnumType = -1;
 			this.cmb拉伸试验_破坏形态5.ZrExplain = null;
 			this.cmb拉伸试验_破坏形态5.ZrField = "拉伸试验_破坏形态5";
 			this.cmb拉伸试验_破坏形态5.ZrFieldLength = 80;
@@ -735,7 +735,7 @@ namespace CHK_SteelLink
 			this.cmb拉伸试验_破坏部位4.Size = new System.Drawing.Size(100, 20);
 			this.cmb拉伸试验_破坏部位4.TabIndex = 94;
 			this.cmb拉伸试验_破坏部位4.ZrDescription = "拉伸试验_破坏部位4";
-			this.cmb拉伸试验_破坏部位4.ZrEnumType = ZrControl.ZrDynamicEnumType.Static;
+			this.cmb拉伸试验_破坏部位4.ZrEnumType = 0;
 			this.cmb拉伸试验_破坏部位4.ZrExplain = null;
 			this.cmb拉伸试验_破坏部位4.ZrField = "拉伸试验_破坏部位4";
 			this.cmb拉伸试验_破坏部位4.ZrFieldLength = 50;
@@ -753,7 +753,7 @@ namespace CHK_SteelLink
 			this.txb拉伸试验_荷载4.Size = new System.Drawing.Size(100, 21);
 			this.txb拉伸试验_荷载4.TabIndex = 28;
 			this.txb拉伸试验_荷载4.ZrDescription = "拉伸试验_荷载4";
-			this.txb拉伸试验_荷载4.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb拉伸试验_荷载4.ZrEnumType = -1;
 			this.txb拉伸试验_荷载4.ZrExplain = null;
 			this.txb拉伸试验_荷载4.ZrField = "拉伸试验_荷载4";
 			this.txb拉伸试验_荷载4.ZrFieldLength = 20;
@@ -761,7 +761,7 @@ namespace CHK_SteelLink
 			this.txb拉伸试验_荷载4.ZrIsNotNull = false;
 			this.txb拉伸试验_荷载4.ZrIsReadOnly = false;
 			this.txb拉伸试验_荷载4.ZrShowLabelName = null;
-			this.txb拉伸试验_荷载4.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb拉伸试验_荷载4.ZrShowMode = 0;
 			this.txb拉伸试验_荷载4.ZrTable = "T_CHK_SteelLink";
 			this.txb拉伸试验_荷载4.ZrVerify = "";
 			// 
@@ -786,7 +786,7 @@ namespace CHK_SteelLink
 			this.cmb拉伸试验_破坏形态4.TabIndex = 30;
 			this.cmb拉伸试验_破坏形态4.Text = "断于钢筋母材";
 			this.cmb拉伸试验_破坏形态4.ZrDescription = "拉伸试验_破坏形态4";
-			this.cmb拉伸试验_破坏形态4.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.cmb拉伸试验_破坏形态4.ZrEnumType = -1;
 			this.cmb拉伸试验_破坏形态4.ZrExplain = null;
 			this.cmb拉伸试验_破坏形态4.ZrField = "拉伸试验_破坏形态4";
 			this.cmb拉伸试验_破坏形态4.ZrFieldLength = 80;
@@ -804,7 +804,7 @@ namespace CHK_SteelLink
 			this.txb拉伸试验_强度4.Size = new System.Drawing.Size(100, 21);
 			this.txb拉伸试验_强度4.TabIndex = 29;
 			this.txb拉伸试验_强度4.ZrDescription = "拉伸试验_强度4";
-			this.txb拉伸试验_强度4.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb拉伸试验_强度4.ZrEnumType = -1;
 			this.txb拉伸试验_强度4.ZrExplain = null;
 			this.txb拉伸试验_强度4.ZrField = "拉伸试验_强度4";
 			this.txb拉伸试验_强度4.ZrFieldLength = 20;
@@ -812,7 +812,7 @@ namespace CHK_SteelLink
 			this.txb拉伸试验_强度4.ZrIsNotNull = false;
 			this.txb拉伸试验_强度4.ZrIsReadOnly = false;
 			this.txb拉伸试验_强度4.ZrShowLabelName = null;
-			this.txb拉伸试验_强度4.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb拉伸试验_强度4.ZrShowMode = 0;
 			this.txb拉伸试验_强度4.ZrTable = "T_CHK_SteelLink";
 			this.txb拉伸试验_强度4.ZrVerify = "";
 			// 
@@ -843,7 +843,7 @@ namespace CHK_SteelLink
 			this.txb抗拉强度_指标要求.Size = new System.Drawing.Size(100, 21);
 			this.txb抗拉强度_指标要求.TabIndex = 2;
 			this.txb抗拉强度_指标要求.ZrDescription = "抗拉强度_指标要求";
-			this.txb抗拉强度_指标要求.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb抗拉强度_指标要求.ZrEnumType = -1;
 			this.txb抗拉强度_指标要求.ZrExplain = null;
 			this.txb抗拉强度_指标要求.ZrField = "抗拉强度_指标要求";
 			this.txb抗拉强度_指标要求.ZrFieldLength = 20;
@@ -851,7 +851,7 @@ namespace CHK_SteelLink
 			this.txb抗拉强度_指标要求.ZrIsNotNull = false;
 			this.txb抗拉强度_指标要求.ZrIsReadOnly = false;
 			this.txb抗拉强度_指标要求.ZrShowLabelName = null;
-			this.txb抗拉强度_指标要求.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb抗拉强度_指标要求.ZrShowMode = 0;
 			this.txb抗拉强度_指标要求.ZrTable = "T_CHK_SteelLink";
 			this.txb抗拉强度_指标要求.ZrVerify = "";
 			// 
@@ -874,7 +874,7 @@ namespace CHK_SteelLink
 			this.txb公称面积.Size = new System.Drawing.Size(100, 21);
 			this.txb公称面积.TabIndex = 6;
 			this.txb公称面积.ZrDescription = "公称面积";
-			this.txb公称面积.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb公称面积.ZrEnumType = -1;
 			this.txb公称面积.ZrExplain = null;
 			this.txb公称面积.ZrField = "公称面积";
 			this.txb公称面积.ZrFieldLength = 20;
@@ -882,7 +882,7 @@ namespace CHK_SteelLink
 			this.txb公称面积.ZrIsNotNull = false;
 			this.txb公称面积.ZrIsReadOnly = true;
 			this.txb公称面积.ZrShowLabelName = null;
-			this.txb公称面积.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb公称面积.ZrShowMode = 0;
 			this.txb公称面积.ZrTable = "T_CHK_SteelLink";
 			this.txb公称面积.ZrVerify = "";
 			// 
@@ -939,7 +939,7 @@ namespace CHK_SteelLink
 			this.txb拉伸试验_荷载1.Size = new System.Drawing.Size(100, 21);
 			this.txb拉伸试验_荷载1.TabIndex = 13;
 			this.txb拉伸试验_荷载1.ZrDescription = "拉伸试验_荷载1";
-			this.txb拉伸试验_荷载1.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb拉伸试验_荷载1.ZrEnumType = -1;
 			this.txb拉伸试验_荷载1.ZrExplain = null;
 			this.txb拉伸试验_荷载1.ZrField = "拉伸试验_荷载1";
 			this.txb拉伸试验_荷载1.ZrFieldLength = 20;
@@ -947,7 +947,7 @@ namespace CHK_SteelLink
 			this.txb拉伸试验_荷载1.ZrIsNotNull = false;
 			this.txb拉伸试验_荷载1.ZrIsReadOnly = false;
 			this.txb拉伸试验_荷载1.ZrShowLabelName = null;
-			this.txb拉伸试验_荷载1.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb拉伸试验_荷载1.ZrShowMode = 0;
 			this.txb拉伸试验_荷载1.ZrTable = "T_CHK_SteelLink";
 			this.txb拉伸试验_荷载1.ZrVerify = "";
 			// 
@@ -959,7 +959,7 @@ namespace CHK_SteelLink
 			this.txb拉伸试验_强度1.Size = new System.Drawing.Size(100, 21);
 			this.txb拉伸试验_强度1.TabIndex = 14;
 			this.txb拉伸试验_强度1.ZrDescription = "拉伸试验_强度1";
-			this.txb拉伸试验_强度1.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb拉伸试验_强度1.ZrEnumType = -1;
 			this.txb拉伸试验_强度1.ZrExplain = null;
 			this.txb拉伸试验_强度1.ZrField = "拉伸试验_强度1";
 			this.txb拉伸试验_强度1.ZrFieldLength = 20;
@@ -967,7 +967,7 @@ namespace CHK_SteelLink
 			this.txb拉伸试验_强度1.ZrIsNotNull = false;
 			this.txb拉伸试验_强度1.ZrIsReadOnly = false;
 			this.txb拉伸试验_强度1.ZrShowLabelName = null;
-			this.txb拉伸试验_强度1.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb拉伸试验_强度1.ZrShowMode = 0;
 			this.txb拉伸试验_强度1.ZrTable = "T_CHK_SteelLink";
 			this.txb拉伸试验_强度1.ZrVerify = "";
 			// 
@@ -992,7 +992,7 @@ namespace CHK_SteelLink
 			this.cmb拉伸试验_破坏形态1.TabIndex = 15;
 			this.cmb拉伸试验_破坏形态1.Text = "断于钢筋母材";
 			this.cmb拉伸试验_破坏形态1.ZrDescription = "拉伸试验_破坏形态1";
-			this.cmb拉伸试验_破坏形态1.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.cmb拉伸试验_破坏形态1.ZrEnumType = -1;
 			this.cmb拉伸试验_破坏形态1.ZrExplain = null;
 			this.cmb拉伸试验_破坏形态1.ZrField = "拉伸试验_破坏形态1";
 			this.cmb拉伸试验_破坏形态1.ZrFieldLength = 80;
@@ -1019,7 +1019,7 @@ namespace CHK_SteelLink
 			this.txb拉伸试验_荷载2.Size = new System.Drawing.Size(100, 21);
 			this.txb拉伸试验_荷载2.TabIndex = 18;
 			this.txb拉伸试验_荷载2.ZrDescription = "拉伸试验_荷载2";
-			this.txb拉伸试验_荷载2.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb拉伸试验_荷载2.ZrEnumType = -1;
 			this.txb拉伸试验_荷载2.ZrExplain = null;
 			this.txb拉伸试验_荷载2.ZrField = "拉伸试验_荷载2";
 			this.txb拉伸试验_荷载2.ZrFieldLength = 20;
@@ -1027,7 +1027,7 @@ namespace CHK_SteelLink
 			this.txb拉伸试验_荷载2.ZrIsNotNull = false;
 			this.txb拉伸试验_荷载2.ZrIsReadOnly = false;
 			this.txb拉伸试验_荷载2.ZrShowLabelName = null;
-			this.txb拉伸试验_荷载2.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb拉伸试验_荷载2.ZrShowMode = 0;
 			this.txb拉伸试验_荷载2.ZrTable = "T_CHK_SteelLink";
 			this.txb拉伸试验_荷载2.ZrVerify = "";
 			// 
@@ -1039,7 +1039,7 @@ namespace CHK_SteelLink
 			this.txb拉伸试验_强度2.Size = new System.Drawing.Size(100, 21);
 			this.txb拉伸试验_强度2.TabIndex = 19;
 			this.txb拉伸试验_强度2.ZrDescription = "拉伸试验_强度2";
-			this.txb拉伸试验_强度2.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb拉伸试验_强度2.ZrEnumType = -1;
 			this.txb拉伸试验_强度2.ZrExplain = null;
 			this.txb拉伸试验_强度2.ZrField = "拉伸试验_强度2";
 			this.txb拉伸试验_强度2.ZrFieldLength = 20;
@@ -1047,7 +1047,7 @@ namespace CHK_SteelLink
 			this.txb拉伸试验_强度2.ZrIsNotNull = false;
 			this.txb拉伸试验_强度2.ZrIsReadOnly = false;
 			this.txb拉伸试验_强度2.ZrShowLabelName = null;
-			this.txb拉伸试验_强度2.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb拉伸试验_强度2.ZrShowMode = 0;
 			this.txb拉伸试验_强度2.ZrTable = "T_CHK_SteelLink";
 			this.txb拉伸试验_强度2.ZrVerify = "";
 			// 
@@ -1072,7 +1072,7 @@ namespace CHK_SteelLink
 			this.cmb拉伸试验_破坏形态2.TabIndex = 20;
 			this.cmb拉伸试验_破坏形态2.Text = "断于钢筋母材";
 			this.cmb拉伸试验_破坏形态2.ZrDescription = "拉伸试验_破坏形态2";
-			this.cmb拉伸试验_破坏形态2.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.cmb拉伸试验_破坏形态2.ZrEnumType = -1;
 			this.cmb拉伸试验_破坏形态2.ZrExplain = null;
 			this.cmb拉伸试验_破坏形态2.ZrField = "拉伸试验_破坏形态2";
 			this.cmb拉伸试验_破坏形态2.ZrFieldLength = 80;
@@ -1100,7 +1100,7 @@ namespace CHK_SteelLink
 			this.cmb拉伸试验_检测结论.Size = new System.Drawing.Size(100, 20);
 			this.cmb拉伸试验_检测结论.TabIndex = 43;
 			this.cmb拉伸试验_检测结论.ZrDescription = "拉伸试验_检测结论";
-			this.cmb拉伸试验_检测结论.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.cmb拉伸试验_检测结论.ZrEnumType = -1;
 			this.cmb拉伸试验_检测结论.ZrExplain = null;
 			this.cmb拉伸试验_检测结论.ZrField = "拉伸试验_检测结论";
 			this.cmb拉伸试验_检测结论.ZrFieldLength = 20;
@@ -1129,7 +1129,7 @@ namespace CHK_SteelLink
 			this.txb拉伸试验_判定结果.Size = new System.Drawing.Size(100, 21);
 			this.txb拉伸试验_判定结果.TabIndex = 45;
 			this.txb拉伸试验_判定结果.ZrDescription = "拉伸试验_判定结果";
-			this.txb拉伸试验_判定结果.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb拉伸试验_判定结果.ZrEnumType = -1;
 			this.txb拉伸试验_判定结果.ZrExplain = null;
 			this.txb拉伸试验_判定结果.ZrField = "拉伸试验_判定结果";
 			this.txb拉伸试验_判定结果.ZrFieldLength = 0;
@@ -1137,7 +1137,7 @@ namespace CHK_SteelLink
 			this.txb拉伸试验_判定结果.ZrIsNotNull = false;
 			this.txb拉伸试验_判定结果.ZrIsReadOnly = true;
 			this.txb拉伸试验_判定结果.ZrShowLabelName = null;
-			this.txb拉伸试验_判定结果.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb拉伸试验_判定结果.ZrShowMode = 0;
 			this.txb拉伸试验_判定结果.ZrTable = "T_CHK_SteelLink";
 			this.txb拉伸试验_判定结果.ZrVerify = "";
 			// 
@@ -1190,7 +1190,7 @@ namespace CHK_SteelLink
 			this.txb残余变形_接头长度3.Size = new System.Drawing.Size(100, 21);
 			this.txb残余变形_接头长度3.TabIndex = 24;
 			this.txb残余变形_接头长度3.ZrDescription = "残余变形_接头长度3";
-			this.txb残余变形_接头长度3.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb残余变形_接头长度3.ZrEnumType = -1;
 			this.txb残余变形_接头长度3.ZrExplain = null;
 			this.txb残余变形_接头长度3.ZrField = "残余变形_接头长度3";
 			this.txb残余变形_接头长度3.ZrFieldLength = 20;
@@ -1198,7 +1198,7 @@ namespace CHK_SteelLink
 			this.txb残余变形_接头长度3.ZrIsNotNull = false;
 			this.txb残余变形_接头长度3.ZrIsReadOnly = false;
 			this.txb残余变形_接头长度3.ZrShowLabelName = null;
-			this.txb残余变形_接头长度3.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb残余变形_接头长度3.ZrShowMode = 0;
 			this.txb残余变形_接头长度3.ZrTable = "T_CHK_SteelLink";
 			this.txb残余变形_接头长度3.ZrVerify = "";
 			// 
@@ -1211,7 +1211,7 @@ namespace CHK_SteelLink
 			this.txb残余变形3.Size = new System.Drawing.Size(100, 21);
 			this.txb残余变形3.TabIndex = 28;
 			this.txb残余变形3.ZrDescription = "残余变形3";
-			this.txb残余变形3.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb残余变形3.ZrEnumType = -1;
 			this.txb残余变形3.ZrExplain = null;
 			this.txb残余变形3.ZrField = "残余变形3";
 			this.txb残余变形3.ZrFieldLength = 20;
@@ -1219,7 +1219,7 @@ namespace CHK_SteelLink
 			this.txb残余变形3.ZrIsNotNull = false;
 			this.txb残余变形3.ZrIsReadOnly = true;
 			this.txb残余变形3.ZrShowLabelName = null;
-			this.txb残余变形3.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb残余变形3.ZrShowMode = 0;
 			this.txb残余变形3.ZrTable = "T_CHK_SteelLink";
 			this.txb残余变形3.ZrVerify = "";
 			// 
@@ -1231,7 +1231,7 @@ namespace CHK_SteelLink
 			this.txb残余变形2_3.Size = new System.Drawing.Size(100, 21);
 			this.txb残余变形2_3.TabIndex = 27;
 			this.txb残余变形2_3.ZrDescription = "残余变形2_3";
-			this.txb残余变形2_3.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb残余变形2_3.ZrEnumType = -1;
 			this.txb残余变形2_3.ZrExplain = null;
 			this.txb残余变形2_3.ZrField = "残余变形2_3";
 			this.txb残余变形2_3.ZrFieldLength = 20;
@@ -1239,7 +1239,7 @@ namespace CHK_SteelLink
 			this.txb残余变形2_3.ZrIsNotNull = false;
 			this.txb残余变形2_3.ZrIsReadOnly = false;
 			this.txb残余变形2_3.ZrShowLabelName = null;
-			this.txb残余变形2_3.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb残余变形2_3.ZrShowMode = 0;
 			this.txb残余变形2_3.ZrTable = "T_CHK_SteelLink";
 			this.txb残余变形2_3.ZrVerify = "";
 			// 
@@ -1251,7 +1251,7 @@ namespace CHK_SteelLink
 			this.txb残余变形1_3.Size = new System.Drawing.Size(100, 21);
 			this.txb残余变形1_3.TabIndex = 26;
 			this.txb残余变形1_3.ZrDescription = "残余变形1_3";
-			this.txb残余变形1_3.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb残余变形1_3.ZrEnumType = -1;
 			this.txb残余变形1_3.ZrExplain = null;
 			this.txb残余变形1_3.ZrField = "残余变形1_3";
 			this.txb残余变形1_3.ZrFieldLength = 20;
@@ -1259,7 +1259,7 @@ namespace CHK_SteelLink
 			this.txb残余变形1_3.ZrIsNotNull = false;
 			this.txb残余变形1_3.ZrIsReadOnly = false;
 			this.txb残余变形1_3.ZrShowLabelName = null;
-			this.txb残余变形1_3.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb残余变形1_3.ZrShowMode = 0;
 			this.txb残余变形1_3.ZrTable = "T_CHK_SteelLink";
 			this.txb残余变形1_3.ZrVerify = "";
 			// 
@@ -1296,7 +1296,7 @@ namespace CHK_SteelLink
 			this.txb残余变形_接头长度5.Size = new System.Drawing.Size(100, 21);
 			this.txb残余变形_接头长度5.TabIndex = 36;
 			this.txb残余变形_接头长度5.ZrDescription = "残余变形_接头长度5";
-			this.txb残余变形_接头长度5.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb残余变形_接头长度5.ZrEnumType = -1;
 			this.txb残余变形_接头长度5.ZrExplain = null;
 			this.txb残余变形_接头长度5.ZrField = "残余变形_接头长度5";
 			this.txb残余变形_接头长度5.ZrFieldLength = 20;
@@ -1304,7 +1304,7 @@ namespace CHK_SteelLink
 			this.txb残余变形_接头长度5.ZrIsNotNull = false;
 			this.txb残余变形_接头长度5.ZrIsReadOnly = false;
 			this.txb残余变形_接头长度5.ZrShowLabelName = null;
-			this.txb残余变形_接头长度5.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb残余变形_接头长度5.ZrShowMode = 0;
 			this.txb残余变形_接头长度5.ZrTable = "T_CHK_SteelLink";
 			this.txb残余变形_接头长度5.ZrVerify = "";
 			// 
@@ -1317,7 +1317,7 @@ namespace CHK_SteelLink
 			this.txb残余变形6.Size = new System.Drawing.Size(100, 21);
 			this.txb残余变形6.TabIndex = 46;
 			this.txb残余变形6.ZrDescription = "残余变形6";
-			this.txb残余变形6.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb残余变形6.ZrEnumType = -1;
 			this.txb残余变形6.ZrExplain = null;
 			this.txb残余变形6.ZrField = "残余变形6";
 			this.txb残余变形6.ZrFieldLength = 20;
@@ -1325,7 +1325,7 @@ namespace CHK_SteelLink
 			this.txb残余变形6.ZrIsNotNull = false;
 			this.txb残余变形6.ZrIsReadOnly = true;
 			this.txb残余变形6.ZrShowLabelName = null;
-			this.txb残余变形6.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb残余变形6.ZrShowMode = 0;
 			this.txb残余变形6.ZrTable = "T_CHK_SteelLink";
 			this.txb残余变形6.ZrVerify = "";
 			// 
@@ -1337,7 +1337,7 @@ namespace CHK_SteelLink
 			this.txb残余变形_接头长度4.Size = new System.Drawing.Size(100, 21);
 			this.txb残余变形_接头长度4.TabIndex = 30;
 			this.txb残余变形_接头长度4.ZrDescription = "残余变形_接头长度4";
-			this.txb残余变形_接头长度4.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb残余变形_接头长度4.ZrEnumType = -1;
 			this.txb残余变形_接头长度4.ZrExplain = null;
 			this.txb残余变形_接头长度4.ZrField = "残余变形_接头长度4";
 			this.txb残余变形_接头长度4.ZrFieldLength = 20;
@@ -1345,7 +1345,7 @@ namespace CHK_SteelLink
 			this.txb残余变形_接头长度4.ZrIsNotNull = false;
 			this.txb残余变形_接头长度4.ZrIsReadOnly = false;
 			this.txb残余变形_接头长度4.ZrShowLabelName = null;
-			this.txb残余变形_接头长度4.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb残余变形_接头长度4.ZrShowMode = 0;
 			this.txb残余变形_接头长度4.ZrTable = "T_CHK_SteelLink";
 			this.txb残余变形_接头长度4.ZrVerify = "";
 			// 
@@ -1367,7 +1367,7 @@ namespace CHK_SteelLink
 			this.txb残余变形4.Size = new System.Drawing.Size(100, 21);
 			this.txb残余变形4.TabIndex = 34;
 			this.txb残余变形4.ZrDescription = "残余变形4";
-			this.txb残余变形4.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb残余变形4.ZrEnumType = -1;
 			this.txb残余变形4.ZrExplain = null;
 			this.txb残余变形4.ZrField = "残余变形4";
 			this.txb残余变形4.ZrFieldLength = 20;
@@ -1375,7 +1375,7 @@ namespace CHK_SteelLink
 			this.txb残余变形4.ZrIsNotNull = false;
 			this.txb残余变形4.ZrIsReadOnly = true;
 			this.txb残余变形4.ZrShowLabelName = null;
-			this.txb残余变形4.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb残余变形4.ZrShowMode = 0;
 			this.txb残余变形4.ZrTable = "T_CHK_SteelLink";
 			this.txb残余变形4.ZrVerify = "";
 			// 
@@ -1387,7 +1387,7 @@ namespace CHK_SteelLink
 			this.txb残余变形2_6.Size = new System.Drawing.Size(100, 21);
 			this.txb残余变形2_6.TabIndex = 45;
 			this.txb残余变形2_6.ZrDescription = "残余变形2_6";
-			this.txb残余变形2_6.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb残余变形2_6.ZrEnumType = -1;
 			this.txb残余变形2_6.ZrExplain = null;
 			this.txb残余变形2_6.ZrField = "残余变形2_6";
 			this.txb残余变形2_6.ZrFieldLength = 20;
@@ -1395,7 +1395,7 @@ namespace CHK_SteelLink
 			this.txb残余变形2_6.ZrIsNotNull = false;
 			this.txb残余变形2_6.ZrIsReadOnly = false;
 			this.txb残余变形2_6.ZrShowLabelName = null;
-			this.txb残余变形2_6.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb残余变形2_6.ZrShowMode = 0;
 			this.txb残余变形2_6.ZrTable = "T_CHK_SteelLink";
 			this.txb残余变形2_6.ZrVerify = "";
 			// 
@@ -1407,7 +1407,7 @@ namespace CHK_SteelLink
 			this.txb残余变形2_4.Size = new System.Drawing.Size(100, 21);
 			this.txb残余变形2_4.TabIndex = 33;
 			this.txb残余变形2_4.ZrDescription = "残余变形2_4";
-			this.txb残余变形2_4.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb残余变形2_4.ZrEnumType = -1;
 			this.txb残余变形2_4.ZrExplain = null;
 			this.txb残余变形2_4.ZrField = "残余变形2_4";
 			this.txb残余变形2_4.ZrFieldLength = 20;
@@ -1415,7 +1415,7 @@ namespace CHK_SteelLink
 			this.txb残余变形2_4.ZrIsNotNull = false;
 			this.txb残余变形2_4.ZrIsReadOnly = false;
 			this.txb残余变形2_4.ZrShowLabelName = null;
-			this.txb残余变形2_4.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb残余变形2_4.ZrShowMode = 0;
 			this.txb残余变形2_4.ZrTable = "T_CHK_SteelLink";
 			this.txb残余变形2_4.ZrVerify = "";
 			// 
@@ -1427,7 +1427,7 @@ namespace CHK_SteelLink
 			this.txb残余变形_测量标距5.Size = new System.Drawing.Size(100, 21);
 			this.txb残余变形_测量标距5.TabIndex = 37;
 			this.txb残余变形_测量标距5.ZrDescription = "残余变形_测量标距5";
-			this.txb残余变形_测量标距5.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb残余变形_测量标距5.ZrEnumType = -1;
 			this.txb残余变形_测量标距5.ZrExplain = null;
 			this.txb残余变形_测量标距5.ZrField = "残余变形_测量标距5";
 			this.txb残余变形_测量标距5.ZrFieldLength = 20;
@@ -1435,7 +1435,7 @@ namespace CHK_SteelLink
 			this.txb残余变形_测量标距5.ZrIsNotNull = false;
 			this.txb残余变形_测量标距5.ZrIsReadOnly = false;
 			this.txb残余变形_测量标距5.ZrShowLabelName = null;
-			this.txb残余变形_测量标距5.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb残余变形_测量标距5.ZrShowMode = 0;
 			this.txb残余变形_测量标距5.ZrTable = "T_CHK_SteelLink";
 			this.txb残余变形_测量标距5.ZrVerify = "";
 			// 
@@ -1447,7 +1447,7 @@ namespace CHK_SteelLink
 			this.txb残余变形1_4.Size = new System.Drawing.Size(100, 21);
 			this.txb残余变形1_4.TabIndex = 32;
 			this.txb残余变形1_4.ZrDescription = "残余变形1_4";
-			this.txb残余变形1_4.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb残余变形1_4.ZrEnumType = -1;
 			this.txb残余变形1_4.ZrExplain = null;
 			this.txb残余变形1_4.ZrField = "残余变形1_4";
 			this.txb残余变形1_4.ZrFieldLength = 20;
@@ -1455,7 +1455,7 @@ namespace CHK_SteelLink
 			this.txb残余变形1_4.ZrIsNotNull = false;
 			this.txb残余变形1_4.ZrIsReadOnly = false;
 			this.txb残余变形1_4.ZrShowLabelName = null;
-			this.txb残余变形1_4.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb残余变形1_4.ZrShowMode = 0;
 			this.txb残余变形1_4.ZrTable = "T_CHK_SteelLink";
 			this.txb残余变形1_4.ZrVerify = "";
 			// 
@@ -1467,7 +1467,7 @@ namespace CHK_SteelLink
 			this.txb残余变形1_6.Size = new System.Drawing.Size(100, 21);
 			this.txb残余变形1_6.TabIndex = 44;
 			this.txb残余变形1_6.ZrDescription = "残余变形1_6";
-			this.txb残余变形1_6.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb残余变形1_6.ZrEnumType = -1;
 			this.txb残余变形1_6.ZrExplain = null;
 			this.txb残余变形1_6.ZrField = "残余变形1_6";
 			this.txb残余变形1_6.ZrFieldLength = 20;
@@ -1475,7 +1475,7 @@ namespace CHK_SteelLink
 			this.txb残余变形1_6.ZrIsNotNull = false;
 			this.txb残余变形1_6.ZrIsReadOnly = false;
 			this.txb残余变形1_6.ZrShowLabelName = null;
-			this.txb残余变形1_6.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb残余变形1_6.ZrShowMode = 0;
 			this.txb残余变形1_6.ZrTable = "T_CHK_SteelLink";
 			this.txb残余变形1_6.ZrVerify = "";
 			// 
@@ -1487,7 +1487,7 @@ namespace CHK_SteelLink
 			this.txb残余变形_测量标距4.Size = new System.Drawing.Size(100, 21);
 			this.txb残余变形_测量标距4.TabIndex = 31;
 			this.txb残余变形_测量标距4.ZrDescription = "残余变形_测量标距4";
-			this.txb残余变形_测量标距4.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb残余变形_测量标距4.ZrEnumType = -1;
 			this.txb残余变形_测量标距4.ZrExplain = null;
 			this.txb残余变形_测量标距4.ZrField = "残余变形_测量标距4";
 			this.txb残余变形_测量标距4.ZrFieldLength = 20;
@@ -1495,7 +1495,7 @@ namespace CHK_SteelLink
 			this.txb残余变形_测量标距4.ZrIsNotNull = false;
 			this.txb残余变形_测量标距4.ZrIsReadOnly = false;
 			this.txb残余变形_测量标距4.ZrShowLabelName = null;
-			this.txb残余变形_测量标距4.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb残余变形_测量标距4.ZrShowMode = 0;
 			this.txb残余变形_测量标距4.ZrTable = "T_CHK_SteelLink";
 			this.txb残余变形_测量标距4.ZrVerify = "";
 			// 
@@ -1507,7 +1507,7 @@ namespace CHK_SteelLink
 			this.txb残余变形1_5.Size = new System.Drawing.Size(100, 21);
 			this.txb残余变形1_5.TabIndex = 38;
 			this.txb残余变形1_5.ZrDescription = "残余变形1_5";
-			this.txb残余变形1_5.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb残余变形1_5.ZrEnumType = -1;
 			this.txb残余变形1_5.ZrExplain = null;
 			this.txb残余变形1_5.ZrField = "残余变形1_5";
 			this.txb残余变形1_5.ZrFieldLength = 20;
@@ -1515,7 +1515,7 @@ namespace CHK_SteelLink
 			this.txb残余变形1_5.ZrIsNotNull = false;
 			this.txb残余变形1_5.ZrIsReadOnly = false;
 			this.txb残余变形1_5.ZrShowLabelName = null;
-			this.txb残余变形1_5.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb残余变形1_5.ZrShowMode = 0;
 			this.txb残余变形1_5.ZrTable = "T_CHK_SteelLink";
 			this.txb残余变形1_5.ZrVerify = "";
 			// 
@@ -1536,7 +1536,7 @@ namespace CHK_SteelLink
 			this.txb残余变形_测量标距6.Size = new System.Drawing.Size(100, 21);
 			this.txb残余变形_测量标距6.TabIndex = 43;
 			this.txb残余变形_测量标距6.ZrDescription = "残余变形_测量标距6";
-			this.txb残余变形_测量标距6.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb残余变形_测量标距6.ZrEnumType = -1;
 			this.txb残余变形_测量标距6.ZrExplain = null;
 			this.txb残余变形_测量标距6.ZrField = "残余变形_测量标距6";
 			this.txb残余变形_测量标距6.ZrFieldLength = 20;
@@ -1544,7 +1544,7 @@ namespace CHK_SteelLink
 			this.txb残余变形_测量标距6.ZrIsNotNull = false;
 			this.txb残余变形_测量标距6.ZrIsReadOnly = false;
 			this.txb残余变形_测量标距6.ZrShowLabelName = null;
-			this.txb残余变形_测量标距6.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb残余变形_测量标距6.ZrShowMode = 0;
 			this.txb残余变形_测量标距6.ZrTable = "T_CHK_SteelLink";
 			this.txb残余变形_测量标距6.ZrVerify = "";
 			// 
@@ -1565,7 +1565,7 @@ namespace CHK_SteelLink
 			this.txb残余变形2_5.Size = new System.Drawing.Size(100, 21);
 			this.txb残余变形2_5.TabIndex = 39;
 			this.txb残余变形2_5.ZrDescription = "残余变形2_5";
-			this.txb残余变形2_5.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb残余变形2_5.ZrEnumType = -1;
 			this.txb残余变形2_5.ZrExplain = null;
 			this.txb残余变形2_5.ZrField = "残余变形2_5";
 			this.txb残余变形2_5.ZrFieldLength = 20;
@@ -1573,7 +1573,7 @@ namespace CHK_SteelLink
 			this.txb残余变形2_5.ZrIsNotNull = false;
 			this.txb残余变形2_5.ZrIsReadOnly = false;
 			this.txb残余变形2_5.ZrShowLabelName = null;
-			this.txb残余变形2_5.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb残余变形2_5.ZrShowMode = 0;
 			this.txb残余变形2_5.ZrTable = "T_CHK_SteelLink";
 			this.txb残余变形2_5.ZrVerify = "";
 			// 
@@ -1586,7 +1586,7 @@ namespace CHK_SteelLink
 			this.txb残余变形5.Size = new System.Drawing.Size(100, 21);
 			this.txb残余变形5.TabIndex = 40;
 			this.txb残余变形5.ZrDescription = "残余变形5";
-			this.txb残余变形5.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb残余变形5.ZrEnumType = -1;
 			this.txb残余变形5.ZrExplain = null;
 			this.txb残余变形5.ZrField = "残余变形5";
 			this.txb残余变形5.ZrFieldLength = 20;
@@ -1594,7 +1594,7 @@ namespace CHK_SteelLink
 			this.txb残余变形5.ZrIsNotNull = false;
 			this.txb残余变形5.ZrIsReadOnly = true;
 			this.txb残余变形5.ZrShowLabelName = null;
-			this.txb残余变形5.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb残余变形5.ZrShowMode = 0;
 			this.txb残余变形5.ZrTable = "T_CHK_SteelLink";
 			this.txb残余变形5.ZrVerify = "";
 			// 
@@ -1606,7 +1606,7 @@ namespace CHK_SteelLink
 			this.txb残余变形_接头长度6.Size = new System.Drawing.Size(100, 21);
 			this.txb残余变形_接头长度6.TabIndex = 42;
 			this.txb残余变形_接头长度6.ZrDescription = "残余变形_接头长度6";
-			this.txb残余变形_接头长度6.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb残余变形_接头长度6.ZrEnumType = -1;
 			this.txb残余变形_接头长度6.ZrExplain = null;
 			this.txb残余变形_接头长度6.ZrField = "残余变形_接头长度6";
 			this.txb残余变形_接头长度6.ZrFieldLength = 20;
@@ -1614,7 +1614,7 @@ namespace CHK_SteelLink
 			this.txb残余变形_接头长度6.ZrIsNotNull = false;
 			this.txb残余变形_接头长度6.ZrIsReadOnly = false;
 			this.txb残余变形_接头长度6.ZrShowLabelName = null;
-			this.txb残余变形_接头长度6.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb残余变形_接头长度6.ZrShowMode = 0;
 			this.txb残余变形_接头长度6.ZrTable = "T_CHK_SteelLink";
 			this.txb残余变形_接头长度6.ZrVerify = "";
 			// 
@@ -1626,7 +1626,7 @@ namespace CHK_SteelLink
 			this.txb残余变形_测量标距3.Size = new System.Drawing.Size(100, 21);
 			this.txb残余变形_测量标距3.TabIndex = 25;
 			this.txb残余变形_测量标距3.ZrDescription = "残余变形_测量标距3";
-			this.txb残余变形_测量标距3.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb残余变形_测量标距3.ZrEnumType = -1;
 			this.txb残余变形_测量标距3.ZrExplain = null;
 			this.txb残余变形_测量标距3.ZrField = "残余变形_测量标距3";
 			this.txb残余变形_测量标距3.ZrFieldLength = 20;
@@ -1634,7 +1634,7 @@ namespace CHK_SteelLink
 			this.txb残余变形_测量标距3.ZrIsNotNull = false;
 			this.txb残余变形_测量标距3.ZrIsReadOnly = false;
 			this.txb残余变形_测量标距3.ZrShowLabelName = null;
-			this.txb残余变形_测量标距3.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb残余变形_测量标距3.ZrShowMode = 0;
 			this.txb残余变形_测量标距3.ZrTable = "T_CHK_SteelLink";
 			this.txb残余变形_测量标距3.ZrVerify = "";
 			// 
@@ -1666,7 +1666,7 @@ namespace CHK_SteelLink
 			this.txb残余变形_指标要求.Size = new System.Drawing.Size(100, 21);
 			this.txb残余变形_指标要求.TabIndex = 2;
 			this.txb残余变形_指标要求.ZrDescription = "残余变形_指标要求";
-			this.txb残余变形_指标要求.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb残余变形_指标要求.ZrEnumType = -1;
 			this.txb残余变形_指标要求.ZrExplain = null;
 			this.txb残余变形_指标要求.ZrField = "残余变形_指标要求";
 			this.txb残余变形_指标要求.ZrFieldLength = 20;
@@ -1674,7 +1674,7 @@ namespace CHK_SteelLink
 			this.txb残余变形_指标要求.ZrIsNotNull = false;
 			this.txb残余变形_指标要求.ZrIsReadOnly = false;
 			this.txb残余变形_指标要求.ZrShowLabelName = null;
-			this.txb残余变形_指标要求.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb残余变形_指标要求.ZrShowMode = 0;
 			this.txb残余变形_指标要求.ZrTable = "T_CHK_SteelLink";
 			this.txb残余变形_指标要求.ZrVerify = "";
 			// 
@@ -1758,7 +1758,7 @@ namespace CHK_SteelLink
 			this.txb残余变形_接头长度1.Size = new System.Drawing.Size(100, 21);
 			this.txb残余变形_接头长度1.TabIndex = 11;
 			this.txb残余变形_接头长度1.ZrDescription = "残余变形_接头长度1";
-			this.txb残余变形_接头长度1.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb残余变形_接头长度1.ZrEnumType = -1;
 			this.txb残余变形_接头长度1.ZrExplain = null;
 			this.txb残余变形_接头长度1.ZrField = "残余变形_接头长度1";
 			this.txb残余变形_接头长度1.ZrFieldLength = 20;
@@ -1766,7 +1766,7 @@ namespace CHK_SteelLink
 			this.txb残余变形_接头长度1.ZrIsNotNull = false;
 			this.txb残余变形_接头长度1.ZrIsReadOnly = false;
 			this.txb残余变形_接头长度1.ZrShowLabelName = null;
-			this.txb残余变形_接头长度1.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb残余变形_接头长度1.ZrShowMode = 0;
 			this.txb残余变形_接头长度1.ZrTable = "T_CHK_SteelLink";
 			this.txb残余变形_接头长度1.ZrVerify = "";
 			// 
@@ -1778,7 +1778,7 @@ namespace CHK_SteelLink
 			this.txb残余变形_测量标距1.Size = new System.Drawing.Size(100, 21);
 			this.txb残余变形_测量标距1.TabIndex = 12;
 			this.txb残余变形_测量标距1.ZrDescription = "残余变形_测量标距1";
-			this.txb残余变形_测量标距1.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb残余变形_测量标距1.ZrEnumType = -1;
 			this.txb残余变形_测量标距1.ZrExplain = null;
 			this.txb残余变形_测量标距1.ZrField = "残余变形_测量标距1";
 			this.txb残余变形_测量标距1.ZrFieldLength = 20;
@@ -1786,7 +1786,7 @@ namespace CHK_SteelLink
 			this.txb残余变形_测量标距1.ZrIsNotNull = false;
 			this.txb残余变形_测量标距1.ZrIsReadOnly = false;
 			this.txb残余变形_测量标距1.ZrShowLabelName = null;
-			this.txb残余变形_测量标距1.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb残余变形_测量标距1.ZrShowMode = 0;
 			this.txb残余变形_测量标距1.ZrTable = "T_CHK_SteelLink";
 			this.txb残余变形_测量标距1.ZrVerify = "";
 			// 
@@ -1798,7 +1798,7 @@ namespace CHK_SteelLink
 			this.txb残余变形1_1.Size = new System.Drawing.Size(100, 21);
 			this.txb残余变形1_1.TabIndex = 13;
 			this.txb残余变形1_1.ZrDescription = "残余变形1_1";
-			this.txb残余变形1_1.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb残余变形1_1.ZrEnumType = -1;
 			this.txb残余变形1_1.ZrExplain = null;
 			this.txb残余变形1_1.ZrField = "残余变形1_1";
 			this.txb残余变形1_1.ZrFieldLength = 20;
@@ -1806,7 +1806,7 @@ namespace CHK_SteelLink
 			this.txb残余变形1_1.ZrIsNotNull = false;
 			this.txb残余变形1_1.ZrIsReadOnly = false;
 			this.txb残余变形1_1.ZrShowLabelName = null;
-			this.txb残余变形1_1.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb残余变形1_1.ZrShowMode = 0;
 			this.txb残余变形1_1.ZrTable = "T_CHK_SteelLink";
 			this.txb残余变形1_1.ZrVerify = "";
 			// 
@@ -1818,7 +1818,7 @@ namespace CHK_SteelLink
 			this.txb残余变形2_1.Size = new System.Drawing.Size(100, 21);
 			this.txb残余变形2_1.TabIndex = 14;
 			this.txb残余变形2_1.ZrDescription = "残余变形2_1";
-			this.txb残余变形2_1.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb残余变形2_1.ZrEnumType = -1;
 			this.txb残余变形2_1.ZrExplain = null;
 			this.txb残余变形2_1.ZrField = "残余变形2_1";
 			this.txb残余变形2_1.ZrFieldLength = 20;
@@ -1826,7 +1826,7 @@ namespace CHK_SteelLink
 			this.txb残余变形2_1.ZrIsNotNull = false;
 			this.txb残余变形2_1.ZrIsReadOnly = false;
 			this.txb残余变形2_1.ZrShowLabelName = null;
-			this.txb残余变形2_1.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb残余变形2_1.ZrShowMode = 0;
 			this.txb残余变形2_1.ZrTable = "T_CHK_SteelLink";
 			this.txb残余变形2_1.ZrVerify = "";
 			// 
@@ -1839,7 +1839,7 @@ namespace CHK_SteelLink
 			this.txb残余变形1.Size = new System.Drawing.Size(100, 21);
 			this.txb残余变形1.TabIndex = 15;
 			this.txb残余变形1.ZrDescription = "残余变形1";
-			this.txb残余变形1.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb残余变形1.ZrEnumType = -1;
 			this.txb残余变形1.ZrExplain = null;
 			this.txb残余变形1.ZrField = "残余变形1";
 			this.txb残余变形1.ZrFieldLength = 20;
@@ -1847,7 +1847,7 @@ namespace CHK_SteelLink
 			this.txb残余变形1.ZrIsNotNull = false;
 			this.txb残余变形1.ZrIsReadOnly = true;
 			this.txb残余变形1.ZrShowLabelName = null;
-			this.txb残余变形1.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb残余变形1.ZrShowMode = 0;
 			this.txb残余变形1.ZrTable = "T_CHK_SteelLink";
 			this.txb残余变形1.ZrVerify = "";
 			// 
@@ -1860,7 +1860,7 @@ namespace CHK_SteelLink
 			this.txb总残余变形.Size = new System.Drawing.Size(100, 21);
 			this.txb总残余变形.TabIndex = 16;
 			this.txb总残余变形.ZrDescription = "总残余变形";
-			this.txb总残余变形.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb总残余变形.ZrEnumType = -1;
 			this.txb总残余变形.ZrExplain = null;
 			this.txb总残余变形.ZrField = "总残余变形";
 			this.txb总残余变形.ZrFieldLength = 20;
@@ -1868,7 +1868,7 @@ namespace CHK_SteelLink
 			this.txb总残余变形.ZrIsNotNull = false;
 			this.txb总残余变形.ZrIsReadOnly = true;
 			this.txb总残余变形.ZrShowLabelName = null;
-			this.txb总残余变形.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb总残余变形.ZrShowMode = 0;
 			this.txb总残余变形.ZrTable = "T_CHK_SteelLink";
 			this.txb总残余变形.ZrVerify = "";
 			// 
@@ -1889,7 +1889,7 @@ namespace CHK_SteelLink
 			this.txb残余变形_接头长度2.Size = new System.Drawing.Size(100, 21);
 			this.txb残余变形_接头长度2.TabIndex = 18;
 			this.txb残余变形_接头长度2.ZrDescription = "残余变形_接头长度2";
-			this.txb残余变形_接头长度2.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb残余变形_接头长度2.ZrEnumType = -1;
 			this.txb残余变形_接头长度2.ZrExplain = null;
 			this.txb残余变形_接头长度2.ZrField = "残余变形_接头长度2";
 			this.txb残余变形_接头长度2.ZrFieldLength = 20;
@@ -1897,7 +1897,7 @@ namespace CHK_SteelLink
 			this.txb残余变形_接头长度2.ZrIsNotNull = false;
 			this.txb残余变形_接头长度2.ZrIsReadOnly = false;
 			this.txb残余变形_接头长度2.ZrShowLabelName = null;
-			this.txb残余变形_接头长度2.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb残余变形_接头长度2.ZrShowMode = 0;
 			this.txb残余变形_接头长度2.ZrTable = "T_CHK_SteelLink";
 			this.txb残余变形_接头长度2.ZrVerify = "";
 			// 
@@ -1909,7 +1909,7 @@ namespace CHK_SteelLink
 			this.txb残余变形_测量标距2.Size = new System.Drawing.Size(100, 21);
 			this.txb残余变形_测量标距2.TabIndex = 19;
 			this.txb残余变形_测量标距2.ZrDescription = "残余变形_测量标距2";
-			this.txb残余变形_测量标距2.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb残余变形_测量标距2.ZrEnumType = -1;
 			this.txb残余变形_测量标距2.ZrExplain = null;
 			this.txb残余变形_测量标距2.ZrField = "残余变形_测量标距2";
 			this.txb残余变形_测量标距2.ZrFieldLength = 20;
@@ -1917,7 +1917,7 @@ namespace CHK_SteelLink
 			this.txb残余变形_测量标距2.ZrIsNotNull = false;
 			this.txb残余变形_测量标距2.ZrIsReadOnly = false;
 			this.txb残余变形_测量标距2.ZrShowLabelName = null;
-			this.txb残余变形_测量标距2.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb残余变形_测量标距2.ZrShowMode = 0;
 			this.txb残余变形_测量标距2.ZrTable = "T_CHK_SteelLink";
 			this.txb残余变形_测量标距2.ZrVerify = "";
 			// 
@@ -1929,7 +1929,7 @@ namespace CHK_SteelLink
 			this.txb残余变形1_2.Size = new System.Drawing.Size(100, 21);
 			this.txb残余变形1_2.TabIndex = 20;
 			this.txb残余变形1_2.ZrDescription = "残余变形1_2";
-			this.txb残余变形1_2.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb残余变形1_2.ZrEnumType = -1;
 			this.txb残余变形1_2.ZrExplain = null;
 			this.txb残余变形1_2.ZrField = "残余变形1_2";
 			this.txb残余变形1_2.ZrFieldLength = 20;
@@ -1937,7 +1937,7 @@ namespace CHK_SteelLink
 			this.txb残余变形1_2.ZrIsNotNull = false;
 			this.txb残余变形1_2.ZrIsReadOnly = false;
 			this.txb残余变形1_2.ZrShowLabelName = null;
-			this.txb残余变形1_2.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb残余变形1_2.ZrShowMode = 0;
 			this.txb残余变形1_2.ZrTable = "T_CHK_SteelLink";
 			this.txb残余变形1_2.ZrVerify = "";
 			// 
@@ -1949,7 +1949,7 @@ namespace CHK_SteelLink
 			this.txb残余变形2_2.Size = new System.Drawing.Size(100, 21);
 			this.txb残余变形2_2.TabIndex = 21;
 			this.txb残余变形2_2.ZrDescription = "残余变形2_2";
-			this.txb残余变形2_2.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb残余变形2_2.ZrEnumType = -1;
 			this.txb残余变形2_2.ZrExplain = null;
 			this.txb残余变形2_2.ZrField = "残余变形2_2";
 			this.txb残余变形2_2.ZrFieldLength = 20;
@@ -1957,7 +1957,7 @@ namespace CHK_SteelLink
 			this.txb残余变形2_2.ZrIsNotNull = false;
 			this.txb残余变形2_2.ZrIsReadOnly = false;
 			this.txb残余变形2_2.ZrShowLabelName = null;
-			this.txb残余变形2_2.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb残余变形2_2.ZrShowMode = 0;
 			this.txb残余变形2_2.ZrTable = "T_CHK_SteelLink";
 			this.txb残余变形2_2.ZrVerify = "";
 			// 
@@ -1970,7 +1970,7 @@ namespace CHK_SteelLink
 			this.txb残余变形2.Size = new System.Drawing.Size(100, 21);
 			this.txb残余变形2.TabIndex = 22;
 			this.txb残余变形2.ZrDescription = "残余变形2";
-			this.txb残余变形2.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb残余变形2.ZrEnumType = -1;
 			this.txb残余变形2.ZrExplain = null;
 			this.txb残余变形2.ZrField = "残余变形2";
 			this.txb残余变形2.ZrFieldLength = 20;
@@ -1978,7 +1978,7 @@ namespace CHK_SteelLink
 			this.txb残余变形2.ZrIsNotNull = false;
 			this.txb残余变形2.ZrIsReadOnly = true;
 			this.txb残余变形2.ZrShowLabelName = null;
-			this.txb残余变形2.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb残余变形2.ZrShowMode = 0;
 			this.txb残余变形2.ZrTable = "T_CHK_SteelLink";
 			this.txb残余变形2.ZrVerify = "";
 			// 
@@ -2000,7 +2000,7 @@ namespace CHK_SteelLink
 			this.cmb残余变形_检测结论.Size = new System.Drawing.Size(100, 20);
 			this.cmb残余变形_检测结论.TabIndex = 48;
 			this.cmb残余变形_检测结论.ZrDescription = "残余变形_检测结论";
-			this.cmb残余变形_检测结论.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.cmb残余变形_检测结论.ZrEnumType = -1;
 			this.cmb残余变形_检测结论.ZrExplain = null;
 			this.cmb残余变形_检测结论.ZrField = "残余变形_检测结论";
 			this.cmb残余变形_检测结论.ZrFieldLength = 20;
@@ -2029,7 +2029,7 @@ namespace CHK_SteelLink
 			this.txb残余变形_判定结果.Size = new System.Drawing.Size(100, 21);
 			this.txb残余变形_判定结果.TabIndex = 50;
 			this.txb残余变形_判定结果.ZrDescription = "残余变形_判定结果";
-			this.txb残余变形_判定结果.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb残余变形_判定结果.ZrEnumType = -1;
 			this.txb残余变形_判定结果.ZrExplain = null;
 			this.txb残余变形_判定结果.ZrField = "残余变形_判定结果";
 			this.txb残余变形_判定结果.ZrFieldLength = 0;
@@ -2037,7 +2037,7 @@ namespace CHK_SteelLink
 			this.txb残余变形_判定结果.ZrIsNotNull = false;
 			this.txb残余变形_判定结果.ZrIsReadOnly = true;
 			this.txb残余变形_判定结果.ZrShowLabelName = null;
-			this.txb残余变形_判定结果.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb残余变形_判定结果.ZrShowMode = 0;
 			this.txb残余变形_判定结果.ZrTable = "T_CHK_SteelLink";
 			this.txb残余变形_判定结果.ZrVerify = "";
 			// 
@@ -2090,7 +2090,7 @@ namespace CHK_SteelLink
 			this.cmb总伸长率_检测结论.Size = new System.Drawing.Size(100, 20);
 			this.cmb总伸长率_检测结论.TabIndex = 52;
 			this.cmb总伸长率_检测结论.ZrDescription = "总伸长率_检测结论";
-			this.cmb总伸长率_检测结论.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.cmb总伸长率_检测结论.ZrEnumType = -1;
 			this.cmb总伸长率_检测结论.ZrExplain = null;
 			this.cmb总伸长率_检测结论.ZrField = "总伸长率_检测结论";
 			this.cmb总伸长率_检测结论.ZrFieldLength = 20;
@@ -2119,7 +2119,7 @@ namespace CHK_SteelLink
 			this.txb总伸长率_判定结果.Size = new System.Drawing.Size(100, 21);
 			this.txb总伸长率_判定结果.TabIndex = 54;
 			this.txb总伸长率_判定结果.ZrDescription = "总伸长率_判定结果";
-			this.txb总伸长率_判定结果.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb总伸长率_判定结果.ZrEnumType = -1;
 			this.txb总伸长率_判定结果.ZrExplain = null;
 			this.txb总伸长率_判定结果.ZrField = "总伸长率_判定结果";
 			this.txb总伸长率_判定结果.ZrFieldLength = 0;
@@ -2127,7 +2127,7 @@ namespace CHK_SteelLink
 			this.txb总伸长率_判定结果.ZrIsNotNull = false;
 			this.txb总伸长率_判定结果.ZrIsReadOnly = true;
 			this.txb总伸长率_判定结果.ZrShowLabelName = null;
-			this.txb总伸长率_判定结果.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb总伸长率_判定结果.ZrShowMode = 0;
 			this.txb总伸长率_判定结果.ZrTable = "T_CHK_SteelLink";
 			this.txb总伸长率_判定结果.ZrVerify = "";
 			// 
@@ -2140,7 +2140,7 @@ namespace CHK_SteelLink
 			this.txb总伸长率_原始标距2.TabIndex = 15;
 			this.txb总伸长率_原始标距2.Text = "100.0";
 			this.txb总伸长率_原始标距2.ZrDescription = "最大力下总伸长率原始标距2";
-			this.txb总伸长率_原始标距2.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb总伸长率_原始标距2.ZrEnumType = -1;
 			this.txb总伸长率_原始标距2.ZrExplain = null;
 			this.txb总伸长率_原始标距2.ZrField = "总伸长率_原始标距2";
 			this.txb总伸长率_原始标距2.ZrFieldLength = 20;
@@ -2148,7 +2148,7 @@ namespace CHK_SteelLink
 			this.txb总伸长率_原始标距2.ZrIsNotNull = false;
 			this.txb总伸长率_原始标距2.ZrIsReadOnly = false;
 			this.txb总伸长率_原始标距2.ZrShowLabelName = null;
-			this.txb总伸长率_原始标距2.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb总伸长率_原始标距2.ZrShowMode = 0;
 			this.txb总伸长率_原始标距2.ZrTable = "T_CHK_SteelLink";
 			this.txb总伸长率_原始标距2.ZrVerify = "";
 			// 
@@ -2160,7 +2160,7 @@ namespace CHK_SteelLink
 			this.txb总伸长率_总伸长率2.Size = new System.Drawing.Size(100, 21);
 			this.txb总伸长率_总伸长率2.TabIndex = 17;
 			this.txb总伸长率_总伸长率2.ZrDescription = "最大力下总伸长率2";
-			this.txb总伸长率_总伸长率2.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb总伸长率_总伸长率2.ZrEnumType = -1;
 			this.txb总伸长率_总伸长率2.ZrExplain = null;
 			this.txb总伸长率_总伸长率2.ZrField = "总伸长率_总伸长率2";
 			this.txb总伸长率_总伸长率2.ZrFieldLength = 20;
@@ -2168,7 +2168,7 @@ namespace CHK_SteelLink
 			this.txb总伸长率_总伸长率2.ZrIsNotNull = false;
 			this.txb总伸长率_总伸长率2.ZrIsReadOnly = false;
 			this.txb总伸长率_总伸长率2.ZrShowLabelName = null;
-			this.txb总伸长率_总伸长率2.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb总伸长率_总伸长率2.ZrShowMode = 0;
 			this.txb总伸长率_总伸长率2.ZrTable = "T_CHK_SteelLink";
 			this.txb总伸长率_总伸长率2.ZrVerify = "";
 			// 
@@ -2191,7 +2191,7 @@ namespace CHK_SteelLink
 			this.txb总伸长率_总伸长率3.Size = new System.Drawing.Size(100, 21);
 			this.txb总伸长率_总伸长率3.TabIndex = 21;
 			this.txb总伸长率_总伸长率3.ZrDescription = "最大力下总伸长率3";
-			this.txb总伸长率_总伸长率3.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb总伸长率_总伸长率3.ZrEnumType = -1;
 			this.txb总伸长率_总伸长率3.ZrExplain = null;
 			this.txb总伸长率_总伸长率3.ZrField = "总伸长率_总伸长率3";
 			this.txb总伸长率_总伸长率3.ZrFieldLength = 20;
@@ -2199,7 +2199,7 @@ namespace CHK_SteelLink
 			this.txb总伸长率_总伸长率3.ZrIsNotNull = false;
 			this.txb总伸长率_总伸长率3.ZrIsReadOnly = false;
 			this.txb总伸长率_总伸长率3.ZrShowLabelName = null;
-			this.txb总伸长率_总伸长率3.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb总伸长率_总伸长率3.ZrShowMode = 0;
 			this.txb总伸长率_总伸长率3.ZrTable = "T_CHK_SteelLink";
 			this.txb总伸长率_总伸长率3.ZrVerify = "";
 			// 
@@ -2211,7 +2211,7 @@ namespace CHK_SteelLink
 			this.txb总伸长率_断后标距3.Size = new System.Drawing.Size(100, 21);
 			this.txb总伸长率_断后标距3.TabIndex = 20;
 			this.txb总伸长率_断后标距3.ZrDescription = "最大力下总伸长率断后标距3";
-			this.txb总伸长率_断后标距3.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb总伸长率_断后标距3.ZrEnumType = -1;
 			this.txb总伸长率_断后标距3.ZrExplain = null;
 			this.txb总伸长率_断后标距3.ZrField = "总伸长率_断后标距3";
 			this.txb总伸长率_断后标距3.ZrFieldLength = 20;
@@ -2219,7 +2219,7 @@ namespace CHK_SteelLink
 			this.txb总伸长率_断后标距3.ZrIsNotNull = false;
 			this.txb总伸长率_断后标距3.ZrIsReadOnly = false;
 			this.txb总伸长率_断后标距3.ZrShowLabelName = null;
-			this.txb总伸长率_断后标距3.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb总伸长率_断后标距3.ZrShowMode = 0;
 			this.txb总伸长率_断后标距3.ZrTable = "T_CHK_SteelLink";
 			this.txb总伸长率_断后标距3.ZrVerify = "";
 			// 
@@ -2232,7 +2232,7 @@ namespace CHK_SteelLink
 			this.txb总伸长率_原始标距3.TabIndex = 19;
 			this.txb总伸长率_原始标距3.Text = "100.0";
 			this.txb总伸长率_原始标距3.ZrDescription = "最大力下总伸长率原始标距3";
-			this.txb总伸长率_原始标距3.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb总伸长率_原始标距3.ZrEnumType = -1;
 			this.txb总伸长率_原始标距3.ZrExplain = null;
 			this.txb总伸长率_原始标距3.ZrField = "总伸长率_原始标距3";
 			this.txb总伸长率_原始标距3.ZrFieldLength = 20;
@@ -2240,7 +2240,7 @@ namespace CHK_SteelLink
 			this.txb总伸长率_原始标距3.ZrIsNotNull = false;
 			this.txb总伸长率_原始标距3.ZrIsReadOnly = false;
 			this.txb总伸长率_原始标距3.ZrShowLabelName = null;
-			this.txb总伸长率_原始标距3.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb总伸长率_原始标距3.ZrShowMode = 0;
 			this.txb总伸长率_原始标距3.ZrTable = "T_CHK_SteelLink";
 			this.txb总伸长率_原始标距3.ZrVerify = "";
 			// 
@@ -2262,7 +2262,7 @@ namespace CHK_SteelLink
 			this.txb总伸长率_断后标距2.Size = new System.Drawing.Size(100, 21);
 			this.txb总伸长率_断后标距2.TabIndex = 16;
 			this.txb总伸长率_断后标距2.ZrDescription = "最大力下总伸长率断后标距2";
-			this.txb总伸长率_断后标距2.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb总伸长率_断后标距2.ZrEnumType = -1;
 			this.txb总伸长率_断后标距2.ZrExplain = null;
 			this.txb总伸长率_断后标距2.ZrField = "总伸长率_断后标距2";
 			this.txb总伸长率_断后标距2.ZrFieldLength = 20;
@@ -2270,7 +2270,7 @@ namespace CHK_SteelLink
 			this.txb总伸长率_断后标距2.ZrIsNotNull = false;
 			this.txb总伸长率_断后标距2.ZrIsReadOnly = false;
 			this.txb总伸长率_断后标距2.ZrShowLabelName = null;
-			this.txb总伸长率_断后标距2.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb总伸长率_断后标距2.ZrShowMode = 0;
 			this.txb总伸长率_断后标距2.ZrTable = "T_CHK_SteelLink";
 			this.txb总伸长率_断后标距2.ZrVerify = "";
 			// 
@@ -2305,7 +2305,7 @@ namespace CHK_SteelLink
 			this.txb总伸长率_原始标距4.TabIndex = 23;
 			this.txb总伸长率_原始标距4.Text = "100.0";
 			this.txb总伸长率_原始标距4.ZrDescription = "最大力下总伸长率原始标距4";
-			this.txb总伸长率_原始标距4.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb总伸长率_原始标距4.ZrEnumType = -1;
 			this.txb总伸长率_原始标距4.ZrExplain = null;
 			this.txb总伸长率_原始标距4.ZrField = "总伸长率_原始标距4";
 			this.txb总伸长率_原始标距4.ZrFieldLength = 20;
@@ -2313,7 +2313,7 @@ namespace CHK_SteelLink
 			this.txb总伸长率_原始标距4.ZrIsNotNull = false;
 			this.txb总伸长率_原始标距4.ZrIsReadOnly = false;
 			this.txb总伸长率_原始标距4.ZrShowLabelName = null;
-			this.txb总伸长率_原始标距4.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb总伸长率_原始标距4.ZrShowMode = 0;
 			this.txb总伸长率_原始标距4.ZrTable = "T_CHK_SteelLink";
 			this.txb总伸长率_原始标距4.ZrVerify = "";
 			// 
@@ -2340,7 +2340,7 @@ namespace CHK_SteelLink
 			this.txb总伸长率_总伸长率6.Size = new System.Drawing.Size(100, 21);
 			this.txb总伸长率_总伸长率6.TabIndex = 33;
 			this.txb总伸长率_总伸长率6.ZrDescription = "最大力下总伸长率6";
-			this.txb总伸长率_总伸长率6.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb总伸长率_总伸长率6.ZrEnumType = -1;
 			this.txb总伸长率_总伸长率6.ZrExplain = null;
 			this.txb总伸长率_总伸长率6.ZrField = "总伸长率_总伸长率6";
 			this.txb总伸长率_总伸长率6.ZrFieldLength = 20;
@@ -2348,7 +2348,7 @@ namespace CHK_SteelLink
 			this.txb总伸长率_总伸长率6.ZrIsNotNull = false;
 			this.txb总伸长率_总伸长率6.ZrIsReadOnly = false;
 			this.txb总伸长率_总伸长率6.ZrShowLabelName = null;
-			this.txb总伸长率_总伸长率6.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb总伸长率_总伸长率6.ZrShowMode = 0;
 			this.txb总伸长率_总伸长率6.ZrTable = "T_CHK_SteelLink";
 			this.txb总伸长率_总伸长率6.ZrVerify = "";
 			// 
@@ -2361,7 +2361,7 @@ namespace CHK_SteelLink
 			this.txb总伸长率_原始标距5.TabIndex = 27;
 			this.txb总伸长率_原始标距5.Text = "100.0";
 			this.txb总伸长率_原始标距5.ZrDescription = "最大力下总伸长率原始标距5";
-			this.txb总伸长率_原始标距5.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb总伸长率_原始标距5.ZrEnumType = -1;
 			this.txb总伸长率_原始标距5.ZrExplain = null;
 			this.txb总伸长率_原始标距5.ZrField = "总伸长率_原始标距5";
 			this.txb总伸长率_原始标距5.ZrFieldLength = 20;
@@ -2369,7 +2369,7 @@ namespace CHK_SteelLink
 			this.txb总伸长率_原始标距5.ZrIsNotNull = false;
 			this.txb总伸长率_原始标距5.ZrIsReadOnly = false;
 			this.txb总伸长率_原始标距5.ZrShowLabelName = null;
-			this.txb总伸长率_原始标距5.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb总伸长率_原始标距5.ZrShowMode = 0;
 			this.txb总伸长率_原始标距5.ZrTable = "T_CHK_SteelLink";
 			this.txb总伸长率_原始标距5.ZrVerify = "";
 			// 
@@ -2381,7 +2381,7 @@ namespace CHK_SteelLink
 			this.txb总伸长率_断后标距6.Size = new System.Drawing.Size(100, 21);
 			this.txb总伸长率_断后标距6.TabIndex = 32;
 			this.txb总伸长率_断后标距6.ZrDescription = "最大力下总伸长率断后标距6";
-			this.txb总伸长率_断后标距6.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb总伸长率_断后标距6.ZrEnumType = -1;
 			this.txb总伸长率_断后标距6.ZrExplain = null;
 			this.txb总伸长率_断后标距6.ZrField = "总伸长率_断后标距6";
 			this.txb总伸长率_断后标距6.ZrFieldLength = 20;
@@ -2389,7 +2389,7 @@ namespace CHK_SteelLink
 			this.txb总伸长率_断后标距6.ZrIsNotNull = false;
 			this.txb总伸长率_断后标距6.ZrIsReadOnly = false;
 			this.txb总伸长率_断后标距6.ZrShowLabelName = null;
-			this.txb总伸长率_断后标距6.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb总伸长率_断后标距6.ZrShowMode = 0;
 			this.txb总伸长率_断后标距6.ZrTable = "T_CHK_SteelLink";
 			this.txb总伸长率_断后标距6.ZrVerify = "";
 			// 
@@ -2412,7 +2412,7 @@ namespace CHK_SteelLink
 			this.txb总伸长率_原始标距6.TabIndex = 31;
 			this.txb总伸长率_原始标距6.Text = "100.0";
 			this.txb总伸长率_原始标距6.ZrDescription = "最大力下总伸长率原始标距6";
-			this.txb总伸长率_原始标距6.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb总伸长率_原始标距6.ZrEnumType = -1;
 			this.txb总伸长率_原始标距6.ZrExplain = null;
 			this.txb总伸长率_原始标距6.ZrField = "总伸长率_原始标距6";
 			this.txb总伸长率_原始标距6.ZrFieldLength = 20;
@@ -2420,7 +2420,7 @@ namespace CHK_SteelLink
 			this.txb总伸长率_原始标距6.ZrIsNotNull = false;
 			this.txb总伸长率_原始标距6.ZrIsReadOnly = false;
 			this.txb总伸长率_原始标距6.ZrShowLabelName = null;
-			this.txb总伸长率_原始标距6.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb总伸长率_原始标距6.ZrShowMode = 0;
 			this.txb总伸长率_原始标距6.ZrTable = "T_CHK_SteelLink";
 			this.txb总伸长率_原始标距6.ZrVerify = "";
 			// 
@@ -2432,7 +2432,7 @@ namespace CHK_SteelLink
 			this.txb总伸长率_断后标距5.Size = new System.Drawing.Size(100, 21);
 			this.txb总伸长率_断后标距5.TabIndex = 28;
 			this.txb总伸长率_断后标距5.ZrDescription = "最大力下总伸长率断后标距5";
-			this.txb总伸长率_断后标距5.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb总伸长率_断后标距5.ZrEnumType = -1;
 			this.txb总伸长率_断后标距5.ZrExplain = null;
 			this.txb总伸长率_断后标距5.ZrField = "总伸长率_断后标距5";
 			this.txb总伸长率_断后标距5.ZrFieldLength = 20;
@@ -2440,7 +2440,7 @@ namespace CHK_SteelLink
 			this.txb总伸长率_断后标距5.ZrIsNotNull = false;
 			this.txb总伸长率_断后标距5.ZrIsReadOnly = false;
 			this.txb总伸长率_断后标距5.ZrShowLabelName = null;
-			this.txb总伸长率_断后标距5.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb总伸长率_断后标距5.ZrShowMode = 0;
 			this.txb总伸长率_断后标距5.ZrTable = "T_CHK_SteelLink";
 			this.txb总伸长率_断后标距5.ZrVerify = "";
 			// 
@@ -2462,7 +2462,7 @@ namespace CHK_SteelLink
 			this.txb总伸长率_总伸长率5.Size = new System.Drawing.Size(100, 21);
 			this.txb总伸长率_总伸长率5.TabIndex = 29;
 			this.txb总伸长率_总伸长率5.ZrDescription = "最大力下总伸长率5";
-			this.txb总伸长率_总伸长率5.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb总伸长率_总伸长率5.ZrEnumType = -1;
 			this.txb总伸长率_总伸长率5.ZrExplain = null;
 			this.txb总伸长率_总伸长率5.ZrField = "总伸长率_总伸长率5";
 			this.txb总伸长率_总伸长率5.ZrFieldLength = 20;
@@ -2470,7 +2470,7 @@ namespace CHK_SteelLink
 			this.txb总伸长率_总伸长率5.ZrIsNotNull = false;
 			this.txb总伸长率_总伸长率5.ZrIsReadOnly = false;
 			this.txb总伸长率_总伸长率5.ZrShowLabelName = null;
-			this.txb总伸长率_总伸长率5.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb总伸长率_总伸长率5.ZrShowMode = 0;
 			this.txb总伸长率_总伸长率5.ZrTable = "T_CHK_SteelLink";
 			this.txb总伸长率_总伸长率5.ZrVerify = "";
 			// 
@@ -2492,7 +2492,7 @@ namespace CHK_SteelLink
 			this.txb总伸长率_总伸长率4.Size = new System.Drawing.Size(100, 21);
 			this.txb总伸长率_总伸长率4.TabIndex = 25;
 			this.txb总伸长率_总伸长率4.ZrDescription = "最大力下总伸长率4";
-			this.txb总伸长率_总伸长率4.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb总伸长率_总伸长率4.ZrEnumType = -1;
 			this.txb总伸长率_总伸长率4.ZrExplain = null;
 			this.txb总伸长率_总伸长率4.ZrField = "总伸长率_总伸长率4";
 			this.txb总伸长率_总伸长率4.ZrFieldLength = 20;
@@ -2500,7 +2500,7 @@ namespace CHK_SteelLink
 			this.txb总伸长率_总伸长率4.ZrIsNotNull = false;
 			this.txb总伸长率_总伸长率4.ZrIsReadOnly = false;
 			this.txb总伸长率_总伸长率4.ZrShowLabelName = null;
-			this.txb总伸长率_总伸长率4.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb总伸长率_总伸长率4.ZrShowMode = 0;
 			this.txb总伸长率_总伸长率4.ZrTable = "T_CHK_SteelLink";
 			this.txb总伸长率_总伸长率4.ZrVerify = "";
 			// 
@@ -2512,7 +2512,7 @@ namespace CHK_SteelLink
 			this.txb总伸长率_断后标距4.Size = new System.Drawing.Size(100, 21);
 			this.txb总伸长率_断后标距4.TabIndex = 24;
 			this.txb总伸长率_断后标距4.ZrDescription = "最大力下总伸长率断后标距4";
-			this.txb总伸长率_断后标距4.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb总伸长率_断后标距4.ZrEnumType = -1;
 			this.txb总伸长率_断后标距4.ZrExplain = null;
 			this.txb总伸长率_断后标距4.ZrField = "总伸长率_断后标距4";
 			this.txb总伸长率_断后标距4.ZrFieldLength = 20;
@@ -2520,7 +2520,7 @@ namespace CHK_SteelLink
 			this.txb总伸长率_断后标距4.ZrIsNotNull = false;
 			this.txb总伸长率_断后标距4.ZrIsReadOnly = false;
 			this.txb总伸长率_断后标距4.ZrShowLabelName = null;
-			this.txb总伸长率_断后标距4.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb总伸长率_断后标距4.ZrShowMode = 0;
 			this.txb总伸长率_断后标距4.ZrTable = "T_CHK_SteelLink";
 			this.txb总伸长率_断后标距4.ZrVerify = "";
 			// 
@@ -2570,7 +2570,7 @@ namespace CHK_SteelLink
 			this.txb总伸长率_原始标距1.TabIndex = 45;
 			this.txb总伸长率_原始标距1.Text = "100.0";
 			this.txb总伸长率_原始标距1.ZrDescription = "最大力下总伸长率原始标距1";
-			this.txb总伸长率_原始标距1.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb总伸长率_原始标距1.ZrEnumType = -1;
 			this.txb总伸长率_原始标距1.ZrExplain = null;
 			this.txb总伸长率_原始标距1.ZrField = "总伸长率_原始标距1";
 			this.txb总伸长率_原始标距1.ZrFieldLength = 20;
@@ -2578,7 +2578,7 @@ namespace CHK_SteelLink
 			this.txb总伸长率_原始标距1.ZrIsNotNull = false;
 			this.txb总伸长率_原始标距1.ZrIsReadOnly = false;
 			this.txb总伸长率_原始标距1.ZrShowLabelName = null;
-			this.txb总伸长率_原始标距1.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb总伸长率_原始标距1.ZrShowMode = 0;
 			this.txb总伸长率_原始标距1.ZrTable = "T_CHK_SteelLink";
 			this.txb总伸长率_原始标距1.ZrVerify = "";
 			// 
@@ -2590,7 +2590,7 @@ namespace CHK_SteelLink
 			this.txb总伸长率_断后标距1.Size = new System.Drawing.Size(100, 21);
 			this.txb总伸长率_断后标距1.TabIndex = 46;
 			this.txb总伸长率_断后标距1.ZrDescription = "最大力下总伸长率断后标距1";
-			this.txb总伸长率_断后标距1.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb总伸长率_断后标距1.ZrEnumType = -1;
 			this.txb总伸长率_断后标距1.ZrExplain = null;
 			this.txb总伸长率_断后标距1.ZrField = "总伸长率_断后标距1";
 			this.txb总伸长率_断后标距1.ZrFieldLength = 20;
@@ -2598,7 +2598,7 @@ namespace CHK_SteelLink
 			this.txb总伸长率_断后标距1.ZrIsNotNull = false;
 			this.txb总伸长率_断后标距1.ZrIsReadOnly = false;
 			this.txb总伸长率_断后标距1.ZrShowLabelName = null;
-			this.txb总伸长率_断后标距1.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb总伸长率_断后标距1.ZrShowMode = 0;
 			this.txb总伸长率_断后标距1.ZrTable = "T_CHK_SteelLink";
 			this.txb总伸长率_断后标距1.ZrVerify = "";
 			// 
@@ -2610,7 +2610,7 @@ namespace CHK_SteelLink
 			this.txb总伸长率_总伸长率1.Size = new System.Drawing.Size(100, 21);
 			this.txb总伸长率_总伸长率1.TabIndex = 47;
 			this.txb总伸长率_总伸长率1.ZrDescription = "最大力下总伸长率1";
-			this.txb总伸长率_总伸长率1.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb总伸长率_总伸长率1.ZrEnumType = -1;
 			this.txb总伸长率_总伸长率1.ZrExplain = null;
 			this.txb总伸长率_总伸长率1.ZrField = "总伸长率_总伸长率1";
 			this.txb总伸长率_总伸长率1.ZrFieldLength = 20;
@@ -2618,7 +2618,7 @@ namespace CHK_SteelLink
 			this.txb总伸长率_总伸长率1.ZrIsNotNull = false;
 			this.txb总伸长率_总伸长率1.ZrIsReadOnly = false;
 			this.txb总伸长率_总伸长率1.ZrShowLabelName = null;
-			this.txb总伸长率_总伸长率1.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb总伸长率_总伸长率1.ZrShowMode = 0;
 			this.txb总伸长率_总伸长率1.ZrTable = "T_CHK_SteelLink";
 			this.txb总伸长率_总伸长率1.ZrVerify = "";
 			// 
@@ -2640,7 +2640,7 @@ namespace CHK_SteelLink
 			this.txb总伸长率_指标要求.Size = new System.Drawing.Size(100, 21);
 			this.txb总伸长率_指标要求.TabIndex = 6;
 			this.txb总伸长率_指标要求.ZrDescription = "最大力下总伸长率指标要求";
-			this.txb总伸长率_指标要求.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb总伸长率_指标要求.ZrEnumType = -1;
 			this.txb总伸长率_指标要求.ZrExplain = null;
 			this.txb总伸长率_指标要求.ZrField = "总伸长率_指标要求";
 			this.txb总伸长率_指标要求.ZrFieldLength = 30;
@@ -2648,7 +2648,7 @@ namespace CHK_SteelLink
 			this.txb总伸长率_指标要求.ZrIsNotNull = false;
 			this.txb总伸长率_指标要求.ZrIsReadOnly = false;
 			this.txb总伸长率_指标要求.ZrShowLabelName = null;
-			this.txb总伸长率_指标要求.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb总伸长率_指标要求.ZrShowMode = 0;
 			this.txb总伸长率_指标要求.ZrTable = "T_CHK_SteelLink";
 			this.txb总伸长率_指标要求.ZrVerify = "";
 			// 
@@ -2670,7 +2670,7 @@ namespace CHK_SteelLink
 			this.txb总伸长率_弹性模量.Size = new System.Drawing.Size(100, 21);
 			this.txb总伸长率_弹性模量.TabIndex = 8;
 			this.txb总伸长率_弹性模量.ZrDescription = "最大力下总伸长率弹性模量";
-			this.txb总伸长率_弹性模量.ZrEnumType = ZrControl.ZrDynamicEnumType.None;
+			this.txb总伸长率_弹性模量.ZrEnumType = -1;
 			this.txb总伸长率_弹性模量.ZrExplain = null;
 			this.txb总伸长率_弹性模量.ZrField = "总伸长率_弹性模量";
 			this.txb总伸长率_弹性模量.ZrFieldLength = 20;
@@ -2678,7 +2678,7 @@ namespace CHK_SteelLink
 			this.txb总伸长率_弹性模量.ZrIsNotNull = false;
 			this.txb总伸长率_弹性模量.ZrIsReadOnly = false;
 			this.txb总伸长率_弹性模量.ZrShowLabelName = null;
-			this.txb总伸长率_弹性模量.ZrShowMode = ZrControl.ZrShowMode.Auto;
+			this.txb总伸长率_弹性模量.ZrShowMode = 0;
 			this.txb总伸长率_弹性模量.ZrTable = "T_CHK_SteelLink";
 			this.txb总伸长率_弹性模量.ZrVerify = "";
 			// 

@@ -471,14 +471,14 @@ namespace CHK_SteelLink {
             this.txb套筒钢印编号4.Size = new System.Drawing.Size(100, 21);
             this.txb套筒钢印编号4.TabIndex = 46;
             this.txb套筒钢印编号4.ZrDescription = "套筒钢印编号4";
-            this.txb套筒钢印编号4.ZrEnumType = ZrEnumType.Single;
+            this.txb套筒钢印编号4.ZrEnumType = -1;
             this.txb套筒钢印编号4.ZrField = "套筒钢印编号4";
             this.txb套筒钢印编号4.ZrFieldLength = 50;
             this.txb套筒钢印编号4.ZrFormat = "";
             this.txb套筒钢印编号4.ZrIsNotNull = false;
             this.txb套筒钢印编号4.ZrIsReadOnly = false;
             this.txb套筒钢印编号4.ZrShowLabelName = null;
-            this.txb套筒钢印编号4.ZrShowMode = ShowMode.编辑显示;
+            this.txb套筒钢印编号4.ZrShowMode = 0;
             this.txb套筒钢印编号4.ZrTable = "T_CHK_SteelLink";
             this.txb套筒钢印编号4.ZrVerify = "";
             // 
@@ -490,14 +490,14 @@ namespace CHK_SteelLink {
             this.txb套筒钢印编号6.Size = new System.Drawing.Size(100, 21);
             this.txb套筒钢印编号6.TabIndex = 50;
             this.txb套筒钢印编号6.ZrDescription = "套筒钢印编号6";
-            this.txb套筒钢印编号6.ZrEnumType = ZrEnumType.Single;
+            this.txb套筒钢印编号6.ZrEnumType = -1;
             this.txb套筒钢印编号6.ZrField = "套筒钢印编号6";
             this.txb套筒钢印编号6.ZrFieldLength = 50;
             this.txb套筒钢印编号6.ZrFormat = "";
             this.txb套筒钢印编号6.ZrIsNotNull = false;
             this.txb套筒钢印编号6.ZrIsReadOnly = false;
             this.txb套筒钢印编号6.ZrShowLabelName = null;
-            this.txb套筒钢印编号6.ZrShowMode = ShowMode.编辑显示;
+            this.txb套筒钢印编号6.ZrShowMode = 0;
             this.txb套筒钢印编号6.ZrTable = "T_CHK_SteelLink";
             this.txb套筒钢印编号6.ZrVerify = "";
             // 
@@ -509,14 +509,14 @@ namespace CHK_SteelLink {
             this.txb套筒钢印编号5.Size = new System.Drawing.Size(100, 21);
             this.txb套筒钢印编号5.TabIndex = 48;
             this.txb套筒钢印编号5.ZrDescription = "套筒钢印编号5";
-            this.txb套筒钢印编号5.ZrEnumType = ZrEnumType.Single;
+            this.txb套筒钢印编号5.ZrEnumType = -1;
             this.txb套筒钢印编号5.ZrField = "套筒钢印编号5";
             this.txb套筒钢印编号5.ZrFieldLength = 50;
             this.txb套筒钢印编号5.ZrFormat = "";
             this.txb套筒钢印编号5.ZrIsNotNull = false;
             this.txb套筒钢印编号5.ZrIsReadOnly = false;
             this.txb套筒钢印编号5.ZrShowLabelName = null;
-            this.txb套筒钢印编号5.ZrShowMode = ShowMode.编辑显示;
+            this.txb套筒钢印编号5.ZrShowMode = 0;
             this.txb套筒钢印编号5.ZrTable = "T_CHK_SteelLink";
             this.txb套筒钢印编号5.ZrVerify = "";
             // 
@@ -539,7 +539,7 @@ namespace CHK_SteelLink {
             this.cmb接头类型.Size = new System.Drawing.Size(100, 20);
             this.cmb接头类型.TabIndex = 2;
             this.cmb接头类型.ZrDescription = "接头类型";
-            this.cmb接头类型.ZrEnumType = ZrEnumType.Dict;
+            this.cmb接头类型.ZrEnumType = 1;
             this.cmb接头类型.ZrField = "接头类型";
             this.cmb接头类型.ZrFieldLength = 50;
             this.cmb接头类型.ZrFormat = "";
@@ -558,14 +558,14 @@ namespace CHK_SteelLink {
             this.txb接头等级.Size = new System.Drawing.Size(100, 21);
             this.txb接头等级.TabIndex = 4;
             this.txb接头等级.ZrDescription = "接头等级";
-            this.txb接头等级.ZrEnumType = ZrEnumType.Single;
+            this.txb接头等级.ZrEnumType = -1;
             this.txb接头等级.ZrField = "接头等级";
             this.txb接头等级.ZrFieldLength = 50;
             this.txb接头等级.ZrFormat = "";
             this.txb接头等级.ZrIsNotNull = true;
             this.txb接头等级.ZrIsReadOnly = true;
             this.txb接头等级.ZrShowLabelName = null;
-            this.txb接头等级.ZrShowMode = ShowMode.编辑显示;
+            this.txb接头等级.ZrShowMode = 0;
             this.txb接头等级.ZrTable = "T_CHK_SteelLink";
             this.txb接头等级.ZrVerify = "";
             // 
@@ -579,14 +579,14 @@ namespace CHK_SteelLink {
             this.txb母材牌号.Size = new System.Drawing.Size(100, 21);
             this.txb母材牌号.TabIndex = 6;
             this.txb母材牌号.ZrDescription = "母材牌号";
-            this.txb母材牌号.ZrEnumType = ZrEnumType.Single;
+            this.txb母材牌号.ZrEnumType = -1;
             this.txb母材牌号.ZrField = "母材牌号";
             this.txb母材牌号.ZrFieldLength = 50;
             this.txb母材牌号.ZrFormat = "";
             this.txb母材牌号.ZrIsNotNull = true;
             this.txb母材牌号.ZrIsReadOnly = true;
             this.txb母材牌号.ZrShowLabelName = null;
-            this.txb母材牌号.ZrShowMode = ShowMode.编辑显示;
+            this.txb母材牌号.ZrShowMode = 0;
             this.txb母材牌号.ZrTable = "T_CHK_SteelLink";
             this.txb母材牌号.ZrVerify = "";
             // 
@@ -600,14 +600,14 @@ namespace CHK_SteelLink {
             this.txb母材规格.Size = new System.Drawing.Size(100, 21);
             this.txb母材规格.TabIndex = 8;
             this.txb母材规格.ZrDescription = "母材规格";
-            this.txb母材规格.ZrEnumType = ZrEnumType.Single;
+            this.txb母材规格.ZrEnumType = -1;
             this.txb母材规格.ZrField = "母材规格";
             this.txb母材规格.ZrFieldLength = 50;
             this.txb母材规格.ZrFormat = "";
             this.txb母材规格.ZrIsNotNull = true;
             this.txb母材规格.ZrIsReadOnly = true;
             this.txb母材规格.ZrShowLabelName = null;
-            this.txb母材规格.ZrShowMode = ShowMode.编辑显示;
+            this.txb母材规格.ZrShowMode = 0;
             this.txb母材规格.ZrTable = "T_CHK_SteelLink";
             this.txb母材规格.ZrVerify = "";
             // 
@@ -619,14 +619,14 @@ namespace CHK_SteelLink {
             this.txb母材报告编号1.Size = new System.Drawing.Size(100, 21);
             this.txb母材报告编号1.TabIndex = 10;
             this.txb母材报告编号1.ZrDescription = "母材报告编号1";
-            this.txb母材报告编号1.ZrEnumType = ZrEnumType.Single;
+            this.txb母材报告编号1.ZrEnumType = -1;
             this.txb母材报告编号1.ZrField = "母材报告编号1";
             this.txb母材报告编号1.ZrFieldLength = 50;
             this.txb母材报告编号1.ZrFormat = "";
             this.txb母材报告编号1.ZrIsNotNull = false;
             this.txb母材报告编号1.ZrIsReadOnly = false;
             this.txb母材报告编号1.ZrShowLabelName = null;
-            this.txb母材报告编号1.ZrShowMode = ShowMode.编辑显示;
+            this.txb母材报告编号1.ZrShowMode = 0;
             this.txb母材报告编号1.ZrTable = "T_CHK_SteelLink";
             this.txb母材报告编号1.ZrVerify = "";
             // 
@@ -638,14 +638,14 @@ namespace CHK_SteelLink {
             this.txb母材报告编号2.Size = new System.Drawing.Size(100, 21);
             this.txb母材报告编号2.TabIndex = 12;
             this.txb母材报告编号2.ZrDescription = "母材报告编号2";
-            this.txb母材报告编号2.ZrEnumType = ZrEnumType.Single;
+            this.txb母材报告编号2.ZrEnumType = -1;
             this.txb母材报告编号2.ZrField = "母材报告编号2";
             this.txb母材报告编号2.ZrFieldLength = 50;
             this.txb母材报告编号2.ZrFormat = "";
             this.txb母材报告编号2.ZrIsNotNull = false;
             this.txb母材报告编号2.ZrIsReadOnly = false;
             this.txb母材报告编号2.ZrShowLabelName = null;
-            this.txb母材报告编号2.ZrShowMode = ShowMode.编辑显示;
+            this.txb母材报告编号2.ZrShowMode = 0;
             this.txb母材报告编号2.ZrTable = "T_CHK_SteelLink";
             this.txb母材报告编号2.ZrVerify = "";
             // 
@@ -657,14 +657,14 @@ namespace CHK_SteelLink {
             this.txb母材生产厂家.Size = new System.Drawing.Size(322, 21);
             this.txb母材生产厂家.TabIndex = 16;
             this.txb母材生产厂家.ZrDescription = "母材生产厂家";
-            this.txb母材生产厂家.ZrEnumType = ZrEnumType.Single;
+            this.txb母材生产厂家.ZrEnumType = -1;
             this.txb母材生产厂家.ZrField = "母材生产厂家";
             this.txb母材生产厂家.ZrFieldLength = 100;
             this.txb母材生产厂家.ZrFormat = "";
             this.txb母材生产厂家.ZrIsNotNull = false;
             this.txb母材生产厂家.ZrIsReadOnly = false;
             this.txb母材生产厂家.ZrShowLabelName = null;
-            this.txb母材生产厂家.ZrShowMode = ShowMode.编辑显示;
+            this.txb母材生产厂家.ZrShowMode = 0;
             this.txb母材生产厂家.ZrTable = "T_CHK_SteelLink";
             this.txb母材生产厂家.ZrVerify = "";
             // 
@@ -676,14 +676,14 @@ namespace CHK_SteelLink {
             this.txb连接件合格证编号.Size = new System.Drawing.Size(100, 21);
             this.txb连接件合格证编号.TabIndex = 18;
             this.txb连接件合格证编号.ZrDescription = "连接件合格证编号";
-            this.txb连接件合格证编号.ZrEnumType = ZrEnumType.Single;
+            this.txb连接件合格证编号.ZrEnumType = -1;
             this.txb连接件合格证编号.ZrField = "连接件合格证编号";
             this.txb连接件合格证编号.ZrFieldLength = 50;
             this.txb连接件合格证编号.ZrFormat = "";
             this.txb连接件合格证编号.ZrIsNotNull = false;
             this.txb连接件合格证编号.ZrIsReadOnly = false;
             this.txb连接件合格证编号.ZrShowLabelName = null;
-            this.txb连接件合格证编号.ZrShowMode = ShowMode.编辑显示;
+            this.txb连接件合格证编号.ZrShowMode = 0;
             this.txb连接件合格证编号.ZrTable = "T_CHK_SteelLink";
             this.txb连接件合格证编号.ZrVerify = "";
             // 
@@ -695,14 +695,14 @@ namespace CHK_SteelLink {
             this.txb连接件生产厂家.Size = new System.Drawing.Size(320, 21);
             this.txb连接件生产厂家.TabIndex = 20;
             this.txb连接件生产厂家.ZrDescription = "连接件生产厂家";
-            this.txb连接件生产厂家.ZrEnumType = ZrEnumType.Single;
+            this.txb连接件生产厂家.ZrEnumType = -1;
             this.txb连接件生产厂家.ZrField = "连接件生产厂家";
             this.txb连接件生产厂家.ZrFieldLength = 100;
             this.txb连接件生产厂家.ZrFormat = "";
             this.txb连接件生产厂家.ZrIsNotNull = false;
             this.txb连接件生产厂家.ZrIsReadOnly = false;
             this.txb连接件生产厂家.ZrShowLabelName = null;
-            this.txb连接件生产厂家.ZrShowMode = ShowMode.编辑显示;
+            this.txb连接件生产厂家.ZrShowMode = 0;
             this.txb连接件生产厂家.ZrTable = "T_CHK_SteelLink";
             this.txb连接件生产厂家.ZrVerify = "";
             // 
@@ -714,14 +714,14 @@ namespace CHK_SteelLink {
             this.txb操作证书.Size = new System.Drawing.Size(100, 21);
             this.txb操作证书.TabIndex = 22;
             this.txb操作证书.ZrDescription = "操作证书";
-            this.txb操作证书.ZrEnumType = ZrEnumType.Single;
+            this.txb操作证书.ZrEnumType = -1;
             this.txb操作证书.ZrField = "操作证书";
             this.txb操作证书.ZrFieldLength = 20;
             this.txb操作证书.ZrFormat = "";
             this.txb操作证书.ZrIsNotNull = false;
             this.txb操作证书.ZrIsReadOnly = false;
             this.txb操作证书.ZrShowLabelName = null;
-            this.txb操作证书.ZrShowMode = ShowMode.编辑显示;
+            this.txb操作证书.ZrShowMode = 0;
             this.txb操作证书.ZrTable = "T_CHK_SteelLink";
             this.txb操作证书.ZrVerify = "";
             // 
@@ -733,14 +733,14 @@ namespace CHK_SteelLink {
             this.txb焊接操作人.Size = new System.Drawing.Size(100, 21);
             this.txb焊接操作人.TabIndex = 24;
             this.txb焊接操作人.ZrDescription = "焊接操作人";
-            this.txb焊接操作人.ZrEnumType = ZrEnumType.Single;
+            this.txb焊接操作人.ZrEnumType = -1;
             this.txb焊接操作人.ZrField = "焊接操作人";
             this.txb焊接操作人.ZrFieldLength = 20;
             this.txb焊接操作人.ZrFormat = "";
             this.txb焊接操作人.ZrIsNotNull = false;
             this.txb焊接操作人.ZrIsReadOnly = false;
             this.txb焊接操作人.ZrShowLabelName = null;
-            this.txb焊接操作人.ZrShowMode = ShowMode.编辑显示;
+            this.txb焊接操作人.ZrShowMode = 0;
             this.txb焊接操作人.ZrTable = "T_CHK_SteelLink";
             this.txb焊接操作人.ZrVerify = "";
             // 
@@ -753,14 +753,14 @@ namespace CHK_SteelLink {
             this.txb结构部位.Size = new System.Drawing.Size(564, 21);
             this.txb结构部位.TabIndex = 26;
             this.txb结构部位.ZrDescription = "结构部位";
-            this.txb结构部位.ZrEnumType = ZrEnumType.Single;
+            this.txb结构部位.ZrEnumType = -1;
             this.txb结构部位.ZrField = "结构部位";
             this.txb结构部位.ZrFieldLength = 500;
             this.txb结构部位.ZrFormat = "";
             this.txb结构部位.ZrIsNotNull = true;
             this.txb结构部位.ZrIsReadOnly = false;
             this.txb结构部位.ZrShowLabelName = null;
-            this.txb结构部位.ZrShowMode = ShowMode.编辑显示;
+            this.txb结构部位.ZrShowMode = 0;
             this.txb结构部位.ZrTable = "T_CHK_SteelLink";
             this.txb结构部位.ZrVerify = "";
             // 
@@ -772,14 +772,14 @@ namespace CHK_SteelLink {
             this.txb取样员证号.Size = new System.Drawing.Size(100, 21);
             this.txb取样员证号.TabIndex = 28;
             this.txb取样员证号.ZrDescription = "取样员证号";
-            this.txb取样员证号.ZrEnumType = ZrEnumType.Single;
+            this.txb取样员证号.ZrEnumType = -1;
             this.txb取样员证号.ZrField = "取样员证号";
             this.txb取样员证号.ZrFieldLength = 20;
             this.txb取样员证号.ZrFormat = "";
             this.txb取样员证号.ZrIsNotNull = false;
             this.txb取样员证号.ZrIsReadOnly = false;
             this.txb取样员证号.ZrShowLabelName = null;
-            this.txb取样员证号.ZrShowMode = ShowMode.编辑显示;
+            this.txb取样员证号.ZrShowMode = 0;
             this.txb取样员证号.ZrTable = "T_CHK_SteelLink";
             this.txb取样员证号.ZrVerify = "";
             // 
@@ -791,14 +791,14 @@ namespace CHK_SteelLink {
             this.txb取样员.Size = new System.Drawing.Size(100, 21);
             this.txb取样员.TabIndex = 30;
             this.txb取样员.ZrDescription = "取样员";
-            this.txb取样员.ZrEnumType = ZrEnumType.Single;
+            this.txb取样员.ZrEnumType = -1;
             this.txb取样员.ZrField = "取样员";
             this.txb取样员.ZrFieldLength = 20;
             this.txb取样员.ZrFormat = "";
             this.txb取样员.ZrIsNotNull = false;
             this.txb取样员.ZrIsReadOnly = false;
             this.txb取样员.ZrShowLabelName = null;
-            this.txb取样员.ZrShowMode = ShowMode.编辑显示;
+            this.txb取样员.ZrShowMode = 0;
             this.txb取样员.ZrTable = "T_CHK_SteelLink";
             this.txb取样员.ZrVerify = "";
             // 
@@ -810,7 +810,7 @@ namespace CHK_SteelLink {
             this.cmb代表数量.Size = new System.Drawing.Size(100, 20);
             this.cmb代表数量.TabIndex = 32;
             this.cmb代表数量.ZrDescription = "代表数量";
-            this.cmb代表数量.ZrEnumType = ZrEnumType.Dict;
+            this.cmb代表数量.ZrEnumType = 1;
             this.cmb代表数量.ZrField = "代表数量";
             this.cmb代表数量.ZrFieldLength = 20;
             this.cmb代表数量.ZrFormat = "";
@@ -838,14 +838,14 @@ namespace CHK_SteelLink {
             this.txb初检样品编号.Size = new System.Drawing.Size(100, 21);
             this.txb初检样品编号.TabIndex = 36;
             this.txb初检样品编号.ZrDescription = "初检样品编号";
-            this.txb初检样品编号.ZrEnumType = ZrEnumType.Single;
+            this.txb初检样品编号.ZrEnumType = -1;
             this.txb初检样品编号.ZrField = "初检样品编号";
             this.txb初检样品编号.ZrFieldLength = 50;
             this.txb初检样品编号.ZrFormat = "";
             this.txb初检样品编号.ZrIsNotNull = false;
             this.txb初检样品编号.ZrIsReadOnly = false;
             this.txb初检样品编号.ZrShowLabelName = null;
-            this.txb初检样品编号.ZrShowMode = ShowMode.编辑显示;
+            this.txb初检样品编号.ZrShowMode = 0;
             this.txb初检样品编号.ZrTable = "T_CHK_SteelLink";
             this.txb初检样品编号.ZrVerify = "";
             // 
@@ -857,7 +857,7 @@ namespace CHK_SteelLink {
             this.cmb样品数量.Size = new System.Drawing.Size(100, 20);
             this.cmb样品数量.TabIndex = 38;
             this.cmb样品数量.ZrDescription = "样品数量";
-            this.cmb样品数量.ZrEnumType = ZrEnumType.Dict;
+            this.cmb样品数量.ZrEnumType = 1;
             this.cmb样品数量.ZrField = "样品数量";
             this.cmb样品数量.ZrFieldLength = 20;
             this.cmb样品数量.ZrFormat = "";
@@ -874,14 +874,14 @@ namespace CHK_SteelLink {
             this.txb套筒钢印编号1.Size = new System.Drawing.Size(100, 21);
             this.txb套筒钢印编号1.TabIndex = 40;
             this.txb套筒钢印编号1.ZrDescription = "套筒钢印编号1";
-            this.txb套筒钢印编号1.ZrEnumType = ZrEnumType.Single;
+            this.txb套筒钢印编号1.ZrEnumType = -1;
             this.txb套筒钢印编号1.ZrField = "套筒钢印编号1";
             this.txb套筒钢印编号1.ZrFieldLength = 50;
             this.txb套筒钢印编号1.ZrFormat = "";
             this.txb套筒钢印编号1.ZrIsNotNull = false;
             this.txb套筒钢印编号1.ZrIsReadOnly = false;
             this.txb套筒钢印编号1.ZrShowLabelName = null;
-            this.txb套筒钢印编号1.ZrShowMode = ShowMode.编辑显示;
+            this.txb套筒钢印编号1.ZrShowMode = 0;
             this.txb套筒钢印编号1.ZrTable = "T_CHK_SteelLink";
             this.txb套筒钢印编号1.ZrVerify = "";
             // 
@@ -893,14 +893,14 @@ namespace CHK_SteelLink {
             this.txb套筒钢印编号2.Size = new System.Drawing.Size(100, 21);
             this.txb套筒钢印编号2.TabIndex = 42;
             this.txb套筒钢印编号2.ZrDescription = "套筒钢印编号2";
-            this.txb套筒钢印编号2.ZrEnumType = ZrEnumType.Single;
+            this.txb套筒钢印编号2.ZrEnumType = -1;
             this.txb套筒钢印编号2.ZrField = "套筒钢印编号2";
             this.txb套筒钢印编号2.ZrFieldLength = 50;
             this.txb套筒钢印编号2.ZrFormat = "";
             this.txb套筒钢印编号2.ZrIsNotNull = false;
             this.txb套筒钢印编号2.ZrIsReadOnly = false;
             this.txb套筒钢印编号2.ZrShowLabelName = null;
-            this.txb套筒钢印编号2.ZrShowMode = ShowMode.编辑显示;
+            this.txb套筒钢印编号2.ZrShowMode = 0;
             this.txb套筒钢印编号2.ZrTable = "T_CHK_SteelLink";
             this.txb套筒钢印编号2.ZrVerify = "";
             // 
@@ -912,14 +912,14 @@ namespace CHK_SteelLink {
             this.txb套筒钢印编号3.Size = new System.Drawing.Size(100, 21);
             this.txb套筒钢印编号3.TabIndex = 44;
             this.txb套筒钢印编号3.ZrDescription = "套筒钢印编号3";
-            this.txb套筒钢印编号3.ZrEnumType = ZrEnumType.Single;
+            this.txb套筒钢印编号3.ZrEnumType = -1;
             this.txb套筒钢印编号3.ZrField = "套筒钢印编号3";
             this.txb套筒钢印编号3.ZrFieldLength = 50;
             this.txb套筒钢印编号3.ZrFormat = "";
             this.txb套筒钢印编号3.ZrIsNotNull = false;
             this.txb套筒钢印编号3.ZrIsReadOnly = false;
             this.txb套筒钢印编号3.ZrShowLabelName = null;
-            this.txb套筒钢印编号3.ZrShowMode = ShowMode.编辑显示;
+            this.txb套筒钢印编号3.ZrShowMode = 0;
             this.txb套筒钢印编号3.ZrTable = "T_CHK_SteelLink";
             this.txb套筒钢印编号3.ZrVerify = "";
             // 
@@ -941,7 +941,7 @@ namespace CHK_SteelLink {
             this.cmb接头型式.Size = new System.Drawing.Size(100, 20);
             this.cmb接头型式.TabIndex = 60;
             this.cmb接头型式.ZrDescription = "接头型式";
-            this.cmb接头型式.ZrEnumType = ZrEnumType.Dict;
+            this.cmb接头型式.ZrEnumType = 1;
             this.cmb接头型式.ZrField = "接头型式";
             this.cmb接头型式.ZrFieldLength = 50;
             this.cmb接头型式.ZrFormat = "";

@@ -209,7 +209,7 @@ namespace TaldeRa
             this.txb拉伸试验_荷载4.ZrIsNotNull = false;
             this.txb拉伸试验_荷载4.ZrIsReadOnly = false;
             this.txb拉伸试验_荷载4.ZrShowLabelName = null;
-            this.txb拉伸试验_荷载4.ZrShowMode = ZrControl.ZrDynamicTextBox.ShowMode.文本输入;
+            this.txb拉伸试验_荷载4.ZrShowMode = 0;
             this.txb拉伸试验_荷载4.ZrTable = "T_TaldeRa";
             this.txb拉伸试验_荷载4.ZrVerify = "";
             // 
@@ -272,7 +272,7 @@ namespace TaldeRa
             this.txb拉伸试验_强度6.ZrIsNotNull = false;
             this.txb拉伸试验_强度6.ZrIsReadOnly = false;
             this.txb拉伸试验_强度6.ZrShowLabelName = null;
-            this.txb拉伸试验_强度6.ZrShowMode = ZrControl.ZrDynamicTextBox.ShowMode.文本输入;
+            this.txb拉伸试验_强度6.ZrShowMode = 0;
             this.txb拉伸试验_强度6.ZrTable = "T_TaldeRa";
             this.txb拉伸试验_强度6.ZrVerify = "";
             // 
@@ -291,7 +291,7 @@ namespace TaldeRa
             this.txb拉伸试验_荷载6.ZrIsNotNull = false;
             this.txb拉伸试验_荷载6.ZrIsReadOnly = false;
             this.txb拉伸试验_荷载6.ZrShowLabelName = null;
-            this.txb拉伸试验_荷载6.ZrShowMode = ZrControl.ZrDynamicTextBox.ShowMode.文本输入;
+            this.txb拉伸试验_荷载6.ZrShowMode = 0;
             this.txb拉伸试验_荷载6.ZrTable = "T_TaldeRa";
             this.txb拉伸试验_荷载6.ZrVerify = "";
             // 
@@ -363,7 +363,7 @@ namespace TaldeRa
             this.txb拉伸试验_强度5.ZrIsNotNull = false;
             this.txb拉伸试验_强度5.ZrIsReadOnly = false;
             this.txb拉伸试验_强度5.ZrShowLabelName = null;
-            this.txb拉伸试验_强度5.ZrShowMode = ZrControl.ZrDynamicTextBox.ShowMode.文本输入;
+            this.txb拉伸试验_强度5.ZrShowMode = 0;
             this.txb拉伸试验_强度5.ZrTable = "T_TaldeRa";
             this.txb拉伸试验_强度5.ZrVerify = "";
             // 
@@ -382,7 +382,7 @@ namespace TaldeRa
             this.txb拉伸试验_荷载5.ZrIsNotNull = false;
             this.txb拉伸试验_荷载5.ZrIsReadOnly = false;
             this.txb拉伸试验_荷载5.ZrShowLabelName = null;
-            this.txb拉伸试验_荷载5.ZrShowMode = ZrControl.ZrDynamicTextBox.ShowMode.文本输入;
+            this.txb拉伸试验_荷载5.ZrShowMode = 0;
             this.txb拉伸试验_荷载5.ZrTable = "T_TaldeRa";
             this.txb拉伸试验_荷载5.ZrVerify = "";
             // 
@@ -454,7 +454,7 @@ namespace TaldeRa
             this.txb拉伸试验_强度4.ZrIsNotNull = false;
             this.txb拉伸试验_强度4.ZrIsReadOnly = false;
             this.txb拉伸试验_强度4.ZrShowLabelName = null;
-            this.txb拉伸试验_强度4.ZrShowMode = ZrControl.ZrDynamicTextBox.ShowMode.文本输入;
+            this.txb拉伸试验_强度4.ZrShowMode = 0;
             this.txb拉伸试验_强度4.ZrTable = "T_TaldeRa";
             this.txb拉伸试验_强度4.ZrVerify = "";
             // 
@@ -492,7 +492,7 @@ namespace TaldeRa
             this.txb拉伸试验_指标要求.ZrIsNotNull = false;
             this.txb拉伸试验_指标要求.ZrIsReadOnly = false;
             this.txb拉伸试验_指标要求.ZrShowLabelName = null;
-            this.txb拉伸试验_指标要求.ZrShowMode = ZrControl.ZrDynamicTextBox.ShowMode.文本输入;
+            this.txb拉伸试验_指标要求.ZrShowMode = 0;
             this.txb拉伸试验_指标要求.ZrTable = "T_TaldeRa";
             this.txb拉伸试验_指标要求.ZrVerify = "";
             // 
@@ -522,7 +522,7 @@ namespace TaldeRa
             this.txb公称面积.ZrIsNotNull = false;
             this.txb公称面积.ZrIsReadOnly = true;
             this.txb公称面积.ZrShowLabelName = null;
-            this.txb公称面积.ZrShowMode = ZrControl.ZrDynamicTextBox.ShowMode.文本输入;
+            this.txb公称面积.ZrShowMode = 0;
             this.txb公称面积.ZrTable = "T_TaldeRa";
             this.txb公称面积.ZrVerify = "";
             // 
@@ -595,7 +595,7 @@ namespace TaldeRa
             this.txb拉伸试验_荷载1.ZrIsNotNull = false;
             this.txb拉伸试验_荷载1.ZrIsReadOnly = false;
             this.txb拉伸试验_荷载1.ZrShowLabelName = null;
-            this.txb拉伸试验_荷载1.ZrShowMode = ZrControl.ZrDynamicTextBox.ShowMode.文本输入;
+            this.txb拉伸试验_荷载1.ZrShowMode = 0;
             this.txb拉伸试验_荷载1.ZrTable = "T_TaldeRa";
             this.txb拉伸试验_荷载1.ZrVerify = "";
             // 
@@ -614,7 +614,7 @@ namespace TaldeRa
             this.txb拉伸试验_强度1.ZrIsNotNull = false;
             this.txb拉伸试验_强度1.ZrIsReadOnly = false;
             this.txb拉伸试验_强度1.ZrShowLabelName = null;
-            this.txb拉伸试验_强度1.ZrShowMode = ZrControl.ZrDynamicTextBox.ShowMode.文本输入;
+            this.txb拉伸试验_强度1.ZrShowMode = 0;
             this.txb拉伸试验_强度1.ZrTable = "T_TaldeRa";
             this.txb拉伸试验_强度1.ZrVerify = "";
             // 
@@ -686,7 +686,7 @@ namespace TaldeRa
             this.txb拉伸试验_荷载2.ZrIsNotNull = false;
             this.txb拉伸试验_荷载2.ZrIsReadOnly = false;
             this.txb拉伸试验_荷载2.ZrShowLabelName = null;
-            this.txb拉伸试验_荷载2.ZrShowMode = ZrControl.ZrDynamicTextBox.ShowMode.文本输入;
+            this.txb拉伸试验_荷载2.ZrShowMode = 0;
             this.txb拉伸试验_荷载2.ZrTable = "T_TaldeRa";
             this.txb拉伸试验_荷载2.ZrVerify = "";
             // 
@@ -705,7 +705,7 @@ namespace TaldeRa
             this.txb拉伸试验_强度2.ZrIsNotNull = false;
             this.txb拉伸试验_强度2.ZrIsReadOnly = false;
             this.txb拉伸试验_强度2.ZrShowLabelName = null;
-            this.txb拉伸试验_强度2.ZrShowMode = ZrControl.ZrDynamicTextBox.ShowMode.文本输入;
+            this.txb拉伸试验_强度2.ZrShowMode = 0;
             this.txb拉伸试验_强度2.ZrTable = "T_TaldeRa";
             this.txb拉伸试验_强度2.ZrVerify = "";
             // 
@@ -778,7 +778,7 @@ namespace TaldeRa
             this.txb拉伸试验_荷载3.ZrIsNotNull = false;
             this.txb拉伸试验_荷载3.ZrIsReadOnly = false;
             this.txb拉伸试验_荷载3.ZrShowLabelName = null;
-            this.txb拉伸试验_荷载3.ZrShowMode = ZrControl.ZrDynamicTextBox.ShowMode.文本输入;
+            this.txb拉伸试验_荷载3.ZrShowMode = 0;
             this.txb拉伸试验_荷载3.ZrTable = "T_TaldeRa";
             this.txb拉伸试验_荷载3.ZrVerify = "";
             // 
@@ -797,7 +797,7 @@ namespace TaldeRa
             this.txb拉伸试验_强度3.ZrIsNotNull = false;
             this.txb拉伸试验_强度3.ZrIsReadOnly = false;
             this.txb拉伸试验_强度3.ZrShowLabelName = null;
-            this.txb拉伸试验_强度3.ZrShowMode = ZrControl.ZrDynamicTextBox.ShowMode.文本输入;
+            this.txb拉伸试验_强度3.ZrShowMode = 0;
             this.txb拉伸试验_强度3.ZrTable = "T_TaldeRa";
             this.txb拉伸试验_强度3.ZrVerify = "";
             // 
@@ -898,7 +898,7 @@ namespace TaldeRa
             this.txb拉伸试验_判定结果.ZrIsNotNull = false;
             this.txb拉伸试验_判定结果.ZrIsReadOnly = true;
             this.txb拉伸试验_判定结果.ZrShowLabelName = null;
-            this.txb拉伸试验_判定结果.ZrShowMode = ZrControl.ZrDynamicTextBox.ShowMode.文本输入;
+            this.txb拉伸试验_判定结果.ZrShowMode = 0;
             this.txb拉伸试验_判定结果.ZrTable = "T_TaldeRa";
             this.txb拉伸试验_判定结果.ZrVerify = "";
             // 
@@ -975,7 +975,7 @@ namespace TaldeRa
             this.txb弯曲试验_直径4.ZrIsNotNull = false;
             this.txb弯曲试验_直径4.ZrIsReadOnly = false;
             this.txb弯曲试验_直径4.ZrShowLabelName = null;
-            this.txb弯曲试验_直径4.ZrShowMode = ZrControl.ZrDynamicTextBox.ShowMode.文本输入;
+            this.txb弯曲试验_直径4.ZrShowMode = 0;
             this.txb弯曲试验_直径4.ZrTable = "T_TaldeRa";
             this.txb弯曲试验_直径4.ZrVerify = "";
             // 
@@ -1015,7 +1015,7 @@ namespace TaldeRa
             this.txb弯曲试验_角度6.ZrIsNotNull = false;
             this.txb弯曲试验_角度6.ZrIsReadOnly = false;
             this.txb弯曲试验_角度6.ZrShowLabelName = null;
-            this.txb弯曲试验_角度6.ZrShowMode = ZrControl.ZrDynamicTextBox.ShowMode.文本输入;
+            this.txb弯曲试验_角度6.ZrShowMode = 0;
             this.txb弯曲试验_角度6.ZrTable = "T_TaldeRa";
             this.txb弯曲试验_角度6.ZrVerify = "";
             // 
@@ -1034,7 +1034,7 @@ namespace TaldeRa
             this.txb弯曲试验_直径6.ZrIsNotNull = false;
             this.txb弯曲试验_直径6.ZrIsReadOnly = false;
             this.txb弯曲试验_直径6.ZrShowLabelName = null;
-            this.txb弯曲试验_直径6.ZrShowMode = ZrControl.ZrDynamicTextBox.ShowMode.文本输入;
+            this.txb弯曲试验_直径6.ZrShowMode = 0;
             this.txb弯曲试验_直径6.ZrTable = "T_TaldeRa";
             this.txb弯曲试验_直径6.ZrVerify = "";
             // 
@@ -1127,7 +1127,7 @@ namespace TaldeRa
             this.txb弯曲试验_角度5.ZrIsNotNull = false;
             this.txb弯曲试验_角度5.ZrIsReadOnly = false;
             this.txb弯曲试验_角度5.ZrShowLabelName = null;
-            this.txb弯曲试验_角度5.ZrShowMode = ZrControl.ZrDynamicTextBox.ShowMode.文本输入;
+            this.txb弯曲试验_角度5.ZrShowMode = 0;
             this.txb弯曲试验_角度5.ZrTable = "T_TaldeRa";
             this.txb弯曲试验_角度5.ZrVerify = "";
             // 
@@ -1168,7 +1168,7 @@ namespace TaldeRa
             this.txb弯曲试验_直径5.ZrIsNotNull = false;
             this.txb弯曲试验_直径5.ZrIsReadOnly = false;
             this.txb弯曲试验_直径5.ZrShowLabelName = null;
-            this.txb弯曲试验_直径5.ZrShowMode = ZrControl.ZrDynamicTextBox.ShowMode.文本输入;
+            this.txb弯曲试验_直径5.ZrShowMode = 0;
             this.txb弯曲试验_直径5.ZrTable = "T_TaldeRa";
             this.txb弯曲试验_直径5.ZrVerify = "";
             // 
@@ -1217,7 +1217,7 @@ namespace TaldeRa
             this.txb弯曲试验_角度4.ZrIsNotNull = false;
             this.txb弯曲试验_角度4.ZrIsReadOnly = false;
             this.txb弯曲试验_角度4.ZrShowLabelName = null;
-            this.txb弯曲试验_角度4.ZrShowMode = ZrControl.ZrDynamicTextBox.ShowMode.文本输入;
+            this.txb弯曲试验_角度4.ZrShowMode = 0;
             this.txb弯曲试验_角度4.ZrTable = "T_TaldeRa";
             this.txb弯曲试验_角度4.ZrVerify = "";
             // 
@@ -1364,7 +1364,7 @@ namespace TaldeRa
             this.txb弯曲试验_直径1.ZrIsNotNull = false;
             this.txb弯曲试验_直径1.ZrIsReadOnly = false;
             this.txb弯曲试验_直径1.ZrShowLabelName = null;
-            this.txb弯曲试验_直径1.ZrShowMode = ZrControl.ZrDynamicTextBox.ShowMode.文本输入;
+            this.txb弯曲试验_直径1.ZrShowMode = 0;
             this.txb弯曲试验_直径1.ZrTable = "T_TaldeRa";
             this.txb弯曲试验_直径1.ZrVerify = "";
             // 
@@ -1383,7 +1383,7 @@ namespace TaldeRa
             this.txb弯曲试验_角度1.ZrIsNotNull = false;
             this.txb弯曲试验_角度1.ZrIsReadOnly = false;
             this.txb弯曲试验_角度1.ZrShowLabelName = null;
-            this.txb弯曲试验_角度1.ZrShowMode = ZrControl.ZrDynamicTextBox.ShowMode.文本输入;
+            this.txb弯曲试验_角度1.ZrShowMode = 0;
             this.txb弯曲试验_角度1.ZrTable = "T_TaldeRa";
             this.txb弯曲试验_角度1.ZrVerify = "";
             // 
@@ -1432,7 +1432,7 @@ namespace TaldeRa
             this.txb弯曲试验_直径2.ZrIsNotNull = false;
             this.txb弯曲试验_直径2.ZrIsReadOnly = false;
             this.txb弯曲试验_直径2.ZrShowLabelName = null;
-            this.txb弯曲试验_直径2.ZrShowMode = ZrControl.ZrDynamicTextBox.ShowMode.文本输入;
+            this.txb弯曲试验_直径2.ZrShowMode = 0;
             this.txb弯曲试验_直径2.ZrTable = "T_TaldeRa";
             this.txb弯曲试验_直径2.ZrVerify = "";
             // 
@@ -1451,7 +1451,7 @@ namespace TaldeRa
             this.txb弯曲试验_角度2.ZrIsNotNull = false;
             this.txb弯曲试验_角度2.ZrIsReadOnly = false;
             this.txb弯曲试验_角度2.ZrShowLabelName = null;
-            this.txb弯曲试验_角度2.ZrShowMode = ZrControl.ZrDynamicTextBox.ShowMode.文本输入;
+            this.txb弯曲试验_角度2.ZrShowMode = 0;
             this.txb弯曲试验_角度2.ZrTable = "T_TaldeRa";
             this.txb弯曲试验_角度2.ZrVerify = "";
             // 
@@ -1500,7 +1500,7 @@ namespace TaldeRa
             this.txb弯曲试验_直径3.ZrIsNotNull = false;
             this.txb弯曲试验_直径3.ZrIsReadOnly = false;
             this.txb弯曲试验_直径3.ZrShowLabelName = null;
-            this.txb弯曲试验_直径3.ZrShowMode = ZrControl.ZrDynamicTextBox.ShowMode.文本输入;
+            this.txb弯曲试验_直径3.ZrShowMode = 0;
             this.txb弯曲试验_直径3.ZrTable = "T_TaldeRa";
             this.txb弯曲试验_直径3.ZrVerify = "";
             // 
@@ -1519,7 +1519,7 @@ namespace TaldeRa
             this.txb弯曲试验_角度3.ZrIsNotNull = false;
             this.txb弯曲试验_角度3.ZrIsReadOnly = false;
             this.txb弯曲试验_角度3.ZrShowLabelName = null;
-            this.txb弯曲试验_角度3.ZrShowMode = ZrControl.ZrDynamicTextBox.ShowMode.文本输入;
+            this.txb弯曲试验_角度3.ZrShowMode = 0;
             this.txb弯曲试验_角度3.ZrTable = "T_TaldeRa";
             this.txb弯曲试验_角度3.ZrVerify = "";
             // 
@@ -1597,7 +1597,7 @@ namespace TaldeRa
             this.txb弯曲试验_判定结果.ZrIsNotNull = false;
             this.txb弯曲试验_判定结果.ZrIsReadOnly = true;
             this.txb弯曲试验_判定结果.ZrShowLabelName = null;
-            this.txb弯曲试验_判定结果.ZrShowMode = ZrControl.ZrDynamicTextBox.ShowMode.文本输入;
+            this.txb弯曲试验_判定结果.ZrShowMode = 0;
             this.txb弯曲试验_判定结果.ZrTable = "T_TaldeRa";
             this.txb弯曲试验_判定结果.ZrVerify = "";
             // 

@@ -88,14 +88,14 @@ namespace TaldeRa
             this.txb焊接种类.Size = new System.Drawing.Size(100, 21);
             this.txb焊接种类.TabIndex = 2;
             this.txb焊接种类.ZrDescription = "焊接种类";
-            this.txb焊接种类.ZrEnumType = ZrControl.EnumType.None;
+            this.txb焊接种类.ZrEnumType = -1;
             this.txb焊接种类.ZrField = "焊接种类";
             this.txb焊接种类.ZrFieldLength = 50;
             this.txb焊接种类.ZrFormat = "";
             this.txb焊接种类.ZrIsNotNull = true;
             this.txb焊接种类.ZrIsReadOnly = true;
             this.txb焊接种类.ZrShowLabelName = null;
-            this.txb焊接种类.ZrShowMode = ZrControl.ShowMode.None;
+            this.txb焊接种类.ZrShowMode = 0;
             this.txb焊接种类.ZrTable = "T_TaldeRa";
             this.txb焊接种类.ZrVerify = "";
             this.txb焊接种类.TextChanged += new System.EventHandler(this.txb焊接种类_TextChanged);
@@ -129,14 +129,14 @@ namespace TaldeRa
             this.txb表面形状.Size = new System.Drawing.Size(100, 21);
             this.txb表面形状.TabIndex = 6;
             this.txb表面形状.ZrDescription = "表面形状";
-            this.txb表面形状.ZrEnumType = ZrControl.EnumType.None;
+            this.txb表面形状.ZrEnumType = -1;
             this.txb表面形状.ZrField = "表面形状";
             this.txb表面形状.ZrFieldLength = 50;
             this.txb表面形状.ZrFormat = "";
             this.txb表面形状.ZrIsNotNull = false;
             this.txb表面形状.ZrIsReadOnly = true;
             this.txb表面形状.ZrShowLabelName = null;
-            this.txb表面形状.ZrShowMode = ZrControl.ShowMode.None;
+            this.txb表面形状.ZrShowMode = 0;
             this.txb表面形状.ZrTable = "T_TaldeRa";
             this.txb表面形状.ZrVerify = "";
             // 
@@ -160,14 +160,14 @@ namespace TaldeRa
             this.txb母材牌号.Size = new System.Drawing.Size(100, 21);
             this.txb母材牌号.TabIndex = 8;
             this.txb母材牌号.ZrDescription = "母材牌号";
-            this.txb母材牌号.ZrEnumType = ZrControl.EnumType.None;
+            this.txb母材牌号.ZrEnumType = -1;
             this.txb母材牌号.ZrField = "母材牌号";
             this.txb母材牌号.ZrFieldLength = 50;
             this.txb母材牌号.ZrFormat = "";
             this.txb母材牌号.ZrIsNotNull = true;
             this.txb母材牌号.ZrIsReadOnly = true;
             this.txb母材牌号.ZrShowLabelName = null;
-            this.txb母材牌号.ZrShowMode = ZrControl.ShowMode.None;
+            this.txb母材牌号.ZrShowMode = 0;
             this.txb母材牌号.ZrTable = "T_TaldeRa";
             this.txb母材牌号.ZrVerify = "";
             // 
@@ -191,14 +191,14 @@ namespace TaldeRa
             this.txb母材规格.Size = new System.Drawing.Size(100, 21);
             this.txb母材规格.TabIndex = 10;
             this.txb母材规格.ZrDescription = "母材规格";
-            this.txb母材规格.ZrEnumType = ZrControl.EnumType.None;
+            this.txb母材规格.ZrEnumType = -1;
             this.txb母材规格.ZrField = "母材规格";
             this.txb母材规格.ZrFieldLength = 50;
             this.txb母材规格.ZrFormat = "";
             this.txb母材规格.ZrIsNotNull = true;
             this.txb母材规格.ZrIsReadOnly = true;
             this.txb母材规格.ZrShowLabelName = null;
-            this.txb母材规格.ZrShowMode = ZrControl.ShowMode.None;
+            this.txb母材规格.ZrShowMode = 0;
             this.txb母材规格.ZrTable = "T_TaldeRa";
             this.txb母材规格.ZrVerify = "";
             // 
@@ -220,14 +220,14 @@ namespace TaldeRa
             this.txb母材报告编号.Size = new System.Drawing.Size(100, 21);
             this.txb母材报告编号.TabIndex = 14;
             this.txb母材报告编号.ZrDescription = "母材报告编号";
-            this.txb母材报告编号.ZrEnumType = ZrControl.EnumType.None;
+            this.txb母材报告编号.ZrEnumType = -1;
             this.txb母材报告编号.ZrField = "母材报告编号";
             this.txb母材报告编号.ZrFieldLength = 50;
             this.txb母材报告编号.ZrFormat = "";
             this.txb母材报告编号.ZrIsNotNull = false;
             this.txb母材报告编号.ZrIsReadOnly = false;
             this.txb母材报告编号.ZrShowLabelName = null;
-            this.txb母材报告编号.ZrShowMode = ZrControl.ShowMode.None;
+            this.txb母材报告编号.ZrShowMode = 0;
             this.txb母材报告编号.ZrTable = "T_TaldeRa";
             this.txb母材报告编号.ZrVerify = "";
             // 
@@ -249,14 +249,14 @@ namespace TaldeRa
             this.txb焊接点数.Size = new System.Drawing.Size(100, 21);
             this.txb焊接点数.TabIndex = 16;
             this.txb焊接点数.ZrDescription = "焊接点数";
-            this.txb焊接点数.ZrEnumType = ZrControl.EnumType.None;
+            this.txb焊接点数.ZrEnumType = -1;
             this.txb焊接点数.ZrField = "焊接点数";
             this.txb焊接点数.ZrFieldLength = 20;
             this.txb焊接点数.ZrFormat = "";
             this.txb焊接点数.ZrIsNotNull = false;
             this.txb焊接点数.ZrIsReadOnly = false;
             this.txb焊接点数.ZrShowLabelName = null;
-            this.txb焊接点数.ZrShowMode = ZrControl.ShowMode.None;
+            this.txb焊接点数.ZrShowMode = 0;
             this.txb焊接点数.ZrTable = "T_TaldeRa";
             this.txb焊接点数.ZrVerify = "";
             // 
@@ -279,14 +279,14 @@ namespace TaldeRa
             this.txb结构部位.Size = new System.Drawing.Size(100, 21);
             this.txb结构部位.TabIndex = 18;
             this.txb结构部位.ZrDescription = "结构部位";
-            this.txb结构部位.ZrEnumType = ZrControl.EnumType.None;
+            this.txb结构部位.ZrEnumType = -1;
             this.txb结构部位.ZrField = "结构部位";
             this.txb结构部位.ZrFieldLength = 50;
             this.txb结构部位.ZrFormat = "";
             this.txb结构部位.ZrIsNotNull = true;
             this.txb结构部位.ZrIsReadOnly = false;
             this.txb结构部位.ZrShowLabelName = null;
-            this.txb结构部位.ZrShowMode = ZrControl.ShowMode.None;
+            this.txb结构部位.ZrShowMode = 0;
             this.txb结构部位.ZrTable = "T_TaldeRa";
             this.txb结构部位.ZrVerify = "";
             // 
@@ -308,14 +308,14 @@ namespace TaldeRa
             this.txb操作证书.Size = new System.Drawing.Size(100, 21);
             this.txb操作证书.TabIndex = 20;
             this.txb操作证书.ZrDescription = "操作证书";
-            this.txb操作证书.ZrEnumType = ZrControl.EnumType.None;
+            this.txb操作证书.ZrEnumType = -1;
             this.txb操作证书.ZrField = "操作证书";
             this.txb操作证书.ZrFieldLength = 20;
             this.txb操作证书.ZrFormat = "";
             this.txb操作证书.ZrIsNotNull = false;
             this.txb操作证书.ZrIsReadOnly = false;
             this.txb操作证书.ZrShowLabelName = null;
-            this.txb操作证书.ZrShowMode = ZrControl.ShowMode.None;
+            this.txb操作证书.ZrShowMode = 0;
             this.txb操作证书.ZrTable = "T_TaldeRa";
             this.txb操作证书.ZrVerify = "";
             // 
@@ -337,14 +337,14 @@ namespace TaldeRa
             this.txb焊接操作人.Size = new System.Drawing.Size(100, 21);
             this.txb焊接操作人.TabIndex = 22;
             this.txb焊接操作人.ZrDescription = "焊接操作人";
-            this.txb焊接操作人.ZrEnumType = ZrControl.EnumType.None;
+            this.txb焊接操作人.ZrEnumType = -1;
             this.txb焊接操作人.ZrField = "焊接操作人";
             this.txb焊接操作人.ZrFieldLength = 20;
             this.txb焊接操作人.ZrFormat = "";
             this.txb焊接操作人.ZrIsNotNull = false;
             this.txb焊接操作人.ZrIsReadOnly = false;
             this.txb焊接操作人.ZrShowLabelName = null;
-            this.txb焊接操作人.ZrShowMode = ZrControl.ShowMode.None;
+            this.txb焊接操作人.ZrShowMode = 0;
             this.txb焊接操作人.ZrTable = "T_TaldeRa";
             this.txb焊接操作人.ZrVerify = "";
             // 
@@ -366,7 +366,7 @@ namespace TaldeRa
             this.cmb代表数量.Size = new System.Drawing.Size(100, 20);
             this.cmb代表数量.TabIndex = 24;
             this.cmb代表数量.ZrDescription = "代表数量";
-            this.cmb代表数量.ZrEnumType = ZrControl.EnumType.ComboBox;
+            this.cmb代表数量.ZrEnumType = 1;
             this.cmb代表数量.ZrField = "代表数量";
             this.cmb代表数量.ZrFieldLength = 20;
             this.cmb代表数量.ZrFormat = "";
@@ -393,14 +393,14 @@ namespace TaldeRa
             this.txb取样员证号.Size = new System.Drawing.Size(100, 21);
             this.txb取样员证号.TabIndex = 26;
             this.txb取样员证号.ZrDescription = "取样员证号";
-            this.txb取样员证号.ZrEnumType = ZrControl.EnumType.None;
+            this.txb取样员证号.ZrEnumType = -1;
             this.txb取样员证号.ZrField = "取样员证号";
             this.txb取样员证号.ZrFieldLength = 20;
             this.txb取样员证号.ZrFormat = "";
             this.txb取样员证号.ZrIsNotNull = false;
             this.txb取样员证号.ZrIsReadOnly = false;
             this.txb取样员证号.ZrShowLabelName = null;
-            this.txb取样员证号.ZrShowMode = ZrControl.ShowMode.None;
+            this.txb取样员证号.ZrShowMode = 0;
             this.txb取样员证号.ZrTable = "T_TaldeRa";
             this.txb取样员证号.ZrVerify = "";
             // 
@@ -422,14 +422,14 @@ namespace TaldeRa
             this.txb取样员.Size = new System.Drawing.Size(100, 21);
             this.txb取样员.TabIndex = 28;
             this.txb取样员.ZrDescription = "取样员";
-            this.txb取样员.ZrEnumType = ZrControl.EnumType.None;
+            this.txb取样员.ZrEnumType = -1;
             this.txb取样员.ZrField = "取样员";
             this.txb取样员.ZrFieldLength = 20;
             this.txb取样员.ZrFormat = "";
             this.txb取样员.ZrIsNotNull = false;
             this.txb取样员.ZrIsReadOnly = false;
             this.txb取样员.ZrShowLabelName = null;
-            this.txb取样员.ZrShowMode = ZrControl.ShowMode.None;
+            this.txb取样员.ZrShowMode = 0;
             this.txb取样员.ZrTable = "T_TaldeRa";
             this.txb取样员.ZrVerify = "";
             // 
@@ -451,7 +451,7 @@ namespace TaldeRa
             this.cmb样品数量.Size = new System.Drawing.Size(100, 20);
             this.cmb样品数量.TabIndex = 30;
             this.cmb样品数量.ZrDescription = "样品数量";
-            this.cmb样品数量.ZrEnumType = ZrControl.EnumType.ComboBox;
+            this.cmb样品数量.ZrEnumType = 1;
             this.cmb样品数量.ZrField = "样品数量";
             this.cmb样品数量.ZrFieldLength = 20;
             this.cmb样品数量.ZrFormat = "";
@@ -499,14 +499,14 @@ namespace TaldeRa
             this.txb初检样品编号.Size = new System.Drawing.Size(100, 21);
             this.txb初检样品编号.TabIndex = 34;
             this.txb初检样品编号.ZrDescription = "初检样品编号";
-            this.txb初检样品编号.ZrEnumType = ZrControl.EnumType.None;
+            this.txb初检样品编号.ZrEnumType = -1;
             this.txb初检样品编号.ZrField = "初检样品编号";
             this.txb初检样品编号.ZrFieldLength = 50;
             this.txb初检样品编号.ZrFormat = "";
             this.txb初检样品编号.ZrIsNotNull = false;
             this.txb初检样品编号.ZrIsReadOnly = false;
             this.txb初检样品编号.ZrShowLabelName = null;
-            this.txb初检样品编号.ZrShowMode = ZrControl.ShowMode.None;
+            this.txb初检样品编号.ZrShowMode = 0;
             this.txb初检样品编号.ZrTable = "T_TaldeRa";
             this.txb初检样品编号.ZrVerify = "";
             // 
@@ -526,7 +526,7 @@ namespace TaldeRa
             this.cmb焊接类型.Size = new System.Drawing.Size(100, 20);
             this.cmb焊接类型.TabIndex = 35;
             this.cmb焊接类型.ZrDescription = "焊接类型";
-            this.cmb焊接类型.ZrEnumType = ZrControl.EnumType.ComboBox;
+            this.cmb焊接类型.ZrEnumType = 1;
             this.cmb焊接类型.ZrField = "焊接类型";
             this.cmb焊接类型.ZrFieldLength = 50;
             this.cmb焊接类型.ZrFormat = "";
@@ -565,14 +565,14 @@ namespace TaldeRa
             this.txb钢筋种类.Size = new System.Drawing.Size(100, 21);
             this.txb钢筋种类.TabIndex = 61;
             this.txb钢筋种类.ZrDescription = "钢筋种类";
-            this.txb钢筋种类.ZrEnumType = ZrControl.EnumType.None;
+            this.txb钢筋种类.ZrEnumType = -1;
             this.txb钢筋种类.ZrField = "钢筋种类";
             this.txb钢筋种类.ZrFieldLength = 50;
             this.txb钢筋种类.ZrFormat = "";
             this.txb钢筋种类.ZrIsNotNull = false;
             this.txb钢筋种类.ZrIsReadOnly = true;
             this.txb钢筋种类.ZrShowLabelName = null;
-            this.txb钢筋种类.ZrShowMode = ZrControl.ShowMode.None;
+            this.txb钢筋种类.ZrShowMode = 0;
             this.txb钢筋种类.ZrTable = "T_TaldeRa";
             this.txb钢筋种类.ZrVerify = "";
             // 

@@ -436,7 +436,7 @@ namespace CHK_UnconfinedPress
             this.dtp成型日期.TabIndex = 29;
             this.dtp成型日期.ZrAlreadySet = false;
             this.dtp成型日期.ZrDescription = "成型日期";
-            this.dtp成型日期.ZrDisplayModeOfEmpty = ZrControl.DisplayModeOfEmpty.DateTimeMinAlias;
+            this.dtp成型日期.ZrDisplayModeOfEmpty = 0;
             this.dtp成型日期.ZrField = "成型日期";
             this.dtp成型日期.ZrFormat = null;
             this.dtp成型日期.ZrTable = "T_CHK_UnconfinedPress";

@@ -73,7 +73,7 @@ namespace CHK_WaterproofAgent
             this.cmb样品名称.Size = new System.Drawing.Size(100, 20);
             this.cmb样品名称.TabIndex = 2;
             this.cmb样品名称.ZrDescription = "样品名称";
-            this.cmb样品名称.ZrEnumType = ZrControl.ZrEnumType.固定;
+            this.cmb样品名称.ZrEnumType = 1;
             this.cmb样品名称.ZrField = "样品名称";
             this.cmb样品名称.ZrFieldLength = 50;
             this.cmb样品名称.ZrFormat = "";
@@ -120,7 +120,7 @@ namespace CHK_WaterproofAgent
             this.cmb生产厂家.Size = new System.Drawing.Size(100, 20);
             this.cmb生产厂家.TabIndex = 8;
             this.cmb生产厂家.ZrDescription = "生产厂家";
-            this.cmb生产厂家.ZrEnumType = ZrControl.ZrEnumType.固定;
+            this.cmb生产厂家.ZrEnumType = 1;
             this.cmb生产厂家.ZrField = "生产厂家";
             this.cmb生产厂家.ZrFieldLength = 100;
             this.cmb生产厂家.ZrFormat = "";
@@ -149,7 +149,7 @@ namespace CHK_WaterproofAgent
             this.dtp出厂日期.TabIndex = 10;
             this.dtp出厂日期.ZrAlreadySet = false;
             this.dtp出厂日期.ZrDescription = "出厂日期";
-            this.dtp出厂日期.ZrDisplayModeOfEmpty = ZrControl.ZrDateTimePicker.DisplayMode.DisplayEmpty;
+            this.dtp出厂日期.ZrDisplayModeOfEmpty = 0;
             this.dtp出厂日期.ZrField = "出厂日期";
             this.dtp出厂日期.ZrFormat = null;
             this.dtp出厂日期.ZrTable = "T_CHK_WaterproofAgent";
@@ -172,14 +172,14 @@ namespace CHK_WaterproofAgent
             this.txb出厂编号.Size = new System.Drawing.Size(100, 21);
             this.txb出厂编号.TabIndex = 12;
             this.txb出厂编号.ZrDescription = "出厂编号";
-            this.txb出厂编号.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb出厂编号.ZrEnumType = -1;
             this.txb出厂编号.ZrField = "出厂编号";
             this.txb出厂编号.ZrFieldLength = 20;
             this.txb出厂编号.ZrFormat = "";
             this.txb出厂编号.ZrIsNotNull = false;
             this.txb出厂编号.ZrIsReadOnly = false;
             this.txb出厂编号.ZrShowLabelName = null;
-            this.txb出厂编号.ZrShowMode = ZrControl.ZrDynamicProperty.ShowNone;
+            this.txb出厂编号.ZrShowMode = 0;
             this.txb出厂编号.ZrTable = "T_CHK_WaterproofAgent";
             this.txb出厂编号.ZrVerify = "";
             // 
@@ -201,14 +201,14 @@ namespace CHK_WaterproofAgent
             this.txb配料比.Size = new System.Drawing.Size(100, 21);
             this.txb配料比.TabIndex = 14;
             this.txb配料比.ZrDescription = "配料比";
-            this.txb配料比.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb配料比.ZrEnumType = -1;
             this.txb配料比.ZrField = "配料比";
             this.txb配料比.ZrFieldLength = 20;
             this.txb配料比.ZrFormat = "";
             this.txb配料比.ZrIsNotNull = false;
             this.txb配料比.ZrIsReadOnly = false;
             this.txb配料比.ZrShowLabelName = null;
-            this.txb配料比.ZrShowMode = ZrControl.ZrDynamicProperty.ShowNone;
+            this.txb配料比.ZrShowMode = 0;
             this.txb配料比.ZrTable = "T_CHK_WaterproofAgent";
             this.txb配料比.ZrVerify = "";
             // 
@@ -230,7 +230,7 @@ namespace CHK_WaterproofAgent
             this.cmb代表数量.Size = new System.Drawing.Size(100, 20);
             this.cmb代表数量.TabIndex = 16;
             this.cmb代表数量.ZrDescription = "代表数量";
-            this.cmb代表数量.ZrEnumType = ZrControl.ZrEnumType.固定;
+            this.cmb代表数量.ZrEnumType = 1;
             this.cmb代表数量.ZrField = "代表数量";
             this.cmb代表数量.ZrFieldLength = 20;
             this.cmb代表数量.ZrFormat = "";
@@ -257,7 +257,7 @@ namespace CHK_WaterproofAgent
             this.cmb样品数量.Size = new System.Drawing.Size(100, 20);
             this.cmb样品数量.TabIndex = 18;
             this.cmb样品数量.ZrDescription = "样品数量";
-            this.cmb样品数量.ZrEnumType = ZrControl.ZrEnumType.固定;
+            this.cmb样品数量.ZrEnumType = 1;
             this.cmb样品数量.ZrField = "样品数量";
             this.cmb样品数量.ZrFieldLength = 20;
             this.cmb样品数量.ZrFormat = "";
@@ -284,14 +284,14 @@ namespace CHK_WaterproofAgent
             this.txb结构部位.Size = new System.Drawing.Size(540, 21);
             this.txb结构部位.TabIndex = 20;
             this.txb结构部位.ZrDescription = "结构部位";
-            this.txb结构部位.ZrEnumType = ZrControl.ZrEnumType.None;
+            this.txb结构部位.ZrEnumType = -1;
             this.txb结构部位.ZrField = "结构部位";
             this.txb结构部位.ZrFieldLength = 500;
             this.txb结构部位.ZrFormat = "";
             this.txb结构部位.ZrIsNotNull = false;
             this.txb结构部位.ZrIsReadOnly = false;
             this.txb结构部位.ZrShowLabelName = null;
-            this.txb结构部位.ZrShowMode = ZrControl.ZrDynamicProperty.ShowNone;
+            this.txb结构部位.ZrShowMode = 0;
             this.txb结构部位.ZrTable = "T_CHK_WaterproofAgent";
             this.txb结构部位.ZrVerify = "";
             // 
@@ -303,7 +303,7 @@ namespace CHK_WaterproofAgent
             this.cmb品种.Size = new System.Drawing.Size(100, 20);
             this.cmb品种.TabIndex = 21;
             this.cmb品种.ZrDescription = "品种";
-            this.cmb品种.ZrEnumType = ZrControl.ZrEnumType.固定;
+            this.cmb品种.ZrEnumType = 1;
             this.cmb品种.ZrField = "品种";
             this.cmb品种.ZrFieldLength = 50;
             this.cmb品种.ZrFormat = "";
@@ -320,7 +320,7 @@ namespace CHK_WaterproofAgent
             this.cmb规格型号.Size = new System.Drawing.Size(100, 20);
             this.cmb规格型号.TabIndex = 22;
             this.cmb规格型号.ZrDescription = "规格型号";
-            this.cmb规格型号.ZrEnumType = ZrControl.ZrEnumType.固定;
+            this.cmb规格型号.ZrEnumType = 1;
             this.cmb规格型号.ZrField = "规格型号";
             this.cmb规格型号.ZrFieldLength = 50;
             this.cmb规格型号.ZrFormat = "";
@@ -347,14 +347,14 @@ namespace CHK_WaterproofAgent
             this.txb取样员证号.Size = new System.Drawing.Size(100, 21);
             this.txb取样员证号.TabIndex = 24;
             this.txb取样员证号.ZrDescription = "取样员证号";
-            this.txb取样员证号.ZrEnumType = ZrControl.ZrEnumType.字母;
+            this.txb取样员证号.ZrEnumType = -1;
             this.txb取样员证号.ZrField = "取样员证号";
             this.txb取样员证号.ZrFieldLength = 30;
             this.txb取样员证号.ZrFormat = "";
             this.txb取样员证号.ZrIsNotNull = false;
             this.txb取样员证号.ZrIsReadOnly = false;
             this.txb取样员证号.ZrShowLabelName = null;
-            this.txb取样员证号.ZrShowMode = ZrControl.ZrDynamicProperty.ShowNone;
+            this.txb取样员证号.ZrShowMode = 0;
             this.txb取样员证号.ZrTable = "T_CHK_WaterproofAgent";
             this.txb取样员证号.ZrVerify = "";
             // 
@@ -376,14 +376,14 @@ namespace CHK_WaterproofAgent
             this.txb取样员.Size = new System.Drawing.Size(100, 21);
             this.txb取样员.TabIndex = 26;
             this.txb取样员.ZrDescription = "取样员";
-            this.txb取样员.ZrEnumType = ZrControl.ZrEnumType.字母;
+            this.txb取样员.ZrEnumType = -1;
             this.txb取样员.ZrField = "取样员";
             this.txb取样员.ZrFieldLength = 20;
             this.txb取样员.ZrFormat = "";
             this.txb取样员.ZrIsNotNull = false;
             this.txb取样员.ZrIsReadOnly = false;
             this.txb取样员.ZrShowLabelName = null;
-            this.txb取样员.ZrShowMode = ZrControl.ZrDynamicProperty.ShowNone;
+            this.txb取样员.ZrShowMode = 0;
             this.txb取样员.ZrTable = "T_CHK_WaterproofAgent";
             this.txb取样员.ZrVerify = "";
             // 

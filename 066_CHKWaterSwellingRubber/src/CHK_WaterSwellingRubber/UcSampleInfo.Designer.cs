@@ -97,7 +97,7 @@ namespace CHK_WaterSwellingRubber
             this.txb样品名称.Size = new System.Drawing.Size(100, 21);
             this.txb样品名称.TabIndex = 2;
             this.txb样品名称.ZrDescription = "样品名称";
-            this.txb样品名称.ZrEnumType = ZrControl.ZrEnumFlag.String;
+            this.txb样品名称.ZrEnumType = -1;
             this.txb样品名称.ZrField = "样品名称";
             this.txb样品名称.ZrFieldLength = 100;
             this.txb样品名称.ZrFormat = "";
@@ -124,7 +124,7 @@ namespace CHK_WaterSwellingRubber
             this.txb样品工艺.Size = new System.Drawing.Size(100, 21);
             this.txb样品工艺.TabIndex = 4;
             this.txb样品工艺.ZrDescription = "样品工艺";
-            this.txb样品工艺.ZrEnumType = ZrControl.ZrEnumFlag.None;
+            this.txb样品工艺.ZrEnumType = -1;
             this.txb样品工艺.ZrField = "样品工艺";
             this.txb样品工艺.ZrFieldLength = 20;
             this.txb样品工艺.ZrFormat = "";
@@ -151,7 +151,7 @@ namespace CHK_WaterSwellingRubber
             this.txb体积膨胀倍率.Size = new System.Drawing.Size(100, 21);
             this.txb体积膨胀倍率.TabIndex = 6;
             this.txb体积膨胀倍率.ZrDescription = "体积膨胀倍率";
-            this.txb体积膨胀倍率.ZrEnumType = ZrControl.ZrEnumFlag.None;
+            this.txb体积膨胀倍率.ZrEnumType = -1;
             this.txb体积膨胀倍率.ZrField = "体积膨胀倍率";
             this.txb体积膨胀倍率.ZrFieldLength = 20;
             this.txb体积膨胀倍率.ZrFormat = "";
@@ -178,7 +178,7 @@ namespace CHK_WaterSwellingRubber
             this.cmb规格型号.Size = new System.Drawing.Size(100, 20);
             this.cmb规格型号.TabIndex = 8;
             this.cmb规格型号.ZrDescription = "规格型号";
-            this.cmb规格型号.ZrEnumType = ZrControl.ZrEnumFlag.String;
+            this.cmb规格型号.ZrEnumType = -1;
             this.cmb规格型号.ZrField = "规格型号";
             this.cmb规格型号.ZrFieldLength = 50;
             this.cmb规格型号.ZrFormat = "";
@@ -205,7 +205,7 @@ namespace CHK_WaterSwellingRubber
             this.cmb产品批号.Size = new System.Drawing.Size(100, 20);
             this.cmb产品批号.TabIndex = 10;
             this.cmb产品批号.ZrDescription = "产品批号";
-            this.cmb产品批号.ZrEnumType = ZrControl.ZrEnumFlag.String;
+            this.cmb产品批号.ZrEnumType = -1;
             this.cmb产品批号.ZrField = "产品批号";
             this.cmb产品批号.ZrFieldLength = 50;
             this.cmb产品批号.ZrFormat = "";
@@ -232,7 +232,7 @@ namespace CHK_WaterSwellingRubber
             this.txb结构部位.Size = new System.Drawing.Size(100, 21);
             this.txb结构部位.TabIndex = 12;
             this.txb结构部位.ZrDescription = "结构部位";
-            this.txb结构部位.ZrEnumType = ZrControl.ZrEnumFlag.None;
+            this.txb结构部位.ZrEnumType = -1;
             this.txb结构部位.ZrField = "结构部位";
             this.txb结构部位.ZrFieldLength = 500;
             this.txb结构部位.ZrFormat = "";
@@ -259,7 +259,7 @@ namespace CHK_WaterSwellingRubber
             this.txb生产厂家.Size = new System.Drawing.Size(320, 21);
             this.txb生产厂家.TabIndex = 14;
             this.txb生产厂家.ZrDescription = "生产厂家";
-            this.txb生产厂家.ZrEnumType = ZrControl.ZrEnumFlag.None;
+            this.txb生产厂家.ZrEnumType = -1;
             this.txb生产厂家.ZrField = "生产厂家";
             this.txb生产厂家.ZrFieldLength = 100;
             this.txb生产厂家.ZrFormat = "";
@@ -286,7 +286,7 @@ namespace CHK_WaterSwellingRubber
             this.cmb代表数量.Size = new System.Drawing.Size(100, 20);
             this.cmb代表数量.TabIndex = 16;
             this.cmb代表数量.ZrDescription = "代表数量";
-            this.cmb代表数量.ZrEnumType = ZrControl.ZrEnumFlag.String;
+            this.cmb代表数量.ZrEnumType = -1;
             this.cmb代表数量.ZrField = "代表数量";
             this.cmb代表数量.ZrFieldLength = 20;
             this.cmb代表数量.ZrFormat = "";
@@ -313,7 +313,7 @@ namespace CHK_WaterSwellingRubber
             this.cmb样品数量.Size = new System.Drawing.Size(100, 20);
             this.cmb样品数量.TabIndex = 18;
             this.cmb样品数量.ZrDescription = "样品数量";
-            this.cmb样品数量.ZrEnumType = ZrControl.ZrEnumFlag.String;
+            this.cmb样品数量.ZrEnumType = -1;
             this.cmb样品数量.ZrField = "样品数量";
             this.cmb样品数量.ZrFieldLength = 20;
             this.cmb样品数量.ZrFormat = "";
@@ -373,7 +373,7 @@ namespace CHK_WaterSwellingRubber
             this.txb初检样品编号.Size = new System.Drawing.Size(100, 21);
             this.txb初检样品编号.TabIndex = 60;
             this.txb初检样品编号.ZrDescription = "初检样品编号";
-            this.txb初检样品编号.ZrEnumType = ZrControl.ZrEnumFlag.CHK_FtsCodeSeries;
+            this.txb初检样品编号.ZrEnumType = -1;
             this.txb初检样品编号.ZrField = "初检样品编号";
             this.txb初检样品编号.ZrFieldLength = 50;
             this.txb初检样品编号.ZrFormat = "";

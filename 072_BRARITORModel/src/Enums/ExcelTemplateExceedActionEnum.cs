@@ -12,6 +12,7 @@ namespace BRARITOR.Model.Enums
         /// <summary>
         /// 自动插入行，赋值后面的单元格样式丢失（可以先备份，赋值后再次加载进行替换）
         /// </summary>
-        自动插入行 = 1
+        自动插入行 = 1,
+        分页输出 = 2
     }
 }

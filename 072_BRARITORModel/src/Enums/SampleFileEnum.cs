@@ -66,6 +66,12 @@ namespace BRARITOR.Model.Enums
         /// 记录表附件文件
         /// </summary>
         记录表附件,
+
+        委托报告,
+        正式报告,
+        流转单,
+        记录纸,
+        费用登记,
     }
 
     /// <summary>

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using BRARITOR.Model;
 using ObbeVik.Infrastructure.Models;
 
 namespace ObbeVik.Infrastructure.Store

@@ -1,0 +1,64 @@
+// Stands in for SqlParameter and SqlParameterCollection: a named value handed on to SQLite.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.Common;
+
+namespace ZR.SqlServerStandIn
+{
+    public sealed class StandInParameter : DbParameter
+    {
+        public override DbType DbType { get; set; }
+        public override ParameterDirection Direction { get; set; } = ParameterDirection.Input;
+        public override bool IsNullable { get; set; }
+        public override string ParameterName { get; set; }
+        public override int Size { get; set; }
+        public override string SourceColumn { get; set; }
+        public override bool SourceColumnNullMapping { get; set; }
+        public override DataRowVersion SourceVersion { get; set; } = DataRowVersion.Current;
+        public override object Value { get; set; }
+        public override void ResetDbType() { DbType = DbType.String; }
+    }
+
+    public sealed class StandInParameterCollection : DbParameterCollection
+    {
+        private readonly List<DbParameter> items = new List<DbParameter>();
+
+        internal IEnumerable<DbParameter> Items { get { return items; } }
+
+        private static string Bare(string name)
+        {
+            return (name ?? "").TrimStart('@', ':', '$');
+        }
+
+        public override int Count { get { return items.Count; } }
+        public override object SyncRoot { get { return items; } }
+        public override bool IsFixedSize { get { return false; } }
+        public override bool IsReadOnly { get { return false; } }
+        public override bool IsSynchronized { get { return false; } }
+
+        public override int Add(object value) { items.Add((DbParameter)value); return items.Count - 1; }
+        public override void AddRange(Array values) { foreach (object v in values) Add(v); }
+        public override void Clear() { items.Clear(); }
+        public override bool Contains(object value) { return items.Contains((DbParameter)value); }
+        public override bool Contains(string value) { return IndexOf(value) >= 0; }
+        public override void CopyTo(Array array, int index) { ((ICollection)items).CopyTo(array, index); }
+        public override IEnumerator GetEnumerator() { return items.GetEnumerator(); }
+        public override int IndexOf(object value) { return items.IndexOf((DbParameter)value); }
+
+        public override int IndexOf(string parameterName)
+        {
+            return items.FindIndex(p => string.Equals(Bare(p.ParameterName), Bare(parameterName), StringComparison.OrdinalIgnoreCase));
+        }
+
+        public override void Insert(int index, object value) { items.Insert(index, (DbParameter)value); }
+        public override void Remove(object value) { items.Remove((DbParameter)value); }
+        public override void RemoveAt(int index) { items.RemoveAt(index); }
+        public override void RemoveAt(string parameterName) { items.RemoveAt(IndexOf(parameterName)); }
+        protected override DbParameter GetParameter(int index) { return items[index]; }
+        protected override DbParameter GetParameter(string parameterName) { return items[IndexOf(parameterName)]; }
+        protected override void SetParameter(int index, DbParameter value) { items[index] = value; }
+        protected override void SetParameter(string parameterName, DbParameter value) { items[IndexOf(parameterName)] = value; }
+    }
+}
