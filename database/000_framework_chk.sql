@@ -1,43 +1,39 @@
--- The tables of the test record (ZrCHKFormBase, ZrCHKCommonFrom): the check classes, the samples'
--- common rows, the trusts, the projects, the testing machines' rows, the check classes' calculation
--- settings and sample-query settings. Created only when missing (000_core.sql may hold them first);
--- a part that needs more columns adds them in its own file with ALTER TABLE ... ADD.
+-- The tables of the test record (ZrCHKFormBase, ZrCHKCommonFrom) beside those of 000_core.sql
+-- (T_CK_CheckClass, T_CK_CheckCommonInfo): the common panels' columns of the samples' rows, the
+-- trusts, the projects, the testing machines' rows, the check classes' calculation settings and
+-- sample-query settings. Created only when missing; a part that needs more columns adds them in its
+-- own file with ALTER TABLE ... ADD.
 
--- 检测类别: one row per test part (a ZrCode shared by two parts has a row per assembly).
-IF NOT EXISTS (SELECT * FROM sysobjects WHERE name='T_CK_CheckClass')
-CREATE TABLE T_CK_CheckClass (
-    RowID int IDENTITY(1,1) PRIMARY KEY,
-    ZRCode nvarchar(50) NOT NULL,
-    FC nvarchar(20) NOT NULL,
-    IsDel int NOT NULL DEFAULT 0,
-    CheckClassName nvarchar(100) NULL,
-    TableNames nvarchar(500) NULL,
-    DllFileName nvarchar(200) NULL
-)
+-- 样品公共信息 (T_CK_CheckCommonInfo, in 000_core.sql): the columns the common panels add.
+IF NOT EXISTS (SELECT * FROM syscolumns WHERE id=OBJECT_ID('T_CK_CheckCommonInfo') AND name='SampleCode')
+ALTER TABLE T_CK_CheckCommonInfo ADD SampleCode nvarchar(50) NULL
 GO
-
--- 样品公共信息: one row per sample.
-IF NOT EXISTS (SELECT * FROM sysobjects WHERE name='T_CK_CheckCommonInfo')
-CREATE TABLE T_CK_CheckCommonInfo (
-    RowID int IDENTITY(1,1) PRIMARY KEY,
-    SampleID nvarchar(50) NOT NULL,
-    ZRCode nvarchar(50) NULL,
-    FC nvarchar(20) NOT NULL,
-    IsDel int NOT NULL DEFAULT 0,
-    TrustID nvarchar(50) NULL,
-    ReportID nvarchar(50) NULL,
-    SampleCode nvarchar(50) NULL,
-    ProjectName nvarchar(200) NULL,
-    ProjectPart nvarchar(200) NULL,
-    CheckStandard nvarchar(200) NULL,
-    Qty nvarchar(20) NULL,
-    CheckDateBegin datetime NULL,
-    CheckDateEnd datetime NULL,
-    AllAgeDay nvarchar(50) NULL,
-    CheckPerson nvarchar(50) NULL,
-    AuditPerson nvarchar(50) NULL,
-    ApprovePerson nvarchar(50) NULL
-)
+IF NOT EXISTS (SELECT * FROM syscolumns WHERE id=OBJECT_ID('T_CK_CheckCommonInfo') AND name='ProjectPart')
+ALTER TABLE T_CK_CheckCommonInfo ADD ProjectPart nvarchar(200) NULL
+GO
+IF NOT EXISTS (SELECT * FROM syscolumns WHERE id=OBJECT_ID('T_CK_CheckCommonInfo') AND name='CheckStandard')
+ALTER TABLE T_CK_CheckCommonInfo ADD CheckStandard nvarchar(200) NULL
+GO
+IF NOT EXISTS (SELECT * FROM syscolumns WHERE id=OBJECT_ID('T_CK_CheckCommonInfo') AND name='Qty')
+ALTER TABLE T_CK_CheckCommonInfo ADD Qty nvarchar(20) NULL
+GO
+IF NOT EXISTS (SELECT * FROM syscolumns WHERE id=OBJECT_ID('T_CK_CheckCommonInfo') AND name='CheckDateBegin')
+ALTER TABLE T_CK_CheckCommonInfo ADD CheckDateBegin datetime NULL
+GO
+IF NOT EXISTS (SELECT * FROM syscolumns WHERE id=OBJECT_ID('T_CK_CheckCommonInfo') AND name='CheckDateEnd')
+ALTER TABLE T_CK_CheckCommonInfo ADD CheckDateEnd datetime NULL
+GO
+IF NOT EXISTS (SELECT * FROM syscolumns WHERE id=OBJECT_ID('T_CK_CheckCommonInfo') AND name='AllAgeDay')
+ALTER TABLE T_CK_CheckCommonInfo ADD AllAgeDay nvarchar(50) NULL
+GO
+IF NOT EXISTS (SELECT * FROM syscolumns WHERE id=OBJECT_ID('T_CK_CheckCommonInfo') AND name='CheckPerson')
+ALTER TABLE T_CK_CheckCommonInfo ADD CheckPerson nvarchar(50) NULL
+GO
+IF NOT EXISTS (SELECT * FROM syscolumns WHERE id=OBJECT_ID('T_CK_CheckCommonInfo') AND name='AuditPerson')
+ALTER TABLE T_CK_CheckCommonInfo ADD AuditPerson nvarchar(50) NULL
+GO
+IF NOT EXISTS (SELECT * FROM syscolumns WHERE id=OBJECT_ID('T_CK_CheckCommonInfo') AND name='ApprovePerson')
+ALTER TABLE T_CK_CheckCommonInfo ADD ApprovePerson nvarchar(50) NULL
 GO
 
 -- 委托公共信息: one row per trust.

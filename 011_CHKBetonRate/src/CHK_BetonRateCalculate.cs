@@ -137,10 +137,9 @@ namespace CHK_BetonRate
             }
             else
             {
-                // The sand ratio is used here as a fraction, not divided by 100 as in the other
-                // methods, so 0.35 and 500 give 0.35 × 500 / 0.65 ≈ 269.2. An input of exactly 1
-                // divides by zero.
-                string str = RoundingOff.Rounding((CalculateHelper.ToDouble(砂率) * CalculateHelper.ToDouble(粗集料用量) / (1 - CalculateHelper.ToDouble(砂率))), CalculateHelper.ToDouble(p));
+                // The sand ratio is a percentage, divided by 100 as in the other methods, so 35
+                // and 500 give 0.35 × 500 / 0.65 ≈ 269.2. A ratio of exactly 100 divides by zero.
+                string str = RoundingOff.Rounding((CalculateHelper.ToDouble(砂率) / 100 * CalculateHelper.ToDouble(粗集料用量) / (1 - CalculateHelper.ToDouble(砂率) / 100)), CalculateHelper.ToDouble(p));
                 return str;
             }
         }

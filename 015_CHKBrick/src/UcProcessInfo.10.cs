@@ -1,15 +1,8 @@
 using System;
-using ZR.Data;
-using ZR.Data.Model;
 using ZrWitnessManage;
-using ZRCHKClient;
 using ZrControl;
-using ZRClient.AutoPopForm;
 using System.Windows.Forms;
-using ZR.DataBase;
 using ZR.SystemExtendFunction;
-using ZR.CommonFunctions;
-using ZR.CommonFunctions.Management;
 namespace CHK_Brick
 {
     public partial class UcProcessInfo : ZrCHKFormBase.CHKProessFormBase

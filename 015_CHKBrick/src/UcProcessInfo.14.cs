@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using ZR.SystemExtendFunction;
 using System.Drawing.Printing;
-using anrControl;
 namespace CHK_Brick
 {
         /// <summary>

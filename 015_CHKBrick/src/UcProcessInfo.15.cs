@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using ZR.SystemExtendFunction;
-using ZRControl;
 using ZrWitnessManage;
 
 using ZrCHKFormBase;

@@ -1,10 +1,8 @@
 #region 命名空间引用
 
 using System.Windows.Forms;
-using Lib.Command;
 using ZR.SystemExtendFunction;
 using ZrCHKFormBase;
-using Lib.ExportExcel;
 using System.Drawing;
 using ZrWitnessManage;
 

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using BRARITOR.Base.CommonFunctions;
 using ZrControl;
-using ZrWitnessManage.SoundManage;
 using ZrCHKFormBase;
 
 namespace CHK_Brick

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using BRARITOR.Brick.ClassLib;
 using ZrControl;
 using BRARITOR.Base.CommonFunctions;
 using BRARITOR.SystemExtendFunction;

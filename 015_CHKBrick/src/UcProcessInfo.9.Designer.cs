@@ -2,8 +2,6 @@ namespace CHK_Brick
 {
     using System.Drawing;
     using System.Windows.Forms;
-    using ZR.ControlSystem;
-    using ZR.SystemExtend.ControlLibrary;
     using ZrCHKFormBase;
     using ZrControl;
 

@@ -1,9 +1,6 @@
 #region
 
 using ZR.SystemExtendFunction;
-using ZrBase.Common.CommonFunction;
-using ZrBase.Common.CommonUiLogic.ConvertZrNameClass;
-using ZrBase.Common.CommonUiLogic.StandardControlPack;
 using ZrCHKFormBase;
 
 #endregion

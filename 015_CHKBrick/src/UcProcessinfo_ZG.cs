@@ -1,4 +1,3 @@
-using CommonFunctions;
 using System;
 using System.Linq;
 using System.Windows.Forms;

@@ -43,7 +43,7 @@ namespace CHK_Cement
         /// </summary>
         /// <param name="values"></param>
         /// <returns></returns>
-        public string Plus(string[] values)
+        public string Plus(params string[] values)
         {
             double d = 0;
             foreach (var strVlaue in values)

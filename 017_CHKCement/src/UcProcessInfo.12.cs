@@ -3,12 +3,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using ZR.SystemExtendFunction;
-using BasicCtrl;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using ZrCHKFormBase;
-using CommonFunctions;
-using ZrControl.Control;
 
 namespace CHK_Cement
 {

@@ -8,7 +8,6 @@ using System.IO.Ports;
 using ZR.SystemExtendFunction;
 using BRARITOR.Base.CommonFunctions;
 using ZrCHKFormBase;
-using ZrControl.CHKControl;
 
 namespace CHK_Cement
 {

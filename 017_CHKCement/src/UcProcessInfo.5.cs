@@ -3,13 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using BRARITOR.Base.CommonFunctions;
 using ZR.SystemExtendFunction;
-using ZR.SystemExtendFunction.DataExtend;
 using ZrCHKFormBase;
-using BRARITOR.Base.Info;
-using WitnessTable;
-using ZrDAL.BLL;
-using ZrDAL.M;
-using CementTestProj.BASE;
 
 namespace CHK_Cement
 {

@@ -1,6 +1,5 @@
 using ZrControl;
 using ZrCHKFormBase;
-using ZR.SystemExtendFunction.Common;
 using BRARITOR.Base.CommonFunctions;
 using ZrWitnessManage;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ZR.ControlExtend;
 namespace CHK_Coal
 {
     public partial class UcProcessInfo : ZrCHKFormBase.CHKProessFormBase

@@ -5,10 +5,8 @@ using BRARITOR.Model;
 using ZR;
 
 
-using ZRControl;
 using System.Data.SqlClient;
 using System.Data.OleDb;
-using ZR.Data;
 using ZrCHKFormBase;
 
 namespace CHK_Geomembrane

@@ -83,7 +83,7 @@ namespace RENVALOR.QRCode
                 }
                 else
                 {
-                    image = new Bitmap(PubUtil.GetRunFilePath() + "\\Photo.png");
+                    image = new Bitmap(Path.Combine(PubUtil.GetRunFilePath(), "Photo.png"));
                 }
                 Bitmap Bmp_QR = qrCode.GetGraphic(pixel, System.Drawing.Color.Black, System.Drawing.Color.White, image, icon_size, icon_border, white_edge);
                 LogUtil.RunLog(string.Format("【{0}】执行生成二维码成功", content));

@@ -14,7 +14,9 @@ namespace ZrClient
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Startup.Run(AppDomain.CurrentDomain.BaseDirectory);
-            Application.Run(new FormMain());
+            FormMain main = new FormMain();
+            ZrApplicationMap.ApplicationData.FormMain = main;
+            Application.Run(main);
         }
     }
 }

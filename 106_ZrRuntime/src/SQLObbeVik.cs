@@ -150,7 +150,8 @@ namespace ZR.Runtime
                         List<SqlParameter> ps = parameters != null && i < parameters.Count ? parameters[i] : null;
                         using (DbCommand cmd = Command(conn, sqls[i], ps, tran))
                         {
-                            count += cmd.ExecuteNonQuery();
+                            int n = cmd.ExecuteNonQuery();
+                            if (n > 0) count += n;
                         }
                     }
                     tran.Commit();
@@ -172,11 +173,6 @@ namespace ZR.Runtime
         public static int ExecuteSqlTran(string sql, List<SqlParameter> parameters)
         {
             return ExecuteSqlTran(new List<string> { sql }, new List<List<SqlParameter>> { parameters });
-        }
-
-        public static int ExecuteSqlTran(string sql)
-        {
-            return ExecuteSqlTran(new List<string> { sql }, null);
         }
 
         /// <summary>The database upgrade's statements, in one transaction as ExecuteSqlTran.</summary>

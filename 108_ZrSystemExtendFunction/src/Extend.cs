@@ -4,6 +4,7 @@ using System.Data;
 using System.Globalization;
 using System.IO;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace ZR.SystemExtendFunction
@@ -59,6 +60,18 @@ namespace ZR.SystemExtendFunction
         public static string[] SplitComma(this string str)
         {
             return (str ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+        }
+
+        /// <summary>Splits on the semicolon ";".</summary>
+        public static string[] SplitSemicolon(this string str)
+        {
+            return (str ?? "").Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
+        }
+
+        /// <summary>The bracketed tags "[Name]" of a template text, in order; none gives an empty collection.</summary>
+        public static MatchCollection RegexBrackets(this string str)
+        {
+            return Regex.Matches(str ?? "", @"\[[^\[\]]*\]");
         }
 
         /// <summary>"Name@@2" gives { "Name", "2" }.</summary>

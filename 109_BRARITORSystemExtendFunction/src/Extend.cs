@@ -55,7 +55,7 @@ namespace BRARITOR.SystemExtendFunction
         /// <summary>The bracketed tags "[Name]" of a template text, in order; none gives an empty collection.</summary>
         public static MatchCollection RegexBrackets(this string str)
         {
-            return Regex.Matches(str ?? "", @"\[[^\[\]]*\]");
+            return Z.RegexBrackets(str);
         }
 
         /// <summary>A report number with its age for log lines: "R001(28d)"; without an age the number alone.</summary>

@@ -98,10 +98,25 @@ namespace ZrControl
             set { SetValue(value); }
         }
 
-        /// <summary>"" while blank. Setting "" empties the picker; setting a date text sets that date.</summary>
+        /// <summary>
+        /// The date as shown (by Format/CustomFormat, also before the window exists), "" while
+        /// blank. Setting "" empties the picker; setting a date text sets that date.
+        /// </summary>
         public override string Text
         {
-            get { return _blank ? "" : base.Text; }
+            get
+            {
+                if (_blank) return "";
+                switch (base.Format)
+                {
+                    case DateTimePickerFormat.Short: return base.Value.ToShortDateString();
+                    case DateTimePickerFormat.Time: return base.Value.ToLongTimeString();
+                    case DateTimePickerFormat.Custom:
+                        if (!string.IsNullOrEmpty(base.CustomFormat)) return base.Value.ToString(base.CustomFormat);
+                        return base.Value.ToLongDateString();
+                    default: return base.Value.ToLongDateString();
+                }
+            }
             set
             {
                 DateTime d;

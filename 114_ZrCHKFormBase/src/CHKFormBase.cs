@@ -67,7 +67,7 @@ namespace ZrCHKFormBase
         /// <summary>True once the rows are loaded: calculations may run.</summary>
         public bool IsCalculateOpen { get; private set; }
 
-        /// <summary>当前龄期 (e.g. "7d") and 全部龄期 of the sample, set by the record.</summary>
+        /// <summary>当前龄期 (e.g. "7d", set by the record) and 全部龄期 of the sample (T_CK_CheckCommonInfo.AllAgeDay).</summary>
         public string NowAgeDay { get; set; }
 
         public string[] AllAgeDay { get; set; }
@@ -332,6 +332,7 @@ namespace ZrCHKFormBase
             TrustID = Cell(row, "TrustID");
             ReportID = Cell(row, "ReportID");
             SampleCode = Cell(row, "SampleCode");
+            AllAgeDay = Cell(row, "AllAgeDay").Split(',').Select(a => a.Trim()).Where(a => a.Length > 0).ToArray();
         }
 
         private static string Cell(DataRow row, string column)

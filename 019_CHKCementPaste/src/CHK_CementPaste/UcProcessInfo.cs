@@ -200,7 +200,7 @@ namespace CHK_CementPaste
             this.txb达到设计百分比.Text = CalculateHelper.Division(this.txb代表值.Text, this.txb指标要求.Text, 100,this.txb达到设计百分比.ZrFormat);
             double da = this.txb达到设计百分比.Text.ToDouble();
 
-            this.cmb检测结论.Text = (da >= 1) ? "不做判定" : "结果值偏低";
+            this.cmb检测结论.Text = (da >= 100) ? "不做判定" : "结果值偏低";
 
         }
 

@@ -9,11 +9,11 @@ namespace CHK_CeramicTiles
         #region 吸水率试验
         private Label lbl吸水率平均值指标要求;
 
-        private ZrCHKQualityFormControls.ZrCheckBox txb吸水率_平均值指标要求;
+        private ZrControl.ZrDynamicTextBox txb吸水率_平均值指标要求;
 
         private Label lbl吸水率单值指标要求;
 
-        private ZrCHKQualityFormControls.ZrCheckBox txb吸水率_单值指标要求;
+        private ZrControl.ZrDynamicTextBox txb吸水率_单值指标要求;
 
         private Label lbl试验方法;
 
@@ -35,85 +35,85 @@ namespace CHK_CeramicTiles
 
         private Label lbl1_3;
 
-        private ZrCHKQualityFormControls.ZrCheckBox txb吸水率_干砖质量1;
+        private ZrControl.ZrDynamicTextBox txb吸水率_干砖质量1;
 
-        private ZrCHKQualityFormControls.ZrCheckBox txb吸水率_沸水吸水质量1;
+        private ZrControl.ZrDynamicTextBox txb吸水率_沸水吸水质量1;
 
-        private ZrCHKQualityFormControls.ZrCheckBox txb吸水率_真空吸水质量1;
+        private ZrControl.ZrDynamicTextBox txb吸水率_真空吸水质量1;
 
-        private ZrCHKQualityFormControls.ZrCheckBox txb吸水率_吸水率1;
+        private ZrControl.ZrDynamicTextBox txb吸水率_吸水率1;
 
         private Label lbl2_2;
 
-        private ZrCHKQualityFormControls.ZrCheckBox txb吸水率_干砖质量2;
+        private ZrControl.ZrDynamicTextBox txb吸水率_干砖质量2;
 
-        private ZrCHKQualityFormControls.ZrCheckBox txb吸水率_沸水吸水质量2;
+        private ZrControl.ZrDynamicTextBox txb吸水率_沸水吸水质量2;
 
-        private ZrCHKQualityFormControls.ZrCheckBox txb吸水率_真空吸水质量2;
+        private ZrControl.ZrDynamicTextBox txb吸水率_真空吸水质量2;
 
-        private ZrCHKQualityFormControls.ZrCheckBox txb吸水率_吸水率2;
+        private ZrControl.ZrDynamicTextBox txb吸水率_吸水率2;
 
         private Label lbl3_2;
 
-        private ZrCHKQualityFormControls.ZrCheckBox txb吸水率_干砖质量3;
+        private ZrControl.ZrDynamicTextBox txb吸水率_干砖质量3;
 
-        private ZrCHKQualityFormControls.ZrCheckBox txb吸水率_沸水吸水质量3;
+        private ZrControl.ZrDynamicTextBox txb吸水率_沸水吸水质量3;
 
-        private ZrCHKQualityFormControls.ZrCheckBox txb吸水率_真空吸水质量3;
+        private ZrControl.ZrDynamicTextBox txb吸水率_真空吸水质量3;
 
-        private ZrCHKQualityFormControls.ZrCheckBox txb吸水率_吸水率3;
+        private ZrControl.ZrDynamicTextBox txb吸水率_吸水率3;
 
         private Label lbl4_2;
 
-        private ZrCHKQualityFormControls.ZrCheckBox txb吸水率_干砖质量4;
+        private ZrControl.ZrDynamicTextBox txb吸水率_干砖质量4;
 
-        private ZrCHKQualityFormControls.ZrCheckBox txb吸水率_沸水吸水质量4;
+        private ZrControl.ZrDynamicTextBox txb吸水率_沸水吸水质量4;
 
-        private ZrCHKQualityFormControls.ZrCheckBox txb吸水率_真空吸水质量4;
+        private ZrControl.ZrDynamicTextBox txb吸水率_真空吸水质量4;
 
-        private ZrCHKQualityFormControls.ZrCheckBox txb吸水率_吸水率4;
+        private ZrControl.ZrDynamicTextBox txb吸水率_吸水率4;
 
         private Label lbl5_2;
 
-        private ZrCHKQualityFormControls.ZrCheckBox txb吸水率_干砖质量5;
+        private ZrControl.ZrDynamicTextBox txb吸水率_干砖质量5;
 
-        private ZrCHKQualityFormControls.ZrCheckBox txb吸水率_沸水吸水质量5;
+        private ZrControl.ZrDynamicTextBox txb吸水率_沸水吸水质量5;
 
-        private ZrCHKQualityFormControls.ZrCheckBox txb吸水率_真空吸水质量5;
+        private ZrControl.ZrDynamicTextBox txb吸水率_真空吸水质量5;
 
-        private ZrCHKQualityFormControls.ZrCheckBox txb吸水率_吸水率5;
+        private ZrControl.ZrDynamicTextBox txb吸水率_吸水率5;
 
         private Label lbl8_2;
 
-        private ZrCHKQualityFormControls.ZrCheckBox txb吸水率_干砖质量8;
+        private ZrControl.ZrDynamicTextBox txb吸水率_干砖质量8;
 
-        private ZrCHKQualityFormControls.ZrCheckBox txb吸水率_沸水吸水质量8;
+        private ZrControl.ZrDynamicTextBox txb吸水率_沸水吸水质量8;
 
-        private ZrCHKQualityFormControls.ZrCheckBox txb吸水率_真空吸水质量8;
+        private ZrControl.ZrDynamicTextBox txb吸水率_真空吸水质量8;
 
-        private ZrCHKQualityFormControls.ZrCheckBox txb吸水率_吸水率8;
+        private ZrControl.ZrDynamicTextBox txb吸水率_吸水率8;
 
         private Label lbl9_2;
 
-        private ZrCHKQualityFormControls.ZrCheckBox txb吸水率_干砖质量9;
+        private ZrControl.ZrDynamicTextBox txb吸水率_干砖质量9;
 
-        private ZrCHKQualityFormControls.ZrCheckBox txb吸水率_沸水吸水质量9;
+        private ZrControl.ZrDynamicTextBox txb吸水率_沸水吸水质量9;
 
-        private ZrCHKQualityFormControls.ZrCheckBox txb吸水率_真空吸水质量9;
+        private ZrControl.ZrDynamicTextBox txb吸水率_真空吸水质量9;
 
-        private ZrCHKQualityFormControls.ZrCheckBox txb吸水率_吸水率9;
+        private ZrControl.ZrDynamicTextBox txb吸水率_吸水率9;
 
         private Label lbl10_2;
 
-        private ZrCHKQualityFormControls.ZrCheckBox txb吸水率_干砖质量10;
+        private ZrControl.ZrDynamicTextBox txb吸水率_干砖质量10;
 
-        private ZrCHKQualityFormControls.ZrCheckBox txb吸水率_沸水吸水质量10;
+        private ZrControl.ZrDynamicTextBox txb吸水率_沸水吸水质量10;
 
-        private ZrCHKQualityFormControls.ZrCheckBox txb吸水率_真空吸水质量10;
+        private ZrControl.ZrDynamicTextBox txb吸水率_真空吸水质量10;
 
-        private ZrCHKQualityFormControls.ZrCheckBox txb吸水率_吸水率10;
+        private ZrControl.ZrDynamicTextBox txb吸水率_吸水率10;
 
-        private ZrCHKQualityFormControls.ZrCheckBox txb吸水率_平均值;
+        private ZrControl.ZrDynamicTextBox txb吸水率_平均值;
         #endregion
 
         #region 吸水率

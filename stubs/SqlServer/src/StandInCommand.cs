@@ -181,9 +181,14 @@ namespace ZR.SqlServerStandIn
             }
             catch (FormatException)
             {
-                // A date column holding '' reads as SQL Server stores it (1900-01-01); other text
-                // that is no date reads as NULL.
-                return decl.StartsWith("DATE") || decl.StartsWith("SMALLDATE") ? (object)(rd.GetString(i) == "" ? new DateTime(1900, 1, 1) : (object)DBNull.Value) : DBNull.Value;
+                // A date column holding '' reads as SQL Server stores it (1900-01-01), a date in
+                // another spelling as that date; other text that is no date reads as NULL.
+                if (!decl.StartsWith("DATE") && !decl.StartsWith("SMALLDATE")) return DBNull.Value;
+                string text = rd.GetString(i).Trim();
+                DateTime d;
+                if (text == "") return new DateTime(1900, 1, 1);
+                if (DateTime.TryParse(text, CultureInfo.InvariantCulture, DateTimeStyles.None, out d)) return d;
+                return DBNull.Value;
             }
             if (decl == "INTEGER" && v is long) return Convert.ToInt32(v);
             if (v is decimal)
@@ -192,7 +197,7 @@ namespace ZR.SqlServerStandIn
                 if (m.Success)
                 {
                     int scale = int.Parse(m.Groups[2].Value);
-                    return decimal.Parse(Math.Round((decimal)v, scale).ToString("F" + scale, CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);
+                    return decimal.Parse(Math.Round((decimal)v, scale, MidpointRounding.AwayFromZero).ToString("F" + scale, CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);
                 }
             }
             return v;

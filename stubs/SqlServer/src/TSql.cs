@@ -246,6 +246,7 @@ namespace ZR.SqlServerStandIn
                 i++;
                 return block;
             }
+            if (i >= t.Count) throw new NotSupportedException("IF or ELSE without a statement in: " + Emit(t));
             return ParseStatement(t, ref i);
         }
 
@@ -384,7 +385,7 @@ namespace ZR.SqlServerStandIn
         /// <summary>SELECT [DISTINCT] TOP n .. becomes SELECT [DISTINCT] .. LIMIT n, at every level.</summary>
         private static List<Tok> ApplyTop(List<Tok> t)
         {
-            t = new List<Tok>(t);
+            t = ApplyApply(t);
             while (true)
             {
                 int sel = -1, top = -1;
@@ -427,6 +428,50 @@ namespace ZR.SqlServerStandIn
                 t.InsertRange(end, limit);
                 if (compound) t.Insert(sel, Raw("SELECT * FROM ("));
             }
+        }
+
+        private static readonly HashSet<string> NotAlias = new HashSet<string>
+            { "WHERE", "ORDER", "GROUP", "HAVING", "INNER", "LEFT", "RIGHT", "JOIN", "ON", "CROSS", "OUTER", "UNION" };
+
+        /// <summary>OUTER|CROSS APPLY (SELECT TOP 1 .. FROM T [x] ..) a becomes LEFT|INNER JOIN T a ON
+        /// a.rowid = (SELECT x.rowid FROM T [x] .. LIMIT 1): the row the subquery picks, per outer row.</summary>
+        private static List<Tok> ApplyApply(List<Tok> t)
+        {
+            t = new List<Tok>(t);
+            for (int j = 0; j + 2 < t.Count; j++)
+            {
+                if (!((t[j].IsWord("OUTER") || t[j].IsWord("CROSS")) && t[j + 1].IsWord("APPLY") && t[j + 2].Is("("))) continue;
+                int close = Close(t, j + 2);
+                List<Tok> inner = t.GetRange(j + 3, close - j - 3);
+                if (inner.Count < 4 || !inner[0].IsWord("SELECT") || !inner[1].IsWord("TOP") || inner[2].Text != "1")
+                    throw new NotSupportedException("The SQL Server stand-in runs APPLY only on a SELECT TOP 1: " + Emit(t));
+                int end = close + 1;
+                if (end < t.Count && t[end].IsWord("AS")) end++;
+                Tok alias = t[end];
+                int from = FindTop(inner, 0, inner.Count, k => k.IsWord("FROM"));
+                int k0 = from + 1;
+                List<Tok> table = new List<Tok> { inner[k0] };
+                while (k0 + 2 < inner.Count && inner[k0 + 1].Is(".")) { table.Add(inner[k0 + 1]); table.Add(inner[k0 + 2]); k0 += 2; }
+                int r = k0 + 1;
+                Tok innerAlias = table[table.Count - 1];
+                if (r < inner.Count && inner[r].IsWord("AS")) r++;
+                if (r < inner.Count && inner[r].IsName && !(inner[r].Kind == K.Word && NotAlias.Contains(inner[r].Up))) innerAlias = inner[r++];
+                List<Tok> rep = new List<Tok> { Raw(t[j].IsWord("OUTER") ? "LEFT JOIN" : "JOIN") };
+                rep.AddRange(table);
+                rep.Add(alias);
+                rep.Add(Raw("ON"));
+                rep.Add(alias);
+                rep.Add(Raw(".rowid = (SELECT"));
+                rep.Add(innerAlias);
+                rep.Add(Raw(".rowid FROM"));
+                rep.AddRange(table);
+                if (innerAlias != table[table.Count - 1]) rep.Add(innerAlias);
+                rep.AddRange(inner.Skip(r));
+                rep.Add(Raw("LIMIT 1)"));
+                t.RemoveRange(j, end + 1 - j);
+                t.InsertRange(j, rep);
+            }
+            return t;
         }
 
         // ---------------------------------------------------------------- UPDATE / DELETE

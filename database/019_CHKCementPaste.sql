@@ -1,0 +1,62 @@
+-- 019_CHKCementPaste (水泥净浆, ZE07004): its table, one column per ZrField of its panels' controls plus
+-- the key columns of the base panels, and its row of T_CK_CheckClass.
+IF NOT EXISTS (SELECT * FROM sysobjects WHERE name='T_CHK_CementPaste')
+CREATE TABLE T_CHK_CementPaste (
+    RowID int IDENTITY(1,1) PRIMARY KEY,
+    SampleID nvarchar(50) NOT NULL,
+    FC nvarchar(20) NOT NULL,
+    ZRCode nvarchar(50) NULL,
+    IsDel int NOT NULL DEFAULT 0,
+    [指标要求] nvarchar(100) NULL,
+    [长度1] nvarchar(100) NULL,
+    [宽度1] nvarchar(100) NULL,
+    [面积1] nvarchar(100) NULL,
+    [破坏荷载1] nvarchar(100) NULL,
+    [抗压强度1] nvarchar(100) NULL,
+    [长度2] nvarchar(100) NULL,
+    [宽度2] nvarchar(100) NULL,
+    [面积2] nvarchar(100) NULL,
+    [破坏荷载2] nvarchar(100) NULL,
+    [抗压强度2] nvarchar(100) NULL,
+    [长度3] nvarchar(100) NULL,
+    [宽度3] nvarchar(100) NULL,
+    [面积3] nvarchar(100) NULL,
+    [破坏荷载3] nvarchar(100) NULL,
+    [抗压强度3] nvarchar(100) NULL,
+    [长度4] nvarchar(100) NULL,
+    [宽度4] nvarchar(100) NULL,
+    [面积4] nvarchar(100) NULL,
+    [破坏荷载4] nvarchar(100) NULL,
+    [抗压强度4] nvarchar(100) NULL,
+    [长度5] nvarchar(100) NULL,
+    [宽度5] nvarchar(100) NULL,
+    [面积5] nvarchar(100) NULL,
+    [破坏荷载5] nvarchar(100) NULL,
+    [抗压强度5] nvarchar(100) NULL,
+    [长度6] nvarchar(100) NULL,
+    [宽度6] nvarchar(100) NULL,
+    [面积6] nvarchar(100) NULL,
+    [破坏荷载6] nvarchar(100) NULL,
+    [抗压强度6] nvarchar(100) NULL,
+    [达到设计百分比] nvarchar(100) NULL,
+    [代表值] nvarchar(100) NULL,
+    [检测结论] nvarchar(100) NULL,
+    [判定结果] nvarchar(100) NULL,
+    [样品名称] nvarchar(100) NULL,
+    [强度等级] nvarchar(100) NULL,
+    [配合比编号] nvarchar(100) NULL,
+    [养护方法] nvarchar(100) NULL,
+    [拌制方法] nvarchar(100) NULL,
+    [取样员证号] nvarchar(100) NULL,
+    [取样员] nvarchar(100) NULL,
+    [样品数量] nvarchar(100) NULL,
+    [试件尺寸] nvarchar(100) NULL,
+    [龄期] nvarchar(100) NULL,
+    [结构部位] nvarchar(1000) NULL,
+    [成型日期] datetime NULL
+)
+GO
+
+INSERT INTO T_CK_CheckClass (ZRCode, FC, IsDel, CheckClassName, TableNames, DllFileName)
+VALUES ('ZE07004', '01', 0, N'水泥净浆', 'T_CHK_CementPaste', 'CHK_CementPaste.dll')
+GO
