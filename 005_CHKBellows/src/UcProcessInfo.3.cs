@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using CommonHelper.Interface;
-using CommonHelper.DBHelper;
 using ZrCHKFormBase;
 using ZrControl;
 using BRARITOR.Base.CommonFunctions;

@@ -1,4 +1,3 @@
-using ZR.Common;
 using ZrCHKFormBase;
 
 namespace CHK_Bellows

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
-using BRARITOR.ExceptionExtend;
 using ZrCHKFormBase;
 using BRARITOR.SystemExtendFunction;
 

@@ -17,7 +17,6 @@ using ZrCHKFormBase;
 
 using BRARITOR.SystemExtendFunction;
 
-using ZrWitnessManage.CommonFunction;
 
 namespace CHK_BetonRate
 

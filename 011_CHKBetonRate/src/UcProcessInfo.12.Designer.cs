@@ -4,7 +4,6 @@ namespace CHK_BetonRate
     using System.Drawing;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
-    using ZrControl.Control;
     using ZrControl;
 
     public partial class UcProcessInfo : ZrCHKFormBase.CHKProessFormBase

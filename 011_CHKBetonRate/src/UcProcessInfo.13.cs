@@ -2,18 +2,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using ZRCSharp;
-using ZR.ClsPublics;
 using ZrCHKFormBase;
-using ZRAdo;
 
-using CHKUserControl;
 
-using CHK_Form表B;
-using ZRCSharpForms;
-using ZR.ClsADO;
 using ZrControl;
-using ZrCHKDomain;
 
 namespace CHK_BetonRate
 {

@@ -1,9 +1,6 @@
 using System.Windows.Forms;
 using ZR.SystemExtendFunction;
 using ZrCHKFormBase;
-using ZrCHKFormBase.CHK_Common;
-using ZrCHKFormBase.Data_Save_Management;
-using ZrCHKFormBase.Data_Select;
 
 namespace CHK_BetonRate
 {

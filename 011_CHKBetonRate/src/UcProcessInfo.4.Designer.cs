@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ZR_DataItems;
-using ZR_ControlPart;
-using ZrPublicControl;
 
 namespace CHK_BetonRate
 {

@@ -1,31 +1,15 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using ZR_ClassLibrary;
-using ZRControl;
 using System.Data.OleDb;
-using CHKManage;
 using System.Data.SqlClient;
 using System.Data.Odbc;
-using Excel;
 using Aspose.Cells;
-using BLL;
 using System.Collections.Generic;
-using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Controls;
 using Microsoft.SqlServer.Server;
-using CCWin.SkinControl;
 using ZrWitnessManage;
-using CCWin.SkinClass;
-using ClientCenterCtrlProject;
-using CHKPerformance;
-using Model;
 using ZR.SystemExtendFunction;
-using ZrProjectCommunalClass;
 using ZrCHKFormBase;
-using IBLL;
-using DAL;
-using ZhCun.Utility;
 
 
 namespace CHK_BetonRate

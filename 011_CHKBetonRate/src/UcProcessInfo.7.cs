@@ -2,14 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
-using BRARITOR.BaseForms;
-using BRARITOR.Utilities;
-using BRARITOR.Controls;
-using BRARITOR.Interaction;
-using BRARITOR.Common;
-using BRARITOR.SpecialForms;
-using BRARITOR.ReflectionCache;
-using BRARITOR.Classes;
 using System.Resources;
 using ZrCHKFormBase;
 

@@ -3,20 +3,13 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using ZR_ClassLibrary;
 using Object = System.Object;
-using ZR.Font;
 using System.Security;
 using ZR;
-using ZR.AnalysisCommon;
-using ZR.AnalysisCommon.Compute;
-using ZR.Analysis.Helpers;
 using System.Data.SqlClient;
-using ZR.Speciality;
 
 using System.Drawing.Printing;
 
-using ZRLanguage;
 using ZrCHKFormBase;
 
 namespace CHK_BetonRate

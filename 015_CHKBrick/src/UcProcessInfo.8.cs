@@ -17,7 +17,7 @@ namespace CHK_Brick
             // A count of exactly "20" takes the minimum over the first 20 rib boxes. Any other
             // text, including empty, takes all 40. This matches the panel toggle in
             // cmb壁厚_试件数量_TextChanged, so keep the two checks in step.
-            if (((ZrDynamicTextBox)this.cmb壁厚_试件数量).Text == "20")
+            if (this.cmb壁厚_试件数量.Text == "20")
             {
                 string[] items = new string[]
                 {
@@ -103,7 +103,7 @@ namespace CHK_Brick
         /// </summary>
         private void cmb壁厚_试件数量_TextChanged(object sender, EventArgs e)
         {
-            if (((ZrDynamicTextBox)this.cmb壁厚_试件数量).Text == "20")
+            if (this.cmb壁厚_试件数量.Text == "20")
             {
                 // With 20 specimens the boxes on this panel are not read by txb肋厚_TextChanged, so
                 // they are hidden.
@@ -437,7 +437,7 @@ namespace CHK_Brick
         /// </summary>
         private void cmb外观质量_试件数量_TextChanged(object sender, EventArgs e)
         {
-            if (((ZrDynamicTextBox)this.cmb外观质量_试件数量).Text == "50")
+            if (this.cmb外观质量_试件数量.Text == "50")
             {
                 this.panel外观质量21_35.Visible = true;
                 this.panel外观质量36_50.Visible = true;

@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using ZrCHKFormBase;
 using ZrControl;
-using CommonFunctions;
 
 namespace CHK_GroutingAgent
 {

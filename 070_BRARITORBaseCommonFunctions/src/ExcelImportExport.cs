@@ -113,7 +113,7 @@ namespace BRARITOR.Base.CommonFunctions
                         Style style = worksheet.Cells[i, j].GetStyle();
                         if (  dateCodeDic[j] )
                         {
-                            style.Custom = "yyyy-MM-dd HH:mm:sss";
+                            style.Custom = "yyyy-MM-dd HH:mm:ss";
                         }
                         else
                         {
@@ -405,11 +405,11 @@ namespace BRARITOR.Base.CommonFunctions
 
                 int maxcolumn = cells.MaxColumn;
                 int maxrow = cells.MaxRow; 
-                for ( int j = 0; j <maxcolumn; j++ ) 
+                for ( int j = 0; j <= maxcolumn; j++ ) 
                 {
                     sheet.AutoFitColumn(j,0,maxrow);
                 }
-                for ( int j = 0; j < maxcolumn; j++ ) 
+                for ( int j = 0; j <= maxcolumn; j++ ) 
                 {
                   cells.SetColumnWidthPixel (j, cells.GetColumnWidthPixel (j) + 30); 
                     

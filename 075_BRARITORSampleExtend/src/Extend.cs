@@ -3,7 +3,7 @@ namespace BRARITOR.Sample.Extend {
     /// <summary>
     /// Extension helpers for sample data strings.
     /// </summary>
-    public static class Extend {
+    public static partial class Extend {
         public static int AgeDayToInt(this string ageDay) {
             // Removes every "d", not just a trailing one.
             return string.IsNullOrEmpty(ageDay) ? 0 : ageDay.Replace("d", "").ToInt();

@@ -8,6 +8,12 @@ namespace ZrLog4Net
         M2382315,
         M2382316,
         M2382317,
-        M2382318
+        M2382318,
+        /// <summary>Start and end of making one sample's files (report, record).</summary>
+        ZrSampleFile,
+        ZrSampleFileEnd,
+        /// <summary>Start and end of making one commission's files.</summary>
+        ZrTrustFile,
+        ZrTrustFileEnd
     }
 }

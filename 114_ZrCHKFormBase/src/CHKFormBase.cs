@@ -40,6 +40,7 @@ namespace ZrCHKFormBase
 
         /// <summary>The data controls of this panel itself (DictAllCustomCtrlItem also holds the other panels').</summary>
         private readonly List<CtrlItem> ownItems = new List<CtrlItem>();
+        private readonly Dictionary<Control, CtrlItem> ownByControl = new Dictionary<Control, CtrlItem>();
 
         /// <summary>The loaded row (or an empty table with the columns) of each bound table.</summary>
         private readonly Dictionary<string, DataTable> loadedTables = new Dictionary<string, DataTable>(StringComparer.OrdinalIgnoreCase);
@@ -157,9 +158,13 @@ namespace ZrCHKFormBase
                 IZrControl z = c as IZrControl;
                 if (z == null)
                     continue;
-                CtrlItem item = ownItems.FirstOrDefault(i => i.Ctrl == c) ?? ToCtrlItem(c, z);
-                if (!ownItems.Contains(item))
+                CtrlItem item;
+                if (!ownByControl.TryGetValue(c, out item))
+                {
+                    item = ToCtrlItem(c, z);
+                    ownByControl[c] = item;
                     ownItems.Add(item);
+                }
                 if (!string.IsNullOrEmpty(c.Name) && !DictAllCustomCtrlItem.ContainsKey(c.Name))
                     DictAllCustomCtrlItem[c.Name] = item;
             }

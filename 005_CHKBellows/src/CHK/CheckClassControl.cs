@@ -33,6 +33,15 @@ namespace CHK
         {
             return new CHK_Bellows.UcProcessInfo();
         }
+        /// <summary>
+        /// 获取过程内容界面
+        /// </summary>
+        /// <returns></returns>
+        ZrCHKFormBase.CHKFormBase ZrCHKFormBase.ICheckClassForm.GetProcessContentControl()
+        {
+            // This test type has no process-content panel, as its neighbours.
+            throw new System.NotSupportedException();
+        }
 
 
         /// <summary>

@@ -1,10 +1,7 @@
 using System.Data;
 using System.Windows.Forms;
 using ZrCHKFormBase;
-using ZrCHKAdo;
-using ZrCHKComm;
 using ZrControl;
-using ZrCHKAPI.CommInterface;
 
 
 namespace CHK_Betonautifreeze

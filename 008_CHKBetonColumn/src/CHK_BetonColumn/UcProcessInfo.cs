@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using BRARITOR.Base.CommonFunctions;
 using ZrCHKFormBase;
+using ZR.SystemExtendFunction;
 
 namespace CHK_BetonColumn
 {

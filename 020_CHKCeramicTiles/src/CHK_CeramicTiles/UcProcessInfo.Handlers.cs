@@ -245,6 +245,10 @@ namespace CHK_CeramicTiles
         /// </summary>
         private void SizeChange()
         {
+            // The designer wires these handlers, so they also fire while a saved row is loaded;
+            // the loaded values are kept as saved until the panel is open for calculation.
+            if (!IsCalculateOpen)
+                return;
             ZrDynamicTextBox[] 长度平均值 = { txb尺寸_长度_平均值1, txb尺寸_长度_平均值2, txb尺寸_长度_平均值3, txb尺寸_长度_平均值4, txb尺寸_长度_平均值5, txb尺寸_长度_平均值6, txb尺寸_长度_平均值7, txb尺寸_长度_平均值8, txb尺寸_长度_平均值9, txb尺寸_长度_平均值10 };
             ZrDynamicTextBox[] 长度单值偏差 = { txb尺寸_长度_单值偏差1, txb尺寸_长度_单值偏差2, txb尺寸_长度_单值偏差3, txb尺寸_长度_单值偏差4, txb尺寸_长度_单值偏差5, txb尺寸_长度_单值偏差6, txb尺寸_长度_单值偏差7, txb尺寸_长度_单值偏差8, txb尺寸_长度_单值偏差9, txb尺寸_长度_单值偏差10 };
             ZrDynamicTextBox[] 长度平均值偏差 = { txb尺寸_长度_平均值偏差1, txb尺寸_长度_平均值偏差2, txb尺寸_长度_平均值偏差3, txb尺寸_长度_平均值偏差4, txb尺寸_长度_平均值偏差5, txb尺寸_长度_平均值偏差6, txb尺寸_长度_平均值偏差7, txb尺寸_长度_平均值偏差8, txb尺寸_长度_平均值偏差9, txb尺寸_长度_平均值偏差10 };
@@ -328,18 +332,25 @@ namespace CHK_CeramicTiles
         #region 吸水率
         /// <summary>
         /// Absorption of each tile from its dry mass and its saturated mass (boiling or vacuum, as
-        /// the test method says), their average (ten tiles, or five when panel2 is hidden), and the
+        /// the test method says; empty until both are typed), their average (ten tiles, or five when panel2 is hidden), and the
         /// verdict against both limits; with neither limit given there is no verdict.
         /// </summary>
         private void SaveChangeTwo(object sender, EventArgs e)
         {
+            if (!IsCalculateOpen)
+                return;
             ZrDynamicTextBox[] 干砖质量 = { txb吸水率_干砖质量1, txb吸水率_干砖质量2, txb吸水率_干砖质量3, txb吸水率_干砖质量4, txb吸水率_干砖质量5, txb吸水率_干砖质量6, txb吸水率_干砖质量7, txb吸水率_干砖质量8, txb吸水率_干砖质量9, txb吸水率_干砖质量10 };
             ZrDynamicTextBox[] 沸水吸水质量 = { txb吸水率_沸水吸水质量1, txb吸水率_沸水吸水质量2, txb吸水率_沸水吸水质量3, txb吸水率_沸水吸水质量4, txb吸水率_沸水吸水质量5, txb吸水率_沸水吸水质量6, txb吸水率_沸水吸水质量7, txb吸水率_沸水吸水质量8, txb吸水率_沸水吸水质量9, txb吸水率_沸水吸水质量10 };
             ZrDynamicTextBox[] 真空吸水质量 = { txb吸水率_真空吸水质量1, txb吸水率_真空吸水质量2, txb吸水率_真空吸水质量3, txb吸水率_真空吸水质量4, txb吸水率_真空吸水质量5, txb吸水率_真空吸水质量6, txb吸水率_真空吸水质量7, txb吸水率_真空吸水质量8, txb吸水率_真空吸水质量9, txb吸水率_真空吸水质量10 };
             ZrDynamicTextBox[] 吸水率 = { txb吸水率_吸水率1, txb吸水率_吸水率2, txb吸水率_吸水率3, txb吸水率_吸水率4, txb吸水率_吸水率5, txb吸水率_吸水率6, txb吸水率_吸水率7, txb吸水率_吸水率8, txb吸水率_吸水率9, txb吸水率_吸水率10 };
             ZrDynamicTextBox[] 饱和质量 = zrDynamicComboBox2.Text.Equals("真空法") ? 真空吸水质量 : 沸水吸水质量;
             for (int i = 0; i < 10; i++)
-                GetHaveWaterRate(饱和质量[i].Text.ToDecimal(), 干砖质量[i].Text.ToDecimal(), 吸水率[i]);
+            {
+                if (饱和质量[i].Text.Trim() == "" || 干砖质量[i].Text.Trim() == "")
+                    吸水率[i].Text = "";
+                else
+                    GetHaveWaterRate(饱和质量[i].Text.ToDecimal(), 干砖质量[i].Text.ToDecimal(), 吸水率[i]);
+            }
             HaveWaterRate(吸水率[0].Text.ToDecimal(), 吸水率[1].Text.ToDecimal(), 吸水率[2].Text.ToDecimal(), 吸水率[3].Text.ToDecimal(), 吸水率[4].Text.ToDecimal(),
                 吸水率[5].Text.ToDecimal(), 吸水率[6].Text.ToDecimal(), 吸水率[7].Text.ToDecimal(), 吸水率[8].Text.ToDecimal(), 吸水率[9].Text.ToDecimal(), txb吸水率_平均值);
 

@@ -34,8 +34,8 @@ namespace CHK_ElectricWire
             CheckItemResultChange(cmb外径_检测结论, txb外径_判定结果, tp外径, false);
             CheckItemResultChange(cmb绝缘厚度_检测结论, txb绝缘厚度_判定结果, tp绝缘厚度, false);
             CheckItemResultChange(cmb绝缘最薄点厚度_检测结论, txb绝缘最薄点厚度_判定结果, tp绝缘最薄点厚度, false);
-            CheckItemResultChange(cmb不延燃试验_检测结论1, txb不延燃试验_判定结果, tp不延燃试验, false);
-            CheckItemResultChange(cmb不延燃试验_检测结论, txb不延燃试验_判定结果1, tp不延燃试验, false);
+            CheckItemResultChange(cmb不延燃试验_检测结论, txb不延燃试验_判定结果, tp不延燃试验, false);
+            CheckItemResultChange(cmb不延燃试验_检测结论1, txb不延燃试验_判定结果1, tp不延燃试验, false);
               CheckItemResultChange(cmb抗张强度最小中间值_检测结论, txb抗张强度最小中间值_判定结果, tp抗张强度最小中间值, false);
             CheckItemResultChange(cmb断裂伸长率最小中间值_检测结论, txb断裂伸长率最小中间值_判定结果, tp断裂伸长率最小中间值, false);
                  CheckItemResultChange(cmb老化后抗张强度最小中间值_检测结论, txb老化后抗张强度最小中间值_判定结果, tp老化后抗张强度最小中间值, false);

@@ -85,7 +85,7 @@ namespace ZR.SqlServerStandIn
                 using (SqliteCommand cmd = Inner(s.Sql))
                 {
                     int count = cmd.ExecuteNonQuery();
-                    if (Regex.IsMatch(s.Sql, @"^\s*(INSERT|UPDATE|DELETE)\b", RegexOptions.IgnoreCase))
+                    if (Regex.IsMatch(s.Sql, @"^\s*(INSERT|UPDATE|DELETE|WITH)\b", RegexOptions.IgnoreCase))
                         r.Affected = Math.Max(r.Affected, 0) + count;
                 }
             }

@@ -1,0 +1,62 @@
+-- 007_CHKBetonBreak (混凝土抗折, ZE06005): its table, one column per ZrField of its panels' controls plus
+-- the key columns of the base panels, and its row of T_CK_CheckClass.
+IF NOT EXISTS (SELECT * FROM sysobjects WHERE name='T_CHK_BetonBreak')
+CREATE TABLE T_CHK_BetonBreak (
+    RowID int IDENTITY(1,1) PRIMARY KEY,
+    SampleID nvarchar(50) NOT NULL,
+    FC nvarchar(20) NOT NULL,
+    ZRCode nvarchar(50) NULL,
+    IsDel int NOT NULL DEFAULT 0,
+    [抗折分母值3] nvarchar(10) NULL,
+    [抗折分母值2] nvarchar(10) NULL,
+    [抗折分母值1] nvarchar(10) NULL,
+    [试件外观情况] nvarchar(50) NULL,
+    [平整度1] nvarchar(10) NULL,
+    [垂直度1] nvarchar(10) NULL,
+    [试件高度1] nvarchar(10) NULL,
+    [试件宽度1] nvarchar(10) NULL,
+    [试件支座间距1] nvarchar(10) NULL,
+    [平整度2] nvarchar(10) NULL,
+    [垂直度2] nvarchar(10) NULL,
+    [试件高度2] nvarchar(10) NULL,
+    [试件宽度2] nvarchar(10) NULL,
+    [试件支座间距2] nvarchar(10) NULL,
+    [平整度3] nvarchar(10) NULL,
+    [垂直度3] nvarchar(10) NULL,
+    [试件高度3] nvarchar(10) NULL,
+    [试件宽度3] nvarchar(10) NULL,
+    [试件支座间距3] nvarchar(10) NULL,
+    [断裂位置1] nvarchar(20) NULL,
+    [破坏荷载1] nvarchar(10) NULL,
+    [单块强度1] nvarchar(10) NULL,
+    [抗折强度代表值] nvarchar(10) NULL,
+    [达到设计强度] nvarchar(10) NULL,
+    [断裂位置2] nvarchar(20) NULL,
+    [破坏荷载2] nvarchar(10) NULL,
+    [单块强度2] nvarchar(10) NULL,
+    [断裂位置3] nvarchar(20) NULL,
+    [破坏荷载3] nvarchar(10) NULL,
+    [单块强度3] nvarchar(10) NULL,
+    [抗折_检测结论] nvarchar(20) NULL,
+    [抗折_判定结果] nvarchar(max) NULL,
+    [强度等级] nvarchar(10) NULL,
+    [抗折强度] nvarchar(10) NULL,
+    [试件尺寸] nvarchar(40) NULL,
+    [样品数量] nvarchar(20) NULL,
+    [配合比编号] nvarchar(40) NULL,
+    [生产流水号] nvarchar(50) NULL,
+    [龄期] nvarchar(10) NULL,
+    [取样员证号] nvarchar(50) NULL,
+    [取样员] nvarchar(20) NULL,
+    [拌制方法] nvarchar(50) NULL,
+    [拌制单位] nvarchar(10) NULL,
+    [养护方法] nvarchar(50) NULL,
+    [养护地点] nvarchar(10) NULL,
+    [结构部位] nvarchar(50) NULL,
+    [成型日期] datetime NULL
+)
+GO
+
+INSERT INTO T_CK_CheckClass (ZRCode, FC, IsDel, CheckClassName, TableNames, DllFileName)
+VALUES ('ZE06005', '01', 0, N'混凝土抗折', 'T_CHK_BetonBreak', 'CHK_BetonBreak.dll')
+GO
