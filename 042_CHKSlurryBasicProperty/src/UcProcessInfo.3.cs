@@ -324,19 +324,5 @@ namespace CHK_SlurryBasicProperty
         }
 
         #endregion
-
-        /// <summary>
-        /// Standard designer disposal: owned components are released only on an explicit dispose,
-        /// never from a finalizer.
-        /// </summary>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            // The base class always runs, whether or not there were components.
-            base.Dispose(disposing);
-        }
     }
 }

@@ -401,7 +401,6 @@ namespace CHK_SlurryBasicProperty
         /// Each panel creates one calculator at construction and keeps it for the panel's lifetime.
         /// </summary>
         CalculateSlurryBasicProperty calculate = new CalculateSlurryBasicProperty();
-        private System.ComponentModel.IContainer components = null;
 
         public UcProcessInfo()
         {

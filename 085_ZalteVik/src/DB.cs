@@ -38,14 +38,25 @@ namespace ZalteVik
         }
         public static String TableName {
             get {
-                if (String.IsNullOrEmpty(_tableName))
+                // The month of the current time, so that after the month changes the entries go to
+                // the new month's table, which is made when its name is first used.
+                string name = $"T_Log_Exsql{DateTime.Now.ToString("yyyyMM")}";
+                if (name != _tableName)
                 {
-                    // Month comes from StartUpDateTime, not the current time, so a process started
-                    // in May keeps writing to its May table after the month changes.
-                    _tableName = $"T_Log_Exsql{StartUpDateTime.ToString("yyyyMM")}";
+                    _tableName = name;
+                    createTable();
                 }
                 return _tableName;
             }
+        }
+        /// <summary>
+        /// Makes the month's table when it does not exist yet, then adds its MachineInfo column.
+        /// </summary>
+        static void createTable()
+        {
+            var sqlStr = string.Format("IF(object_id('{0}','U') IS NULL) CREATE TABLE {0} ([RowID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY, [CreateDateTime] datetime NOT NULL DEFAULT (getdate()), [Exsql] nvarchar(max) NULL, [UserName] varchar(50) NULL, [FC] varchar(50) NULL)", _tableName);
+            DbHelperSQL.ExecuteSql(sqlStr);
+            AddColumn();
         }
         /// <summary>
         /// Each entry is the four parameters of one insert, built when the entry is added.

@@ -17,13 +17,13 @@ using ZrAuthentication;
 using ZrLog4Net;
 using ZR.Runtime;
 using BRARITOR.Sample;
-using BRARITOR.Sample.Conf;
 using BRARITOR.Sample.Extend;
 using ZrQualificationSeal;
-using DbHelper;
 using ZrResources.Properties;
 using ZrWebApi;
 using SymeDex;
+using FuJianQRCode = ZrReportCommon.MidaDorQRCode;
+using QRCode = BRARITOR.Base.CommonFunctions.QRCode;
 
 namespace ZrReportCommon
 {

@@ -16,6 +16,10 @@ namespace ZR.Runtime
         /// <summary>Name of the connection string entry in the program's config.</summary>
         public const string ConnectionName = "ZrConnection";
 
+        /// <summary>Raised with each statement that ExecuteSql or ExecuteSqlTran has run (a transaction's
+        /// statements once it has committed); the start hands them to the executed-SQL log.</summary>
+        public static event Action<string> Executed;
+
         private static DbProviderFactory factory;
         private static string connectionString;
 
@@ -129,7 +133,9 @@ namespace ZR.Runtime
             using (DbConnection conn = Open())
             using (DbCommand cmd = Command(conn, sql, parameters))
             {
-                return cmd.ExecuteNonQuery();
+                int n = cmd.ExecuteNonQuery();
+                Executed?.Invoke(sql);
+                return n;
             }
         }
 
@@ -161,6 +167,8 @@ namespace ZR.Runtime
                     tran.Rollback();
                     throw;
                 }
+                foreach (string sql in sqls)
+                    if (!string.IsNullOrWhiteSpace(sql)) Executed?.Invoke(sql);
                 return count;
             }
         }

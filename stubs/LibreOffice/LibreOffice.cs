@@ -27,7 +27,7 @@ namespace Aspose
                         profile = Path.Combine(Path.GetTempPath(), "aspose-lo-profile-" + Process.GetCurrentProcess().Id);
                     var psi = new ProcessStartInfo(Soffice(),
                         "-env:UserInstallation=" + new Uri(profile).AbsoluteUri +
-                        " --headless --norestore --convert-to " + format + " --outdir \"" + outDir + "\" \"" + source + "\"")
+                        " --headless --norestore --convert-to \"" + format + "\" --outdir \"" + outDir + "\" \"" + source + "\"")
                     {
                         UseShellExecute = false,
                         RedirectStandardOutput = true,

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using ZrCHKFormBase;
 using ZrWitnessManage;
-using ZRBase.CommonFunctions;
 
 namespace CHK_Slurry
 {

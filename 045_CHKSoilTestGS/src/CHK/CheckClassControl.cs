@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using ZrCHKFormBase;
-using ZR_ClassLibrary;
 
 using CHK_SoilTestGS;
 

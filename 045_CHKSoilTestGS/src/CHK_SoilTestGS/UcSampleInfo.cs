@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using ZrCHKFormBase;
-using ZR_ClassLibrary;
 using ZrControl;
 
 

@@ -1,12 +1,9 @@
 using System;
 using System.Windows.Forms;
-using ZR_ClassLibrary;
 using ZrCHKFormBase;
 
 using System.IO.Ports;
 
-using ZrCHKFormDll;
-using ZrCHKDataVerifyInterface;
 
 namespace CHK
 {

@@ -99,9 +99,8 @@ namespace CHK_SoilTestHD
             double 干, 干最大;
             if (double.TryParse(干密度平均值, out 干) && double.TryParse(txb最大干密度, out 干最大))
             {
-                // Empty only when both values are zero; a single zero still goes on to the
-                // division.
-                if (干 == 0d && 干最大 == 0d) return string.Empty;
+                // A zero maximum gives an empty result instead of a division by zero.
+                if (干最大 == 0d) return string.Empty;
                 else return ( (干 / 干最大 ) * 100).ToString();
             }
             else return string.Empty;

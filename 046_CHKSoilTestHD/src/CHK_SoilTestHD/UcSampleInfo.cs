@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using System.Drawing;
-using ZrCHKFormDll;
 using ZrCHKFormBase;
-using ZR_ClassLibrary;
 using ZrControl;
 
 

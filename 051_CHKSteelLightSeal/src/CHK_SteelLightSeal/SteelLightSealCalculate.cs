@@ -193,16 +193,17 @@ namespace CHK_SteelLightSeal
         /// <summary>
         /// 弯曲性能 复检
         /// </summary>
-        /// <param name="bendings">三个弯曲结果</param>
+        /// <param name="bendings">六个弯曲结果</param>
         public string GetBendingResultReCheck(string[] bendings)
         {
             int countX = 0;
-            for (int i = 0; i <= 2; i++)
+            for (int i = 0; i < bendings.Length; i++)
             {
                 if (bendings[i] == "不合格")
                     countX++;
             }
-            // On retest, only three failed bends fail. Blanks count as passes.
+            // On retest all six specimens are judged: three or more failed bends fail, at most two
+            // pass. Blanks count as passes.
             if (countX >= 3)
                 return "不合格";
             else return "合格";

@@ -207,7 +207,7 @@ namespace CHK_SteelLightSeal
             this.txb拉伸试验_荷载4.ZrFormat = "0.1d";
             this.txb拉伸试验_荷载4.ZrIsNotNull = false;
             this.txb拉伸试验_荷载4.ZrIsReadOnly = false;
-            this.txb拉伸试验_荷载4.ZrTable = "";
+            this.txb拉伸试验_荷载4.ZrTable = "T_CHK_SteelLightSeal";
             this.txb拉伸试验_荷载4.ZrVerify = "";
             // 
             // cmb拉伸试验_破坏状态6
@@ -228,7 +228,7 @@ namespace CHK_SteelLightSeal
             this.cmb拉伸试验_破坏状态6.ZrFormat = "";
             this.cmb拉伸试验_破坏状态6.ZrIsNotNull = false;
             this.cmb拉伸试验_破坏状态6.ZrIsReadOnly = false;
-            this.cmb拉伸试验_破坏状态6.ZrTable = "";
+            this.cmb拉伸试验_破坏状态6.ZrTable = "T_CHK_SteelLightSeal";
             this.cmb拉伸试验_破坏状态6.ZrVerify = "";
             // 
             // cmb拉伸试验_破坏部位6
@@ -250,7 +250,7 @@ namespace CHK_SteelLightSeal
             this.cmb拉伸试验_破坏部位6.ZrFormat = "";
             this.cmb拉伸试验_破坏部位6.ZrIsNotNull = false;
             this.cmb拉伸试验_破坏部位6.ZrIsReadOnly = false;
-            this.cmb拉伸试验_破坏部位6.ZrTable = "";
+            this.cmb拉伸试验_破坏部位6.ZrTable = "T_CHK_SteelLightSeal";
             this.cmb拉伸试验_破坏部位6.ZrVerify = "";
             // 
             // txb拉伸试验_强度6
@@ -267,7 +267,7 @@ namespace CHK_SteelLightSeal
             this.txb拉伸试验_强度6.ZrFormat = "5d";
             this.txb拉伸试验_强度6.ZrIsNotNull = false;
             this.txb拉伸试验_强度6.ZrIsReadOnly = false;
-            this.txb拉伸试验_强度6.ZrTable = "";
+            this.txb拉伸试验_强度6.ZrTable = "T_CHK_SteelLightSeal";
             this.txb拉伸试验_强度6.ZrVerify = "";
             // 
             // txb拉伸试验_荷载6
@@ -284,7 +284,7 @@ namespace CHK_SteelLightSeal
             this.txb拉伸试验_荷载6.ZrFormat = "0.1d";
             this.txb拉伸试验_荷载6.ZrIsNotNull = false;
             this.txb拉伸试验_荷载6.ZrIsReadOnly = false;
-            this.txb拉伸试验_荷载6.ZrTable = "";
+            this.txb拉伸试验_荷载6.ZrTable = "T_CHK_SteelLightSeal";
             this.txb拉伸试验_荷载6.ZrVerify = "";
             // 
             // lbl6
@@ -314,7 +314,7 @@ namespace CHK_SteelLightSeal
             this.cmb拉伸试验_破坏状态5.ZrFormat = "";
             this.cmb拉伸试验_破坏状态5.ZrIsNotNull = false;
             this.cmb拉伸试验_破坏状态5.ZrIsReadOnly = false;
-            this.cmb拉伸试验_破坏状态5.ZrTable = "";
+            this.cmb拉伸试验_破坏状态5.ZrTable = "T_CHK_SteelLightSeal";
             this.cmb拉伸试验_破坏状态5.ZrVerify = "";
             // 
             // cmb拉伸试验_破坏部位5
@@ -336,7 +336,7 @@ namespace CHK_SteelLightSeal
             this.cmb拉伸试验_破坏部位5.ZrFormat = "";
             this.cmb拉伸试验_破坏部位5.ZrIsNotNull = false;
             this.cmb拉伸试验_破坏部位5.ZrIsReadOnly = false;
-            this.cmb拉伸试验_破坏部位5.ZrTable = "";
+            this.cmb拉伸试验_破坏部位5.ZrTable = "T_CHK_SteelLightSeal";
             this.cmb拉伸试验_破坏部位5.ZrVerify = "";
             // 
             // txb拉伸试验_强度5
@@ -353,7 +353,7 @@ namespace CHK_SteelLightSeal
             this.txb拉伸试验_强度5.ZrFormat = "5d";
             this.txb拉伸试验_强度5.ZrIsNotNull = false;
             this.txb拉伸试验_强度5.ZrIsReadOnly = false;
-            this.txb拉伸试验_强度5.ZrTable = "";
+            this.txb拉伸试验_强度5.ZrTable = "T_CHK_SteelLightSeal";
             this.txb拉伸试验_强度5.ZrVerify = "";
             // 
             // txb拉伸试验_荷载5
@@ -370,7 +370,7 @@ namespace CHK_SteelLightSeal
             this.txb拉伸试验_荷载5.ZrFormat = "0.1d";
             this.txb拉伸试验_荷载5.ZrIsNotNull = false;
             this.txb拉伸试验_荷载5.ZrIsReadOnly = false;
-            this.txb拉伸试验_荷载5.ZrTable = "";
+            this.txb拉伸试验_荷载5.ZrTable = "T_CHK_SteelLightSeal";
             this.txb拉伸试验_荷载5.ZrVerify = "";
             // 
             // lbl5
@@ -400,7 +400,7 @@ namespace CHK_SteelLightSeal
             this.cmb拉伸试验_破坏状态4.ZrFormat = "";
             this.cmb拉伸试验_破坏状态4.ZrIsNotNull = false;
             this.cmb拉伸试验_破坏状态4.ZrIsReadOnly = false;
-            this.cmb拉伸试验_破坏状态4.ZrTable = "";
+            this.cmb拉伸试验_破坏状态4.ZrTable = "T_CHK_SteelLightSeal";
             this.cmb拉伸试验_破坏状态4.ZrVerify = "";
             // 
             // cmb拉伸试验_破坏部位4
@@ -422,7 +422,7 @@ namespace CHK_SteelLightSeal
             this.cmb拉伸试验_破坏部位4.ZrFormat = "";
             this.cmb拉伸试验_破坏部位4.ZrIsNotNull = false;
             this.cmb拉伸试验_破坏部位4.ZrIsReadOnly = false;
-            this.cmb拉伸试验_破坏部位4.ZrTable = "";
+            this.cmb拉伸试验_破坏部位4.ZrTable = "T_CHK_SteelLightSeal";
             this.cmb拉伸试验_破坏部位4.ZrVerify = "";
             // 
             // txb拉伸试验_强度4
@@ -439,7 +439,7 @@ namespace CHK_SteelLightSeal
             this.txb拉伸试验_强度4.ZrFormat = "5d";
             this.txb拉伸试验_强度4.ZrIsNotNull = false;
             this.txb拉伸试验_强度4.ZrIsReadOnly = false;
-            this.txb拉伸试验_强度4.ZrTable = "";
+            this.txb拉伸试验_强度4.ZrTable = "T_CHK_SteelLightSeal";
             this.txb拉伸试验_强度4.ZrVerify = "";
             // 
             // lbl4
@@ -476,7 +476,7 @@ namespace CHK_SteelLightSeal
             this.txb拉伸试验_指标要求.ZrFormat = "";
             this.txb拉伸试验_指标要求.ZrIsNotNull = false;
             this.txb拉伸试验_指标要求.ZrIsReadOnly = false;
-            this.txb拉伸试验_指标要求.ZrTable = "";
+            this.txb拉伸试验_指标要求.ZrTable = "T_CHK_SteelLightSeal";
             this.txb拉伸试验_指标要求.ZrVerify = "";
             // 
             // lbl公称面积
@@ -504,7 +504,7 @@ namespace CHK_SteelLightSeal
             this.txb公称面积.ZrFormat = "";
             this.txb公称面积.ZrIsNotNull = false;
             this.txb公称面积.ZrIsReadOnly = true;
-            this.txb公称面积.ZrTable = "";
+            this.txb公称面积.ZrTable = "T_CHK_SteelLightSeal";
             this.txb公称面积.ZrVerify = "";
             // 
             // lbl试件编号
@@ -575,7 +575,7 @@ namespace CHK_SteelLightSeal
             this.txb拉伸试验_荷载1.ZrFormat = "0.1d";
             this.txb拉伸试验_荷载1.ZrIsNotNull = false;
             this.txb拉伸试验_荷载1.ZrIsReadOnly = false;
-            this.txb拉伸试验_荷载1.ZrTable = "";
+            this.txb拉伸试验_荷载1.ZrTable = "T_CHK_SteelLightSeal";
             this.txb拉伸试验_荷载1.ZrVerify = "";
             // 
             // txb拉伸试验_强度1
@@ -592,7 +592,7 @@ namespace CHK_SteelLightSeal
             this.txb拉伸试验_强度1.ZrFormat = "5d";
             this.txb拉伸试验_强度1.ZrIsNotNull = false;
             this.txb拉伸试验_强度1.ZrIsReadOnly = false;
-            this.txb拉伸试验_强度1.ZrTable = "";
+            this.txb拉伸试验_强度1.ZrTable = "T_CHK_SteelLightSeal";
             this.txb拉伸试验_强度1.ZrVerify = "";
             // 
             // cmb拉伸试验_破坏部位1
@@ -614,7 +614,7 @@ namespace CHK_SteelLightSeal
             this.cmb拉伸试验_破坏部位1.ZrFormat = "";
             this.cmb拉伸试验_破坏部位1.ZrIsNotNull = false;
             this.cmb拉伸试验_破坏部位1.ZrIsReadOnly = false;
-            this.cmb拉伸试验_破坏部位1.ZrTable = "";
+            this.cmb拉伸试验_破坏部位1.ZrTable = "T_CHK_SteelLightSeal";
             this.cmb拉伸试验_破坏部位1.ZrVerify = "";
             // 
             // cmb拉伸试验_破坏状态1
@@ -635,7 +635,7 @@ namespace CHK_SteelLightSeal
             this.cmb拉伸试验_破坏状态1.ZrFormat = "";
             this.cmb拉伸试验_破坏状态1.ZrIsNotNull = false;
             this.cmb拉伸试验_破坏状态1.ZrIsReadOnly = false;
-            this.cmb拉伸试验_破坏状态1.ZrTable = "";
+            this.cmb拉伸试验_破坏状态1.ZrTable = "T_CHK_SteelLightSeal";
             this.cmb拉伸试验_破坏状态1.ZrVerify = "";
             // 
             // lbl2
@@ -661,7 +661,7 @@ namespace CHK_SteelLightSeal
             this.txb拉伸试验_荷载2.ZrFormat = "0.1d";
             this.txb拉伸试验_荷载2.ZrIsNotNull = false;
             this.txb拉伸试验_荷载2.ZrIsReadOnly = false;
-            this.txb拉伸试验_荷载2.ZrTable = "";
+            this.txb拉伸试验_荷载2.ZrTable = "T_CHK_SteelLightSeal";
             this.txb拉伸试验_荷载2.ZrVerify = "";
             // 
             // txb拉伸试验_强度2
@@ -678,7 +678,7 @@ namespace CHK_SteelLightSeal
             this.txb拉伸试验_强度2.ZrFormat = "5d";
             this.txb拉伸试验_强度2.ZrIsNotNull = false;
             this.txb拉伸试验_强度2.ZrIsReadOnly = false;
-            this.txb拉伸试验_强度2.ZrTable = "";
+            this.txb拉伸试验_强度2.ZrTable = "T_CHK_SteelLightSeal";
             this.txb拉伸试验_强度2.ZrVerify = "";
             // 
             // cmb拉伸试验_破坏部位2
@@ -700,7 +700,7 @@ namespace CHK_SteelLightSeal
             this.cmb拉伸试验_破坏部位2.ZrFormat = "";
             this.cmb拉伸试验_破坏部位2.ZrIsNotNull = false;
             this.cmb拉伸试验_破坏部位2.ZrIsReadOnly = false;
-            this.cmb拉伸试验_破坏部位2.ZrTable = "";
+            this.cmb拉伸试验_破坏部位2.ZrTable = "T_CHK_SteelLightSeal";
             this.cmb拉伸试验_破坏部位2.ZrVerify = "";
             // 
             // cmb拉伸试验_破坏状态2
@@ -721,7 +721,7 @@ namespace CHK_SteelLightSeal
             this.cmb拉伸试验_破坏状态2.ZrFormat = "";
             this.cmb拉伸试验_破坏状态2.ZrIsNotNull = false;
             this.cmb拉伸试验_破坏状态2.ZrIsReadOnly = false;
-            this.cmb拉伸试验_破坏状态2.ZrTable = "";
+            this.cmb拉伸试验_破坏状态2.ZrTable = "T_CHK_SteelLightSeal";
             this.cmb拉伸试验_破坏状态2.ZrVerify = "";
             // 
             // lbl3
@@ -747,7 +747,7 @@ namespace CHK_SteelLightSeal
             this.txb拉伸试验_荷载3.ZrFormat = "0.1d";
             this.txb拉伸试验_荷载3.ZrIsNotNull = false;
             this.txb拉伸试验_荷载3.ZrIsReadOnly = false;
-            this.txb拉伸试验_荷载3.ZrTable = "";
+            this.txb拉伸试验_荷载3.ZrTable = "T_CHK_SteelLightSeal";
             this.txb拉伸试验_荷载3.ZrVerify = "";
             // 
             // txb拉伸试验_强度3
@@ -764,7 +764,7 @@ namespace CHK_SteelLightSeal
             this.txb拉伸试验_强度3.ZrFormat = "5d";
             this.txb拉伸试验_强度3.ZrIsNotNull = false;
             this.txb拉伸试验_强度3.ZrIsReadOnly = false;
-            this.txb拉伸试验_强度3.ZrTable = "";
+            this.txb拉伸试验_强度3.ZrTable = "T_CHK_SteelLightSeal";
             this.txb拉伸试验_强度3.ZrVerify = "";
             // 
             // cmb拉伸试验_破坏部位3
@@ -786,7 +786,7 @@ namespace CHK_SteelLightSeal
             this.cmb拉伸试验_破坏部位3.ZrFormat = "";
             this.cmb拉伸试验_破坏部位3.ZrIsNotNull = false;
             this.cmb拉伸试验_破坏部位3.ZrIsReadOnly = false;
-            this.cmb拉伸试验_破坏部位3.ZrTable = "";
+            this.cmb拉伸试验_破坏部位3.ZrTable = "T_CHK_SteelLightSeal";
             this.cmb拉伸试验_破坏部位3.ZrVerify = "";
             // 
             // cmb拉伸试验_破坏状态3
@@ -807,7 +807,7 @@ namespace CHK_SteelLightSeal
             this.cmb拉伸试验_破坏状态3.ZrFormat = "";
             this.cmb拉伸试验_破坏状态3.ZrIsNotNull = false;
             this.cmb拉伸试验_破坏状态3.ZrIsReadOnly = false;
-            this.cmb拉伸试验_破坏状态3.ZrTable = "";
+            this.cmb拉伸试验_破坏状态3.ZrTable = "T_CHK_SteelLightSeal";
             this.cmb拉伸试验_破坏状态3.ZrVerify = "";
             // 
             // lbl检测结论
@@ -834,7 +834,7 @@ namespace CHK_SteelLightSeal
             this.cmb拉伸试验_检测结论.ZrFormat = "";
             this.cmb拉伸试验_检测结论.ZrIsNotNull = false;
             this.cmb拉伸试验_检测结论.ZrIsReadOnly = true;
-            this.cmb拉伸试验_检测结论.ZrTable = "";
+            this.cmb拉伸试验_检测结论.ZrTable = "T_CHK_SteelLightSeal";
             this.cmb拉伸试验_检测结论.ZrVerify = "";
             // 
             // lbl判定结果
@@ -862,7 +862,7 @@ namespace CHK_SteelLightSeal
             this.txb拉伸试验_判定结果.ZrFormat = "";
             this.txb拉伸试验_判定结果.ZrIsNotNull = false;
             this.txb拉伸试验_判定结果.ZrIsReadOnly = true;
-            this.txb拉伸试验_判定结果.ZrTable = "";
+            this.txb拉伸试验_判定结果.ZrTable = "T_CHK_SteelLightSeal";
             this.txb拉伸试验_判定结果.ZrVerify = "";
             // 
             // tp弯曲试验
@@ -934,7 +934,7 @@ namespace CHK_SteelLightSeal
             this.txb弯曲试验_直径4.ZrFormat = "";
             this.txb弯曲试验_直径4.ZrIsNotNull = false;
             this.txb弯曲试验_直径4.ZrIsReadOnly = false;
-            this.txb弯曲试验_直径4.ZrTable = "";
+            this.txb弯曲试验_直径4.ZrTable = "T_CHK_SteelLightSeal";
             this.txb弯曲试验_直径4.ZrVerify = "";
             // 
             // cmb弯曲试验_是否破裂6
@@ -955,7 +955,7 @@ namespace CHK_SteelLightSeal
             this.cmb弯曲试验_是否破裂6.ZrFormat = "";
             this.cmb弯曲试验_是否破裂6.ZrIsNotNull = false;
             this.cmb弯曲试验_是否破裂6.ZrIsReadOnly = false;
-            this.cmb弯曲试验_是否破裂6.ZrTable = "";
+            this.cmb弯曲试验_是否破裂6.ZrTable = "T_CHK_SteelLightSeal";
             this.cmb弯曲试验_是否破裂6.ZrVerify = "";
             // 
             // txb弯曲试验_角度6
@@ -972,7 +972,7 @@ namespace CHK_SteelLightSeal
             this.txb弯曲试验_角度6.ZrFormat = "";
             this.txb弯曲试验_角度6.ZrIsNotNull = false;
             this.txb弯曲试验_角度6.ZrIsReadOnly = false;
-            this.txb弯曲试验_角度6.ZrTable = "";
+            this.txb弯曲试验_角度6.ZrTable = "T_CHK_SteelLightSeal";
             this.txb弯曲试验_角度6.ZrVerify = "";
             // 
             // txb弯曲试验_直径6
@@ -989,7 +989,7 @@ namespace CHK_SteelLightSeal
             this.txb弯曲试验_直径6.ZrFormat = "";
             this.txb弯曲试验_直径6.ZrIsNotNull = false;
             this.txb弯曲试验_直径6.ZrIsReadOnly = false;
-            this.txb弯曲试验_直径6.ZrTable = "";
+            this.txb弯曲试验_直径6.ZrTable = "T_CHK_SteelLightSeal";
             this.txb弯曲试验_直径6.ZrVerify = "";
             // 
             // lbl6_2
@@ -1020,7 +1020,7 @@ namespace CHK_SteelLightSeal
             this.cmb弯曲试验_弯曲结果4.ZrFormat = "";
             this.cmb弯曲试验_弯曲结果4.ZrIsNotNull = false;
             this.cmb弯曲试验_弯曲结果4.ZrIsReadOnly = false;
-            this.cmb弯曲试验_弯曲结果4.ZrTable = "";
+            this.cmb弯曲试验_弯曲结果4.ZrTable = "T_CHK_SteelLightSeal";
             this.cmb弯曲试验_弯曲结果4.ZrVerify = "";
             // 
             // cmb弯曲试验_是否破裂5
@@ -1041,7 +1041,7 @@ namespace CHK_SteelLightSeal
             this.cmb弯曲试验_是否破裂5.ZrFormat = "";
             this.cmb弯曲试验_是否破裂5.ZrIsNotNull = false;
             this.cmb弯曲试验_是否破裂5.ZrIsReadOnly = false;
-            this.cmb弯曲试验_是否破裂5.ZrTable = "";
+            this.cmb弯曲试验_是否破裂5.ZrTable = "T_CHK_SteelLightSeal";
             this.cmb弯曲试验_是否破裂5.ZrVerify = "";
             // 
             // cmb弯曲试验_弯曲结果5
@@ -1063,7 +1063,7 @@ namespace CHK_SteelLightSeal
             this.cmb弯曲试验_弯曲结果5.ZrFormat = "";
             this.cmb弯曲试验_弯曲结果5.ZrIsNotNull = false;
             this.cmb弯曲试验_弯曲结果5.ZrIsReadOnly = false;
-            this.cmb弯曲试验_弯曲结果5.ZrTable = "";
+            this.cmb弯曲试验_弯曲结果5.ZrTable = "T_CHK_SteelLightSeal";
             this.cmb弯曲试验_弯曲结果5.ZrVerify = "";
             // 
             // txb弯曲试验_角度5
@@ -1080,7 +1080,7 @@ namespace CHK_SteelLightSeal
             this.txb弯曲试验_角度5.ZrFormat = "";
             this.txb弯曲试验_角度5.ZrIsNotNull = false;
             this.txb弯曲试验_角度5.ZrIsReadOnly = false;
-            this.txb弯曲试验_角度5.ZrTable = "";
+            this.txb弯曲试验_角度5.ZrTable = "T_CHK_SteelLightSeal";
             this.txb弯曲试验_角度5.ZrVerify = "";
             // 
             // cmb弯曲试验_弯曲结果6
@@ -1102,7 +1102,7 @@ namespace CHK_SteelLightSeal
             this.cmb弯曲试验_弯曲结果6.ZrFormat = "";
             this.cmb弯曲试验_弯曲结果6.ZrIsNotNull = false;
             this.cmb弯曲试验_弯曲结果6.ZrIsReadOnly = false;
-            this.cmb弯曲试验_弯曲结果6.ZrTable = "";
+            this.cmb弯曲试验_弯曲结果6.ZrTable = "T_CHK_SteelLightSeal";
             this.cmb弯曲试验_弯曲结果6.ZrVerify = "";
             // 
             // txb弯曲试验_直径5
@@ -1119,7 +1119,7 @@ namespace CHK_SteelLightSeal
             this.txb弯曲试验_直径5.ZrFormat = "";
             this.txb弯曲试验_直径5.ZrIsNotNull = false;
             this.txb弯曲试验_直径5.ZrIsReadOnly = false;
-            this.txb弯曲试验_直径5.ZrTable = "";
+            this.txb弯曲试验_直径5.ZrTable = "T_CHK_SteelLightSeal";
             this.txb弯曲试验_直径5.ZrVerify = "";
             // 
             // lbl5_2
@@ -1149,7 +1149,7 @@ namespace CHK_SteelLightSeal
             this.cmb弯曲试验_是否破裂4.ZrFormat = "";
             this.cmb弯曲试验_是否破裂4.ZrIsNotNull = false;
             this.cmb弯曲试验_是否破裂4.ZrIsReadOnly = false;
-            this.cmb弯曲试验_是否破裂4.ZrTable = "";
+            this.cmb弯曲试验_是否破裂4.ZrTable = "T_CHK_SteelLightSeal";
             this.cmb弯曲试验_是否破裂4.ZrVerify = "";
             // 
             // txb弯曲试验_角度4
@@ -1166,7 +1166,7 @@ namespace CHK_SteelLightSeal
             this.txb弯曲试验_角度4.ZrFormat = "";
             this.txb弯曲试验_角度4.ZrIsNotNull = false;
             this.txb弯曲试验_角度4.ZrIsReadOnly = false;
-            this.txb弯曲试验_角度4.ZrTable = "";
+            this.txb弯曲试验_角度4.ZrTable = "T_CHK_SteelLightSeal";
             this.txb弯曲试验_角度4.ZrVerify = "";
             // 
             // lbl4_2
@@ -1206,7 +1206,7 @@ namespace CHK_SteelLightSeal
             this.cmb弯曲试验_弯曲结果1.ZrFormat = "";
             this.cmb弯曲试验_弯曲结果1.ZrIsNotNull = false;
             this.cmb弯曲试验_弯曲结果1.ZrIsReadOnly = false;
-            this.cmb弯曲试验_弯曲结果1.ZrTable = "";
+            this.cmb弯曲试验_弯曲结果1.ZrTable = "T_CHK_SteelLightSeal";
             this.cmb弯曲试验_弯曲结果1.ZrVerify = "";
             // 
             // cmb弯曲试验_弯曲结果2
@@ -1228,7 +1228,7 @@ namespace CHK_SteelLightSeal
             this.cmb弯曲试验_弯曲结果2.ZrFormat = "";
             this.cmb弯曲试验_弯曲结果2.ZrIsNotNull = false;
             this.cmb弯曲试验_弯曲结果2.ZrIsReadOnly = false;
-            this.cmb弯曲试验_弯曲结果2.ZrTable = "";
+            this.cmb弯曲试验_弯曲结果2.ZrTable = "T_CHK_SteelLightSeal";
             this.cmb弯曲试验_弯曲结果2.ZrVerify = "";
             // 
             // cmb弯曲试验_弯曲结果3
@@ -1250,7 +1250,7 @@ namespace CHK_SteelLightSeal
             this.cmb弯曲试验_弯曲结果3.ZrFormat = "";
             this.cmb弯曲试验_弯曲结果3.ZrIsNotNull = false;
             this.cmb弯曲试验_弯曲结果3.ZrIsReadOnly = false;
-            this.cmb弯曲试验_弯曲结果3.ZrTable = "";
+            this.cmb弯曲试验_弯曲结果3.ZrTable = "T_CHK_SteelLightSeal";
             this.cmb弯曲试验_弯曲结果3.ZrVerify = "";
             // 
             // lbl试件编号_2
@@ -1311,7 +1311,7 @@ namespace CHK_SteelLightSeal
             this.txb弯曲试验_直径1.ZrFormat = "";
             this.txb弯曲试验_直径1.ZrIsNotNull = false;
             this.txb弯曲试验_直径1.ZrIsReadOnly = false;
-            this.txb弯曲试验_直径1.ZrTable = "";
+            this.txb弯曲试验_直径1.ZrTable = "T_CHK_SteelLightSeal";
             this.txb弯曲试验_直径1.ZrVerify = "";
             // 
             // txb弯曲试验_角度1
@@ -1328,7 +1328,7 @@ namespace CHK_SteelLightSeal
             this.txb弯曲试验_角度1.ZrFormat = "";
             this.txb弯曲试验_角度1.ZrIsNotNull = false;
             this.txb弯曲试验_角度1.ZrIsReadOnly = false;
-            this.txb弯曲试验_角度1.ZrTable = "";
+            this.txb弯曲试验_角度1.ZrTable = "T_CHK_SteelLightSeal";
             this.txb弯曲试验_角度1.ZrVerify = "";
             // 
             // cmb弯曲试验_是否破裂1
@@ -1349,7 +1349,7 @@ namespace CHK_SteelLightSeal
             this.cmb弯曲试验_是否破裂1.ZrFormat = "";
             this.cmb弯曲试验_是否破裂1.ZrIsNotNull = false;
             this.cmb弯曲试验_是否破裂1.ZrIsReadOnly = false;
-            this.cmb弯曲试验_是否破裂1.ZrTable = "";
+            this.cmb弯曲试验_是否破裂1.ZrTable = "T_CHK_SteelLightSeal";
             this.cmb弯曲试验_是否破裂1.ZrVerify = "";
             // 
             // lbl2_2
@@ -1375,7 +1375,7 @@ namespace CHK_SteelLightSeal
             this.txb弯曲试验_直径2.ZrFormat = "";
             this.txb弯曲试验_直径2.ZrIsNotNull = false;
             this.txb弯曲试验_直径2.ZrIsReadOnly = false;
-            this.txb弯曲试验_直径2.ZrTable = "";
+            this.txb弯曲试验_直径2.ZrTable = "T_CHK_SteelLightSeal";
             this.txb弯曲试验_直径2.ZrVerify = "";
             // 
             // txb弯曲试验_角度2
@@ -1392,7 +1392,7 @@ namespace CHK_SteelLightSeal
             this.txb弯曲试验_角度2.ZrFormat = "";
             this.txb弯曲试验_角度2.ZrIsNotNull = false;
             this.txb弯曲试验_角度2.ZrIsReadOnly = false;
-            this.txb弯曲试验_角度2.ZrTable = "";
+            this.txb弯曲试验_角度2.ZrTable = "T_CHK_SteelLightSeal";
             this.txb弯曲试验_角度2.ZrVerify = "";
             // 
             // cmb弯曲试验_是否破裂2
@@ -1413,7 +1413,7 @@ namespace CHK_SteelLightSeal
             this.cmb弯曲试验_是否破裂2.ZrFormat = "";
             this.cmb弯曲试验_是否破裂2.ZrIsNotNull = false;
             this.cmb弯曲试验_是否破裂2.ZrIsReadOnly = false;
-            this.cmb弯曲试验_是否破裂2.ZrTable = "";
+            this.cmb弯曲试验_是否破裂2.ZrTable = "T_CHK_SteelLightSeal";
             this.cmb弯曲试验_是否破裂2.ZrVerify = "";
             // 
             // lbl3_2
@@ -1439,7 +1439,7 @@ namespace CHK_SteelLightSeal
             this.txb弯曲试验_直径3.ZrFormat = "";
             this.txb弯曲试验_直径3.ZrIsNotNull = false;
             this.txb弯曲试验_直径3.ZrIsReadOnly = false;
-            this.txb弯曲试验_直径3.ZrTable = "";
+            this.txb弯曲试验_直径3.ZrTable = "T_CHK_SteelLightSeal";
             this.txb弯曲试验_直径3.ZrVerify = "";
             // 
             // txb弯曲试验_角度3
@@ -1456,7 +1456,7 @@ namespace CHK_SteelLightSeal
             this.txb弯曲试验_角度3.ZrFormat = "";
             this.txb弯曲试验_角度3.ZrIsNotNull = false;
             this.txb弯曲试验_角度3.ZrIsReadOnly = false;
-            this.txb弯曲试验_角度3.ZrTable = "";
+            this.txb弯曲试验_角度3.ZrTable = "T_CHK_SteelLightSeal";
             this.txb弯曲试验_角度3.ZrVerify = "";
             // 
             // cmb弯曲试验_是否破裂3
@@ -1477,7 +1477,7 @@ namespace CHK_SteelLightSeal
             this.cmb弯曲试验_是否破裂3.ZrFormat = "";
             this.cmb弯曲试验_是否破裂3.ZrIsNotNull = false;
             this.cmb弯曲试验_是否破裂3.ZrIsReadOnly = false;
-            this.cmb弯曲试验_是否破裂3.ZrTable = "";
+            this.cmb弯曲试验_是否破裂3.ZrTable = "T_CHK_SteelLightSeal";
             this.cmb弯曲试验_是否破裂3.ZrVerify = "";
             // 
             // lbl检测结论_2
@@ -1504,7 +1504,7 @@ namespace CHK_SteelLightSeal
             this.cmb弯曲试验_检测结论.ZrFormat = "";
             this.cmb弯曲试验_检测结论.ZrIsNotNull = false;
             this.cmb弯曲试验_检测结论.ZrIsReadOnly = true;
-            this.cmb弯曲试验_检测结论.ZrTable = "";
+            this.cmb弯曲试验_检测结论.ZrTable = "T_CHK_SteelLightSeal";
             this.cmb弯曲试验_检测结论.ZrVerify = "";
             // 
             // lbl判定结果_2
@@ -1532,7 +1532,7 @@ namespace CHK_SteelLightSeal
             this.txb弯曲试验_判定结果.ZrFormat = "";
             this.txb弯曲试验_判定结果.ZrIsNotNull = false;
             this.txb弯曲试验_判定结果.ZrIsReadOnly = true;
-            this.txb弯曲试验_判定结果.ZrTable = "";
+            this.txb弯曲试验_判定结果.ZrTable = "T_CHK_SteelLightSeal";
             this.txb弯曲试验_判定结果.ZrVerify = "";
             // 
             // UcProcessInfo

@@ -268,12 +268,12 @@ namespace TaldeRa
         public static string GetBendingResultReCheck(string[] bendings)
         {
             int notpass = 0;
-            for (int i = 0; i < 3; i++)
+            for (int i = 0; i < bendings.Length; i++)
             {
                 if (bendings[i] == "不合格") notpass++;
             }
-            // In the bend retest only three fails give 不合格. Any entry that is not 不合格, including
-            // an empty one, counts as a pass.
+            // In the bend retest all six specimens are judged: three or more fails give 不合格. Any
+            // entry that is not 不合格, including an empty one, counts as a pass.
             if (notpass >= 3)
                 return "不合格";
             else

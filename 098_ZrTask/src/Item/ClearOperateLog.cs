@@ -1,6 +1,6 @@
 using System;
 using System.Diagnostics;
-using static ZR.Runtime;
+using ZR.Runtime;
 using ZrApplicationMap;
 using ZrLog;
 using ZrLog4Net;
@@ -42,7 +42,7 @@ namespace ZrTask.Item
         {
             get
             {
-                return ConfigKey.AutoClear1YearAgoOperationRecord.ToString();
+                return ConfigKey.自动清除一年前操作记录.ToString();
             }
         }
         /// <summary>
@@ -134,7 +134,7 @@ namespace ZrTask.Item
             {
                 // The name of this setting key also serves as the task name. When the setting is
                 // off, only the log-table purge is skipped.
-                bool autoKa = GetValue.GetBool(ConfigKey.AutoClear1YearAgoOperationRecord, null, ApplicationData.FC1);
+                bool autoKa = GetValue.GetBool(ConfigKey.自动清除一年前操作记录, null, ApplicationData.FC1);
                 if (autoKa)
                 {
                     // Operation logs are kept for 365 days, measured from midnight of the startup

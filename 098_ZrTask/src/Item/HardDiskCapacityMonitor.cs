@@ -3,7 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using BRARITOR.Base.CommonFunctions.ZrMessageBox;
-using static ZR.Runtime;
+using ZR.Runtime;
 using ZR.SystemExtendFunction;
 using ZrApplicationMap;
 using ZrLog4Net;

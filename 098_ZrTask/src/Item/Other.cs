@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
-using static ZR.Runtime;
+using ZR.Runtime;
 using ZR.SystemExtendFunction;
 using ZrApplicationMap;
 

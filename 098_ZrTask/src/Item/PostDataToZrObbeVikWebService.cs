@@ -2,7 +2,7 @@ using Newtonsoft.Json;
 using System.Windows.Forms;
 using ZR.DB.WebApi;
 using BRARITOR.Model;
-using static ZR.Runtime;
+using ZR.Runtime;
 using ZrApplicationMap;
 using ZrLog4Net;
 using ZrRegistration;
@@ -71,7 +71,7 @@ namespace ZrTask.Item
             File.WriteLine("提交数据到运维平台,数据：" + JsonConvert.SerializeObject(info));
             var para = new ZrRequestInfoForNormal
             {
-                Token = ZR.Runtime.Token,
+                Token = ZR.DB.WebApi.Helper.Token,
                 Url = $"{ApplicationData.URL_ZrOPM}/Api/ApiAddData/PostRegistrationCodeInfo",
                 SingString = "",
                 UrlParametersString = "",
@@ -109,7 +109,7 @@ namespace ZrTask.Item
             };
             var para = new ZrRequestInfoForNormal
             {
-                Token = ZR.Runtime.Token,
+                Token = ZR.DB.WebApi.Helper.Token,
                 Url = $"{ApplicationData.URL_ZrOPM}/Api/ApiAddData/PostClientSoftVersionInfo",
                 SingString = "",
                 UrlParametersString = "",

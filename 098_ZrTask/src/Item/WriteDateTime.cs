@@ -1,5 +1,5 @@
 using ZR.DB;
-using static ZR.Runtime;
+using ZR.Runtime;
 using ZR.SystemExtendFunction;
 using ZrLog4Net;
 

@@ -30,6 +30,8 @@ namespace Aspose.Pdf
         public Document(string filename)
         {
             Pdf = PdfReader.Open(filename, PdfDocumentOpenMode.Modify);
+            // PDFsharp's default deflate level wrote broken streams here (Mono); the fastest one does not.
+            Pdf.Options.FlateEncodeMode = PdfFlateEncodeMode.BestSpeed;
             pages = Pdf.Pages.Cast<PdfPage>().Select(p => new Page(this, p)).ToList();
             Info = new DocumentInfo(Pdf);
             Pages = new PageCollection(this, pages);
@@ -140,7 +142,12 @@ namespace Aspose.Pdf
         /// <summary>Draws the images that the operators place, then lays out the paragraphs from the top.</summary>
         internal void Render()
         {
-            if (Contents.Items.Count == 0 && Paragraphs.Items.Count == 0) return;
+            if (Contents.Items.Count > 0) Stamp();
+            LayOut();
+        }
+
+        private void Stamp()
+        {
             double height = Native.Height.Point;
             using (var gfx = XGraphics.FromPdfPage(Native, XGraphicsPdfPageOptions.Append))
             {
@@ -160,7 +167,6 @@ namespace Aspose.Pdf
                     }
                 }
             }
-            LayOut();
         }
 
         private void LayOut()
@@ -357,7 +363,7 @@ namespace Aspose.Pdf
             new[] { "/usr/share/fonts", "/usr/local/share/fonts", Environment.GetFolderPath(Environment.SpecialFolder.Fonts) }
                 .Where(d => !string.IsNullOrEmpty(d) && Directory.Exists(d))
                 .SelectMany(d => Directory.GetFiles(d, "*.*", SearchOption.AllDirectories))
-                .Where(f => f.EndsWith(".ttf", StringComparison.OrdinalIgnoreCase) || f.EndsWith(".otf", StringComparison.OrdinalIgnoreCase))
+                .Where(f => f.EndsWith(".ttf", StringComparison.OrdinalIgnoreCase) || f.EndsWith(".otf", StringComparison.OrdinalIgnoreCase) || f.EndsWith(".ttc", StringComparison.OrdinalIgnoreCase))
                 .OrderBy(f => f).ToList());
 
         public FontResolverInfo ResolveTypeface(string familyName, bool bold, bool italic)
@@ -372,7 +378,32 @@ namespace Aspose.Pdf
 
         public byte[] GetFont(string faceName)
         {
-            return System.IO.File.ReadAllBytes(faceName);
+            byte[] data = System.IO.File.ReadAllBytes(faceName);
+            return faceName.EndsWith(".ttc", StringComparison.OrdinalIgnoreCase) ? FirstOfCollection(data) : data;
+        }
+
+        /// <summary>The first font of a TrueType collection as a font file of its own (PDFsharp reads no collections).</summary>
+        private static byte[] FirstOfCollection(byte[] ttc)
+        {
+            Func<int, int> u32 = i => (ttc[i] << 24) | (ttc[i + 1] << 16) | (ttc[i + 2] << 8) | ttc[i + 3];
+            int start = u32(12);
+            int tables = (ttc[start + 4] << 8) | ttc[start + 5];
+            int header = 12 + 16 * tables;
+            var output = new MemoryStream();
+            output.Write(ttc, start, header);
+            byte[] head = output.ToArray();
+            for (int t = 0; t < tables; t++)
+            {
+                int entry = start + 12 + 16 * t;
+                int offset = u32(entry + 8), length = u32(entry + 12);
+                long at = output.Length;
+                output.Write(ttc, offset, length);
+                while (output.Length % 4 != 0) output.WriteByte(0);
+                for (int b = 0; b < 4; b++) head[12 + 16 * t + 8 + b] = (byte)(at >> (24 - 8 * b));
+            }
+            byte[] font = output.ToArray();
+            Array.Copy(head, font, header);
+            return font;
         }
     }
 }

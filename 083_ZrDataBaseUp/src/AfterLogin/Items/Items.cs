@@ -163,7 +163,7 @@ namespace ZrDataBaseUp.AfterLogin.Items
             // The copy runs only when both brick tables exist, and skips sample IDs already live
             // in T_CHK_Brick2 so it can be rerun.
             list.Add("IF EXISTS (SELECT 1 FROM sysobjects where id=object_id('T_CHK_Brick') AND xtype='u') IF EXISTS (SELECT 1 FROM sysobjects where id=object_id('T_CHK_Brick2') AND xtype='u') insert into T_CHK_Brick2 (sampleid,fc,IsDel) select sampleid,fc,IsDel from T_CHK_Brick where isdel=0 AND sampleid not in (select sampleid from T_CHK_Brick2 where isdel=0)");
-            list.Add("update T_CK_CheckClass set tablenames='T_CHK_Brick,T_CHK_Brick1,T_CHK_Brick2' where zrcode='ZE21001'");
+            list.Add(string.Format("update T_CK_CheckClass set tablenames='T_CHK_Brick,T_CHK_Brick1,T_CHK_Brick2' where zrcode='ZE21001' AND FC='{0}'", ApplicationData.FC1));
             string result;
             try
             {

@@ -1,0 +1,62 @@
+-- 037_CHKPuttyForInterior (室内腻子, ZE20001): its table, one column per ZrField of its panels' controls plus
+-- the key columns of the base panels, and its row of T_CK_CheckClass.
+IF NOT EXISTS (SELECT * FROM sysobjects WHERE name='T_CHK_PuttyForInterior')
+CREATE TABLE T_CHK_PuttyForInterior (
+    RowID int IDENTITY(1,1) PRIMARY KEY,
+    SampleID nvarchar(50) NOT NULL,
+    FC nvarchar(20) NOT NULL,
+    ZRCode nvarchar(50) NULL,
+    IsDel int NOT NULL DEFAULT 0,
+    [容器中状态_试验结果] nvarchar(60) NULL,
+    [容器中状态_指标要求] nvarchar(60) NULL,
+    [容器中状态_检测结论] nvarchar(20) NULL,
+    [容器中状态_判定结果] nvarchar(10) NULL,
+    [低温贮存稳定性_试验结果] nvarchar(60) NULL,
+    [低温贮存稳定性_指标要求] nvarchar(60) NULL,
+    [低温贮存稳定性_检测结论] nvarchar(20) NULL,
+    [低温贮存稳定性_判定结果] nvarchar(10) NULL,
+    [施工性_试验结果] nvarchar(60) NULL,
+    [施工性_指标要求] nvarchar(60) NULL,
+    [施工性_检测结论] nvarchar(20) NULL,
+    [施工性_判定结果] nvarchar(10) NULL,
+    [干燥时间_试验结果] nvarchar(10) NULL,
+    [干燥时间_指标要求] nvarchar(60) NULL,
+    [干燥时间_检测结论] nvarchar(20) NULL,
+    [干燥时间_判定结果] nvarchar(10) NULL,
+    [初期干燥抗裂性3h_试验结果] nvarchar(60) NULL,
+    [初期干燥抗裂性3h_指标要求] nvarchar(60) NULL,
+    [初期干燥抗裂性3h_检测结论] nvarchar(20) NULL,
+    [初期干燥抗裂性3h_判定结果] nvarchar(10) NULL,
+    [打磨性_试验结果] nvarchar(60) NULL,
+    [打磨性_指标要求] nvarchar(60) NULL,
+    [打磨性_检测结论] nvarchar(20) NULL,
+    [打磨性_判定结果] nvarchar(10) NULL,
+    [耐水性_试验结果] nvarchar(60) NULL,
+    [耐水性_指标要求] nvarchar(60) NULL,
+    [耐水性_检测结论] nvarchar(20) NULL,
+    [耐水性_判定结果] nvarchar(10) NULL,
+    [粘结强度_试验结果] nvarchar(10) NULL,
+    [粘结强度_指标要求] nvarchar(60) NULL,
+    [粘结强度_检测结论] nvarchar(20) NULL,
+    [粘结强度_判定结果] nvarchar(10) NULL,
+    [柔韧性_试验结果] nvarchar(60) NULL,
+    [柔韧性_指标要求] nvarchar(60) NULL,
+    [柔韧性_检测结论] nvarchar(20) NULL,
+    [柔韧性_判定结果] nvarchar(10) NULL,
+    [出厂日期] datetime NULL,
+    [样品名称] nvarchar(100) NULL,
+    [规格型号] nvarchar(60) NULL,
+    [品种] nvarchar(60) NULL,
+    [批号] nvarchar(60) NULL,
+    [样品数量] nvarchar(20) NULL,
+    [代表数量] nvarchar(20) NULL,
+    [生产厂家] nvarchar(100) NULL,
+    [结构部位] nvarchar(500) NULL,
+    [规格等级] nvarchar(60) NULL,
+    [样品状态] nvarchar(60) NULL
+)
+GO
+
+INSERT INTO T_CK_CheckClass (ZRCode, FC, IsDel, CheckClassName, TableNames, DllFileName)
+VALUES ('ZE20001', '01', 0, N'室内腻子', 'T_CHK_PuttyForInterior', 'CHK_PuttyForInterior.dll')
+GO

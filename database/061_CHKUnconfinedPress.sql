@@ -1,0 +1,63 @@
+-- 061_CHKUnconfinedPress (无侧限抗压强度, ZE06016): its table, one column per ZrField of its panels' controls plus
+-- the key columns of the base panels, and its row of T_CK_CheckClass.
+IF NOT EXISTS (SELECT * FROM sysobjects WHERE name='T_CHK_UnconfinedPress')
+CREATE TABLE T_CHK_UnconfinedPress (
+    RowID int IDENTITY(1,1) PRIMARY KEY,
+    SampleID nvarchar(50) NOT NULL,
+    FC nvarchar(20) NOT NULL,
+    ZRCode nvarchar(50) NULL,
+    IsDel int NOT NULL DEFAULT 0,
+    [样品名称] nvarchar(50) NULL,
+    [强度等级] nvarchar(20) NULL,
+    [配合比编号] nvarchar(50) NULL,
+    [拌制单位] nvarchar(50) NULL,
+    [养护地点] nvarchar(50) NULL,
+    [试件尺寸] nvarchar(50) NULL,
+    [拌制方法] nvarchar(50) NULL,
+    [养护条件] nvarchar(50) NULL,
+    [龄期] nvarchar(20) NULL,
+    [养护方法] nvarchar(50) NULL,
+    [代表数量] nvarchar(50) NULL,
+    [结构部位] nvarchar(500) NULL,
+    [样品数量] nvarchar(50) NULL,
+    [成型日期] datetime NULL,
+    [抗压_指标要求] nvarchar(20) NULL,
+    [抗压_长度1] nvarchar(20) NULL,
+    [抗压_宽度1] nvarchar(20) NULL,
+    [抗压_承压面积1] nvarchar(20) NULL,
+    [抗压_荷载1] nvarchar(20) NULL,
+    [抗压_强度1] nvarchar(20) NULL,
+    [抗压_长度2] nvarchar(20) NULL,
+    [抗压_宽度2] nvarchar(20) NULL,
+    [抗压_承压面积2] nvarchar(20) NULL,
+    [抗压_荷载2] nvarchar(20) NULL,
+    [抗压_强度2] nvarchar(20) NULL,
+    [抗压_长度3] nvarchar(20) NULL,
+    [抗压_宽度3] nvarchar(20) NULL,
+    [抗压_承压面积3] nvarchar(20) NULL,
+    [抗压_荷载3] nvarchar(20) NULL,
+    [抗压_强度3] nvarchar(20) NULL,
+    [抗压_长度4] nvarchar(20) NULL,
+    [抗压_宽度4] nvarchar(20) NULL,
+    [抗压_承压面积4] nvarchar(20) NULL,
+    [抗压_荷载4] nvarchar(20) NULL,
+    [抗压_强度4] nvarchar(20) NULL,
+    [抗压_长度5] nvarchar(20) NULL,
+    [抗压_宽度5] nvarchar(20) NULL,
+    [抗压_承压面积5] nvarchar(20) NULL,
+    [抗压_荷载5] nvarchar(20) NULL,
+    [抗压_强度5] nvarchar(20) NULL,
+    [抗压_长度6] nvarchar(20) NULL,
+    [抗压_宽度6] nvarchar(20) NULL,
+    [抗压_承压面积6] nvarchar(20) NULL,
+    [抗压_荷载6] nvarchar(20) NULL,
+    [抗压_强度6] nvarchar(20) NULL,
+    [抗压_结果值] nvarchar(20) NULL,
+    [抗压_检测结论] nvarchar(20) NULL,
+    [抗压_判定结果] nvarchar(max) NULL
+)
+GO
+
+INSERT INTO T_CK_CheckClass (ZRCode, FC, IsDel, CheckClassName, TableNames, DllFileName)
+VALUES ('ZE06016', '01', 0, N'无侧限抗压强度', 'T_CHK_UnconfinedPress', 'CHK_UnconfinedPress.dll')
+GO

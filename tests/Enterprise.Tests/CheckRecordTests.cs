@@ -1,0 +1,135 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using Xunit;
+using ZR.Runtime;
+using ZrApplicationMap;
+using ZrCHKCommonFrom;
+using ZrCHKFormBase;
+
+namespace Enterprise.Tests
+{
+    /// <summary>
+    /// The test record: a test part found by its ZrCode (CheckClassGetInstance), its sample and process
+    /// panels loaded on a sample, conclusions and verdicts, save, reload, the save's checks and the
+    /// testing machine's data. Each test has a fresh database made from database/*.sql.
+    /// </summary>
+    [Collection("Database")]
+    public class CheckRecordTests
+    {
+        private const string ZrCode = "ZE11010";
+
+        public CheckRecordTests()
+        {
+            string db = Path.Combine(Path.GetTempPath(), "chkrecord_" + Guid.NewGuid().ToString("N") + ".db");
+            SQLObbeVik.SetConnection("ZR.SqlServerStandIn", "Data Source=" + db + ";Schema=" + Schema());
+            ApplicationData.FC1 = "01";
+        }
+
+        private static string Schema([CallerFilePath] string source = "")
+        {
+            return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(source), "..", "..", "database"));
+        }
+
+        private static CHKFormBase[] OpenPanels(string sampleId, CHKFormBase.OperationTypeEnum operation, params CHKFormBase[] commonPanels)
+        {
+            ICheckClassForm checkClass = CheckClassGetInstance.GetCheckClassUIInstance(ZrCode, ApplicationData.FC1, null);
+            Assert.NotNull(checkClass);
+            CHKFormBase[] panels = new CHKFormBase[commonPanels.Length + 2];
+            commonPanels.CopyTo(panels, 0);
+            panels[commonPanels.Length] = checkClass.GetSampleInfoControl();
+            panels[commonPanels.Length + 1] = checkClass.GetProcessInfoControl();
+            CHKFormBase.LoadAll(panels, ZrCode, sampleId, operation);
+            return panels;
+        }
+
+        private static Control Ctrl(CHKFormBase panel, string name)
+        {
+            return panel.DictAllCustomCtrlItem[name].Ctrl;
+        }
+
+        [Fact]
+        public void AnchoringAgentConclusionsSetVerdictsAndSaveReloads()
+        {
+            CHKFormBase[] panels = OpenPanels("MGJ-001", CHKFormBase.OperationTypeEnum.Add);
+            CHKFormBase process = panels[1];
+            Assert.True(process.IsFirstLoad);
+
+            Ctrl(process, "txb品种").Text = "树脂锚固剂";
+            Ctrl(process, "txb强度_强度").Text = "52.3";
+            Ctrl(process, "cmb强度_检测结论").Text = "合格";
+            Ctrl(process, "cmb抗压_检测结论").Text = "不合格";
+            Ctrl(process, "cmb外观_检测结论").Text = "不做判定";
+
+            Assert.Equal("合格", Ctrl(process, "txb强度_判定结果").Text);
+            Assert.Equal("不合格", Ctrl(process, "txb抗压_判定结果").Text);
+            Assert.Equal("不做判定", Ctrl(process, "txb外观_判定结果").Text);
+            Assert.Equal("强度试验", Ctrl(process, "txb强度_判定结果").Parent.Text);
+            Assert.Equal("抗压强度试验(不合格)", Ctrl(process, "txb抗压_判定结果").Parent.Text);
+
+            Assert.Equal("", CHKFormBase.SaveAll(panels));
+            DataTable saved = SQLObbeVik.QueryTable("SELECT * FROM T_CHK_AnchoringAgent WHERE SampleID='MGJ-001'");
+            Assert.Single(saved.Rows);
+            Assert.Equal("树脂锚固剂", saved.Rows[0]["品种"]);
+            Assert.Equal("合格", saved.Rows[0]["强度_判定结果"]);
+            Assert.Equal("不合格", saved.Rows[0]["抗压_判定结果"]);
+            Assert.Equal("ZE11010", saved.Rows[0]["ZRCode"]);
+
+            CHKFormBase[] reopened = OpenPanels("MGJ-001", CHKFormBase.OperationTypeEnum.Modify);
+            Assert.False(reopened[1].IsFirstLoad);
+            Assert.Equal("树脂锚固剂", Ctrl(reopened[1], "txb品种").Text);
+            Assert.Equal("52.3", Ctrl(reopened[1], "txb强度_强度").Text);
+            Assert.Equal("合格", Ctrl(reopened[1], "cmb强度_检测结论").Text);
+            Assert.Equal("不合格", Ctrl(reopened[1], "txb抗压_判定结果").Text);
+            Assert.Equal("抗压强度试验(不合格)", Ctrl(reopened[1], "txb抗压_判定结果").Parent.Text);
+        }
+
+        [Fact]
+        public void EmptyNotNullFieldRefusesSaveAndNamesIt()
+        {
+            CHKFormBase[] panels = OpenPanels("MGJ-002", CHKFormBase.OperationTypeEnum.Add, new TrustCommonInfoForm());
+            Ctrl(panels[0], "txb品种").Text = "树脂锚固剂";
+
+            Assert.Equal("委托编号不能为空", CHKFormBase.SaveAll(panels));
+            Assert.Equal(0L, Convert.ToInt64(SQLObbeVik.GetSingle("SELECT COUNT(*) FROM T_CHK_AnchoringAgent")));
+
+            Ctrl(panels[0], "txbTrustID").Text = "WT-2024-001";
+            Ctrl(panels[0], "txbTrustUnit").Text = "某建设公司";
+            Assert.Equal("", CHKFormBase.SaveAll(panels));
+            Assert.Equal("WT-2024-001", SQLObbeVik.GetSingle("SELECT TrustID FROM T_CK_CheckCommonInfo WHERE SampleID='MGJ-002'"));
+            Assert.Equal("某建设公司", SQLObbeVik.GetSingle("SELECT TrustUnit FROM T_CK_TrustCommonInfo WHERE TrustID='WT-2024-001'"));
+        }
+
+        [Fact]
+        public void TooLongFieldRefusesSaveAndNamesIt()
+        {
+            CHKFormBase[] panels = OpenPanels("MGJ-003", CHKFormBase.OperationTypeEnum.Add);
+            Ctrl(panels[0], "txb出厂编号").Text = new string('1', 21);
+
+            Assert.Equal("出厂编号长度不能超过20个字符", CHKFormBase.SaveAll(panels));
+        }
+
+        [Fact]
+        public void AutoMachineDataIsTheSamplesRowsInWrittenOrder()
+        {
+            SQLObbeVik.ExecuteSql("INSERT INTO T_TempData (FC,SampleID,SerialNo,DestoryValue,BendDestoryValue) VALUES ('01','MGJ-004','2','41.5','3.2')");
+            SQLObbeVik.ExecuteSql("INSERT INTO T_TempData (FC,SampleID,SerialNo,DestoryValue,BendDestoryValue) VALUES ('01','MGJ-004','1','40.2','3.1')");
+            SQLObbeVik.ExecuteSql("INSERT INTO T_TempData (FC,SampleID,SerialNo,DestoryValue) VALUES ('01','MGJ-004 3压','1','12.0')");
+            SQLObbeVik.ExecuteSql("INSERT INTO T_TempData (FC,SampleID,SerialNo,DestoryValue) VALUES ('01','MGJ-005','1','99.9')");
+            SQLObbeVik.ExecuteSql("INSERT INTO T_TempData (FC,SampleID,SerialNo,DestoryValue) VALUES ('02','MGJ-004','3','77.7')");
+            CHKProessFormBase process = (CHKProessFormBase)OpenPanels("MGJ-004", CHKFormBase.OperationTypeEnum.Add)[1];
+
+            DataTable all = process.GetAutoMachineData("");
+            Assert.Equal(3, all.Rows.Count);
+            Assert.Equal("2", all.Rows[0]["SerialNo"]);
+            Assert.Equal("41.5", all.Rows[0]["DestoryValue"]);
+            Assert.Equal("3.1", all.Rows[1]["BendDestoryValue"]);
+
+            DataTable age3 = process.GetAutoMachineData(process.SampleID + " 3");
+            Assert.Single(age3.Rows);
+            Assert.Equal("12.0", age3.Rows[0]["DestoryValue"]);
+        }
+    }
+}
