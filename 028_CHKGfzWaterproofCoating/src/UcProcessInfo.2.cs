@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using ZR_ClassLibrary;
-using BRARITOR.CommonMetod;
 using ZrCHKFormBase;
 
 

@@ -4,9 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Security.AccessControl;
 using BRARITOR.Base.CommonFunctions;
-using ZR.DataBlock;
 using ZrCHKFormBase;
-using CHK_Test;
 
 namespace CHK_GfzWaterproofCoating
 {

@@ -1,12 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
-using DBUtility;
-using ProjectInfoManage;
-using TaskManage;
-using ZR.Common;
 using ZR.SystemExtendFunction;
 using ZrCHKFormBase;
-using ixveliaEnum;
 
 namespace CHK_SlagPowder
 {

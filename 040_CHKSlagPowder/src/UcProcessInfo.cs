@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using ZR.SystemExtendFunction;
 using ZrCHKFormBase;
 using ZrControl;
-using ZR.CommonFunctions;
 using ZrWitnessManage;
 
 

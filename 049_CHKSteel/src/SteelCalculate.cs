@@ -506,7 +506,8 @@ namespace CHK_Steel
                         if(modulusOfElasticity=="")
                         return "";
                         else
-                            return (((ZR.SystemExtendFunction.Extend.ToDecimal(theOriginalOage)/ZR.SystemExtendFunction.Extend.ToDecimal(finalGage))+(ZR.SystemExtendFunction.Extend.ToDecimal(pullIntensity)/ZR.SystemExtendFunction.Extend.ToDecimal(modulusOfElasticity)))*100).ToString();
+                            // Agt = ((Lu - L0) / L0 + Rm / E) × 100, as CalculateElongation2's first formula.
+                            return ((((ZR.SystemExtendFunction.Extend.ToDecimal(finalGage)-ZR.SystemExtendFunction.Extend.ToDecimal(theOriginalOage))/ZR.SystemExtendFunction.Extend.ToDecimal(theOriginalOage))+(ZR.SystemExtendFunction.Extend.ToDecimal(pullIntensity)/ZR.SystemExtendFunction.Extend.ToDecimal(modulusOfElasticity)))*100).ToString();
         }
 
         /// <param name="theOriginalOage"></param>

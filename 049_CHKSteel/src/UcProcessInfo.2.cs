@@ -3,13 +3,9 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Resources;
-using ZR.CommonTools;
 using BRARITOR.Model;
 
-using ZRControl;
-using ZrCurve;
 using ZR.SystemExtendFunction;
-using ZR.AppCommonFunctions;
 using ZrCHKFormBase;
 
 namespace CHK_Steel

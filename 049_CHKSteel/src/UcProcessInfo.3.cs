@@ -1,4 +1,3 @@
-using ZR.SystemExtendFunction.Controls;
 namespace CHK_Steel
 {
     public partial class UcProcessInfo : ZrCHKFormBase.CHKProessFormBase

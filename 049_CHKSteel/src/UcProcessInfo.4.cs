@@ -3,15 +3,10 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using BRARITOR.Base.Model;
 using ZrCHKFormBase;
-using ZR.BaseFunction.Entity;
 using ZrControl;
-using ZR.MySys;
-using ZRModel;
 using ZR;
 using DataTable = System.Data.DataTable;
-using BRARITOR.Base.BLL;
 using BRARITOR.Model;
 using ZR.SystemExtendFunction;
 namespace CHK_Steel

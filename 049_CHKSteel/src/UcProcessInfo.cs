@@ -2,16 +2,8 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 
-using ZR.CooperationWitness;
-using ZR.Entitys;
 using ZR.SystemExtendFunction;
-using ZR.WitnessService;
-using Common.Base.Sdk.Model;
-using ZR.CHKService;
 using BRARITOR.Base.CommonFunctions;
-using ZrCurve.CurveClass;
-using Braritor.BLL;
-using ZrCurve.CurveClass.ReadDat;
 using ZrCHKFormBase;
 using ZrControl;
 

@@ -7,7 +7,7 @@ namespace BRARITOR.Base.CommonFunctions
     public static class Hash
     {
         /// <summary>The MD5 of a file's bytes as 32 lower-case hex digits.</summary>
-        public static string GetMD5FromFile(string path)
+        public static string GetMD5FromFile(this string path)
         {
             using (var md5 = MD5.Create())
             using (var stream = File.OpenRead(path))

@@ -35,6 +35,14 @@ namespace BRARITOR.Model
         液晶面板 = 6,
         电池与材料 = 7,
         video = 8,
-        simulateVideo = 9
+        simulateVideo = 9,
+        /// <summary>
+        /// 报告模板按批注填值的项目
+        /// </summary>
+        NONGFU = 10,
+        General_Power = 11,
+        General_Check = 12,
+        Ton_Check = 13,
+        Unload_Power = 14,
     }
 }

@@ -73,5 +73,10 @@ namespace BRARITOR.Model
         /// Web系统委托资料的来源
         /// </summary>
         WebTrustFile = 12,
+
+        /// <summary>
+        /// 用户上传的报告文件（替代生成的报告）
+        /// </summary>
+        上传报告 = 13,
     }
 }

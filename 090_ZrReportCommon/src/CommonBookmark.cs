@@ -70,6 +70,8 @@ namespace ZrReportCommon
                 case "地址":
                 case "资质章":
                 case "附件报告编号":
+                case "附件报告编号图标":
+                case "其他图标":
                 case "签名":
                 case "委托确认签名":
                 case "见证人员签名":
@@ -138,8 +140,6 @@ namespace ZrReportCommon
                     // Takes the first element of the value list and maps a temporary report number
                     // back to its original; a non-list value throws on the cast.
                     return ((IList)value)[0].ObjectToString().GetOriginalIDIfTempReport();
-                // This tag and "其他图标" are handled here but are not listed in IsCommon, so IsCommon
-                // returns false for them.
                 case "附件报告编号图标":
                     return getReportIDImage(cp.ZRCode, value, cp.FC, Color.Black, Color.White);
                 case "项目名称":
@@ -181,6 +181,14 @@ namespace ZrReportCommon
                     else
                         return "";
             }
+        }
+
+        /// <summary>
+        /// 书签对应多个数据时（如样品编号、龄期、格式），按数组传入，同 GetCommonBookmark(cp, tagName, value)。
+        /// </summary>
+        public string GetCommonBookmark(CreateSampleFileParams cp, string tagName, params Object[] values)
+        {
+            return GetCommonBookmark(cp, tagName, (Object)values);
         }
 
         private string getAuthUnify(string tagName, string fc)

@@ -152,7 +152,8 @@ namespace ZrReportCommon
                     {
                         // Each page takes its own source size, so inputs with mixed page sizes
                         // keep their dimensions when drawn at the origin.
-                        newSize = reader.GetPageSize(reader.GetPageN(i));
+                        // GetPageSize(PdfDictionary) is static in the served iTextSharp port.
+                        newSize = iTextSharp.text.pdf.PdfReader.GetPageSize(reader.GetPageN(i));
                         document.SetPageSize(newSize);
                         document.NewPage();
 

@@ -1,4 +1,7 @@
 using System.Configuration;
+using System.Windows.Forms;
+using SymeDex;
+using ZR.Runtime;
 using ZrApplicationMap;
 
 namespace ZrClient
@@ -17,6 +20,50 @@ namespace ZrClient
             ApplicationData.CurrentUserName = ConfigurationManager.AppSettings["UserName"];
             ApplicationData.IsLogined = true;
             ZrLog4Net.File.InitLog4Net(ApplicationData.StartupPath);
+            ConnectionStringSettings connection = ConfigurationManager.ConnectionStrings[SQLObbeVik.ConnectionName];
+            JoinSqlLog(connection.ProviderName, connection.ConnectionString);
+            UpDataBase();
+            ApplicationData.URL_ZrOPM = GetValue.Get(ConfigKey.中润运维平台地址);
+            ZR.DB.WebApi.Helper.Token = GetValue.Get(ConfigKey.运维平台appid);
+            StartTasks(5);
+        }
+
+        /// <summary>
+        /// The executed-SQL log (085) on the given database: each statement that SQLObbeVik executes
+        /// goes to T_Log_Exsql{yyyyMM} with the branch and user.
+        /// </summary>
+        public static void JoinSqlLog(string providerName, string connectionString)
+        {
+            ZalteVik.DB.Log_ProviderName = providerName;
+            ZalteVik.DB.Log_ConnString = connectionString;
+            ZalteVik.DB.Log_FC = ApplicationData.FC1;
+            ZalteVik.DB.Log_CurrentUserName = ApplicationData.CurrentUserName;
+            SQLObbeVik.Executed -= ZalteVik.DB.Add;
+            SQLObbeVik.Executed += ZalteVik.DB.Add;
+        }
+
+        /// <summary>
+        /// The upgrade steps of 083: the dated ones on the database, then, the user being read, the
+        /// after-login ones of the branch; each runs once, a failing one is written to the log.
+        /// </summary>
+        public static void UpDataBase()
+        {
+            foreach (string error in ZrDataBaseUp.Helper.Up())
+                ZrLog4Net.File.WriteLine("数据库升级失败：" + error);
+            foreach (string error in ZrDataBaseUp.Helper.UpAfterLogin())
+                ZrLog4Net.File.WriteLine("登录后升级失败：" + error);
+        }
+
+        /// <summary>
+        /// The background tasks of 098, found sleepSeconds after the start; their timers stop when the
+        /// program exits.
+        /// </summary>
+        public static ZrTask.Helper StartTasks(int sleepSeconds)
+        {
+            ZrTask.Helper tasks = new ZrTask.Helper();
+            tasks.DoTask(sleepSeconds);
+            Application.ApplicationExit += (s, e) => tasks.Disposed();
+            return tasks;
         }
     }
 }

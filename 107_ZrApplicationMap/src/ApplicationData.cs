@@ -66,6 +66,9 @@ namespace ZrApplicationMap
 
         public static string FileExplainFtpAddress { get; set; } = "";
         public static int FileExplainFtpPort { get; set; } = 21;
+        /// <summary>文件服务器的账号（程序启动时从设置载入）</summary>
+        public static string FileExplainFtpUser { get; set; } = "";
+        public static string FileExplainFtpPassword { get; set; } = "";
 
         #endregion
 

@@ -134,6 +134,31 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void VolumeMethodTakesTheSandRatioAsAPercentage()
+        {
+            CHKFormBase[] panels = Open("PHB-003", CHKFormBase.OperationTypeEnum.Add);
+            Materials(panels);
+            C(panels, "cmb粗细骨料用量计算方法").Text = "体积法";
+            C(panels, "cmb体积法_水泥密度").Text = "3100";
+            C(panels, "txb体积法_掺合料1密度").Text = "2200";
+            C(panels, "cmb体积法_砂表观密度").Text = "2650";
+            C(panels, "cmb体积法_石表观密度").Text = "2700";
+            C(panels, "cmb体积法_水密度").Text = "1000";
+            C(panels, "cmb体积法_含气量百分数").Text = "1";
+            C(panels, "txb用水量").Text = "164";
+            C(panels, "txb水胶比").Text = "0.52";
+            C(panels, "txb砂率").Text = "35";
+            // binder 315: cement 252, admixture 63; the volume left for aggregate is
+            // 1 - 252/3100 - 63/2200 - 164/1000 - 0.01 = 0.7161 m³
+            Assert.Equal("252", C(panels, "txb水泥_用量").Text);
+            Assert.Equal("1248", C(panels, "txb质量法_石用量").Text);
+            Assert.Equal("1248", C(panels, "txb体积法_石用量").Text);
+            // sand = 0.35 × 1248 / 0.65 (35 % read as a percentage, as in the mass method)
+            Assert.Equal("672", C(panels, "txb质量法_砂用量").Text);
+            Assert.Equal("672", C(panels, "txb体积法_砂用量").Text);
+        }
+
+        [Fact]
         public void AdjustedMixIsCorrectedByDensityAndWetMaterials()
         {
             CHKFormBase[] panels = Open("PHB-002", CHKFormBase.OperationTypeEnum.Add);

@@ -1,11 +1,16 @@
 using System;
 using System.Data;
+using System.Data.Common;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Runtime.CompilerServices;
+using System.Threading;
 using Xunit;
 using ZR.Runtime;
 using ZrApplicationMap;
+using ZrOPM.StandIn;
 
 namespace Enterprise.Tests
 {
@@ -23,11 +28,33 @@ namespace Enterprise.Tests
             return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(source), "..", "..", "database"));
         }
 
+        private readonly string connection;
+
         public StartupTests()
         {
             string db = Path.Combine(Path.GetTempPath(), "startup-" + Guid.NewGuid().ToString("N") + ".db");
-            SQLObbeVik.SetConnection(Provider, "Data Source=" + db + ";Schema=" + Schema());
+            connection = "Data Source=" + db + ";Schema=" + Schema();
+            SQLObbeVik.SetConnection(Provider, connection);
             ApplicationData.FC1 = "01";
+        }
+
+        private static long Count(string sql)
+        {
+            return Convert.ToInt64(SQLObbeVik.GetSingle(sql));
+        }
+
+        /// <summary>Waits up to the given seconds for the count to reach the expected value (-1 while
+        /// the table is not there yet).</summary>
+        private static long WaitFor(string sql, long expected, int seconds)
+        {
+            long n = -1;
+            for (int i = 0; i <= seconds * 4; i++)
+            {
+                try { n = Count(sql); } catch (DbException) { n = -1; }
+                if (n == expected) break;
+                Thread.Sleep(250);
+            }
+            return n;
         }
 
         private static string[] Recorded(string fc)
@@ -81,6 +108,67 @@ namespace Enterprise.Tests
             Assert.Equal(8, Recorded("01").Length);
             Assert.Equal(3L, Convert.ToInt64(SQLObbeVik.GetSingle("SELECT COUNT(1) FROM T_RP_ReportDataModel WHERE FC='01'")));
             Assert.Equal(0L, Convert.ToInt64(SQLObbeVik.GetSingle("SELECT COUNT(1) FROM T_CK_CheckClass WHERE FC='01' AND SampleID_Mode<>'逐月单个项目'")));
+        }
+    
+        [Fact]
+        public void BackgroundTasksClearOldRowsAndReportToTheOperationsPlatform()
+        {
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            OpmStandIn opm = new OpmStandIn(port);
+            ApplicationData.URL_ZrOPM = opm.Address;
+            ZR.DB.WebApi.Helper.Token = "appid-01";
+            SQLObbeVik.ExecuteSql("INSERT INTO T_SYS_RegistrationCode(FC,RegistrationCode,DueDate) VALUES('01','R-0001','2030-12-31')");
+            SQLObbeVik.ExecuteSql("INSERT INTO T_SYS_Notice(CreateDateTime,Title,FC) VALUES('2000-01-01','old','01')");
+            SQLObbeVik.ExecuteSql("INSERT INTO T_SYS_Notice(CreateDateTime,Title,FC) VALUES('2000-01-01','old, other branch','02')");
+            SQLObbeVik.ExecuteSql("INSERT INTO T_SYS_Notice(Title,FC) VALUES('new','01')");
+            SQLObbeVik.ExecuteSql("INSERT INTO T_Log_Operate(OperationTime,Content,FC) VALUES('2000-01-01','old','01')");
+            ApplicationData.IsAdmin = true;
+            ApplicationData.StartUpDateTime = DateTime.Now;
+            ZrTask.Helper tasks = ZrClient.Startup.StartTasks(1);
+            try
+            {
+                // ClearOperateLog waits 20 s after the tasks are found, then clears.
+                Assert.Equal(0L, WaitFor("SELECT COUNT(1) FROM T_Log_Operate WHERE Content='old'", 0, 60));
+                Assert.Equal(new[] { "new" }, SQLObbeVik.QueryTable("SELECT Title FROM T_SYS_Notice WHERE FC='01'").AsEnumerable().Select(r => r[0].ToString()));
+                Assert.Equal(1L, Count("SELECT COUNT(1) FROM T_SYS_Notice WHERE FC='02'"));
+
+                // PostDataToZrObbeVikWebService has reported the registration code and the version.
+                var posts = opm.Received.ToArray();
+                var registration = posts.Single(p => p.Item1 == "/Api/ApiAddData/PostRegistrationCodeInfo");
+                Assert.Equal("appid-01", registration.Item2);
+                Assert.Contains("\"RegistrationCode\":\"R-0001\"", registration.Item3);
+                Assert.Contains("\"DueDate\":\"2030-12-31\"", registration.Item3);
+                Assert.Single(posts, p => p.Item1 == "/Api/ApiAddData/PostClientSoftVersionInfo");
+            }
+            finally
+            {
+                tasks.Disposed();
+                opm.Dispose();
+                ApplicationData.IsAdmin = false;
+                ApplicationData.URL_ZrOPM = "";
+            }
+        }
+
+        [Fact]
+        public void ExecutedStatementsLandInTheMonthsLogTable()
+        {
+            ApplicationData.CurrentUserName = "管理员";
+            ZrClient.Startup.JoinSqlLog(Provider, connection);
+            try
+            {
+                SQLObbeVik.ExecuteSql("UPDATE T_SYS_UserInfo SET UserName='管理员' WHERE UserCode='admin'");
+                string table = "T_Log_Exsql" + DateTime.Now.ToString("yyyyMM");
+                Assert.Equal(1L, WaitFor("SELECT COUNT(1) FROM " + table + " WHERE Exsql LIKE 'UPDATE T_SYS_UserInfo%' AND FC='01' AND UserName='管理员'", 1, 20));
+                Assert.True(SQLObbeVik.ColumnExists(table, "MachineInfo"));
+                Assert.Equal(0L, Count("SELECT COUNT(1) FROM " + table + " WHERE Exsql LIKE 'SELECT%'"));
+            }
+            finally
+            {
+                SQLObbeVik.Executed -= ZalteVik.DB.Add;
+            }
         }
     }
 }

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using ZrCHKFormBase;
-using ZrCHKFormBase.Format;
 
 namespace CHK_SoilTest
 {

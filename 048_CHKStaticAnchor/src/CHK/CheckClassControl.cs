@@ -26,6 +26,14 @@ namespace CHK
         {
             return new CHK_StaticAnchor.UcProcessInfo();
         }
+        /// <summary>
+        /// 获取过程内容界面
+        /// </summary>
+        CHKFormBase ICheckClassForm.GetProcessContentControl()
+        {
+            // This test type has no process-content panel, as its neighbours.
+            throw new System.NotSupportedException();
+        }
 
 
         public bool CheckCheckClass(string ZrCode)

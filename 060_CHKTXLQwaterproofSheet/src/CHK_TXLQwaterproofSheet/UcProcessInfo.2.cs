@@ -3,11 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using ZrCHKFormBase;
 using ZrControl;
-using CHK_TXLQwaterproofSheet.service;
-using ZrModelType;
-using ZrModelService;
-using ZrModelControl;
-using ZrCommonFuncition;
 namespace CHK_TXLQwaterproofSheet
 {
     /// <summary>
@@ -315,7 +310,7 @@ namespace CHK_TXLQwaterproofSheet
                 txb矿物粒料粘附性_试验结果_TextChanged, cmb矿物粒料粘附性_指标要求_TextChanged);
             InitTestPage(tp卷材下表面沥青涂盖层厚度, 23, "卷材下表面沥青涂盖层厚度", new[] { "label89", "label90", "label91", "label92" },
                 txb卷材下表面沥青涂盖层厚度_试验结果, label89, cmb卷材下表面沥青涂盖层厚度_指标要求, label90, label91, cmb卷材下表面沥青涂盖层厚度_检测结论, label92, txb卷材下表面沥青涂盖层厚度_判定结果,
-                txb卷材下表面沥青涂盖层厚度_试验结果_TextChanged, cmb卷材下表名沥青涂盖层厚度_指标要求_TextChanged);
+                txb卷材下表面沥青涂盖层厚度_试验结果_TextChanged, cmb卷材下表面沥青涂盖层厚度_指标要求_TextChanged);
 
             tcTest.Dock = DockStyle.Fill;
             tcTest.Location = new Point(0, 0);

@@ -72,6 +72,21 @@ namespace BRARITOR.Model.Enums
         流转单,
         记录纸,
         费用登记,
+
+        /// <summary>
+        /// 按通用模板生成的样品文件
+        /// </summary>
+        Sample_File,
+        /// <summary>
+        /// Excel 样品报告
+        /// </summary>
+        RockReportXls,
+        /// <summary>
+        /// 单个样品检测信息汇总
+        /// </summary>
+        RockAllInOneReport,
+        RockAD,
+        RockAllInOneReports,
     }
 
     /// <summary>

@@ -78,10 +78,9 @@ namespace ZrCache.V2
         /// </summary>
         /// <param name="key"></param>
         /// <param name="data"></param>
-        /// <param name="timeOutMinutes">失效时间（分钟）</param>
-        public bool Set(string key, object data, int timeOutMinutes)
+        /// <param name="second">失效时间（秒）</param>
+        public bool Set(string key, object data, int second)
         {
-            // Unlike the interface, which names the expiry in seconds, this takes minutes.
             if (data == null)
                 return false;
 
@@ -89,7 +88,7 @@ namespace ZrCache.V2
             // can rebuild.
             string value = JsonConvert.SerializeObject(data);
             byte[] encData_byte = Encoding.UTF8.GetBytes(value);
-            TimeSpan sp = TimeSpan.FromMinutes(timeOutMinutes);
+            TimeSpan sp = TimeSpan.FromSeconds(second);
             // The write is not awaited, so true only means it was sent, and a Get right after may
             // not see it.
             _db.StringSetAsync(key, encData_byte, sp);

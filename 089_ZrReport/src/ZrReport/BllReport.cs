@@ -94,7 +94,7 @@ namespace ZrReport
             if (BRARITOR.Sample.Extend.Extend.IsUploadFtp(zrCode, fc))
             {
                 FileExplain fileExplain = FileExplainInstance.GetByReportID(reportID, fc, zrCode, ageDay,
-                        FileExplainTagEnum.Report, null, localPath);
+                        FileExplainTagEnum.TrustReport, null, localPath);
 
                 var cmdUploadFileQuery = Ftp.Download(fileExplain.UploadPath, localPath);
                 // On FTP failure this falls through to the database copy.
@@ -120,7 +120,7 @@ namespace ZrReport
                 string localPath = ReportTool.GetNewPdfFilePath(null);
 
                 FileExplain fileExplain = FileExplainInstance.GetByTrustID(trustID, fc, zrCode, ageDay,
-                        FileExplainTagEnum.Report, null, localPath);
+                        FileExplainTagEnum.TrustReport, null, localPath);
 
                 var cmdUploadFileQuery = Ftp.Download(fileExplain.UploadPath, localPath);
                 if (cmdUploadFileQuery.IsBlank())
@@ -305,7 +305,7 @@ namespace ZrReport
                 SampleFileEnum type = SampleFileEnumInstance.ToSampleFileEnumSpecial(cp.SampleFileClassifyString, false);
                 // The Report type is always stored by report ID; other types follow their file
                 // configuration, by trust ID or else by report ID.
-                if (cp.SampleFileClassifyString == SampleFileEnum.Report.ToString())
+                if (cp.SampleFileClassifyString == SampleFileEnum.报告.ToString())
                 {
                     fileExplain = FileExplainInstance.GetByReportID(cp.ReportID, cp.FC,
                 cp.ZRCode, cp.AgeDay, type, null, pdfFile);
@@ -313,7 +313,7 @@ namespace ZrReport
                 else
                 {
                     var dicFile = BRARITOR.Sample.Helpers.SampleFile.GetSampleFileConfig(cp.SampleFileClassifyString, cp.FC);
-                    if (dicFile.ByID == SampleFileByIDEnum.TrustID.ToString())
+                    if (dicFile.ByID == SampleFileByIDEnum.按委托编号.ToString())
                     {
                         fileExplain=FileExplainInstance.GetByTrustID(cp.TrustID, cp.FC,
                 cp.ZRCode, cp.AgeDay, type, null, pdfFile);

@@ -8,7 +8,6 @@ using Newtonsoft.Json;
 using BRARITOR.Model;
 using ZR.SystemExtendFunction;
 using BRARITOR.Model.Other;
-using BRARITOR.Model.Template;
 
 namespace ZrReport
 {

@@ -366,10 +366,10 @@ namespace ZrReport
                     ZrLog4Net.File.WriteLine(txt);
                 }
                 string tagValue = "";
-                // Every bracketed part is filled with the same value, because the lookup takes the
-                // whole TagName and GetField rather than the matched part; "[A]-[B]" gets one
-                // value twice. isImage keeps the result of the last lookup.
-                tagValue = BookmarkGetValue.GetValue(cp, sampleData, TagName, TagType, GetField, Prefix, Suffix, DefaultValue, FormatDes, out isImage);
+                // Each bracketed part is looked up by its own name, as tag and field: "[A]-[B]"
+                // gets A's value and B's value. isImage keeps the result of the last lookup.
+                string part = strc.Substring(1, strc.Length - 2);
+                tagValue = BookmarkGetValue.GetValue(cp, sampleData, part, TagType, part, Prefix, Suffix, DefaultValue, FormatDes, out isImage);
                 // Replace swaps every occurrence of the matched text, so a part that repeats is
                 // already filled when its later match comes round; the later Replace then finds
                 // nothing.
@@ -550,45 +550,6 @@ namespace ZrReport
                 pic.Placement = PlacementType.MoveAndSize;
                 pic.BorderLineColor = System.Drawing.Color.Transparent;
             }
-        }
-    }
-
-    /// <summary>
-    /// 书签格式类
-    /// </summary>
-    public class BookmarkFormat
-    {
-        private bool _isSpecial;
-
-        /// <summary>
-        /// 是否特殊符号
-        /// </summary>
-        public bool IsSpecial
-        {
-            get { return _isSpecial; }
-            set { _isSpecial = value; }
-        }
-
-        private string _align;
-
-        /// <summary>
-        /// 对齐方式
-        /// </summary>
-        public string Align
-        {
-            get { return _align; }
-            set { _align = value; }
-        }
-
-        private string _fontSize;
-
-        /// <summary>
-        /// 字体大小
-        /// </summary>
-        public string FontSize
-        {
-            get { return _fontSize; }
-            set { _fontSize = value; }
         }
     }
 }

@@ -389,9 +389,8 @@ namespace ZrReport
                for (var j = 0; j < Workbook.Worksheets.Count; j++)
                {
                    var pbookmark = Workbook.Worksheets[j].Comments.ToListComment().FindAll(n => n.Note == tagName);
-                   // FindAll never returns null, so this check always passes and the value is
-                   // written on the first worksheet even when no comment matches.
-                   if (pbookmark != null)
+                   // The value is written on the first worksheet that holds a comment of this tag.
+                   if (pbookmark.Count > 0)
                    {
                        bookmark.SetBookmarkValue(cp,1, 1, sampleData, allTableName, useWhere,  cp.SampleID, 
                        tagName, tagType, getField, prefix, suffix, defaultValue, formatDes, j);
@@ -463,7 +462,7 @@ namespace ZrReport
 
                        // The whole rewritten note is written back once after all keys are
                        // resolved, keyed by the original note text rather than by tag name.
-                       bookmark.SetBookmarkValue(comment.Note, cmtValue,  0);
+                       bookmark.SetBookmarkValue(comment.Note, cmtValue, j);
                    }
                    else
                    {

@@ -239,8 +239,8 @@ namespace ZrReport
 
             #region 将doc文档转成pdf
             string extention = Path.GetExtension(file);//获取文件的扩展名
-            // The saved document and PDF names are derived from the template path, so each page
-            // overwrites the previous page's files of the same names.
+            // The saved document and PDF names are derived from the page's own template copy, which
+            // has a new file name for each page.
             string docSave = file.Replace(extention, "-ProcessDone" + extention);
             string pdfSave = file.Replace(extention, ".pdf");
             doc.Save(docSave);

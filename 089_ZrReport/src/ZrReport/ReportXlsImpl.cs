@@ -10,6 +10,7 @@ using ZR.Runtime;
 using BRARITOR.Base.CommonFunctions;
 using BRARITOR.Model.Enums;
 using ZrReportCommon;
+using ZrReportCurrency;
 using Aspose.Cells;
 using ZrApplicationMap;
 

@@ -84,8 +84,7 @@ namespace ZrTask.Item
             // other versions the list stays empty and is passed to ExecuteSqlTran unchanged.
             if (ver.StartsWith("3.20.1"))
             {
-                // This statement has no FC filter, so it updates rows for every FC.
-                listSql.Add("UPDATE T_CK_CheckCommonInfo SET DataSource=3 WHERE DataSource<>3 AND ISNULL(CUSCheckCommonInfoRowID,'')<>''");
+                listSql.Add(string.Format("UPDATE T_CK_CheckCommonInfo SET DataSource=3 WHERE DataSource<>3 AND ISNULL(CUSCheckCommonInfoRowID,'')<>'' AND FC='{0}'", ApplicationData.FC1));
                 string sql = "UPDATE a SET a.ButtCompanyName=b.CompanyName FROM T_SYS_Project a LEFT JOIN T_CHR_ButtCompany b ON a.FC=b.FC AND a.ButtCompanyId=b.RowID AND a.IsDel=b.IsDel WHERE ISNULL(a.ButtCompanyId, '')<>'' AND a.IsDel=0" +
                     string.Format(" AND a.FC='{0}'", ApplicationData.FC1);
                 listSql.Add(sql);

@@ -97,7 +97,7 @@ namespace ZrTask.Item
                                  string.Format(" AND a.FC='{0}'", ApplicationData.FC1);
                 list.Add(sql);
                 //兼容HXD2
-                list.Add(string.Format("UPDATE T_CHR_CheckItemDetail SET UnitPrice=ChargeAmount WHERE UnitPrice=0 AND ISNULL(ChargeAmount,'')<>''"));
+                list.Add(string.Format("UPDATE T_CHR_CheckItemDetail SET UnitPrice=ChargeAmount WHERE UnitPrice=0 AND ISNULL(ChargeAmount,'')<>'' AND FC='{0}'", ApplicationData.FC1));
                 sql = "UPDATE a SET a.ZRCode=b.ZRCode FROM T_CHR_AdditionDetail a LEFT JOIN T_CK_CheckCommonInfo b ON a.FC=b.FC AND a.SampleID=b.SampleID AND a.TrustID=b.TrustID AND a.IsDel=b.IsDel WHERE ISNULL(a.ZRCode, 'NULL')='NULL' AND ISNULL(b.ZRCode, '')<>''" +
                                  string.Format(" AND a.FC='{0}'", ApplicationData.FC1);
                 list.Add(sql);

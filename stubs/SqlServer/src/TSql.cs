@@ -3,7 +3,7 @@
 // literals, IDENTITY(1,1), IF [NOT] EXISTS .. [ELSE ..], BEGIN..END, sysobjects/syscolumns/sys.columns,
 // OBJECT_ID, OBJECTPROPERTY(..,'IsUserTable'), @@IDENTITY, CONVERT/CAST, CHARINDEX, LEN, LEFT/RIGHT,
 // NEWID(), UPDATE/DELETE .. FROM .. JOIN, COLLATE, (max) types, [brackets], dbo./tempdb. prefixes,
-// USE, GO, and the stored procedures the code calls.
+// 0x.. binary literals, USE, GO, and the stored procedures the code calls.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -823,6 +823,12 @@ namespace ZR.SqlServerStandIn
                 if (k.Kind == K.Str)
                 {
                     o.Add(k.Text[0] == '\'' ? k : new Tok(K.Str, k.Text.Substring(1)));
+                    continue;
+                }
+                if (k.Kind == K.Num && k.Text.StartsWith("0x", StringComparison.OrdinalIgnoreCase))
+                {
+                    // a binary literal (0x504B..) is SQLite's X'504B..'
+                    o.Add(Raw("X'" + k.Text.Substring(2) + "'"));
                     continue;
                 }
                 if (k.Kind == K.Var)
