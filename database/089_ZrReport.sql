@@ -163,6 +163,19 @@ CREATE TABLE T_Log_CreateReportFile (
 )
 GO
 
+-- Report numbers given to a trust (per age) before its report is made.
+IF NOT EXISTS (SELECT * FROM sysobjects WHERE name='T_CK_ReportID')
+CREATE TABLE T_CK_ReportID (
+    [RowID] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [TrustID] [varchar](50) NULL,
+    [ReportID] [varchar](50) NULL,
+    [AgeDay] [varchar](20) NULL,
+    [ZRCode] [varchar](50) NULL,
+    [IsDel] [bit] NOT NULL DEFAULT (0),
+    [FC] [varchar](50) NOT NULL
+)
+GO
+
 -- T_CK_TrustReportInfo (074_BRARITORSample.sql): the dates and QR texts of a trust's report.
 IF NOT EXISTS (SELECT * FROM syscolumns WHERE id=OBJECT_ID('T_CK_TrustReportInfo') AND name='ReportDate')
 ALTER TABLE T_CK_TrustReportInfo ADD ReportDate datetime NULL

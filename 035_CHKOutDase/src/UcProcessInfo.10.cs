@@ -1,17 +1,11 @@
 using BRARITOR.Base.CommonFunctions;
 using System;
 using System.Windows.Forms;
-using ZR.SampleFunction;
 using System.Data.OleDb;
 using BRARITOR.Sample;
 using ZR.SystemExtendFunction;
-using OleForm;
 using ZrWitnessManage;
-using ZR.SampleBase;
 using ZrCHKFormBase;
-using CDllType;
-using CDllInterfaceNamespace;
-using WitnessInterface;
 
 namespace CHK_OutDase
 {

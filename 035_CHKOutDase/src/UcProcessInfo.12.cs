@@ -1,9 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using BRARITOR.ServerControlManage;
-using BRARITOR.RunHandle;
-using BRARITOR.ClassCommon;
 using ZrCHKFormBase;
 
 namespace CHK_OutDase

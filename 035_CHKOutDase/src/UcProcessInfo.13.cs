@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using ZR.ControlEX;
 
 
 namespace CHK_OutDase

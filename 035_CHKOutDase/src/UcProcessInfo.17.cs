@@ -1,18 +1,11 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using ZrCHKFormBase;
-using BRARITOR.Base.Common;
 using BRARITOR.Base.CommonFunctions;
-using ZR.SystemExtendFunction.Check;
 using ZrControl;
 using System.Drawing;
 using BRARITOR.Base;
-using ZrControl.Face;
-using BRARITOR.Sample.DataManager.Bll;
-using ZR.SystemExtendFunction.FormulaBLL;
-using ZR.WitnessManage;
 using ZR.SystemExtendFunction;
-using ZR.SystemExtendFunction.EnumType;
 
 namespace CHK_OutDase
 { 

@@ -1,9 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using BRARITOR.Model;
-using BRARITOR.Model.CHK;
-using ZR.Service;
-using ZR.DbProvider;
 using ZR;
 using ZrWitnessManage;
 

@@ -9,7 +9,6 @@ namespace CHK_OutDase
 {
     public partial class UcProcessInfo : CHKProessFormBase
     {
-        private System.ComponentModel.IContainer components = null;
         public UcProcessInfo()
         {
             // Builds the designer controls; they are unset until this runs.

@@ -1,20 +1,51 @@
 using System.ComponentModel;
-using ZrControlsView;
 
 namespace CHK_OutDase
 {
     partial class UcProcessInfo
     {
-        /// <summary> 
-        /// 必需的设计器变量。
-        /// </summary>
-        private IContainer components = null;
-
         private void InitializeComponent()
         {
+            this.InitializeComponentPart1();
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
+            this.InitializeComponentPart5();
+            this.InitializeComponentPart6();
+            this.InitializeComponentPart7();
+            this.InitializeComponentPart8();
+            this.InitializeComponentPart9();
+            this.InitializeComponentPart10();
+            this.InitializeComponentPart11();
+            this.InitializeComponentPart12();
+            this.InitializeComponentPart13();
+            this.InitializeComponentPart14();
+            this.InitializeComponentPart15();
+            this.InitializeComponentPart16();
+            this.InitializeComponentPart17();
+            this.InitializeComponentPart18();
+            this.InitializeComponentPart19();
+            this.InitializeComponentPart20();
+            this.InitializeComponentPart21();
+            this.InitializeComponentPart22();
+            this.InitializeComponentPart23();
+            this.InitializeComponentPart24();
+            this.InitializeComponentPart25();
+            this.InitializeComponentPart26();
+            this.InitializeComponentPart27();
+            this.InitializeComponentPart28();
+            this.InitializeComponentPart29();
+            this.InitializeComponentPart30();
+            this.InitializeComponentPart31();
+            this.InitializeComponentPart32();
             this.InitializeComponentPart33();
             this.InitializeComponentPart34();
             this.InitializeComponentPart35();
+            this.InitializeComponentPart36();
+            this.InitializeComponentPart37();
+            this.InitializeComponentPart38();
+            this.InitializeComponentPart39();
+            this.InitializeComponentPart40();
         }
 
         private void InitializeComponentPart35()

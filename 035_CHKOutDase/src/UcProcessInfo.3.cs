@@ -3,12 +3,9 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using BRARITOR.Base.CommonFunctions;
-using ZR.Data.EnumDate;
-using ZR.SystemExtendFunction.SystemDataEditExtend;
 using ZrCHKFormBase;
 using BRARITOR.Base;
 using BRARITOR.Sample.Extend;
-using ZrControl.ZrReport;
 using ZR.SystemExtendFunction;
 using ZrWitnessManage;
 

@@ -958,55 +958,5 @@ namespace CHK_OutDase
             this.txb泌水率比_受检试样2.Size = new System.Drawing.Size(60, 21);
             this.txb泌水率比_受检试样2.TabIndex = 81;
         }
-
-        private ZrControl.ZrTextBox txb泌水率比_基准一泌水1;
-        private ZrControl.ZrTextBox txb泌水率比_基准二泌水1;
-        private ZrControl.ZrTextBox txb泌水率比_基准三泌水1;
-        private ZrControl.ZrTextBox txb泌水率比_基准泌水总量1;
-        private ZrControl.ZrTextBox txb泌水率比_基准筒加试样1;
-        private ZrControl.ZrTextBox txb泌水率比_基准筒1;
-        private ZrControl.ZrTextBox txb泌水率比_基准试样1;
-        private ZrControl.ZrTextBox txb泌水率比_基准砼水1;
-        private ZrControl.ZrTextBox txb泌水率比_基准砼总量1;
-        private ZrControl.ZrTextBox txb泌水率比_基准泌水率1;
-        private ZrControl.ZrTextBox txb泌水率比_基准泌水率代表值;
-        private ZrControl.ZrTextBox txb泌水率比_基准一泌水2;
-        private ZrControl.ZrTextBox txb泌水率比_基准二泌水2;
-        private ZrControl.ZrTextBox txb泌水率比_基准三泌水2;
-        private ZrControl.ZrTextBox txb泌水率比_基准泌水总量2;
-        private ZrControl.ZrTextBox txb泌水率比_基准筒加试样2;
-        private ZrControl.ZrTextBox txb泌水率比_基准筒2;
-        private ZrControl.ZrTextBox txb泌水率比_基准试样2;
-        private ZrControl.ZrTextBox txb泌水率比_基准砼水2;
-        private ZrControl.ZrTextBox txb泌水率比_基准砼总量2;
-        private ZrControl.ZrTextBox txb泌水率比_基准泌水率2;
-        private ZrControl.ZrTextBox txb泌水率比_基准一泌水3;
-        private ZrControl.ZrTextBox txb泌水率比_基准二泌水3;
-        private ZrControl.ZrTextBox txb泌水率比_基准三泌水3;
-        private ZrControl.ZrTextBox txb泌水率比_基准泌水总量3;
-        private ZrControl.ZrTextBox txb泌水率比_基准筒加试样3;
-        private ZrControl.ZrTextBox txb泌水率比_基准筒3;
-        private ZrControl.ZrTextBox txb泌水率比_基准试样3;
-        private ZrControl.ZrTextBox txb泌水率比_基准砼水3;
-        private ZrControl.ZrTextBox txb泌水率比_基准砼总量3;
-        private ZrControl.ZrTextBox txb泌水率比_基准泌水率3;
-        private ZrControl.ZrTextBox txb泌水率比_受检一泌水1;
-        private ZrControl.ZrTextBox txb泌水率比_受检二泌水1;
-        private ZrControl.ZrTextBox txb泌水率比_受检三泌水1;
-        private ZrControl.ZrTextBox txb泌水率比_受检泌水总量1;
-        private ZrControl.ZrTextBox txb泌水率比_受检筒加试样1;
-        private ZrControl.ZrTextBox txb泌水率比_受检筒1;
-        private ZrControl.ZrTextBox txb泌水率比_受检试样1;
-        private ZrControl.ZrTextBox txb泌水率比_受检砼水1;
-        private ZrControl.ZrTextBox txb泌水率比_受检砼总量1;
-        private ZrControl.ZrTextBox txb泌水率比_受检泌水率1;
-        private ZrControl.ZrTextBox txb泌水率比_受检泌水率代表值;
-        private ZrControl.ZrTextBox txb泌水率比_受检一泌水2;
-        private ZrControl.ZrTextBox txb泌水率比_受检二泌水2;
-        private ZrControl.ZrTextBox txb泌水率比_受检三泌水2;
-        private ZrControl.ZrTextBox txb泌水率比_受检泌水总量2;
-        private ZrControl.ZrTextBox txb泌水率比_受检筒加试样2;
-        private ZrControl.ZrTextBox txb泌水率比_受检筒2;
-        private ZrControl.ZrTextBox txb泌水率比_受检试样2;
     }
 }

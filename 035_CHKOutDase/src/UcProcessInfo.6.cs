@@ -4,8 +4,6 @@ using ZrCHKFormBase;
 using ZrControl;
 using ZR.SystemExtendFunction;
 using ZrWitnessManage;
-using CHK_OutDase.Properties;
-using ZrFomBaseandPrint;
 using BRARITOR.Base.CommonFunctions;
 using BRARITOR.Sample;
 

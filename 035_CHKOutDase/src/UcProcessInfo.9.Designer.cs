@@ -1,7 +1,6 @@
 using ZR.SystemExtendFunction;
 using ZrControl;
 using ZrCHKFormBase;
-using ZrControl.ZrControls;
 
 namespace CHK_OutDase
 {

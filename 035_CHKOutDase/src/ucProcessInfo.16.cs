@@ -1,14 +1,9 @@
 using System.Windows.Forms;
-using ZR.Service;
 using ZrCHKFormBase;
 using ZR.SystemExtendFunction;
 using ZR;
 using ZrControl;
-using ZR.CHKProjects;
-using ZR.SampleMng;
-using ZR.FormManage;
 using System.Data.Common;
-using ZR.ProjectFlow.Form;
 using ZrWitnessManage;
 
 namespace CHK_OutDase

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using ZrCHKFormBase;
-using ZrCHKControl = BRARITOR.CHKSysControl;
 using BRARITOR.SystemExtendFunction;
 
 namespace CHK_SlurryRate

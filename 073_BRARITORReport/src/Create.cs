@@ -13,6 +13,7 @@ using LogType = ZrLog.LogTypeEnum;
 using BRARITOR.Model.FJJG;
 using BRARITOR.Sample.Extend;
 using BRARITOR.Model.Enums;
+using Runtime = ZR.Runtime;
 
 namespace BRARITOR.Report
 {
@@ -160,7 +161,7 @@ namespace BRARITOR.Report
             {
 
                 // Returning from inside try still runs finally, so this case also writes the end
-                // log and trust-report data with cp still null.
+                // log with cp still null.
                 if (sampleID.IsBlank() && trustID.IsBlank()) return BRARITOR.Model.BaseResultInstance.Error("样品编号与委托编号不能都为空.");
 
                 string[] sampleIDs = null;
@@ -186,16 +187,18 @@ namespace BRARITOR.Report
                 {
                     log.Text = reportType + "生成成功.";
                     log.Success = true;
+                    // Only a generated report records the trust's report rows.
+                    ThreadPool.QueueUserWorkItem(appendTrustReportData, log);
 
                     // Regulator consolidation runs only when an approve key for this report and
                     // age is cached; the key is removed before queuing so one approval triggers at
                     // most one run.
                     string approveKey = FJJGHelper.GetApproveKey(log.ReportID, log.AgeDay);
                     File.WriteLine(string.Concat("报告编号：", log.ReportID, "，报告生成成功"));
-                    if (Helper.Exists(ZrCacheDomains.FUJIANJIANGUAN, approveKey))
+                    if (Helper.Exists(Domain.FUJIANJIANGUAN, approveKey))
                     {
                         File.WriteLine(string.Concat("报告编号：", log.ReportID, "，启动监管数据整合任务"));
-                        Helper.Remove(ZrCacheDomains.FUJIANJIANGUAN, approveKey);
+                        Helper.Remove(Domain.FUJIANJIANGUAN, approveKey);
                         ThreadPool.QueueUserWorkItem(dataConfrom, log);
                     }
                     else
@@ -238,9 +241,6 @@ namespace BRARITOR.Report
                     ZrLog4Net.File.WriteLine("cp is null");
                 else
                     File.WriteMark(ZrLog4Net.MarkEnum.ZrTrustFileEnd, string.Format("ZrSampleFile.Creator.{0} {1} end cp:{2}", "ByTrustID", cp.ActionId, JsonConvert.SerializeObject(cp)));
-                // Queued on every outcome; appendTrustReportData returns early for report types
-                // other than the report one, and it does not check Success.
-                ThreadPool.QueueUserWorkItem(appendTrustReportData, log);
                 ThreadPool.QueueUserWorkItem(appendLog, log);
             }
         }

@@ -21,7 +21,7 @@ namespace BRARITOR.Report
             {
                 // Each call opens and disposes its own connection; connection details come from
                 // application data.
-                using (var client = new FluentFTP.FtpClient(ZrApplicationMap.ApplicationData.FileExplainFtpAddress, ZrApplicationMap.ApplicationData.FileExplainFtpPort, "ftp_user", "<FTP_PASSWORD>"))
+                using (var client = new FluentFTP.FtpClient(ZrApplicationMap.ApplicationData.FileExplainFtpAddress, ZrApplicationMap.ApplicationData.FileExplainFtpPort, ZrApplicationMap.ApplicationData.FileExplainFtpUser, ZrApplicationMap.ApplicationData.FileExplainFtpPassword))
                 {
                     client.Connect();
                     var isConnected = client.IsConnected;
@@ -64,7 +64,7 @@ namespace BRARITOR.Report
         {
             try
             {
-                using (var client = new FluentFTP.FtpClient(ZrApplicationMap.ApplicationData.FileExplainFtpAddress, ZrApplicationMap.ApplicationData.FileExplainFtpPort, "ftp_user", "<FTP_PASSWORD>"))
+                using (var client = new FluentFTP.FtpClient(ZrApplicationMap.ApplicationData.FileExplainFtpAddress, ZrApplicationMap.ApplicationData.FileExplainFtpPort, ZrApplicationMap.ApplicationData.FileExplainFtpUser, ZrApplicationMap.ApplicationData.FileExplainFtpPassword))
                 {
                     client.Connect();
                     var isConnected = client.IsConnected;
@@ -101,7 +101,7 @@ namespace BRARITOR.Report
 
             try
             {
-                using (var client = new FluentFTP.FtpClient(ZrApplicationMap.ApplicationData.FileExplainFtpAddress, ZrApplicationMap.ApplicationData.FileExplainFtpPort, "ftp_user", "<FTP_PASSWORD>"))
+                using (var client = new FluentFTP.FtpClient(ZrApplicationMap.ApplicationData.FileExplainFtpAddress, ZrApplicationMap.ApplicationData.FileExplainFtpPort, ZrApplicationMap.ApplicationData.FileExplainFtpUser, ZrApplicationMap.ApplicationData.FileExplainFtpPassword))
                 {
                     client.Connect();
                     var isConnected = client.IsConnected;
@@ -135,7 +135,7 @@ namespace BRARITOR.Report
         {
             try
             {
-                using (var client = new FluentFTP.FtpClient(ZrApplicationMap.ApplicationData.FileExplainFtpAddress, ZrApplicationMap.ApplicationData.FileExplainFtpPort, "ftp_user", "<FTP_PASSWORD>"))
+                using (var client = new FluentFTP.FtpClient(ZrApplicationMap.ApplicationData.FileExplainFtpAddress, ZrApplicationMap.ApplicationData.FileExplainFtpPort, ZrApplicationMap.ApplicationData.FileExplainFtpUser, ZrApplicationMap.ApplicationData.FileExplainFtpPassword))
                 {
                     client.Connect();
                     var isConnected = client.IsConnected;
@@ -143,7 +143,7 @@ namespace BRARITOR.Report
                     {
                         return "ftp 未能连接成功，请检查配置。";
                     }
-                    var ftpStatus = client.DownloadFile(fileExplain.UploadPath, fileExplain.AbsoultePath, FtpLocalExists.Append);
+                    var ftpStatus = client.DownloadFile(fileExplain.AbsoultePath, fileExplain.UploadPath, FtpLocalExists.Append);
                     return ftpStatus == FtpStatus.Success ? null : "下载失败";
                 }
             }
@@ -164,7 +164,7 @@ namespace BRARITOR.Report
         {
             try
             {
-                using (var client = new FluentFTP.FtpClient(ZrApplicationMap.ApplicationData.FileExplainFtpAddress, ZrApplicationMap.ApplicationData.FileExplainFtpPort, "ftp_user", "<FTP_PASSWORD>"))
+                using (var client = new FluentFTP.FtpClient(ZrApplicationMap.ApplicationData.FileExplainFtpAddress, ZrApplicationMap.ApplicationData.FileExplainFtpPort, ZrApplicationMap.ApplicationData.FileExplainFtpUser, ZrApplicationMap.ApplicationData.FileExplainFtpPassword))
                 {
                     client.Connect();
                     var isConnected = client.IsConnected;
@@ -173,7 +173,7 @@ namespace BRARITOR.Report
                         callBack.Invoke("ftp 未能连接成功，请检查配置。", fileExplain);
                         return;
                     }
-                    var ftpStatus = client.DownloadFile(fileExplain.UploadPath, fileExplain.AbsoultePath, FtpLocalExists.Append);
+                    var ftpStatus = client.DownloadFile(fileExplain.AbsoultePath, fileExplain.UploadPath, FtpLocalExists.Append);
                     callBack.Invoke(ftpStatus == FtpStatus.Success ? null : "下载失败", fileExplain);
                 }
             }

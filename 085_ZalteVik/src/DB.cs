@@ -21,6 +21,7 @@ namespace ZalteVik
         public static string Log_CurrentUserName;
         public static DateTime StartUpDateTime = DateTime.Now;
         static string _tableName;
+        static string _tableConnString;
         
         static DB()
         {
@@ -39,11 +40,12 @@ namespace ZalteVik
         public static String TableName {
             get {
                 // The month of the current time, so that after the month changes the entries go to
-                // the new month's table, which is made when its name is first used.
+                // the new month's table, which is made when its name is first used in the log database.
                 string name = $"T_Log_Exsql{DateTime.Now.ToString("yyyyMM")}";
-                if (name != _tableName)
+                if (name != _tableName || Log_ConnString != _tableConnString)
                 {
                     _tableName = name;
+                    _tableConnString = Log_ConnString;
                     createTable();
                 }
                 return _tableName;

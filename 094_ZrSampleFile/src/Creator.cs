@@ -82,15 +82,15 @@ namespace ZrSampleFile
             // value that matches none of the three rules returns an error.
             var config = SampleFile.GetSampleFileConfig(cp.SampleFileClassifyString, cp.FC);
 
-            if (config.ByID == SampleFileByIDEnum.Number.ToString())
+            if (config.ByID == SampleFileByIDEnum.按报告编号.ToString())
             {
                 return byReportID(cp);
             }
-            else if (config.ByID == SampleFileByIDEnum.SampleID.ToString())
+            else if (config.ByID == SampleFileByIDEnum.按样品编号.ToString())
             {
                 return bySampleID(cp);
             }
-            else if (config.ByID == SampleFileByIDEnum.TrustID.ToString())
+            else if (config.ByID == SampleFileByIDEnum.按委托编号.ToString())
             {
                 return byTrustID(cp);
             }

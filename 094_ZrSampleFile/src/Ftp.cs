@@ -14,7 +14,7 @@ namespace ZrSampleFile
         {
             try
             {
-                using (FtpClient conn = new FtpClient(ApplicationData.FileExplainFtpAddress, ApplicationData.FileExplainFtpPort, "<ftp-user>", "<ftp-password>"))
+                using (FtpClient conn = new FtpClient(ApplicationData.FileExplainFtpAddress, ApplicationData.FileExplainFtpPort, ApplicationData.FileExplainFtpUser, ApplicationData.FileExplainFtpPassword))
                 {
                     conn.Connect();
                     bool isConnected = conn.IsConnected;
@@ -43,7 +43,7 @@ namespace ZrSampleFile
         {
             try
             {
-                using (FtpClient conn = new FtpClient(ApplicationData.FileExplainFtpAddress, ApplicationData.FileExplainFtpPort, "<ftp-user>", "<ftp-password>"))
+                using (FtpClient conn = new FtpClient(ApplicationData.FileExplainFtpAddress, ApplicationData.FileExplainFtpPort, ApplicationData.FileExplainFtpUser, ApplicationData.FileExplainFtpPassword))
                 {
                     conn.Connect();
                     bool isConnected = conn.IsConnected;
@@ -69,7 +69,7 @@ namespace ZrSampleFile
             string returnlocalPath = localAbsoultePath.Replace("|", "_");
             try
             {
-                using (FtpClient conn = new FtpClient(ApplicationData.FileExplainFtpAddress, ApplicationData.FileExplainFtpPort, "<ftp-user>", "<ftp-password>"))
+                using (FtpClient conn = new FtpClient(ApplicationData.FileExplainFtpAddress, ApplicationData.FileExplainFtpPort, ApplicationData.FileExplainFtpUser, ApplicationData.FileExplainFtpPassword))
                 {
                     conn.Connect();
                     bool isConnected = conn.IsConnected;
@@ -97,7 +97,7 @@ namespace ZrSampleFile
         {
             try
             {
-                using (FtpClient conn = new FtpClient(ApplicationData.FileExplainFtpAddress, ApplicationData.FileExplainFtpPort, "<ftp-user>", "<ftp-password>"))
+                using (FtpClient conn = new FtpClient(ApplicationData.FileExplainFtpAddress, ApplicationData.FileExplainFtpPort, ApplicationData.FileExplainFtpUser, ApplicationData.FileExplainFtpPassword))
                 {
                     conn.Connect();
                     bool isConnected = conn.IsConnected;
@@ -120,7 +120,7 @@ namespace ZrSampleFile
         {
             try
             {
-                using (FtpClient conn = new FtpClient(ApplicationData.FileExplainFtpAddress, ApplicationData.FileExplainFtpPort, "<ftp-user>", "<ftp-password>"))
+                using (FtpClient conn = new FtpClient(ApplicationData.FileExplainFtpAddress, ApplicationData.FileExplainFtpPort, ApplicationData.FileExplainFtpUser, ApplicationData.FileExplainFtpPassword))
                 {
                     conn.Connect();
                     bool isConnected = conn.IsConnected;

@@ -17,15 +17,15 @@ namespace ZrSampleFile
             if (cp == null) return BaseResultInstance.Error("参数不能为 null");
             else if (System.Array.IndexOf(Creator.SupportReportType, cp.SampleFileClassifyString) == -1) return BaseResultInstance.Error($"暂不支持的文件类型：{cp.SampleFileClassifyString}");
             SampleFileConfigEntity config = BRARITOR.Sample.Helpers.SampleFile.GetSampleFileConfig(cp.SampleFileClassifyString, cp.FC);
-            if (config.ByID == SampleFileByIDEnum.ByReportID.ToString())
+            if (config.ByID == SampleFileByIDEnum.按报告编号.ToString())
             {
                 return BaseResultInstance.Error("暂不支持的按报告编号生成文件.");
             }
-            else if (config.ByID == SampleFileByIDEnum.ByTrustID.ToString())
+            else if (config.ByID == SampleFileByIDEnum.按委托编号.ToString())
             {
-                return BySampleIDPdf(cp);
+                return ByTrustIDPdf(cp);
             }
-            else if (config.ByID == SampleFileByIDEnum.BySampleID.ToString())
+            else if (config.ByID == SampleFileByIDEnum.按样品编号.ToString())
             {
                 return BySampleIDPdf(cp);
             }

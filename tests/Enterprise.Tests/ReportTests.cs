@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Runtime.CompilerServices;
@@ -160,7 +161,7 @@ namespace Enterprise.Tests
                 Assert.True(File.Exists(onServer));
                 Assert.Equal(File.ReadAllBytes(result.Result), File.ReadAllBytes(onServer));
                 Assert.Equal(DBNull.Value, SQLObbeVik.QueryTable("SELECT ReportFile FROM T_RP_SampleReportData WHERE SampleId='MGJ-301'").Rows[0][0]);
-                Assert.Equal("MGJ-301-0-SampleReport.pdf", SQLObbeVik.GetSingle("SELECT UploadFileName FROM T_RP_FileExplain WHERE SampleID='MGJ-301'"));
+                Assert.Equal(Path.GetFileName(result.Result), SQLObbeVik.GetSingle("SELECT UploadFileName FROM T_RP_FileExplain WHERE SampleID='MGJ-301'"));
 
                 string downloaded = BllReport.GetReportFileBySampleID("", "MGJ-301", "报告", ZrCode, FC);
                 Assert.Equal(File.ReadAllBytes(onServer), File.ReadAllBytes(downloaded));
@@ -199,6 +200,26 @@ namespace Enterprise.Tests
             // the report-number image and other marks are common bookmarks
             Assert.True(new CommonBookmark(FC).IsCommon("附件报告编号图标"));
             Assert.True(new CommonBookmark(FC).IsCommon("其他图标"));
+        }
+
+        [Fact]
+        public void CheckClassDataJoinsTheSamplesRowsOfItsTrustAndReport()
+        {
+            SaveSample("MGJ-501", "WT-500", "树脂锚固剂", "50.5", "合格");
+            SaveSample("MGJ-502", "WT-500", "水泥锚固剂", "40.1", "合格");
+            SQLObbeVik.ExecuteSql("INSERT INTO T_CK_CheckFlowInfo (SampleID, ZRCode, FC, CurrentStep) VALUES ('MGJ-501', 'ZE11010', '01', N'试验')");
+            var bll = new EnterpriseLibrary.BllCheckClassData();
+
+            DataTable one = bll.GetData(ZrCode, "MGJ-501", FC);
+            Assert.Single(one.Rows);
+            Assert.Equal("50.5", one.Rows[0]["强度_强度"]);
+            Assert.Equal("试验", one.Rows[0]["CurrentStep"]);
+
+            DataTable trust = bll.GetSampleDataBySampleID(ZrCode, "MGJ-502", "", FC, "");
+            Assert.Equal(new[] { "MGJ-501", "MGJ-502" }, trust.Rows.Cast<DataRow>().Select(r => r["SampleID"].ToString()).ToArray());
+            DataTable report = bll.GetSampleDataByReportID(ZrCode, "BG-WT-500", "", FC, "");
+            Assert.Equal(2, report.Rows.Count);
+            Assert.Equal("水泥锚固剂", report.Rows[1]["品种"]);
         }
 
         /// <summary>Debian's pyftpdlib on 127.0.0.1 and a free port, one account with write rights on root.</summary>

@@ -106,7 +106,7 @@ namespace Enterprise.Tests
             SQLObbeVik.ExecuteSql("UPDATE T_CK_CheckClass SET SampleID_Mode='逐月单个项目' WHERE FC='01'");
             Assert.Empty(ZrDataBaseUp.Helper.UpAfterLogin());
             Assert.Equal(8, Recorded("01").Length);
-            Assert.Equal(3L, Convert.ToInt64(SQLObbeVik.GetSingle("SELECT COUNT(1) FROM T_RP_ReportDataModel WHERE FC='01'")));
+            Assert.Equal(3L, Convert.ToInt64(SQLObbeVik.GetSingle("SELECT COUNT(1) FROM T_RP_ReportDataModel WHERE FC='01' AND ZrCode='Currency'")));
             Assert.Equal(0L, Convert.ToInt64(SQLObbeVik.GetSingle("SELECT COUNT(1) FROM T_CK_CheckClass WHERE FC='01' AND SampleID_Mode<>'逐月单个项目'")));
         }
     

@@ -29,8 +29,8 @@ namespace CHK_BetonInterfaceAgent
         {
             this.components = new System.ComponentModel.Container();
             this.tcTest = new TabControl { Name = "tcTest", Dock = DockStyle.Fill };
-            this.tp剪切粘结强度 = new TabPage { Name = "tp剪切粘结强度", Text = "剪切粘结强度" };
-            this.tp拉伸粘结强度 = new TabPage { Name = "tp拉伸粘结强度", Text = "拉伸粘结强度" };
+            this.tp剪切粘结强度 = new TabPage { Name = "tp剪切粘结强度", Text = "剪切粘结强度", AutoScroll = true };
+            this.tp拉伸粘结强度 = new TabPage { Name = "tp拉伸粘结强度", Text = "拉伸粘结强度", AutoScroll = true };
             this.tcTest.TabPages.Add(this.tp剪切粘结强度);
             this.tcTest.TabPages.Add(this.tp拉伸粘结强度);
 
@@ -58,12 +58,12 @@ namespace CHK_BetonInterfaceAgent
             this.AutoScaleDimensions = new SizeF(6F, 12F);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.Name = "UcProcessInfo";
-            this.Size = new Size(1000, 300);
+            this.Size = new Size(1000, 290);
         }
 
         private static void Lbl(Control page, string text, int x, int y, int width)
         {
-            page.Controls.Add(new Label { Text = text, Location = new Point(x, y + 4), Size = new Size(width, 14), TextAlign = ContentAlignment.MiddleCenter });
+            page.Controls.Add(new Label { Text = text, Location = new Point(x, y), Size = new Size(width, 21), TextAlign = ContentAlignment.MiddleCenter });
         }
 
         private ZrDynamicTextBox Txb(Control page, string field, int x, int y, int width)

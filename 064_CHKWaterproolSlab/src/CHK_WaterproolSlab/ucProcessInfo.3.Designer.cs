@@ -1,8 +1,5 @@
 using System.Windows.Forms;
 using ZrCHKFormBase;
-using ZrControl.BasicClass;
-using ZrControl.Control;
-using BRARITOR.Base.CommonFunctions.Db;
 
 namespace CHK_WaterproolSlab
 {

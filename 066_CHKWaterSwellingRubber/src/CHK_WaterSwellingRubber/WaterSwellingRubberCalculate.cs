@@ -64,11 +64,11 @@ namespace CHK_WaterSwellingRubber
         /// <returns></returns>
         public string Elongation(string L0, string Lb)
         {
-            // A zero break length gives an empty result; elongation is 100 × (Lb − L0) / L0, e.g.
-            // L0 25, Lb 100 gives 300.
+            // A zero original gauge length gives an empty result; elongation is 100 × (Lb − L0) / L0,
+            // e.g. L0 25, Lb 100 gives 300.
             if (string.IsNullOrWhiteSpace(L0) || string.IsNullOrWhiteSpace(Lb))
                 return "";
-            else if (Lb.TryToDouble() == 0.0)
+            else if (L0.TryToDouble() == 0.0)
                 return "";
             else
                 return (100 * (Lb.TryToDouble() - L0.TryToDouble()) / L0.TryToDouble()).ToString();

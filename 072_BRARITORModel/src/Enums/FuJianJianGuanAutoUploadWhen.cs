@@ -9,6 +9,10 @@ namespace BRARITOR.Model.Enums
         /// This is the only member, so the default is after approval.
         /// </summary>
         批准之后 = 0,
+        /// <summary>
+        /// 报告生成之后
+        /// </summary>
+        报告生成 = 1,
     }
 
 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using BRARITOR.Sample;
 using BRARITOR.SystemExtendFunction;
+using Runtime = ZR.Runtime;
 
 namespace BRARITOR.Report.SampleFile
 {
@@ -105,7 +106,7 @@ namespace BRARITOR.Report.SampleFile
         {
             // The file type is always WEB送检单 here, so the generator and the create call both see
             // that type and not Sample.ReportType.
-            var signed = new Model.CreateSampleFileParams(Sample.Sample.TrustID, null, "", zrCode, "", Sample.Sample.FC, Model.Enums.SampleFileEnum.WEB送检单.ToString());
+            var signed = new Model.CreateSampleFileParams(Sample.Sample.TrustID, null, "", zrCode, "", Sample.Sample.FC, Model.Enums.SampleFileEnum.web送检单.ToString());
 
             // 生成文件
             var result = ReportFactory.CreataInstance(signed.ZRCode, signed.SampleFileClassifyString, signed.FC).CreateReportByWebTrustSerialID(signed, signed.SampleFileClassifyString, signed.TrustID);
