@@ -1,18 +1,12 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using Check.Model;
 using System.Windows.Forms;
-using ZR.ClassLibrary;
-using ZR_ClassLibrary;
 using ZrCHKFormBase;
-using ZR_TestProject;
-using ZR.Service;
 using BRARITOR.Model;
 using System.Drawing.Drawing2D;
 using System.Data.Common;
 using System.IO.Ports;
-using DMSkin.Metro;
 
 namespace CHK_ExpansiveAgent
 {

@@ -478,10 +478,10 @@ namespace CHK_OutDase
             this.txb碱含量_混合溶液浓度6.Name = "txb碱含量_混合溶液浓度6";
             this.txb碱含量_混合溶液浓度6.Size = new System.Drawing.Size(60, 21);
             this.txb碱含量_混合溶液浓度6.TabIndex = 134;
-            this.txb碱含量_混合溶液浓度6.ZrDescription = "碱含量_氯化钾E值6";
+            this.txb碱含量_混合溶液浓度6.ZrDescription = "碱含量_混合溶液浓度6";
             this.txb碱含量_混合溶液浓度6.ZrEnumType = -1;
             this.txb碱含量_混合溶液浓度6.ZrExplain = null;
-            this.txb碱含量_混合溶液浓度6.ZrField = "碱含量_氯化钾E值6";
+            this.txb碱含量_混合溶液浓度6.ZrField = "碱含量_混合溶液浓度6";
             this.txb碱含量_混合溶液浓度6.ZrFieldLength = 10;
             this.txb碱含量_混合溶液浓度6.ZrFormat = "";
             this.txb碱含量_混合溶液浓度6.ZrIsNotNull = false;

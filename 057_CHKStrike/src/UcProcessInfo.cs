@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using ZrCHKFormBase;
 using System.ComponentModel;
 using BRARITOR.Model.Enums;
-using ZR.Control.CHKControl;
 
 namespace CHK_Strike
 {

@@ -29,7 +29,7 @@ namespace CHK_Thin
             else
                 return ((Convert.ToDecimal(value1) + Convert.ToDecimal(value2)) / 2).ToString();
         }
-        public string Avg2(string[] values)
+        public string Avg2(params string[] values)
         {
             double result = 0;
             foreach (string v in values)
@@ -164,7 +164,7 @@ namespace CHK_Thin
         /// </summary>
         /// <param name="values"></param>
         /// <returns></returns>
-        public string Total(string[] values)
+        public string Total(params string[] values)
         {
             double result = 0;
             foreach (string v in values)

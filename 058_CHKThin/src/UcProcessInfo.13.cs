@@ -1,7 +1,6 @@
 using System.Data.Common;
 using System.Drawing;
 using System.Windows.Forms;
-using ZR.ClassExpand;
 
 namespace CHK_Thin
 {

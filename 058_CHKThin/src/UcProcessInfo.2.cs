@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using CHK_Thin.frmIndexDetection;
 using BRARITOR.Base.CommonFunctions;
 using ZrCHKFormBase;
 using ZR.SystemExtendFunction;

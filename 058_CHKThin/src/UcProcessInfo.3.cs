@@ -1,15 +1,9 @@
-using Print_Report.SetValueFunction;
-using Report_Class;
 using System;
 using System.Windows.Forms;
 using ZrCHKFormBase;
 using ZR.SystemExtendFunction;
 using BRARITOR.Base.CommonFunctions;
 using ZrControl;
-using XFS_DreamCarrer;
-using System.Windows.Forms.DataVisualization.Charting;
-using Report_Class.ValuesHandle;
-using ZrWitnessManage;
 
 
 namespace CHK_Thin

@@ -2,12 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using ZR_ClassLibrary;
 using ZrControl;
-using ZrFormControl;
 using ZrCHKFormBase;
-using ZrConstruction.检验业务.TableAPI;
-using ZrConstruction.检验业务;
 using System.ComponentModel;
 namespace CHK_Thin
 {

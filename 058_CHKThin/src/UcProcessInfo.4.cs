@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using BRARITOR.Base.CommonFunctions;
-using ZR.WitnessManage;
 using ZR.SystemExtendFunction;
 
 namespace CHK_Thin

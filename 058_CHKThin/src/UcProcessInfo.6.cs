@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using BRARITOR.Base.CommonFunctions;
 using ZrCHKFormBase;
-using CHK_Thin.CS;
-using BRARITOR.SystemExtendingFunc;
 
 namespace CHK_Thin
 {

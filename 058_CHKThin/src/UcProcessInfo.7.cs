@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using ZR.SystemExtendFunction;
-using ZrWitnessManage;
 using System.Data.SqlClient;
 using BRARITOR.Base.CommonFunctions;
 using BRARITOR.Base;

@@ -6,7 +6,6 @@ using System.Web;
 using BRARITOR.Base.CommonFunctions;
 using ZR.SystemExtendFunction;
 using ZrCHKFormBase;
-using ZrWitnessManage;
 
 namespace CHK_Thin
 {

@@ -1,4 +1,3 @@
-using CHK_Thin.Properties;
 
 namespace CHK_Thin
 {

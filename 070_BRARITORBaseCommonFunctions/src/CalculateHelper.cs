@@ -97,7 +97,7 @@ namespace BRARITOR.Base.CommonFunctions
         }
 
         /// <summary>The mean of all values; one blank gives "".</summary>
-        public static string Avg2(string[] values, string format)
+        public static string Avg2(this string[] values, string format)
         {
             List<double> list;
             if (!TryNumbers(values, out list)) return "";
@@ -152,7 +152,7 @@ namespace BRARITOR.Base.CommonFunctions
         }
 
         /// <summary>a × b.</summary>
-        public static string Multiplication(string value1, string value2, string format)
+        public static string Multiplication(this string value1, string value2, string format)
         {
             double a, b;
             if (!TryNumber(value1, out a) || !TryNumber(value2, out b)) return "";
@@ -160,19 +160,19 @@ namespace BRARITOR.Base.CommonFunctions
         }
 
         /// <summary>a / b.</summary>
-        public static string Division(string value1, string value2, string format)
+        public static string Division(this string value1, string value2, string format)
         {
             return Division(value1, value2, format, 1d);
         }
 
         /// <summary>a / b × 100 when isPercent (a ratio shown as a percentage), else a / b.</summary>
-        public static string Division(string value1, string value2, string format, bool isPercent)
+        public static string Division(this string value1, string value2, string format, bool isPercent)
         {
             return Division(value1, value2, format, isPercent ? 100d : 1d);
         }
 
         /// <summary>a / b × factor (100 for a percentage, 1000 for kN/mm² to MPa, ...).</summary>
-        public static string Division(string value1, string value2, string format, double factor)
+        public static string Division(this string value1, string value2, string format, double factor)
         {
             double a, b;
             if (!TryNumber(value1, out a) || !TryNumber(value2, out b) || b == 0) return "";
@@ -180,7 +180,7 @@ namespace BRARITOR.Base.CommonFunctions
         }
 
         /// <summary>a / b × factor, the factor given before the format.</summary>
-        public static string Division(string value1, string value2, double factor, string format)
+        public static string Division(this string value1, string value2, double factor, string format)
         {
             return Division(value1, value2, format, factor);
         }

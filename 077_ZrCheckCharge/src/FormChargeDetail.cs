@@ -7,16 +7,10 @@ using ZrControl;
 
 using ZrUserFormBase;
 using ZR.SystemExtendFunction;
-using ZR.CommFunCall;
-using ZR.BenFormControl.BenEvent;
 using ZrCheckCharge.Bll;
-using BRARITOR.Sample.Model;
-using Model;
 using ZrCache;
 using ZrCHKFormBase;
 using BRARITOR.Base.CommonFunctions;
-using ZR.CtrlToControl;
-using ZR.BenFormControl;
 using ZrCheckClassTree;
 using ZrCheckCharge.Model;
 using ZrApplicationMap;

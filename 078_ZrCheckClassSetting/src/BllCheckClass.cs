@@ -269,7 +269,7 @@ namespace ZrCheckClassSetting
             sb.AppendFormat("UPDATE T_CK_CheckClass SET CheckClassType='{0}',IsAutoResult='{1}',", Esc(model.CheckClassType), Esc(model.IsAutoResult))
                 .AppendFormat("ChargeMode='{0}',IsGather='{1}',TestPersonCount='{2}'", Esc(model.ChargeMode), Esc(model.IsGather), Esc(model.TestPersonCount))
                 .AppendFormat(",IsReportAlert='{0}',IsTrialAlert='{1}'", Esc(model.IsReportAlert), Esc(model.IsTrialAlert))
-                .AppendFormat(",IsShowSeal='{0}',IsPaidReport='{1}',IsRecheck='{2}'", Esc(model.IsShowSeal), Esc(model.IsReportAlert), Esc(model.IsRecheck))
+                .AppendFormat(",IsShowSeal='{0}',IsPaidReport='{1}',IsRecheck='{2}'", Esc(model.IsShowSeal), Esc(model.IsPaidReport), Esc(model.IsRecheck))
                 .AppendFormat(",Authentication='{0}',IsShowQRCode='{1}'", Esc(model.Authentication), Esc(model.IsShowQRCode))
                 .AppendFormat(",IsAddReportIdByTrust='{0}',IsAddReportIdByDay='{1}'", Esc(model.IsAddReportIdByTrust), Esc(model.IsAddReportIdByDay))
                 .AppendFormat(",WhenReportIDCreate='{0}', WhenRecordIDCreate='{1}'", Esc(model.WhenReportIDCreate), Esc(model.WhenRecordIDCreate))

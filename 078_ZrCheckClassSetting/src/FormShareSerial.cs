@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 
 using ZrUserFormBase;
-using ZR.DataBaseOperate;
 using BRARITOR.Model;
 using BRARITOR.Base.CommonFunctions;
 using ZrControl;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 
 using ZrUserFormBase;
-using ZR.DataBaseOperate;
 using ZrApplicationMap;
 using ZrControl;
 using BRARITOR.Model;
@@ -14,7 +13,6 @@ using System.Text.RegularExpressions;
 using ZR.SystemExtendFunction;
 
 using BRARITOR.Sample;
-using ZrSampleFlowCommon;
 using ZR.Runtime;
 
 namespace ZrCheckClassSetting

@@ -13,7 +13,7 @@ namespace ZrCommon
 
             // Builds a new client on every call from the application's file service address and
             // port; the caller owns the returned client.
-            return new FtpClient(ZrApplicationMap.ApplicationData.FileExplainFtpAddress, ZrApplicationMap.ApplicationData.FileExplainFtpPort, "FTP_USER_PLACEHOLDER", "FTP_PASSWORD_PLACEHOLDER");
+            return new FtpClient(ZrApplicationMap.ApplicationData.FileExplainFtpAddress, ZrApplicationMap.ApplicationData.FileExplainFtpPort, ZrApplicationMap.ApplicationData.FileExplainFtpUser, ZrApplicationMap.ApplicationData.FileExplainFtpPassword);
         }
     }
 }

@@ -3,7 +3,6 @@ using System.Text;
 using System.Data;
 using System.Windows.Forms;
 using ZR.Runtime;
-using ZrApplicationMap = ObbeVik.Infrastructure.ZrApplicationMap;
 
 namespace ZrCommon
 {

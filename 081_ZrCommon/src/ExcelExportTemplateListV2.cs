@@ -3,7 +3,6 @@ using System;
 using System.Data;
 using System.Linq;
 using BRARITOR.Base.CommonFunctions;
-using BRARITOR.Base.CommonFunctions.EntityHelper;
 using BRARITOR.Model;
 using BRARITOR.Model.Other;
 using ZR.SystemExtendFunction;

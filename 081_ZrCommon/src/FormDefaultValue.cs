@@ -1,4 +1,3 @@
-using CommonFunctions;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -6,7 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using BRARITOR.Base.CommonFunctions;
-using ZrApplicationMap = ObbeVik.Infrastructure.ZrApplicationMap;
+using ZR.SystemExtendFunction;
 namespace ZrCommon
 {
     //字典实体
@@ -270,7 +269,7 @@ namespace ZrCommon
                     {
                         if (string.IsNullOrEmpty(item)) continue;
 
-                        BllDictionary.AddDefaultValue(zrCode, fieldName, item, startValue, ObbeVik.Infrastructure.ZrApplicationMap.ApplicationData.FC1);
+                        BllDictionary.AddDefaultValue(zrCode, fieldName, item, startValue, ZrApplicationMap.ApplicationData.FC1);
                         startValue++;
                     }
                     saveSuccess = true;
@@ -278,7 +277,7 @@ namespace ZrCommon
                 }
                 else
                 {
-                    BllDictionary.AddDefaultValue(zrCode, fieldName, rtxbDefaultValue.Text, Convert.ToInt32(nudOrder.Value), ObbeVik.Infrastructure.ZrApplicationMap.ApplicationData.FC1);
+                    BllDictionary.AddDefaultValue(zrCode, fieldName, rtxbDefaultValue.Text, Convert.ToInt32(nudOrder.Value), ZrApplicationMap.ApplicationData.FC1);
                     saveSuccess = true;
                     this.Close();
                 }

@@ -12,7 +12,11 @@ namespace ZrCommon
     {
         下一阶段,
         停留阶段,
-        上一阶段
+        上一阶段,
+        /// <summary>the name the flow steps (100) use for 下一阶段</summary>
+        Pass = 下一阶段,
+        /// <summary>the name the flow steps (100) use for 上一阶段</summary>
+        Back = 上一阶段
     }
 
     /// <summary>

@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using CommonFunctions;
 using BRARITOR.Model;
-using BRARITOR.Model.Command;
-using ZR.View.Base;
 using ZR.Runtime;
 using System.Data;
 using BRARITOR.Base.CommonFunctions;

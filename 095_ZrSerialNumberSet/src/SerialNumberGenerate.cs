@@ -8,7 +8,6 @@ using BRARITOR.Model;
 using ZR.Runtime;
 using ZR.SystemExtendFunction;
 using ZrApplicationMap;
-using ZrDbHelper;
 using System.Windows.Forms;
 using ZrLog4Net;
 using Newtonsoft.Json;
@@ -253,8 +252,8 @@ namespace ZrSerialNumberSet
                 trustIDPrefix = Config.TrustIDPrfixByQualificationClassify[_qualificationClassify]; 
             }
 
-            var serialNumFormat = getNextSerialNumFormat(IDClassifyEnum.ST);
-            string trustID = string.Format("{0}{1}{2}{3}", trustIDPrefix, getYYYYMMDD(IDClassifyEnum.ST), serialNumFormat.Item1, row["TrustID_Suffix"].ToString());
+            var serialNumFormat = getNextSerialNumFormat(IDClassifyEnum.TrustID);
+            string trustID = string.Format("{0}{1}{2}{3}", trustIDPrefix, getYYYYMMDD(IDClassifyEnum.TrustID), serialNumFormat.Item1, row["TrustID_Suffix"].ToString());
             return new IdInfo(trustID, serialNumFormat.Item2);
         }
         /// <summary>
@@ -268,10 +267,10 @@ namespace ZrSerialNumberSet
             IdInfo[] listID = new IdInfo[count];
             DataRow row = _dtSettingSampleReportID.Rows[0];
 
-            var serialNumFormat = getNextSerialNumFormat(IDClassifyEnum.SR);
+            var serialNumFormat = getNextSerialNumFormat(IDClassifyEnum.SampleID);
             if (count == 1)
             {
-                string smpleID = string.Format("{0}{1}{2}{3}", row["SampleID_Prefix"].ToString(), getYYYYMMDD(IDClassifyEnum.SR), serialNumFormat.Item1, row["SampleID_Suffix"].ToString());
+                string smpleID = string.Format("{0}{1}{2}{3}", row["SampleID_Prefix"].ToString(), getYYYYMMDD(IDClassifyEnum.SampleID), serialNumFormat.Item1, row["SampleID_Suffix"].ToString());
                 listID[0] = new IdInfo(smpleID, serialNumFormat.Item2);
             }
             else
@@ -283,7 +282,7 @@ namespace ZrSerialNumberSet
                 {
                     string serialNum = startSmallSerialNum.ToString().PadLeft(serialNumLength, '0');
 
-                    string smpleID = string.Format("{0}{1}{2}{3}", row["SampleID_Prefix"].ToString(), getYYYYMMDD(IDClassifyEnum.SR), serialNum, row["SampleID_Suffix"].ToString());
+                    string smpleID = string.Format("{0}{1}{2}{3}", row["SampleID_Prefix"].ToString(), getYYYYMMDD(IDClassifyEnum.SampleID), serialNum, row["SampleID_Suffix"].ToString());
                     // The number stored for item i is the start serial plus i, the same value
                     // padded into the text.
                     listID[i] = new IdInfo(smpleID, i == 0 ? serialNumFormat.Item2 : serialNumFormat.Item2 + i);
@@ -313,8 +312,8 @@ namespace ZrSerialNumberSet
                 }
                 else
                 {
-                    var serialNumFormat = getNextSerialNumFormat(IDClassifyEnum.RE);
-                    string reportID = string.Format("{0}{1}{2}{3}", row["ReportID_Prefix"].ToString(), getYYYYMMDD(IDClassifyEnum.RE), serialNumFormat.Item1, row["ReportID_Suffix"].ToString());
+                    var serialNumFormat = getNextSerialNumFormat(IDClassifyEnum.ReportID);
+                    string reportID = string.Format("{0}{1}{2}{3}", row["ReportID_Prefix"].ToString(), getYYYYMMDD(IDClassifyEnum.ReportID), serialNumFormat.Item1, row["ReportID_Suffix"].ToString());
                     return new IdInfo(reportID, serialNumFormat.Item2);
                 }
             }
@@ -348,8 +347,8 @@ namespace ZrSerialNumberSet
                 }
                 else
                 {
-                    var serialNumFormat = getNextSerialNumFormat(IDClassifyEnum.RC);
-                    string recordID = string.Format("{0}{1}{2}{3}", rowRecord["RecordID_Prefix"].ToString(), getYYYYMMDD(IDClassifyEnum.RC), serialNumFormat.Item1, rowRecord["RecordID_Suffix"].ToString());
+                    var serialNumFormat = getNextSerialNumFormat(IDClassifyEnum.RecordID);
+                    string recordID = string.Format("{0}{1}{2}{3}", rowRecord["RecordID_Prefix"].ToString(), getYYYYMMDD(IDClassifyEnum.RecordID), serialNumFormat.Item1, rowRecord["RecordID_Suffix"].ToString());
                     return new IdInfo(recordID, serialNumFormat.Item2);
                 }
             }
@@ -510,7 +509,7 @@ namespace ZrSerialNumberSet
 
             // For each category, an empty MAX is logged and leaves 0 in the result.
             string sqlTrustID = string.Format(@"SELECT MAX(TrustIDSerialNum) FROM T_CK_CheckCommonInfo WHERE {0} {1} AND TrustIDSerialNumStatus=1{2}",
-                GetQueryMaxSerialNumberWhere(IDClassifyEnum.ST, _trustIDSerialModal),
+                GetQueryMaxSerialNumberWhere(IDClassifyEnum.TrustID, _trustIDSerialModal),
                 ApplicationData.IsTrustIDByZrCode ? string.Format(" AND ZrCode='{0}'", escapeSqlText(_zrcode)) : "",
                 isTrustIDByQualificationClassify ? string.Format(" AND 资质类型='{0}'", escapeSqlText(_qualificationClassify)) : "");
             string trustIDStr = SQLObbeVik.GetSingle(sqlTrustID).ObjectToString();
@@ -524,7 +523,7 @@ namespace ZrSerialNumberSet
             }
 
             string sqlReportID = string.Format(@"SELECT MAX(ReportIDSerialNum) FROM T_CK_CheckCommonInfo WHERE {0} AND ZrCode='{1}' AND ReportIDSerialNumStatus=1",
-                GetQueryMaxSerialNumberWhere(IDClassifyEnum.RE, _reportIDSerialModal), escapeSqlText(_zrcode));
+                GetQueryMaxSerialNumberWhere(IDClassifyEnum.ReportID, _reportIDSerialModal), escapeSqlText(_zrcode));
             string reportIDStr = SQLObbeVik.GetSingle(sqlReportID).ObjectToString();
             if (string.IsNullOrEmpty(reportIDStr))
             {
@@ -538,7 +537,7 @@ namespace ZrSerialNumberSet
             if (isGetRecordId)
             {
                 string sqlRecordID = string.Format(@"SELECT MAX(RecordIDSerialNum)  FROM T_CK_CheckCommonInfo WHERE {0} AND ZrCode='{1}' AND RecordIDSerialNumStatus=1",
-                    GetQueryMaxSerialNumberWhere(IDClassifyEnum.RC, _recordIDSerialModal), escapeSqlText(_zrcode));
+                    GetQueryMaxSerialNumberWhere(IDClassifyEnum.RecordID, _recordIDSerialModal), escapeSqlText(_zrcode));
                 string recordIDStr = SQLObbeVik.GetSingle(sqlRecordID).ObjectToString();
                 if (string.IsNullOrEmpty(recordIDStr))
                 {
@@ -655,7 +654,7 @@ namespace ZrSerialNumberSet
         }
 
         /// <summary>
-        /// Builds the serial part of an ID for one category (ST, SR, RE or RC) and returns it as
+        /// Builds the serial part of an ID for one category (TrustID, SampleID, ReportID or RecordID) and returns it as
         /// text and as a number. When the row's RestartSerial flag is set, the serial restarts at
         /// the configured _Start value. Otherwise it is the database maximum plus one. The padding
         /// length comes from the _SerialLength column. For example, serial 7 with length 4 gives
@@ -665,13 +664,13 @@ namespace ZrSerialNumberSet
         Tuple<string, int> getNextSerialNumFormat(IDClassifyEnum st)
         {
             DataRow row;
-            if (st == IDClassifyEnum.ST) row = _dtSettingTrustID.Rows[0];
-            else if (st == IDClassifyEnum.RC) row = _dtSettingRecordID.Rows[0];
+            if (st == IDClassifyEnum.TrustID) row = _dtSettingTrustID.Rows[0];
+            else if (st == IDClassifyEnum.RecordID) row = _dtSettingRecordID.Rows[0];
             else row = _dtSettingSampleReportID.Rows[0];
 
             int smallSerialNumInt;
-            // The column names are built from the enum name, e.g. "RestartSerialSR" and
-            // "SR_Start". Renaming an IDClassifyEnum member therefore breaks these lookups.
+            // The column names are built from the enum name, e.g. "RestartSerialSampleID" and
+            // "SampleID_Start". Renaming an IDClassifyEnum member therefore breaks these lookups.
             if (row["RestartSerial" + st.ToString()].ObjectToBool())
             {
                 // This is only ever set to true here. It records that a restart value was handed
@@ -691,10 +690,10 @@ namespace ZrSerialNumberSet
         {
             switch (st)
             {
-                case IDClassifyEnum.ST: return getNextSerialNumForTrustID(_trustIDSerialModal);
-                case IDClassifyEnum.SR: return getNextSerialNumForSampleOrReportID(IDClassifyEnum.SR, _sampleIDSerialModal);
-                case IDClassifyEnum.RE: return getNextSerialNumForSampleOrReportID(IDClassifyEnum.RE, _reportIDSerialModal);
-                case IDClassifyEnum.RC: return getNextSerialNumForRecordID(_recordIDSerialModal);
+                case IDClassifyEnum.TrustID: return getNextSerialNumForTrustID(_trustIDSerialModal);
+                case IDClassifyEnum.SampleID: return getNextSerialNumForSampleOrReportID(IDClassifyEnum.SampleID, _sampleIDSerialModal);
+                case IDClassifyEnum.ReportID: return getNextSerialNumForSampleOrReportID(IDClassifyEnum.ReportID, _reportIDSerialModal);
+                case IDClassifyEnum.RecordID: return getNextSerialNumForRecordID(_recordIDSerialModal);
             }
 
             return 1;
@@ -712,10 +711,9 @@ namespace ZrSerialNumberSet
             sqlGetMaxId.Append("WITH TEMP AS (");
 
             DataTable dt;
-            if (st == IDClassifyEnum.SR)
+            if (st == IDClassifyEnum.SampleID)
             {
-                // The column is built as "{st}SerialNum", so SR reads SRSerialNum. The status
-                // filter, however, is always SampleIDSerialNumStatus.
+                // The column is built as "{st}SerialNum", so SampleID reads SampleIDSerialNum.
                 sqlGetMaxId.Append(string.Format("SELECT MAX({0}SerialNum) MaxSerialNum FROM T_CK_CheckCommonInfo  WHERE {1} AND ZRCode='{2}' AND SampleIDSerialNumStatus=1", st.ToString(), sqlWhere, escapeSqlText(_zrcode)));
                 if (listShareSerialItems_SampleID != null && listShareSerialItems_SampleID.Length > 0)
                 {
@@ -728,7 +726,7 @@ namespace ZrSerialNumberSet
                     }
                 }
             }
-            else if (st == IDClassifyEnum.RE)
+            else if (st == IDClassifyEnum.ReportID)
             {
                 // LEN(RE)>0 leaves out rows that never received a report ID.
                 sqlGetMaxId.Append(string.Format("SELECT MAX({0}SerialNum) MaxSerialNum FROM T_CK_CheckCommonInfo WHERE {1} AND ZRCode='{2}' AND ReportIDSerialNumStatus=1 AND LEN({0})>0", st.ToString(), sqlWhere, escapeSqlText(_zrcode)));
@@ -742,7 +740,7 @@ namespace ZrSerialNumberSet
                     }
                 }
             }
-            else if (st == IDClassifyEnum.RC)
+            else if (st == IDClassifyEnum.RecordID)
             {
                 sqlGetMaxId.Append(string.Format("SELECT MAX({0}SerialNum) MaxSerialNum FROM T_CK_CheckCommonInfo WHERE {1} AND ZRCode='{2}' AND RecordIDSerialNumStatus=1 AND LEN({0})>0", st.ToString(), sqlWhere, escapeSqlText(_zrcode)));
             }
@@ -781,7 +779,7 @@ namespace ZrSerialNumberSet
             // own creation time and the other categories use the record creation time.
             if(ApplicationData.IDSerialDateClassify == IDSerialDateClassifyEnum.按检测开始日期)
                 dateField = "TrustDate";
-            else if (st == IDClassifyEnum.RE)
+            else if (st == IDClassifyEnum.ReportID)
                 dateField = "CreateDateTimeForReportID";
             else
                 dateField = "CreateDateTime";
@@ -825,7 +823,7 @@ namespace ZrSerialNumberSet
         {
             StringBuilder sqlGetMaxId = new StringBuilder();
             sqlGetMaxId.Append(string.Format("SELECT MAX(TrustIDSerialNum)+1 FROM {0} WHERE ", "T_CK_CheckCommonInfo"));
-            sqlGetMaxId.Append(GetQueryMaxSerialNumberWhere(IDClassifyEnum.ST, serialModal));
+            sqlGetMaxId.Append(GetQueryMaxSerialNumberWhere(IDClassifyEnum.TrustID, serialModal));
             if (ApplicationData.IsTrustIDByZrCode)
             {
                 if (listShareSerialItems_TrustID != null && listShareSerialItems_TrustID.Length > 0)
@@ -857,7 +855,7 @@ namespace ZrSerialNumberSet
         }
         int getNextSerialNumForRecordID(SerialModal serialModal)
         {
-            string sqlWhere = GetQueryMaxSerialNumberWhere(IDClassifyEnum.RC, serialModal);
+            string sqlWhere = GetQueryMaxSerialNumberWhere(IDClassifyEnum.RecordID, serialModal);
 
             // Record serials run per ZRCode, or across the shared record list when one is
             // configured.
@@ -919,14 +917,14 @@ namespace ZrSerialNumberSet
             DataRow row = null;
             switch (st)
             {
-                case IDClassifyEnum.SR:
-                case IDClassifyEnum.RE:
+                case IDClassifyEnum.SampleID:
+                case IDClassifyEnum.ReportID:
                     row = _dtSettingSampleReportID.Rows[0];
                     break;
-                case IDClassifyEnum.ST:
+                case IDClassifyEnum.TrustID:
                     row = _dtSettingTrustID.Rows[0];
                     break;
-                case IDClassifyEnum.RC:
+                case IDClassifyEnum.RecordID:
                     row = _dtSettingRecordID.Rows[0];
                     break;
             }

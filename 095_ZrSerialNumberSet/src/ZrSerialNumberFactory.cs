@@ -6,7 +6,7 @@ using BRARITOR.Base.SystemInfo;
 using BRARITOR.Model;
 using ZR.Runtime;
 using ZR.SystemExtendFunction;
-using static BRARITOR.Base.SystemInfo.zsbEnum;
+using BRARITOR.Base.SystemInfo.zsbEnum;
 
 namespace ZrSerialNumberSet
 {

@@ -1,6 +1,6 @@
 using BRARITOR.Base.SystemInfo;
 using BRARITOR.Model;
-using static BRARITOR.Base.SystemInfo.zsbEnum;
+using BRARITOR.Base.SystemInfo.zsbEnum;
 
 namespace ZrSerialNumberSet
 {

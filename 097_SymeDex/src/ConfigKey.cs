@@ -816,6 +816,18 @@ namespace SymeDex
         SampleFlowRebackRemarkFormat,
 
         [ConfigKey(Tag = "报告", Remark = "福建监管二维码显示文字", Default = "", Enterprise = "")]
-        FuJianQRCodeShow
+        FuJianQRCodeShow,
+
+        [ConfigKey(Tag = "系统", Remark = "远程批准上传的 webapi 地址（旧版上传程序使用；今为 工程平台接口地址）", Default = "", Enterprise = "dorrovan")]
+        RemoteAduitUrl,
+
+        [ConfigKey(Tag = "系统", Remark = "远程批准上传的检测机构代码（旧版上传程序使用；今为 检测机构组织机构代码）", Default = "", Enterprise = "dorrovan")]
+        myProjectSendCodeJsjy,
+
+        [ConfigKey(Tag = "系统", Remark = "钉钉群机器人的 webhook 地址，如 https://oapi.dingtalk.com/robot/send", Default = "", Enterprise = "")]
+        钉钉机器人地址,
+
+        [ConfigKey(Tag = "系统", Remark = "钉钉群机器人的 access_token", Default = "", Enterprise = "")]
+        钉钉机器人AccessToken
     }
 }

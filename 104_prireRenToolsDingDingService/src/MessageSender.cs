@@ -2,6 +2,7 @@ using System;
 using System.Net;
 using System.Text;
 using System.Web.Script.Serialization;
+using SymeDex;
 
 namespace prireRen.Tools.DingDingService
 {
@@ -10,14 +11,16 @@ namespace prireRen.Tools.DingDingService
     /// </summary>
     public class MessageSender
     {
-        private const string ACCESS_TOKEN = "YOUR_ACCESS_TOKEN";
+        /// <summary>The robot's token: the setting 钉钉机器人AccessToken.</summary>
+        private static string ACCESS_TOKEN { get { return GetValue.Get(ConfigKey.钉钉机器人AccessToken); } }
 
         /// <summary>
         /// 发送消息
         /// </summary>
         public string Send(string text)
         {
-            string api = $"https://oapi.dingtalk.com/robot/send?access_token={ACCESS_TOKEN}";
+            // The robot's webhook address is the setting 钉钉机器人地址.
+            string api = $"{GetValue.Get(ConfigKey.钉钉机器人地址)}?access_token={ACCESS_TOKEN}";
             string resp = null;
             try
             {

@@ -13,6 +13,10 @@ namespace ZrClient
     {
         internal static void Fill(FormMain main)
         {
+            main.AddEntry(main.MenuRecord, "试验记录", () => new Record.FormCheckRecordOpen());
+            main.AddEntry(main.MenuSetting, "共用流水号设置", () => new ZrCheckClassSetting.FormShareSerial());
+            main.AddEntry(main.MenuSetting, "样品处置提醒", () => new ZrSampleDisposalSet.FormSampleDisposalSet());
+            main.AddEntry(main.MenuSetting, "用户配置", () => new ZrSystemManage.FormUserConfig());
             main.AddEntry(main.MenuTool, "Office 文档转 PDF", () => { OfficeFileToPdf(main); return null; });
         }
 

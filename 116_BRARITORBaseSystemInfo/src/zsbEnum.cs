@@ -15,6 +15,7 @@ namespace BRARITOR.Base.SystemInfo.zsbEnum
         ReportID,
         委托编号,
         样品编号,
+        RecordID,
     }
 
     /// <summary>

@@ -87,6 +87,30 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void RecordWindowShowsAllPanelsSavesAndReopens()
+        {
+            using (ZrClient.Record.FormCheckRecord form = new ZrClient.Record.FormCheckRecord(ZrCode, "CHK_AnchoringAgent.dll", "MGJ-010", ""))
+            {
+                form.Show();
+                Assert.Equal(6, form.Panels.Count);
+                Assert.Equal("CHK_AnchoringAgent.UcSampleInfo", form.SampleInfo.GetType().FullName);
+                Assert.Equal(CHKFormBase.OperationTypeEnum.Add, form.ProcessInfo.OperationType);
+                Ctrl(form.ProcessInfo, "txbTrustID").Text = "WT-2024-010";
+                Ctrl(form.ProcessInfo, "txb配料比").Text = "1:0.3";
+                Ctrl(form.ProcessInfo, "cmb锚固力_检测结论").Text = "合格";
+                Assert.Equal("合格", Ctrl(form.ProcessInfo, "txb锚固力_判定结果").Text);
+                Assert.Equal("", form.SaveRecord());
+            }
+            using (ZrClient.Record.FormCheckRecord form = new ZrClient.Record.FormCheckRecord(ZrCode, "CHK_AnchoringAgent.dll", "MGJ-010", ""))
+            {
+                Assert.Equal(CHKFormBase.OperationTypeEnum.Modify, form.ProcessInfo.OperationType);
+                Assert.Equal("WT-2024-010", Ctrl(form.SampleInfo, "txbTrustID").Text);
+                Assert.Equal("1:0.3", Ctrl(form.SampleInfo, "txb配料比").Text);
+                Assert.Equal("合格", Ctrl(form.ProcessInfo, "txb锚固力_判定结果").Text);
+            }
+        }
+
+        [Fact]
         public void EmptyNotNullFieldRefusesSaveAndNamesIt()
         {
             CHKFormBase[] panels = OpenPanels("MGJ-002", CHKFormBase.OperationTypeEnum.Add, new TrustCommonInfoForm());

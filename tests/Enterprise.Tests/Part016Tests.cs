@@ -109,11 +109,11 @@ namespace Enterprise.Tests
             Assert.Equal("", C(panels, "txb冲击_平均值").Text);
             Assert.Equal("不合格", C(panels, "txb冲击_判定结果").Text);
             Assert.Equal("冲击试验(不合格)", ((TabPage)C(panels, "txb冲击_吸收功1").Parent).Text);
-            // the retest: six values, two low ones of which one under 70 %, average 27.3 → 27
+            // the retest: six values, two low ones of which one under 70 %, average 27.7 → 28
             C(panels, "txb冲击_吸收功4").Text = "31";
             C(panels, "txb冲击_吸收功5").Text = "30";
             C(panels, "txb冲击_吸收功6").Text = "32";
-            Assert.Equal("27", C(panels, "txb冲击_平均值").Text);
+            Assert.Equal("28", C(panels, "txb冲击_平均值").Text);
             Assert.Equal("合格", C(panels, "txb冲击_判定结果").Text);
         }
     }

@@ -66,6 +66,7 @@ namespace Enterprise.Tests
         public void HomogeneousSheetTensileGivesMedianVerdictSavesAndReloads()
         {
             CHKFormBase[] panels = OpenPanels("PC-001", CHKFormBase.OperationTypeEnum.Add);
+            Type(panels[0], "cmb样品名称", "高分子防水片材");
             Type(panels[0], "txb片材", "均质片");
             CHKFormBase process = panels[1];
             Type(process, "cmb拉伸强度_指标要求", "≥7.5");

@@ -58,7 +58,7 @@ namespace CHK_BetonInterfaceAgent
             this.AutoScaleDimensions = new SizeF(6F, 12F);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.Name = "UcProcessInfo";
-            this.Size = new Size(1000, 290);
+            this.Size = new Size(860, 290);
         }
 
         private static void Lbl(Control page, string text, int x, int y, int width)
@@ -82,8 +82,8 @@ namespace CHK_BetonInterfaceAgent
             Lbl(page, first, 5, 10, 80);
             Lbl(page, "指标要求(MPa)", 85, 10, 80);
             for (int i = 0; i < ReadingCount; i++)
-                Lbl(page, (i + 1).ToString(), 170 + i * 60, 10, 55);
-            Lbl(page, "粘结强度(MPa)", 170 + ReadingCount * 60, 10, 90);
+                Lbl(page, (i + 1).ToString(), 170 + i * 52, 10, 48);
+            Lbl(page, "粘结强度(MPa)", 170 + ReadingCount * 52, 10, 90);
         }
 
         /// <summary>A group's row: its name, ten reading boxes (field_1 ... field_10) and its result box (field).</summary>
@@ -92,8 +92,8 @@ namespace CHK_BetonInterfaceAgent
             Lbl(page, text, 5, y, 80);
             ZrDynamicTextBox[] boxes = new ZrDynamicTextBox[ReadingCount];
             for (int i = 0; i < ReadingCount; i++)
-                boxes[i] = Txb(page, field + "_" + (i + 1), 170 + i * 60, y, 55);
-            result = Txb(page, field, 170 + ReadingCount * 60, y, 90);
+                boxes[i] = Txb(page, field + "_" + (i + 1), 170 + i * 52, y, 48);
+            result = Txb(page, field, 170 + ReadingCount * 52, y, 90);
             result.ZrFormat = "0.01";
             result.ReadOnly = true;
             return boxes;

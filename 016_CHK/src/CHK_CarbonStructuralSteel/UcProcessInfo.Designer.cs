@@ -35,19 +35,19 @@ namespace CHK_CarbonStructuralSteel
             this.txb拉伸_厚度 = Txb(tp拉伸性能, "拉伸_厚度", "厚度(mm)", 0, 0, "");
             this.txb拉伸_宽度 = Txb(tp拉伸性能, "拉伸_宽度", "宽度(mm)", 1, 0, "");
             this.txb拉伸_直径 = Txb(tp拉伸性能, "拉伸_直径", "直径(mm)", 2, 0, "");
-            this.txb拉伸_公称面积 = Txb(tp拉伸性能, "拉伸_公称面积", "公称面积(mm²)", 3, 0, "0.01");
-            this.txb拉伸_屈服荷载 = Txb(tp拉伸性能, "拉伸_屈服荷载", "屈服荷载(kN)", 0, 1, "");
-            this.txb拉伸_最大荷载 = Txb(tp拉伸性能, "拉伸_最大荷载", "最大荷载(kN)", 1, 1, "");
-            this.txb拉伸_原始标距 = Txb(tp拉伸性能, "拉伸_原始标距", "原始标距(mm)", 2, 1, "");
-            this.txb拉伸_断后标距 = Txb(tp拉伸性能, "拉伸_断后标距", "断后标距(mm)", 3, 1, "");
-            this.txb拉伸_屈服强度_指标要求 = Txb(tp拉伸性能, "拉伸_屈服强度_指标要求", "屈服强度指标(MPa)", 0, 2, "");
-            this.txb拉伸_抗拉强度_指标要求 = Txb(tp拉伸性能, "拉伸_抗拉强度_指标要求", "抗拉强度指标(MPa)", 1, 2, "");
-            this.txb拉伸_断后伸长率_指标要求 = Txb(tp拉伸性能, "拉伸_断后伸长率_指标要求", "伸长率指标(%)", 2, 2, "");
-            this.txb拉伸_屈服强度 = Txb(tp拉伸性能, "拉伸_屈服强度", "屈服强度(MPa)", 0, 3, "");
-            this.txb拉伸_抗拉强度 = Txb(tp拉伸性能, "拉伸_抗拉强度", "抗拉强度(MPa)", 1, 3, "");
-            this.txb拉伸_断后伸长率 = Txb(tp拉伸性能, "拉伸_断后伸长率", "断后伸长率(%)", 2, 3, "");
+            this.txb拉伸_公称面积 = Txb(tp拉伸性能, "拉伸_公称面积", "公称面积(mm²)", 0, 1, "0.01");
+            this.txb拉伸_屈服荷载 = Txb(tp拉伸性能, "拉伸_屈服荷载", "屈服荷载(kN)", 0, 2, "");
+            this.txb拉伸_最大荷载 = Txb(tp拉伸性能, "拉伸_最大荷载", "最大荷载(kN)", 1, 2, "");
+            this.txb拉伸_原始标距 = Txb(tp拉伸性能, "拉伸_原始标距", "原始标距(mm)", 1, 1, "");
+            this.txb拉伸_断后标距 = Txb(tp拉伸性能, "拉伸_断后标距", "断后标距(mm)", 2, 1, "");
+            this.txb拉伸_屈服强度_指标要求 = Txb(tp拉伸性能, "拉伸_屈服强度_指标要求", "屈服强度指标(MPa)", 0, 3, "");
+            this.txb拉伸_抗拉强度_指标要求 = Txb(tp拉伸性能, "拉伸_抗拉强度_指标要求", "抗拉强度指标(MPa)", 1, 3, "");
+            this.txb拉伸_断后伸长率_指标要求 = Txb(tp拉伸性能, "拉伸_断后伸长率_指标要求", "伸长率指标(%)", 2, 3, "");
+            this.txb拉伸_屈服强度 = Txb(tp拉伸性能, "拉伸_屈服强度", "屈服强度(MPa)", 0, 4, "");
+            this.txb拉伸_抗拉强度 = Txb(tp拉伸性能, "拉伸_抗拉强度", "抗拉强度(MPa)", 1, 4, "");
+            this.txb拉伸_断后伸长率 = Txb(tp拉伸性能, "拉伸_断后伸长率", "断后伸长率(%)", 2, 4, "");
             this.txb拉伸_公称面积.ReadOnly = this.txb拉伸_屈服强度.ReadOnly = this.txb拉伸_抗拉强度.ReadOnly = this.txb拉伸_断后伸长率.ReadOnly = true;
-            Conclusion(tp拉伸性能, "拉伸", 4, out this.cmb拉伸_检测结论, out this.txb拉伸_判定结果);
+            Conclusion(tp拉伸性能, "拉伸", 5, out this.cmb拉伸_检测结论, out this.txb拉伸_判定结果);
 
             this.txb冲击_试验温度 = Txb(tp冲击试验, "冲击_试验温度", "试验温度(℃)", 0, 0, "");
             this.txb冲击_指标要求 = Txb(tp冲击试验, "冲击_指标要求", "指标要求(J)", 1, 0, "");
@@ -62,7 +62,7 @@ namespace CHK_CarbonStructuralSteel
             this.AutoScaleDimensions = new SizeF(6F, 12F);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.Name = "UcProcessInfo";
-            this.Size = new Size(960, 200);
+            this.Size = new Size(720, 200);
         }
 
         /// <summary>A label and its box in column col, row row of a page, bound to field.</summary>

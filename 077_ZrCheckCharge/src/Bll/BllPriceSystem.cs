@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using ZR.Runtime;
-using ZR.Runtime.BaseClass;
 using ZrDbComponent;
 using ZrCheckCharge.Model;
 

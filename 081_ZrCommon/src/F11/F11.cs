@@ -72,9 +72,8 @@ namespace ZrCommon.F11
                     // Item1 is true when the editor saved changes; only then is the list reloaded.
                     if (res.Item1) //修改过
                     {
-                        // This refill omits zrCode, so it uses the default value rather than the
-                        // zrCode this handler was set up with.
-                        bllDictionary.FillF11DataSource(s as ComboBox, f11Key);
+                        // The refill uses the zrCode this handler was set up with.
+                        bllDictionary.FillF11DataSource(s as ComboBox, f11Key, zrCode);
                     }
                     // A non-empty Item2 becomes the combo text, selecting the value chosen in the
                     // editor.

@@ -1,4 +1,3 @@
-using FuJianJianGuan.DataInputService.UploadItems;
 using System;
 
 using System.Collections.Generic;

@@ -333,7 +333,7 @@ namespace ZrCommon.GALLADOROperate
                 if (detailList != null && detailList.Count > 0)
                 {
                     List<uploadSyAttribute> attributeList = new List<uploadSyAttribute>();
-                    foreach (var detailItem in detailList)
+                    foreach (var detailItem in detailList.Where(x => x.sampleId == item.sampleId))
                     {
                         if (detailItem.attributeName.Equals("结构部位") || detailItem.attributeName.Equals("使用部位") || detailItem.attributeName.Equals("构件部位"))
                         {
@@ -357,7 +357,7 @@ namespace ZrCommon.GALLADOROperate
                 if (trialList != null && trialList.Count > 0)
                 {
                     List<uploadSyParam> paramList = new List<uploadSyParam>();
-                    foreach (var trialItem in trialList)
+                    foreach (var trialItem in trialList.Where(x => x.sampleId == item.sampleId))
                     {
                         uploadSyParam param = new uploadSyParam();
                         param.sampleId = trialItem.sampleId;
@@ -377,7 +377,7 @@ namespace ZrCommon.GALLADOROperate
                 if (unqualifiedList != null && unqualifiedList.Count > 0)
                 {
                     List<uploadSyUnQualifiedParam> unqualifiedParamList = new List<uploadSyUnQualifiedParam>();
-                    foreach (var unqualifiedItem in unqualifiedList)
+                    foreach (var unqualifiedItem in unqualifiedList.Where(x => x.sampleId == item.sampleId))
                     {
                         uploadSyUnQualifiedParam unqualifiedParam = new uploadSyUnQualifiedParam();
                         unqualifiedParam.sampleId = unqualifiedItem.sampleId;

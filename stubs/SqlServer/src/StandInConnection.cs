@@ -3,6 +3,7 @@
 // scripts database/*.sql in name order; their folder is "Schema=" of the connection string, or else
 // the first folder named "database" in or above the program's folder.
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
 using System.IO;
@@ -112,6 +113,8 @@ namespace ZR.SqlServerStandIn
             catalogViews = true;
         }
 
+        private static readonly Dictionary<string, string> madeFromScripts = new Dictionary<string, string>();
+
         private static SqliteConnection OpenFile(string file)
         {
             SqliteConnection c = new SqliteConnection("Data Source=" + file + ";Version=3;BinaryGUID=False;Default Timeout=30");
@@ -125,6 +128,18 @@ namespace ZR.SqlServerStandIn
             string folder = schemaFolder ?? FindSchemaFolder();
             if (folder == null || !Directory.Exists(folder))
                 throw new DirectoryNotFoundException("No database scripts folder for " + dataSource + " (set Schema= in the connection string).");
+            string[] scripts = Directory.GetFiles(folder, "*.sql").OrderBy(f => Path.GetFileName(f), StringComparer.Ordinal).ToArray();
+            // A process that makes many databases from unchanged scripts copies the first one it made.
+            string key = string.Join("|", scripts.Select(f => f + File.GetLastWriteTimeUtc(f).Ticks + "/" + new FileInfo(f).Length));
+            string made;
+            lock (madeFromScripts)
+            {
+                if (madeFromScripts.TryGetValue(key, out made) && File.Exists(made))
+                {
+                    File.Copy(made, dataSource);
+                    return;
+                }
+            }
             string temp = dataSource + ".creating";
             if (File.Exists(temp)) File.Delete(temp);
             string dir = Path.GetDirectoryName(dataSource);
@@ -135,7 +150,7 @@ namespace ZR.SqlServerStandIn
                 {
                     c.dataSource = temp;
                     c.Inner = OpenFile(temp);
-                    foreach (string script in Directory.GetFiles(folder, "*.sql").OrderBy(f => Path.GetFileName(f), StringComparer.Ordinal))
+                    foreach (string script in scripts)
                     {
                         foreach (string batch in TSql.SplitBatches(File.ReadAllText(script)))
                         {
@@ -149,6 +164,9 @@ namespace ZR.SqlServerStandIn
                 }
                 SqliteConnection.ClearAllPools();
                 File.Move(temp, dataSource);
+                made = Path.Combine(Path.GetTempPath(), "zr-schema-" + Guid.NewGuid().ToString("N") + ".db");
+                File.Copy(dataSource, made);
+                lock (madeFromScripts) madeFromScripts[key] = made;
             }
             finally
             {

@@ -1,4 +1,5 @@
 using JalraRen.SampleDataUpload.Bll;
+using JalraRen.SampleDataUpload.Common;
 using System.Data;
 using System.Data.SqlClient;
 using System.Collections.Generic;
@@ -6,8 +7,6 @@ using System.Linq;
 using ZR.SystemExtendFunction;
 using System;
 using BRARITOR.Base.CommonFunctions;
-using BRARITOR.Base.CommonFunctions.JsonParameter;
-using ZR.Services;
 using System.ComponentModel;
 using ZrLog4Net;
 using System.Threading;
@@ -15,15 +14,12 @@ using ZrAudit;
 using ZR.Runtime;
 using System.Collections.Concurrent;
 using System.IO;
-using BRARITOR.Base.Config;
 using System.Data.SqlTypes;
 using SymeDex;
 using BRARITOR.Report;
 using ZrApplicationMap;
 using ZR.Common;
 using BRARITOR.Model.Enums;
-using BRARITOR.Report.Bll;
-using ZrDbHelper;
 using File = ZrLog4Net.File;
 
 namespace JalraRen.SampleDataUpload

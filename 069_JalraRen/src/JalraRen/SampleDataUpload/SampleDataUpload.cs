@@ -11,6 +11,7 @@ using System.ComponentModel;
 using JalraRen.SampleDataUpload;
 using JalraRen.SampleDataUpload.Common;
 using ZR;
+using ZrReportCommon;
 using BRARITOR.Model.Enums;
 namespace JalraRen.SampleDataUpload
 {

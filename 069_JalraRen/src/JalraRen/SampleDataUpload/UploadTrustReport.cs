@@ -1,6 +1,5 @@
 using System;
 using ZR.SystemExtendFunction;
-using BRARITOR.Base.CommonFunctions.JsonParameter;
 using System.Data;
 using JalraRen.SampleDataUpload.Bll;
 using System.Collections.Concurrent;
@@ -8,7 +7,6 @@ using System.Threading;
 using ZrLog4Net;
 using ZR.Runtime;
 using ZrApplicationMap;
-using BRARITOR.Base.Config;
 
 namespace JalraRen.SampleDataUpload
 {

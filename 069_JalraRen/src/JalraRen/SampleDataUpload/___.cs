@@ -13,6 +13,8 @@ namespace JalraRen.SampleDataUpload
 
     public class ResultItem
     {
+        /// 平台上该条决定的编号（updateSyncState 回传）
+        public string id { get; set; }
         /// 质检人
         public string checkUser { get; set; }
         public string checkResult { get; set; }

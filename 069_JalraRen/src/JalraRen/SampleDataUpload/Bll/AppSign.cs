@@ -1,7 +1,6 @@
 using System.Data.SqlClient;
 using System.Data;
 using BRARITOR.Base.CommonFunctions;
-using ZR.Services;
 using ZR.SystemExtendFunction;
 using ZR.Runtime;
 

@@ -1,5 +1,4 @@
 using System.Collections.Concurrent;
-using BRARITOR.Base.Config;
 using ZR.Runtime;
 using ZR.SystemExtendFunction;
 

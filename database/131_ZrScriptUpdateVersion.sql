@@ -1,4 +1,4 @@
--- 121_ZrScriptUpdateVersion: script updates of each branch from the operations platform; an unread one
+-- 131_ZrScriptUpdateVersion: script updates of each branch from the operations platform; an unread one
 -- is shown once by 098's ScriptUpdateNotice task.
 IF NOT EXISTS (SELECT * FROM sysobjects WHERE name='T_SYS_ScriptUpdateVersion')
 CREATE TABLE T_SYS_ScriptUpdateVersion (

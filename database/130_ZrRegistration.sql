@@ -1,4 +1,4 @@
--- 120_ZrRegistration: the registration code of each branch and its due date, as given with the licence
+-- 130_ZrRegistration: the registration code of each branch and its due date, as given with the licence
 -- (read by CodeVerification.GetCodeInfo and reported to the operations platform by 098).
 IF NOT EXISTS (SELECT * FROM sysobjects WHERE name='T_SYS_RegistrationCode')
 CREATE TABLE T_SYS_RegistrationCode (

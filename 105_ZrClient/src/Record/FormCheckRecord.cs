@@ -1,0 +1,145 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using ZR.Runtime;
+using ZrApplicationMap;
+using ZrCHKCommonFrom;
+using ZrCHKFormBase;
+using ZrCheckCharge;
+using ZrCheckCharge.Bll;
+using ZrUISetting;
+
+namespace ZrClient.Record
+{
+    /// <summary>
+    /// 试验记录窗口 of one sample: the common panels (trust, project, test, audit) and the test part's
+    /// sample and process panels, loaded together; Save writes all panels' rows in one transaction.
+    /// </summary>
+    public class FormCheckRecord : Form
+    {
+        private readonly List<CHKFormBase> panels = new List<CHKFormBase>();
+        private readonly TabControl tabs = new TabControl();
+
+        public string ZrCode { get; }
+        public string SampleID { get; }
+
+        /// <summary>The sample panel and the process panel of the test part.</summary>
+        public CHKFormBase SampleInfo { get; }
+        public CHKProessFormBase ProcessInfo { get; }
+
+        /// <summary>All panels in load order.</summary>
+        public IList<CHKFormBase> Panels { get { return panels; } }
+
+        /// <summary>
+        /// The record of sampleId in the check class zrCode, whose part is the assembly dllFileName
+        /// (its T_CK_CheckClass row); nowAgeDay is the age being tested ("" when none).
+        /// </summary>
+        public FormCheckRecord(string zrCode, string dllFileName, string sampleId, string nowAgeDay)
+        {
+            ZrCode = zrCode;
+            SampleID = sampleId;
+            Text = "试验记录 " + zrCode + " " + sampleId;
+            ClientSize = new Size(1000, 700);
+
+            UISettingCommonTool tool = new UISettingCommonTool();
+            ICheckClassForm checkClass = CheckClassGetInstance.GetCheckClassUIInstance(zrCode, ApplicationData.FC1, dllFileName);
+            if (checkClass == null)
+                throw new InvalidOperationException("检测类别 " + zrCode + " 没有配置程序集 (T_CK_CheckClass.DllFileName)");
+            SampleInfo = checkClass.GetSampleInfoControl();
+            ProcessInfo = checkClass.GetProcessInfoControl();
+
+            CHKFormBase trust = tool.GetInstance(CHKFromTypeEnum.TrustCommonInfoForm, zrCode);
+            CHKFormBase project = tool.GetInstance(CHKFromTypeEnum.ProjectInfoForm, zrCode);
+            CHKFormBase processCommon = tool.GetInstance(CHKFromTypeEnum.ProcessCommonInfoForm, zrCode);
+            CHKFormBase audit = tool.GetInstance(CHKFromTypeEnum.AuditCommonInfoForm, zrCode);
+            AddPage("样品信息", trust, project, SampleInfo);
+            AddPage("检测过程", processCommon, ProcessInfo);
+            AddPage("审核信息", audit);
+
+            Button btnSave = new Button { Text = "保存", Dock = DockStyle.Right, Width = 90 };
+            btnSave.Click += (s, e) => ShowSaveResult(SaveRecord());
+            Button btnCharge = new Button { Text = "收费", Dock = DockStyle.Right, Width = 90 };
+            btnCharge.Click += (s, e) =>
+            {
+                var charge = ChargeDialog().MyShowDialog(null, null);
+                if (charge != null)
+                    new BllChargeDetail().SaveChargeDetail(SampleID, Convert.ToString(Common("TrustID")), ApplicationData.FC1, charge);
+            };
+            Panel bar = new Panel { Dock = DockStyle.Top, Height = 30 };
+            bar.Controls.Add(btnSave);
+            bar.Controls.Add(btnCharge);
+            tabs.Dock = DockStyle.Fill;
+            Controls.Add(tabs);
+            Controls.Add(bar);
+
+            foreach (CHKFormBase p in panels)
+                p.NowAgeDay = nowAgeDay;
+            bool exists = SQLObbeVik.GetSingle("SELECT COUNT(*) FROM T_CK_CheckCommonInfo WHERE SampleID=@SampleID AND FC=@FC AND ISNULL(IsDel,0)=0",
+                new SqlParameter("@SampleID", sampleId), new SqlParameter("@FC", ApplicationData.FC1)) is object count && Convert.ToInt32(count) > 0;
+            CHKFormBase.LoadAll(panels, zrCode, sampleId, exists ? CHKFormBase.OperationTypeEnum.Modify : CHKFormBase.OperationTypeEnum.Add);
+            Shown += (s, e) => panels.ForEach(p => p.Shown());
+        }
+
+        /// <summary>Checks and saves all panels; "" when saved, otherwise why not.</summary>
+        public string SaveRecord()
+        {
+            string msg = CHKFormBase.SaveAll(panels);
+            if (msg.Length == 0)
+                panels.ForEach(p => p.OperationType = CHKFormBase.OperationTypeEnum.Modify);
+            return msg;
+        }
+
+        /// <summary>
+        /// The sample's charge dialog (077) in the price system of its project (else the first one): its
+        /// saved charges, or while it has none, the priced test items of its check class.
+        /// </summary>
+        public FormChargeDetail ChargeDialog()
+        {
+            string chargeSystem = Convert.ToString(SQLObbeVik.GetSingle("SELECT TOP 1 p.ChargeSystem FROM T_CK_CheckCommonInfo c INNER JOIN T_SYS_Project p ON p.ProjectGuid=c.ProjectGuid AND p.FC=c.FC AND p.IsDel=0 WHERE c.SampleID=@SampleID AND c.FC=@FC AND c.IsDel=0",
+                new SqlParameter("@SampleID", SampleID), new SqlParameter("@FC", ApplicationData.FC1)));
+            if (chargeSystem.Length == 0)
+                chargeSystem = ApplicationData.ChargeSystems[0];
+            BllChargeDetail bll = new BllChargeDetail();
+            if (bll.GetCheckItemCharge(SampleID, ZrCode, ApplicationData.FC1).Rows.Count > 0)
+                return new FormChargeDetail(ZrCode, SampleID, chargeSystem);
+            string items = string.Join("、", bll.GetCheckItemChargeByZrCode(ZrCode, "", null, ApplicationData.FC1, chargeSystem).Rows.Cast<DataRow>().Select(r => Convert.ToString(r["CheckItemName"])).Distinct());
+            return new FormChargeDetail(ZrCode, "", items, SampleInfo.DictAllCustomCtrlItem, chargeSystem);
+        }
+
+        private object Common(string field)
+        {
+            return SQLObbeVik.GetSingle("SELECT " + field + " FROM T_CK_CheckCommonInfo WHERE SampleID=@SampleID AND FC=@FC AND ISNULL(IsDel,0)=0",
+                new SqlParameter("@SampleID", SampleID), new SqlParameter("@FC", ApplicationData.FC1));
+        }
+
+        private void ShowSaveResult(string msg)
+        {
+            if (msg.Length == 0)
+                MessageBox.Show(this, "保存成功", "系统消息");
+            else
+                MessageBox.Show(this, msg, "系统消息", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        }
+
+        /// <summary>A tab holding the panels one below the other; the last fills the rest.</summary>
+        private void AddPage(string text, params CHKFormBase[] pagePanels)
+        {
+            TabPage page = new TabPage(text) { AutoScroll = true };
+            for (int i = pagePanels.Length - 1; i >= 0; i--)
+            {
+                CHKFormBase p = pagePanels[i];
+                if (p == null)
+                    continue;
+                p.Dock = i == pagePanels.Length - 1 ? DockStyle.Fill : DockStyle.Top;
+                page.Controls.Add(p);
+            }
+            foreach (CHKFormBase p in pagePanels)
+                if (p != null)
+                    panels.Add(p);
+            tabs.TabPages.Add(page);
+        }
+    }
+}

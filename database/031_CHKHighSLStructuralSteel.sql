@@ -1,0 +1,60 @@
+-- 031_CHKHighSLStructuralSteel (低合金高强度结构钢, ZD03003): its table, one column per ZrField of its
+-- panels' controls plus the key columns of the base panels, and its row of T_CK_CheckClass.
+IF NOT EXISTS (SELECT * FROM sysobjects WHERE name='T_CHK_HighSLStructuralSteel')
+CREATE TABLE T_CHK_HighSLStructuralSteel (
+    RowID int IDENTITY(1,1) PRIMARY KEY,
+    SampleID nvarchar(50) NOT NULL,
+    FC nvarchar(20) NOT NULL,
+    ZRCode nvarchar(50) NULL,
+    IsDel int NOT NULL DEFAULT 0,
+    [样品名称] nvarchar(60) NULL,
+    [牌号] nvarchar(20) NULL,
+    [试样方向] nvarchar(20) NULL,
+    [等级] nvarchar(20) NULL,
+    [选择厚度或直径] nvarchar(60) NULL,
+    [厚度或直径] nvarchar(20) NULL,
+    [钢材规格] nvarchar(60) NULL,
+    [钢材形状] nvarchar(60) NULL,
+    [钢材尺寸] nvarchar(60) NULL,
+    [原扎制厚度] nvarchar(20) NULL,
+    [炉号] nvarchar(60) NULL,
+    [出厂合格证号] nvarchar(60) NULL,
+    [代表数量] nvarchar(20) NULL,
+    [生产厂家] nvarchar(100) NULL,
+    [样品数量] nvarchar(20) NULL,
+    [结构部位] nvarchar(500) NULL,
+    [初检样品编号] nvarchar(60) NULL,
+    [是否复检] nvarchar(max) NULL,
+    [拉伸_厚度] nvarchar(20) NULL,
+    [拉伸_宽度] nvarchar(20) NULL,
+    [拉伸_直径] nvarchar(20) NULL,
+    [拉伸_公称面积] nvarchar(20) NULL,
+    [拉伸_屈服荷载] nvarchar(20) NULL,
+    [拉伸_最大荷载] nvarchar(20) NULL,
+    [拉伸_原始标距] nvarchar(20) NULL,
+    [拉伸_断后标距] nvarchar(20) NULL,
+    [拉伸_屈服强度_指标要求] nvarchar(20) NULL,
+    [拉伸_抗拉强度_指标要求] nvarchar(20) NULL,
+    [拉伸_断后伸长率_指标要求] nvarchar(20) NULL,
+    [拉伸_屈服强度] nvarchar(20) NULL,
+    [拉伸_抗拉强度] nvarchar(20) NULL,
+    [拉伸_断后伸长率] nvarchar(20) NULL,
+    [拉伸_检测结论] nvarchar(20) NULL,
+    [拉伸_判定结果] nvarchar(max) NULL,
+    [冲击_试验温度] nvarchar(20) NULL,
+    [冲击_指标要求] nvarchar(20) NULL,
+    [冲击_吸收功1] nvarchar(20) NULL,
+    [冲击_吸收功2] nvarchar(20) NULL,
+    [冲击_吸收功3] nvarchar(20) NULL,
+    [冲击_吸收功4] nvarchar(20) NULL,
+    [冲击_吸收功5] nvarchar(20) NULL,
+    [冲击_吸收功6] nvarchar(20) NULL,
+    [冲击_平均值] nvarchar(20) NULL,
+    [冲击_检测结论] nvarchar(20) NULL,
+    [冲击_判定结果] nvarchar(max) NULL
+)
+GO
+
+INSERT INTO T_CK_CheckClass (ZRCode, FC, IsDel, CheckClassName, TableNames, DllFileName)
+VALUES ('ZD03003', '01', 0, N'低合金高强度结构钢', 'T_CHK_HighSLStructuralSteel', 'CHK_HighSLStructuralSteel.dll')
+GO
