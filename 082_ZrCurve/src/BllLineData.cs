@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using ZrDbHelper;
 using ZR.Runtime;
 using ZR.SystemExtendFunction;
 using System.Windows.Forms;
@@ -24,9 +23,9 @@ namespace ZrCurve
         /// </summary>
         public DataTable GetLineData(string sampleID, string fc, string serialNo)
         {
-            // The LIKE prefix match also picks up every SampleID that starts with this one. An
+            // The sample's own rows and its runs stored as "SampleID n" (not S10 for S1). An
             // empty serialNo lists all runs of the sample.
-            string sql = string.Format("select * from T_LineData where SampleID like '{0}%' AND FC='{1}' ", SqlSafe(sampleID), SqlSafe(fc));
+            string sql = string.Format("select * from T_LineData where (SampleID='{0}' OR SampleID like '{0} %') AND FC='{1}' ", SqlSafe(sampleID), SqlSafe(fc));
             if (!string.IsNullOrEmpty(serialNo))
             {
                 sql += string.Format(" and SerialNo='{0}'", SqlSafe(serialNo));            }
@@ -37,15 +36,15 @@ namespace ZrCurve
         }
 
         /// <summary>
-        /// serialNo -1 deletes every run of the sample prefix from both tables. Any value of 0 or
+        /// serialNo -1 deletes every run of the sample from both tables. Any value of 0 or
         /// more deletes only that run. The operation log is written in the same transaction as the
         /// deletes.
         /// </summary>
         public bool DeleteLineData(string sampleID, string fc, int serialNo)
         {
             List<string> sqlList = new List<string>(3);
-            sqlList.Add(string.Format("DELETE FROM T_LineData where SampleID like '{0}%' AND FC='{1}' ", SqlSafe(sampleID), SqlSafe(fc)));
-            sqlList.Add(string.Format("DELETE FROM T_TempData where SampleID like '{0}%' AND FC='{1}' ", SqlSafe(sampleID), SqlSafe(fc)));
+            sqlList.Add(string.Format("DELETE FROM T_LineData where (SampleID='{0}' OR SampleID like '{0} %') AND FC='{1}' ", SqlSafe(sampleID), SqlSafe(fc)));
+            sqlList.Add(string.Format("DELETE FROM T_TempData where (SampleID='{0}' OR SampleID like '{0} %') AND FC='{1}' ", SqlSafe(sampleID), SqlSafe(fc)));
 
             if (serialNo > -1)
             {
@@ -66,7 +65,7 @@ namespace ZrCurve
         {
 
             List<string> sqlList = new List<string>(2);
-            sqlList.Add(string.Format("DELETE FROM T_LineData where SampleID like '{0}%' AND FC='{1}' ", SqlSafe(sampleID), SqlSafe(fc)));
+            sqlList.Add(string.Format("DELETE FROM T_LineData where (SampleID='{0}' OR SampleID like '{0} %') AND FC='{1}' ", SqlSafe(sampleID), SqlSafe(fc)));
 
             if (serialNo > -1)
             {
@@ -87,8 +86,8 @@ namespace ZrCurve
         {
 
             List<string> sqlList = new List<string>(3);
-            sqlList.Add(string.Format("DELETE FROM T_LineData where SampleID like '{0}%' AND FC='{1}' ", SqlSafe(sampleID), SqlSafe(fc)));
-            sqlList.Add(string.Format("DELETE FROM T_TempData where SampleID like '{0}%' AND FC='{1}' ", SqlSafe(sampleID), SqlSafe(fc)));
+            sqlList.Add(string.Format("DELETE FROM T_LineData where (SampleID='{0}' OR SampleID like '{0} %') AND FC='{1}' ", SqlSafe(sampleID), SqlSafe(fc)));
+            sqlList.Add(string.Format("DELETE FROM T_TempData where (SampleID='{0}' OR SampleID like '{0} %') AND FC='{1}' ", SqlSafe(sampleID), SqlSafe(fc)));
             if (serialNo > -1)
             {
                 sqlList[0] += string.Format(" AND SerialNo='{0}' AND AutoID='{1}'", serialNo, AutoID);
@@ -110,7 +109,7 @@ namespace ZrCurve
             // row also yields whatever ObjectToDouble gives for null.
             if (sampleID.IsNotBlank() && serialNo >0)
             {
-                string sql = string.Format("select DestoryValue from T_TempData where SampleID like '{0}%' AND SerialNo='{1}' ", SqlSafe(sampleID), serialNo);
+                string sql = string.Format("select DestoryValue from T_TempData where (SampleID='{0}' OR SampleID like '{0} %') AND SerialNo='{1}' ", SqlSafe(sampleID), serialNo);
                 temp =SQLObbeVik.GetSingle(sql).ObjectToDouble();
             }
            
@@ -121,7 +120,7 @@ namespace ZrCurve
         //查询专项样品编号试验数目
         public int SelectSerialNo(string SampleID, int SerialNo)
         {
-            // Uses an exact SampleID match, unlike the prefix LIKE used by the deletes.
+            // Uses an exact SampleID match.
             int temp = 0;
             string strwhere = string.Format("select count(*) from T_LineData where SampleID='{1}' and SerialNo='{0}'", SerialNo, SqlSafe(SampleID));
             if (!string.IsNullOrEmpty(SampleID.Trim()) && !string.IsNullOrEmpty(SerialNo.ToString().Trim()))

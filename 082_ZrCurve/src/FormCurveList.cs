@@ -73,9 +73,8 @@ namespace ZrCurve
                 MsgShow.MsgInfo("没有可查看的数据。", "系统消息");
                 return;
             }
-            // MultiSelect is off, so more than one selected row should not occur. With no
-            // selection, SelectedRows[0] below would throw.
-            if (dgvData.SelectedRows.Count > 1 && dgvData.SelectedRows[0].Index != -1)
+            // With no selected row the user is asked to pick one.
+            if (dgvData.SelectedRows.Count == 0)
             {
                 MsgShow.MsgInfo("请选择要查看的数据。", "系统消息");
                 return;

@@ -7,7 +7,6 @@ using System.IO;
 using System.Reflection;
 using ZrUserFormBase;
 using ZrDbComponent;
-using ZrDbHelper;
 using BRARITOR.Base.CommonFunctions;
 using ZR.SystemExtendFunction;
 using ZrLog4Net;

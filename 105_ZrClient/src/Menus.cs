@@ -18,6 +18,43 @@ namespace ZrClient
             main.AddEntry(main.MenuSetting, "样品处置提醒", () => new ZrSampleDisposalSet.FormSampleDisposalSet());
             main.AddEntry(main.MenuSetting, "用户配置", () => new ZrSystemManage.FormUserConfig());
             main.AddEntry(main.MenuTool, "Office 文档转 PDF", () => { OfficeFileToPdf(main); return null; });
+            main.AddEntry(main.MenuSetting, "字典值", () => DictionaryValues(main));
+            main.AddEntry(main.MenuTool, "钉钉消息", () => { SendDingTalk(main); return null; });
+        }
+
+        /// <summary>
+        /// The dictionary values (F11) of a check class's field: the class (or ALL) and the field (ZrField of its
+        /// combos; those with values are offered) are asked for, then FormDefaultValue edits their values.
+        /// </summary>
+        private static Form DictionaryValues(Form owner)
+        {
+            var ask = new Form { Text = "字典值", ClientSize = new System.Drawing.Size(360, 110), FormBorderStyle = FormBorderStyle.FixedDialog, StartPosition = FormStartPosition.CenterParent };
+            var zrCodes = new ComboBox { Left = 90, Top = 10, Width = 250, DropDownStyle = ComboBoxStyle.DropDownList };
+            var fields = new ComboBox { Left = 90, Top = 40, Width = 250 };
+            var ok = new Button { Text = "确定", Left = 260, Top = 75, DialogResult = DialogResult.OK };
+            ask.Controls.AddRange(new Control[] { new Label { Text = "检测类别", Left = 10, Top = 13, Width = 75 }, zrCodes, new Label { Text = "字段", Left = 10, Top = 43, Width = 75 }, fields, ok });
+            ask.AcceptButton = ok;
+            zrCodes.Items.Add("ALL");
+            foreach (System.Data.DataRow row in ZR.Runtime.SQLObbeVik.QueryTable("SELECT ZRCode FROM T_CK_CheckClass WHERE FC=@FC AND ISNULL(IsDel,0)=0 ORDER BY ZRCode", new System.Data.SqlClient.SqlParameter("@FC", ApplicationData.FC1)).Rows)
+                zrCodes.Items.Add(row[0].ToString());
+            zrCodes.SelectedIndexChanged += (s, e) =>
+            {
+                fields.Items.Clear();
+                foreach (System.Data.DataRow row in ZR.Runtime.SQLObbeVik.QueryTable("SELECT DISTINCT FieldName FROM T_DC_DefaultValue WHERE ZrCode=@ZrCode AND FC=@FC", new System.Data.SqlClient.SqlParameter("@ZrCode", zrCodes.Text), new System.Data.SqlClient.SqlParameter("@FC", ApplicationData.FC1)).Rows)
+                    fields.Items.Add(row[0].ToString());
+            };
+            zrCodes.SelectedIndex = 0;
+            using (ask)
+                return ask.ShowDialog(owner) == DialogResult.OK && fields.Text.Trim().Length > 0 ? new ZrCommon.FormDefaultValue(zrCodes.Text, fields.Text.Trim()) : null;
+        }
+
+        /// <summary>Sends a typed text to the DingTalk group robot of the settings (104); shows the robot's answer when it fails.</summary>
+        private static void SendDingTalk(Form owner)
+        {
+            string text = Microsoft.VisualBasic.Interaction.InputBox("消息内容", "钉钉消息", "");
+            if (text.Length == 0) return;
+            string error = new prireRen.Tools.DingDingService.MessageSender().Send(text);
+            MessageBox.Show(owner, error ?? "已发送", "钉钉消息");
         }
 
         /// <summary>

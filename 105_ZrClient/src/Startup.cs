@@ -25,6 +25,7 @@ namespace ZrClient
             UpDataBase();
             ApplicationData.URL_ZrOPM = GetValue.Get(ConfigKey.中润运维平台地址);
             ZR.DB.WebApi.Helper.Token = GetValue.Get(ConfigKey.运维平台appid);
+            JoinFileFtp();
             StartTasks(5);
         }
 
@@ -40,6 +41,22 @@ namespace ZrClient
             ZalteVik.DB.Log_CurrentUserName = ApplicationData.CurrentUserName;
             SQLObbeVik.Executed -= ZalteVik.DB.Add;
             SQLObbeVik.Executed += ZalteVik.DB.Add;
+        }
+
+        /// <summary>
+        /// The FTP server of report and appendix files, from the branch's settings.
+        /// </summary>
+        public static void JoinFileFtp()
+        {
+            int port;
+            ApplicationData.FileExplainFtpAddress = GetValue.Get(ConfigKey.附录文件FTP服务器地址);
+            ApplicationData.FileExplainFtpPort = int.TryParse(GetValue.Get(ConfigKey.附录文件FTP服务器地址端口), out port) ? port : 21;
+            ApplicationData.FileExplainFtpUser = GetValue.Get(ConfigKey.附录文件FTP服务器用户名);
+            ApplicationData.FileExplainFtpPassword = GetValue.Get(ConfigKey.附录文件FTP服务器密码);
+            ZR.SystemExtendFunction.FtpHelper.Host = ApplicationData.FileExplainFtpAddress;
+            ZR.SystemExtendFunction.FtpHelper.Port = ApplicationData.FileExplainFtpPort;
+            ZR.SystemExtendFunction.FtpHelper.User = ApplicationData.FileExplainFtpUser;
+            ZR.SystemExtendFunction.FtpHelper.Password = ApplicationData.FileExplainFtpPassword;
         }
 
         /// <summary>

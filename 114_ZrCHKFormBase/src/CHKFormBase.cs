@@ -57,6 +57,12 @@ namespace ZrCHKFormBase
         /// <summary>检测类别编码</summary>
         public string ZrCode { get; set; }
 
+        /// <summary>
+        /// Fills a panel's dictionary combos (ZrEnumType 1) with the values of their check class and field;
+        /// set by the program (081's ZrDictionaryFill), run by LoadAll for each panel before its rows load.
+        /// </summary>
+        public static Action<CHKFormBase> FillDictionaries { get; set; }
+
         /// <summary>样品编号 (key) of the loaded sample.</summary>
         public string SampleID { get; private set; }
 
@@ -237,6 +243,7 @@ namespace ZrCHKFormBase
                 p.IsCalculateOpen = false;
                 p.SetCommonInfo(common);
                 p.ProcessUserControl(p);
+                FillDictionaries?.Invoke(p);
             }
             foreach (CHKFormBase p in panels)
             {

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Text;
-using BRARITOR.Runtime;
+using ZR.Runtime;
 using BRARITOR.SystemExtendFunction;
 using ZrApplicationMap;
 using BRARITOR.Base.SystemInfo;
@@ -68,11 +68,11 @@ namespace ZrProjectManage.Bll
             DataTable dt = SQLObbeVik.QueryTable(sql);
             if (dt == null || dt.Rows.Count == 0)
             {
-                // On an empty result a row holding only FC is inserted and the query is rerun, so
-                // callers always get a row once the insert succeeds. If the insert keeps failing,
-                // or the new row still does not match, this recursion never ends.
+                // On an empty result a row holding only FC is inserted and the query is run once
+                // more; if the insert fails or the new row still does not match, null is returned.
                 AddDefaultValue_ContractID(fc);
-                return GetContractIDSetting(fc);
+                dt = SQLObbeVik.QueryTable(sql);
+                if (dt == null || dt.Rows.Count == 0) return null;
             }
             return dt;
         }
@@ -184,7 +184,7 @@ namespace ZrProjectManage.Bll
             string contractIDPrefix = modal["ContractID_Prefix"].ToString();
 
             //获取序列号
-            Tuple<string, int> serialFormat = getNextContractISerialNumFormat();
+            Tuple<string, int> serialFormat = getNextContractISerialNumFormat(fc);
 
             // Layout is prefix, then date part, then padded serial, then suffix. For example,
             // prefix "HT", date "2024-05-", serial "007" and suffix "A" give "HT2024-05-007A".
@@ -197,7 +197,7 @@ namespace ZrProjectManage.Bll
         /// 获取下一个序列号(序列化处理,补位)
         /// </summary>
         /// <returns></returns>
-        private Tuple<string, int> getNextContractISerialNumFormat()
+        private Tuple<string, int> getNextContractISerialNumFormat(string fc)
         {
             DataRow modal = _dtSettingContractID.Rows[0];
             int nextNum;
@@ -211,7 +211,7 @@ namespace ZrProjectManage.Bll
             }
             else
             {
-                nextNum= getNextContractSerialNum();
+                nextNum= getNextContractSerialNum(fc);
             }
            
             int serialLength = modal["ContractID_SerialLength"].ObjectToInt();
@@ -225,9 +225,9 @@ namespace ZrProjectManage.Bll
         /// 获取下一个序列号(根据合同编号序列类型)
         /// </summary>
         /// <returns></returns>
-        private int getNextContractSerialNum()
+        private int getNextContractSerialNum(string fc)
         {
-            return getNextSerialNumForContractID(_contractIDSerialModal);
+            return getNextSerialNumForContractID(_contractIDSerialModal, fc);
         }
 
         /// <summary>
@@ -235,14 +235,14 @@ namespace ZrProjectManage.Bll
         /// </summary>
         /// <param name="serialModal">合同编号序列模式</param>
         /// <returns></returns>
-        private int getNextSerialNumForContractID(bratalinEnum.SerialModal serialModal)
+        private int getNextSerialNumForContractID(bratalinEnum.SerialModal serialModal, string fc)
         {
             StringBuilder sb = new StringBuilder();
             // Takes the serial of the latest row by RowID, not the highest serial, within the
             // current period, and adds 1. If the period has no rows, the query returns nothing and
             // the serial starts at 1.
             sb.Append(string.Format("SELECT TOP 1 isnull (ContractIDSerialNum,0)+1 FROM T_SYS_Contract WHERE "));
-            sb.Append(getDateTimeWhere(serialModal));//编号日期范围处理
+            sb.Append(getDateTimeWhere(serialModal, fc));//编号日期范围处理
             sb.Append(" ORDER BY RowID DESC");
 
             string res = SQLObbeVik.GetSingle(sb.ToString()).ObjectToString();
@@ -252,7 +252,7 @@ namespace ZrProjectManage.Bll
         /// <summary>
         /// 获取单号日期范围的Where条件
         /// </summary>
-        private string getDateTimeWhere(bratalinEnum.SerialModal serialModal)
+        private string getDateTimeWhere(bratalinEnum.SerialModal serialModal, string fc)
         {
             // The server time is fetched once, when this object is created, so a long-lived
             // instance keeps using the old date for both the period window and the date part.
@@ -281,10 +281,8 @@ namespace ZrProjectManage.Bll
             }
 
             StringBuilder etRes = new StringBuilder();
-            // The organization comes from ApplicationData.FC1, not from the fc passed to
-            // GetNextContractID, so the serials may be counted for a different organization than
-            // the settings.
-            etRes.Append(string.Format(" IsDel=0 AND FC='{0}'", SqlSafe(ApplicationData.FC1)));
+            // The serials are counted within the organization passed to GetNextContractID.
+            etRes.Append(string.Format(" IsDel=0 AND FC='{0}'", SqlSafe(fc)));
             etRes.Append(etWhere);
             return etRes.ToString();
         }

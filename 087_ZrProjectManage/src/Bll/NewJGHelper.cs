@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using ZrProjectManage.Api;
 using BRARITOR.Base.SystemInfo;
-using BRARITOR.Base.ZrLog.Manager;
 using SymeDex;
 
 namespace ZrProjectManage.Bll

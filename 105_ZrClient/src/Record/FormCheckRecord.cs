@@ -69,9 +69,15 @@ namespace ZrClient.Record
                 if (charge != null)
                     new BllChargeDetail().SaveChargeDetail(SampleID, Convert.ToString(Common("TrustID")), ApplicationData.FC1, charge);
             };
+            Button btnReport = new Button { Text = "生成报告", Dock = DockStyle.Right, Width = 90 };
+            btnReport.Click += (s, e) => { BRARITOR.Model.BaseResult r = CreateReport(); if (!string.IsNullOrEmpty(r.Error)) MessageBox.Show(this, r.Error, "系统消息"); };
+            Button btnOpenReport = new Button { Text = "打开报告", Dock = DockStyle.Right, Width = 90 };
+            btnOpenReport.Click += (s, e) => { string pdf = ReportPdf(); if (string.IsNullOrEmpty(pdf)) MessageBox.Show(this, "还没有生成报告", "系统消息"); else System.Diagnostics.Process.Start(pdf); };
             Panel bar = new Panel { Dock = DockStyle.Top, Height = 30 };
             bar.Controls.Add(btnSave);
             bar.Controls.Add(btnCharge);
+            bar.Controls.Add(btnReport);
+            bar.Controls.Add(btnOpenReport);
             tabs.Dock = DockStyle.Fill;
             Controls.Add(tabs);
             Controls.Add(bar);
@@ -80,6 +86,7 @@ namespace ZrClient.Record
                 p.NowAgeDay = nowAgeDay;
             bool exists = SQLObbeVik.GetSingle("SELECT COUNT(*) FROM T_CK_CheckCommonInfo WHERE SampleID=@SampleID AND FC=@FC AND ISNULL(IsDel,0)=0",
                 new SqlParameter("@SampleID", sampleId), new SqlParameter("@FC", ApplicationData.FC1)) is object count && Convert.ToInt32(count) > 0;
+            CHKFormBase.FillDictionaries = p => ZrCommon.ZrDictionaryFill.FillCombos(p, p.ZrCode);
             CHKFormBase.LoadAll(panels, zrCode, sampleId, exists ? CHKFormBase.OperationTypeEnum.Modify : CHKFormBase.OperationTypeEnum.Add);
             Shown += (s, e) => panels.ForEach(p => p.Shown());
         }
@@ -91,6 +98,18 @@ namespace ZrClient.Record
             if (msg.Length == 0)
                 panels.ForEach(p => p.OperationType = CHKFormBase.OperationTypeEnum.Modify);
             return msg;
+        }
+
+        /// <summary>The saved sample's report (073 from its template, PDF stored); .Error blank when made, .Result the PDF.</summary>
+        public BRARITOR.Model.BaseResult CreateReport()
+        {
+            return BRARITOR.Report.Create.BySampleID(ZrCode, SampleID, ProcessInfo.NowAgeDay, ApplicationData.FC1, "报告");
+        }
+
+        /// <summary>The sample's stored report as a local PDF file; null or "" when none was made.</summary>
+        public string ReportPdf()
+        {
+            return BRARITOR.Report.Get.BySampleIDPdf(ZrCode, ProcessInfo.NowAgeDay, SampleID, "报告", ApplicationData.FC1);
         }
 
         /// <summary>

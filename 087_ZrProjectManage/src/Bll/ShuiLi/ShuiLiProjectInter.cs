@@ -1,5 +1,4 @@
 using System.Text; 
-using BRARITOR.Base.ZrLog.Manager;
 using ZrApplicationMap;
 using BRARITOR.Base.CommonFunctions;
 using SymeDex;

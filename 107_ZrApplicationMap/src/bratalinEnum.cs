@@ -1,0 +1,19 @@
+namespace ZrApplicationMap
+{
+    /// <summary>
+    /// Enumerations the callers reach as bratalinEnum.X.
+    /// </summary>
+    public static class bratalinEnum
+    {
+        /// <summary>
+        /// Serial window of a number (contract numbers): restarts each year, month or day; the name
+        /// is the text stored in the setting (T_CK_ContractIDSetting.ContractID_SerialMode).
+        /// </summary>
+        public enum SerialModal
+        {
+            Year,
+            Month,
+            Day,
+        }
+    }
+}
