@@ -2,9 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using ZrCHKFormBase;
-using ZrMisPubData;
-using ZrReport;
-using ZRClass;
 namespace CHK_HighStrengthBolt
 {
     /// <summary>

@@ -172,7 +172,7 @@ namespace CHK_Thin
             txb筛分检验_测1筛余量6.LostFocus += new EventHandler(txb筛分检验_测1筛余量6_LostFocus);
             txb筛分检验_测1筛余量底盘.LostFocus += new EventHandler(txb筛分检验_测1筛余量底盘_LostFocus);
 
-            txb筛分检验_测1试样质量.LostFocus += new EventHandler(txb筛分检验_测2试样质量_LostFocus);
+            txb筛分检验_测2试样质量.LostFocus += new EventHandler(txb筛分检验_测2试样质量_LostFocus);
             txb筛分检验_测2筛余量1.LostFocus += new EventHandler(txb筛分检验_测2筛余量1_LostFocus);
             txb筛分检验_测2筛余量2.LostFocus += new EventHandler(txb筛分检验_测2筛余量2_LostFocus);
             txb筛分检验_测2筛余量3.LostFocus += new EventHandler(txb筛分检验_测2筛余量3_LostFocus);

@@ -8,6 +8,12 @@ namespace BRARITOR.Base.CommonFunctions
     {
         public static void Show(string msg)
         {
+            Show(msg, 2, ContentAlignment.MiddleCenter);
+        }
+
+        /// <summary>The notice for seconds seconds, its text aligned as given.</summary>
+        public static void Show(string msg, int seconds, ContentAlignment alignment)
+        {
             var form = new Form
             {
                 FormBorderStyle = FormBorderStyle.None,
@@ -17,8 +23,8 @@ namespace BRARITOR.Base.CommonFunctions
                 BackColor = Color.LightYellow,
                 Size = new Size(260, 60),
             };
-            form.Controls.Add(new Label { Text = msg, Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter });
-            var timer = new Timer { Interval = 2000 };
+            form.Controls.Add(new Label { Text = msg, Dock = DockStyle.Fill, TextAlign = alignment });
+            var timer = new Timer { Interval = seconds * 1000 };
             timer.Tick += (s, e) => { timer.Dispose(); form.Close(); };
             form.FormClosed += (s, e) => form.Dispose();
             form.Show();

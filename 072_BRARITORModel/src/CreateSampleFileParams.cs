@@ -129,6 +129,11 @@ namespace BRARITOR.Model
             if (!string.IsNullOrWhiteSpace(sampleFileClassifyString)) this.SampleFileClassifyString = sampleFileClassifyString;
             if (sampleIDs != null && sampleIDs.Length > 0) SampleID = sampleIDs[0];
         }
+        /// <summary>As above, with the sub-company (SC) of the files; the report number comes first.</summary>
+        public CreateSampleFileParams(string reportID, string trustID, string[] sampleIDs, string zrCode, string ageDay, string fc, string sc, string sampleFileClassifyString)
+            : this(trustID, sampleIDs, reportID, zrCode, ageDay, fc, sampleFileClassifyString) { SC = sc; }
+        /// <summary>分公司 (ApplicationData.SC) whose rows the file's logs and report rows carry.</summary>
+        public string SC { get; set; }
         #endregion
         /// <summary>
         /// Deep copy through JSON serialization. The row IDs are cleared so the copy does not point

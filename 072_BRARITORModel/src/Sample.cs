@@ -16,6 +16,7 @@ namespace BRARITOR.Model
         public string AgeDay;
         public string FC;
         public string TrustID;
+        public string SC;
         public Sample(string zRCode, string sampleID,  string ageDay, string reportID, string fc, string trustID)
         {
             this.ZRCode = zRCode;

@@ -316,6 +316,16 @@ namespace BRARITOR.Sample.Extend
 
         public static bool StepIsReport(string step) { return step == "报告"; }
 
+        /// <summary>The step a report stands at for an age: that of its first sample (GetNowStep); "" when it has none.</summary>
+        public static string ReportStep(this string reportID, string ageDay, string zrCode, string fc, string sc)
+        {
+            string[] samples = reportID.ReportID2SampleIDArray(zrCode, fc);
+            return samples.HasItem() ? GetNowStep(samples[0], zrCode, fc, ageDay) : "";
+        }
+
+        /// <summary>Whether a report made at this step is blind (no trust or report numbers): before it reaches 报告 or 批准.</summary>
+        public static bool ReportStepIsNeedBlind(this string step, string fc) { return !StepIsReport(step) && !StepIsApprove(step); }
+
         /// <summary>The report date of a sample's age (ReportDate&lt;age&gt;); DateTime.MinValue when it has none.</summary>
         public static DateTime SampleIDGetReportDate(string sampleID, string zrCode, string ageDay, string fc)
         {

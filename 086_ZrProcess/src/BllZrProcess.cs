@@ -7,6 +7,7 @@ using System.Text;
 using System.Windows.Forms;
 using BRARITOR.Base.CommonFunctions;
 using BRARITOR.Base.SystemInfo;
+using zsbEnum = BRARITOR.Base.SystemInfo.zsbEnum;
 using BRARITOR.Model.Query;
 using ZR.Runtime;
 using BRARITOR.Sample.Extend;

@@ -36,7 +36,7 @@ namespace ZrProjectManage
             commonFunctions = new CommonFunctions();
 
             modelProject = model;
-            this.operateType = FormEditBase.OperateType.Edit;
+            this.operateType = FormEditBase.OperateType.Update;
 
             Init();
         }

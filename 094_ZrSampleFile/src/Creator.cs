@@ -14,6 +14,7 @@ using BRARITOR.Sample.Extend;
 using ZR.SystemExtendFunction;
 using BRARITOR.Model.Enums;
 using ZR.Runtime;
+using Helper = ZrNotice.Helper;
 
 namespace ZrSampleFile
 {
@@ -76,11 +77,9 @@ namespace ZrSampleFile
                 var cp2 = cp.CopyTo(SampleFileEnum.记录表.ToString());
                 CreateFile(cp2);
             }
-            if (cp.SampleFileClassifyString.IsReportFile()) Console.WriteLine("xxx");
-            if (cp.SampleFileClassifyString == "记录表") Console.WriteLine("xxx");
             // The config for the file type and FC decides which number drives generation. A ByID
             // value that matches none of the three rules returns an error.
-            var config = SampleFile.GetSampleFileConfig(cp.SampleFileClassifyString, cp.FC);
+            var config = BRARITOR.Sample.Helpers.SampleFile.GetSampleFileConfig(cp.SampleFileClassifyString, cp.FC);
 
             if (config.ByID == SampleFileByIDEnum.按报告编号.ToString())
             {

@@ -14,6 +14,7 @@ namespace ZrSampleFile
         static IReport _reportXlsImpl;
         static IReport _reportCurrencyExcelImpl;
         static string _fc;
+        static string _xlsFc;
         static IReport reportWordImpl
         {
             get
@@ -36,7 +37,7 @@ namespace ZrSampleFile
         {
             get
             {
-                if (_reportXlsImpl == null) _reportXlsImpl = new ReportXlsImpl(_fc);
+                if (_reportXlsImpl == null || _xlsFc != _fc) { _reportXlsImpl = new ReportXlsImpl(_fc); _xlsFc = _fc; }
                 return _reportXlsImpl;
             }
         }

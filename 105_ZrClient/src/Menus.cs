@@ -17,6 +17,11 @@ namespace ZrClient
             main.AddEntry(main.MenuSetting, "共用流水号设置", () => new ZrCheckClassSetting.FormShareSerial());
             main.AddEntry(main.MenuSetting, "样品处置提醒", () => new ZrSampleDisposalSet.FormSampleDisposalSet());
             main.AddEntry(main.MenuSetting, "用户配置", () => new ZrSystemManage.FormUserConfig());
+            main.AddEntry(main.MenuQuery, "绩效统计", () => new ZrWorkingHours.ReportPerformance.FormReportPerformance());
+            main.AddEntry(main.MenuQuery, "绩效事项", () => new ZrWorkingHours.WorkOut.FormWorkOutItems());
+            main.AddEntry(main.MenuSetting, "工程管理", () => new ZrProjectManage.FormProjectList());
+            main.AddEntry(main.MenuSetting, "新监管平台工程导入", () => new ZrProjectManage.FormProjectNewJG());
+            main.AddEntry(main.MenuSetting, "合同管理", () => new ZrProjectManage.FormContractList());
             main.AddEntry(main.MenuTool, "Office 文档转 PDF", () => { OfficeFileToPdf(main); return null; });
             main.AddEntry(main.MenuSetting, "字典值", () => DictionaryValues(main));
             main.AddEntry(main.MenuTool, "钉钉消息", () => { SendDingTalk(main); return null; });

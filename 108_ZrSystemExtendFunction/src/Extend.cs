@@ -264,6 +264,11 @@ namespace ZR.SystemExtendFunction
             return !dt.HasRows();
         }
 
+        public static bool NotHasRows(this DataRow[] rows)
+        {
+            return rows == null || rows.Length == 0;
+        }
+
         public static bool HasItem<T>(this ICollection<T> items)
         {
             return items != null && items.Count > 0;
@@ -301,6 +306,12 @@ namespace ZR.SystemExtendFunction
         }
 
         /// <summary>The start of the day: yyyy-MM-dd 00:00:00</summary>
+        /// <summary>yyyyMMdd_HHmmss, as file names carry it.</summary>
+        public static string ToZryyyyMMdd_HHmmss(this DateTime dt)
+        {
+            return dt.ToString("yyyyMMdd_HHmmss");
+        }
+
         public static string ToZrDateTime0Hour(this DateTime dt)
         {
             return dt.ToString("yyyy-MM-dd 00:00:00");

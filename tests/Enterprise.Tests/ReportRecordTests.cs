@@ -78,6 +78,48 @@ namespace Enterprise.Tests
             }
         }
 
+        /// <summary>Saves a sample through the record window.</summary>
+        private static void SaveInRecord(string sampleId, string trustId, string kind, string strength)
+        {
+            using (var form = new ZrClient.Record.FormCheckRecord(ZrCode, "CHK_AnchoringAgent.dll", sampleId, ""))
+            {
+                Ctrl(form.ProcessInfo, "txbTrustID").Text = trustId;
+                Ctrl(form.ProcessInfo, "txbTrustUnit").Text = "某建设公司";
+                Ctrl(form.ProcessInfo, "txb品种").Text = kind;
+                Ctrl(form.ProcessInfo, "txb强度_强度").Text = strength;
+                Assert.Equal("", form.SaveRecord());
+            }
+        }
+
+        [Fact]
+        public void SampleFileCreatorMakesTheTrustsReportAndGetsItByTrust()
+        {
+            // 094's factory knows the General_* kinds: 002 as a General_Power class (Word reports)
+            SQLObbeVik.ExecuteSql("UPDATE T_CK_CheckClass SET CheckClassify=11 WHERE ZRCode='" + ZrCode + "'");
+            SaveInRecord("MGJ-611", "WT-610", "树脂锚固剂", "51.0");
+            SaveInRecord("MGJ-612", "WT-610", "水泥锚固剂", "38.5");
+            SQLObbeVik.ExecuteSql("UPDATE T_CK_CheckCommonInfo SET ReportID='BG-WT-610' WHERE TrustID='WT-610'");   // the report number (numbering is not the record's)
+            var cp = new BRARITOR.Model.CreateSampleFileParams("WT-610", new[] { "MGJ-611", "MGJ-612" }, "BG-WT-610", ZrCode, "", "01", "报告") { SC = "S1" };
+
+            // the default file setting makes reports by trust number
+            BRARITOR.Model.BaseResult made = ZrSampleFile.Creator.CreateFile(cp);
+
+            Assert.True(string.IsNullOrEmpty(made.Error), made.Error);
+            string text = PdfText(made.Result);
+            Assert.Contains("MGJ-611", text);
+            Assert.Contains("水泥锚固剂", text);
+            BRARITOR.Model.BaseResult got = ZrSampleFile.Get.GetFile(cp);
+            Assert.True(string.IsNullOrEmpty(got.Error), got.Error);
+            Assert.Equal(File.ReadAllBytes(made.Result), File.ReadAllBytes(got.Result));
+            // the run is logged (on a pool thread) with its sub-company
+            for (int i = 0; i < 50 && Convert.ToInt64(SQLObbeVik.GetSingle("SELECT COUNT(*) FROM T_Log_CreateReportFile WHERE SC='S1' AND Success='True'")) == 0; i++)
+                System.Threading.Thread.Sleep(100);
+            Assert.Equal("报告生成成功.", SQLObbeVik.GetSingle("SELECT Text FROM T_Log_CreateReportFile WHERE SC='S1' AND Success='True'"));
+            // SC is required and differs from the branch
+            cp.SC = "01";
+            Assert.Equal("SC 赋值错误", ZrSampleFile.Creator.CreateFile(cp).Error);
+        }
+
         [Fact]
         public void UnsavedSampleMakesNoReport()
         {

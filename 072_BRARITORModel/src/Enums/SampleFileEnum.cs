@@ -87,6 +87,7 @@ namespace BRARITOR.Model.Enums
         RockAllInOneReport,
         RockAD,
         RockAllInOneReports,
+        信任报告, 分包报告, 牌号报告, 委托外测试报告, 出货报告, 原始记录, 请检表, 催检联系单,
     }
 
     /// <summary>

@@ -29,5 +29,15 @@ namespace BRARITOR.Model.Query
             HaveAgeDayColumns = "ReportDate,CheckResultValue,CheckResultContent",
             HideColumns = "ZRCode,AllFlow")]
         校审批 = 2,
+        /// <summary>
+        /// 试验阶段列表 (ZQT: the samples at step 试验)
+        /// </summary>
+        [CustomQueryClassify(TableNames = "T_CK_CheckCommonInfo,T_CK_CheckFlowInfo",
+            TableNamesExplain = "样品信息表,样品流程表",
+            MustColumns = "ZRCode,SampleID,TrustID,TrustDate,CurrentFlow,AllFlow,CheckDateStart,BranchReportTrunkSampleID",
+            MustColumnsTitle = "ZRCode,样品编号,委托编号,委托日期,当前龄期,经历龄期,检验日期,原样品编号",
+            HaveAgeDayColumns = "",
+            HideColumns = "ZRCode,BranchReportTrunkSampleID")]
+        zqt = 3,
     }
 }

@@ -5,7 +5,6 @@ using System.Data;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using BRARITOR.Model.Sample;
 using BRARITOR.Sample.Extend;
 using BRARITOR.Sample.Helpers;
 using BRARITOR.Model.ZrExceptions;
@@ -16,7 +15,6 @@ using BRARITOR.Model;
 using ZR.Runtime;
 using ZR.SystemExtendFunction;
 using ZrReportCommon;
-using ZR.SystemExtendFunction.Excel2013;
 
 namespace ZrQuery.ReportReceive
 {

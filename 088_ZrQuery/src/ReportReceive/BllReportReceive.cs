@@ -503,7 +503,7 @@ namespace ZrQuery.ReportReceive
                 string str = $"SELECT ProjectName,IsReportIssuance FROM T_SYS_Project WHERE ProjectGuid='{SqlEscape(projectGuid)}' AND FC='{SqlEscape(fc)}' AND IsDel=0";
                 var dt = SQLObbeVik.QueryTableWithArrayByte(str);
                 if (dt.NotHasRows() || dt.Rows.Count > 1) throw new Exception($"工程数据异常 ProjectGuid={projectGuid} 不存在或者重复。");
-                projectIssuance.Add(projectGuid, new Tuple<bool, string>(dt.Rows[0]["IsReportIssuance"].ObjectToInt() == (int)ProjectNotIssuance.允许领取, dt.Rows[0]["ProjectName"].ToString()));
+                projectIssuance.Add(projectGuid, new Tuple<bool, string>(dt.Rows[0]["IsReportIssuance"].ObjectToInt() == (int)ReportIssuanceEnum.允许领取, dt.Rows[0]["ProjectName"].ToString()));
             }
             return projectIssuance[projectGuid].Item1;
         }
@@ -561,13 +561,13 @@ namespace ZrQuery.ReportReceive
 
         public bool Disagree(IList<int> ids)
         {
-            string str =$"UPDATE T_RP_ReportIssuance_Apply SET AuthUserCode='{SqlEscape(ApplicationData.CurrentUserCode)}',AuthUserName='{SqlEscape(ApplicationData.CurrentUserName)}',AuthDateTime=getdate(),Status={(int)ReportIssuanceApplyStatusEnum.Reject} WHERE RowID IN ('{string.Join("','", ids)}')";
+            string str =$"UPDATE T_RP_ReportIssuance_Apply SET AuthUserCode='{SqlEscape(ApplicationData.CurrentUserCode)}',AuthUserName='{SqlEscape(ApplicationData.CurrentUserName)}',AuthDateTime=getdate(),Status={(int)ReportIssuanceApplyStatusEnum.已驳回} WHERE RowID IN ('{string.Join("','", ids)}')";
            return SQLObbeVik.ExecuteSql(str) >0;
         }
 
         public bool Auth(IList<int> ids)
         {
-            string str = $"UPDATE T_RP_ReportIssuance_Apply SET AuthUserCode='{SqlEscape(ApplicationData.CurrentUserCode)}',AuthUserName='{SqlEscape(ApplicationData.CurrentUserName)}',AuthDateTime=getdate(),Status={(int)ReportIssuanceApplyStatusEnum.Allow} WHERE RowID IN ('{string.Join("','", ids)}')";
+            string str = $"UPDATE T_RP_ReportIssuance_Apply SET AuthUserCode='{SqlEscape(ApplicationData.CurrentUserCode)}',AuthUserName='{SqlEscape(ApplicationData.CurrentUserName)}',AuthDateTime=getdate(),Status={(int)ReportIssuanceApplyStatusEnum.已授权} WHERE RowID IN ('{string.Join("','", ids)}')";
             return SQLObbeVik.ExecuteSql(str) > 0;            
         }
 
@@ -576,7 +576,7 @@ namespace ZrQuery.ReportReceive
             var str = new StringBuilder();
             str.Append("SELECT 1 FROM T_RP_ReportIssuance_Apply a")
             .AppendFormat(" WHERE a.IsDel=0 AND a.RowID IN ('{0}')", string.Join("','", ids))
-            .AppendFormat(" AND Status<>{0}", (int)ReportIssuanceApplyStatusEnum.OnApplying);
+            .AppendFormat(" AND Status<>{0}", (int)ReportIssuanceApplyStatusEnum.申请中);
             return SQLObbeVik.GetSingle(str.ToString()).ObjectToString().IsBlank();
         }
 

@@ -87,6 +87,12 @@ namespace ZrReport
                 return null;
         }
 
+        /// <summary>cp's file (its type, age, ZrCode, FC) by sample, report or trust number as a local path in .Result; .Error when there is none.</summary>
+        public static BaseResult GetReportFileBySampleID(CreateSampleFileParams cp) { return fileResult(GetReportFileBySampleID(cp.AgeDay, cp.SampleID, cp.SampleFileClassifyString, cp.ZRCode, cp.FC)); }
+        public static BaseResult GetReportFileByReportID(CreateSampleFileParams cp) { return fileResult(GetReportFileByReportID(cp.AgeDay, cp.ReportID, cp.SampleFileClassifyString, cp.ZRCode, cp.FC)); }
+        public static BaseResult GetReportFileByTrustID(CreateSampleFileParams cp) { return fileResult(GetReportFileByTrustID(cp.AgeDay, cp.TrustID, cp.SampleFileClassifyString, cp.ZRCode, cp.FC)); }
+        private static BaseResult fileResult(string path) { return string.IsNullOrEmpty(path) ? BaseResultInstance.Error("文件不存在") : BaseResultInstance.Ok(path); }
+
         public static string GetReportFileByReportID(string ageDay, string reportID, string reportType, string zrCode, string fc)
         {
             string localPath = ReportTool.GetNewPdfFilePath(null);

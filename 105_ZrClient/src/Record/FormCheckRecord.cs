@@ -97,6 +97,9 @@ namespace ZrClient.Record
             string msg = CHKFormBase.SaveAll(panels);
             if (msg.Length == 0)
                 panels.ForEach(p => p.OperationType = CHKFormBase.OperationTypeEnum.Modify);
+            if (msg.Length == 0)    // the sample's reports are made as its check class says (CheckClassify)
+                SQLObbeVik.ExecuteSql("UPDATE T_CK_CheckCommonInfo SET CheckClassify=(SELECT TOP 1 CheckClassify FROM T_CK_CheckClass WHERE ZRCode=@ZRCode AND FC=@FC AND IsDel=0) WHERE SampleID=@SampleID AND FC=@FC",
+                    new SqlParameter("@ZRCode", ZrCode), new SqlParameter("@SampleID", SampleID), new SqlParameter("@FC", ApplicationData.FC1));
             return msg;
         }
 

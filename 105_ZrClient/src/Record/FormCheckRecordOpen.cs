@@ -24,6 +24,9 @@ namespace ZrClient.Record
         private readonly ComboBox cmbAgeDay = new ComboBox();
         private readonly Button btnNew = new Button();
         private readonly Button btnOpen = new Button();
+        private readonly Button btnTrial = new Button { Text = "试验阶段", Location = new Point(12, 360) };
+        private readonly Button btnPass = new Button { Text = "通过", Location = new Point(100, 360) };
+        private readonly Button btnCurve = new Button { Text = "曲线", Location = new Point(188, 360) };
         private DataTable checkClasses;
 
         public FormCheckRecordOpen()
@@ -44,6 +47,7 @@ namespace ZrClient.Record
             btnOpen.Text = "打开";
             btnOpen.Location = new Point(433, 360);
             Controls.AddRange(new Control[] { lstCheckClass, cmbSampleID, btnNew, cmbAgeDay, btnOpen });
+            Controls.AddRange(new Control[] { btnTrial, btnPass, btnCurve });
             AcceptButton = btnOpen;
 
             checkClasses = SQLObbeVik.QueryTable("SELECT ZRCode,CheckClassName,TableNames,DllFileName FROM T_CK_CheckClass WHERE FC=@FC AND ISNULL(IsDel,0)=0 ORDER BY ZRCode,RowID",
@@ -55,6 +59,9 @@ namespace ZrClient.Record
             btnNew.Click += (s, e) => NewSample();
             btnOpen.Click += (s, e) => OpenRecord();
             lstCheckClass.DoubleClick += (s, e) => OpenRecord();
+            btnTrial.Click += (s, e) => FillTrialSamples();
+            btnPass.Click += (s, e) => PassTrial();
+            btnCurve.Click += (s, e) => ShowCurves();
         }
 
         private DataRow Current
@@ -144,6 +151,48 @@ namespace ZrClient.Record
                 ((SerialNumberGenerate)sn).SetDone();
                 throw;
             }
+        }
+
+        /// <summary>The class's samples at step 试验 (086's trial-stage list).</summary>
+        private void FillTrialSamples()
+        {
+            if (Current == null)
+                return;
+            Tuple<DataTable, string[], int> list = new ZrProcess.BllZrProcess().GetList(new List<string> { Convert.ToString(Current["ZRCode"]) }, false, "", ApplicationData.FC1, 100, new System.Text.StringBuilder());
+            if (list == null)
+                return;
+            cmbSampleID.Items.Clear();
+            foreach (DataRow row in list.Item1.Rows)
+                cmbSampleID.Items.Add(Convert.ToString(row["样品编号"]));
+        }
+
+        /// <summary>Passes the sample from 试验 to its next step (086's flow SQL, ZrCheckFlow's next step).</summary>
+        private void PassTrial()
+        {
+            DataTable flow = SQLObbeVik.QueryTable("SELECT ZRCode,AllFlow,CurrentFlow,CurrentStep FROM T_CK_CheckFlowInfo WHERE SampleID=@SampleID AND FC=@FC AND IsDel=0",
+                new SqlParameter("@SampleID", cmbSampleID.Text.Trim()), new SqlParameter("@FC", ApplicationData.FC1));
+            if (flow.Rows.Count == 0 || Convert.ToString(flow.Rows[0]["CurrentStep"]) != "试验")
+            {
+                MessageBox.Show(this, "样品不在 [试验] 阶段", "系统消息");
+                return;
+            }
+            DataRow f = flow.Rows[0];
+            var ps = new List<SqlParameter>();
+            string sql = new ZrProcess.BllZrProcess().GetCheckFlowInfoSql(Convert.ToString(f["ZRCode"]), Convert.ToString(f["AllFlow"]).Split(','), Convert.ToString(f["CurrentFlow"]), "试验", ref ps, cmbSampleID.Text.Trim(), ApplicationData.FC1);
+            SQLObbeVik.ExecuteSqlTran(new List<string> { sql }, new List<List<SqlParameter>> { ps });
+            FillTrialSamples();
+        }
+
+        /// <summary>The testing machine's curves of the sample (082, T_LineData).</summary>
+        private void ShowCurves()
+        {
+            if (Current == null)
+                return;
+            var form = new ZrCurve.FormCurveList(cmbSampleID.Text.Trim(), ZrCurve.CurveTypeEnum.荷载与时间KN, Convert.ToString(Current["ZRCode"]));
+            if (form.InitialList())
+                form.ShowDialog(this);
+            else
+                MessageBox.Show(this, "没有采集数据", "系统消息");
         }
 
         private void OpenRecord()

@@ -53,7 +53,7 @@ namespace ObbeVik.SFRI.Service.Back.Item
                 SampleKeyInfo = FlowingInfo.SampleKeyInfo,
                 SampleFlowInfo = FlowingInfo.SampleFlowInfo,
                 Reason = FlowingInfo.Reason,
-                AfterBackAgeDay = FlowingInfo.SampleFlowInfo.NowAgeDay,
+                AfterBackAgeDay = FlowingInfo.PrevAgeDay,
                 AfterBackStep = FlowingInfo.PrevStep,
                 SampleFlowingAction = SampleFlowingActionEnum.SampleBack
             };
@@ -142,7 +142,7 @@ namespace ObbeVik.SFRI.Service.Back.Item
             sbSql.Append("Update T_CK_CheckFlowInfo set CurrentStep=@CurrentStep,CurrentFlow=@CurrentFlow,IsBack=1,BackReason=@BackReason")
                 .Append(",LastModifyDateTime=getdate(),LastModifyUser=@LastModifyUser,LastModifyMachineInfo=@LastModifyMachineInfo");
             parameters.Add(new SqlParameter("@CurrentStep", getSqlValue(FlowingInfo.PrevStep)));
-            // CurrentFlow is set to PrevAgeDay, yet the logs record AfterBackAgeDay as NowAgeDay.
+            // CurrentFlow is set to PrevAgeDay, as the back log records AfterBackAgeDay.
             parameters.Add(new SqlParameter("@CurrentFlow", getSqlValue(FlowingInfo.PrevAgeDay)));
             parameters.Add(new SqlParameter("@BackReason", getSqlValue(FlowingInfo.Reason)));
             parameters.Add(new SqlParameter("@LastModifyUser", getSqlValue(FlowingInfo.UserName)));
