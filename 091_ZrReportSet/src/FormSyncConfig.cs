@@ -188,10 +188,11 @@ namespace ZrReportSet
             string checksql = string.Format("SELECT name FROM sys.columns WHERE OBJECT_ID=OBJECT_ID('{0}')", table);
             DataTable dt = SQLObbeVik.QueryTable(checksql);
             List<string> fieldList = dt.AsEnumerable().Select(d => d.Field<string>("name")).ToList();
-            // RowID and CreateDateTime are left for the target to fill. ModelGuid is supplied as
-            // the new GUID instead of being copied.
+            // RowID and CreateDateTime are left for the target to fill. ModelGuid and FC are
+            // supplied (the new GUID, the current branch) instead of being copied.
             fieldList.Remove("RowID");
             fieldList.Remove("ModelGuid");
+            fieldList.Remove("FC");
             fieldList.Remove("CreateDateTime");
             StringBuilder sb = new StringBuilder();
             sb.Append(string.Format("INSERT INTO {0}.dbo.{1} (ModelGuid,FC", sqlName(syncConfigInfo.TargetDb), table));

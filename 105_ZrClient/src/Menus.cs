@@ -22,6 +22,7 @@ namespace ZrClient
             main.AddEntry(main.MenuSetting, "工程管理", () => new ZrProjectManage.FormProjectList());
             main.AddEntry(main.MenuSetting, "新监管平台工程导入", () => new ZrProjectManage.FormProjectNewJG());
             main.AddEntry(main.MenuSetting, "合同管理", () => new ZrProjectManage.FormContractList());
+            main.AddEntry(main.MenuQuery, "报告打印", () => OtherPrint(main));
             main.AddEntry(main.MenuTool, "Office 文档转 PDF", () => { OfficeFileToPdf(main); return null; });
             main.AddEntry(main.MenuSetting, "字典值", () => DictionaryValues(main));
             main.AddEntry(main.MenuTool, "钉钉消息", () => { SendDingTalk(main); return null; });
@@ -60,6 +61,24 @@ namespace ZrClient
             if (text.Length == 0) return;
             string error = new prireRen.Tools.DingDingService.MessageSender().Send(text);
             MessageBox.Show(owner, error ?? "已发送", "钉钉消息");
+        }
+
+        /// <summary>
+        /// Asks for a sample number and opens 088's FormOtherPrint on its report (preview and print).
+        /// </summary>
+        private static Form OtherPrint(Form owner)
+        {
+            string sampleId = Microsoft.VisualBasic.Interaction.InputBox("样品编号", "报告打印", "");
+            if (string.IsNullOrWhiteSpace(sampleId)) return null;
+            System.Data.DataTable row = ZR.Runtime.SQLObbeVik.QueryTable("SELECT TOP 1 ZRCode,TrustID,ReportID FROM T_CK_CheckCommonInfo WHERE SampleID=@SampleID AND FC=@FC AND IsDel=0",
+                new System.Data.SqlClient.SqlParameter("@SampleID", sampleId.Trim()), new System.Data.SqlClient.SqlParameter("@FC", ApplicationData.FC1));
+            if (row.Rows.Count == 0)
+            {
+                MessageBox.Show(owner, "样品 " + sampleId + " 不存在", "报告打印");
+                return null;
+            }
+            var item = new ZrQuery.ReportItem { ZrCode = row.Rows[0]["ZRCode"].ToString(), SampleId = sampleId.Trim(), TrustID = row.Rows[0]["TrustID"].ToString(), ReportID = row.Rows[0]["ReportID"].ToString(), AgeDay = "" };
+            return new ZrQuery.FormOtherPrint(new System.Collections.Generic.List<ZrQuery.ReportItem> { item }, "报告", false, ZrQuery.PrintDataType.BySampleID);
         }
 
         /// <summary>

@@ -26,6 +26,10 @@ namespace ZrClient
             ApplicationData.URL_ZrOPM = GetValue.Get(ConfigKey.中润运维平台地址);
             ZR.DB.WebApi.Helper.Token = GetValue.Get(ConfigKey.运维平台appid);
             JoinFileFtp();
+            FuJianJianGuanUploadConfig.Load(GetValue.Get(ConfigKey.福建省监管报告自动上传配置));
+            string platform = GetValue.Get(ConfigKey.工程平台接口地址).Trim();
+            if (platform.Length > 0 && platform != "0")
+                new JalraRen.SampleDataUpload.SampleDataUpload().CreateThreadForRemoteAudit();
             StartTasks(5);
         }
 

@@ -98,16 +98,21 @@ namespace Enterprise.Tests
             Assert.Equal("1", report["compactType"]);
             Assert.EndsWith("%EDC-Sign 42\n", Encoding.ASCII.GetString(zhangzhou.Files[(string)report["imageAddr"]]));
             // Each sample carries its own attributes and results only.
-            var samples = ((System.Collections.ArrayList)report["sampleList"]).Cast<Dictionary<string, object>>().ToList();
+            var samples = Items(report["sampleList"]);
             Assert.Equal(new[] { "YP-1", "YP-2" }, samples.Select(s => (string)s["sampleId"]));
             foreach (var s in samples)
             {
-                var results = ((System.Collections.ArrayList)s["paramList"]).Cast<Dictionary<string, object>>().ToList();
+                var results = Items(s["paramList"]);
                 Assert.Equal(new[] { (string)s["sampleId"] }, results.Select(r => (string)r["sampleId"]));
                 Assert.Equal("ZZ-02-01", results[0]["paramCode"]);
-                Assert.Single((System.Collections.ArrayList)s["attributeList"]);
+                Assert.Single(Items(s["attributeList"]));
             }
-            Assert.Equal("540", ((Dictionary<string, object>)((System.Collections.ArrayList)samples[1]["paramList"])[0])["trialResult"]);
+            Assert.Equal("540", Items(samples[1]["paramList"])[0]["trialResult"]);
+        }
+
+        private static List<Dictionary<string, object>> Items(object jsonArray)
+        {
+            return ((System.Collections.IEnumerable)jsonArray).Cast<Dictionary<string, object>>().ToList();
         }
 
         [Fact]

@@ -125,7 +125,7 @@ namespace Enterprise.Tests
                 platform.AddArea(new System.Collections.Generic.Dictionary<string, object> { ["areacode"] = "350203", ["areaname"] = "思明区", ["pareacode"] = "350200" });
                 platform.AddProject(new System.Collections.Generic.Dictionary<string, object> { ["pkId"] = "P1", ["prjNum"] = "3502032024001", ["prjCode"] = "XM-01", ["prjName"] = "海湾学校", ["prjLocalNum"] = "350203", ["qualityOrgName"] = "思明质监站" });
                 platform.AddProject(new System.Collections.Generic.Dictionary<string, object> { ["pkId"] = "P2", ["prjNum"] = "3502032024002", ["prjName"] = "滨海公园" });
-                platform.AddDuty(new System.Collections.Generic.Dictionary<string, object> { ["businessid"] = "P1", ["utypenum"] = "施工单位", ["unitname"] = "某建工集团", ["unitcreditcode"] = "91350200X" });
+                platform.AddDuty(new System.Collections.Generic.Dictionary<string, object> { ["businessid"] = "P1", ["utypenum"] = "3", ["unitname"] = "某建工集团", ["unitcreditcode"] = "91350200X" });
 
                 var form = new ZrProjectManage.FormProjectNewJG();
                 form.Show();

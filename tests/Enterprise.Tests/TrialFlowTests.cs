@@ -146,7 +146,6 @@ namespace Enterprise.Tests
         [Fact]
         public void TrialListShowsSamplesAtTrialAndPassMovesThemOn()
         {
-            SQLObbeVik.ExecuteSql("INSERT INTO T_BASE_JCTreeForUser (FC,IsDel,ZRCode,Name,IsCheckClass) VALUES ('01',0,'ZE11010',N'锚固剂',1)");
             AddSampleAtStep("MGJ-1", "3d,28d", "3d", "试验");
             AddSampleAtStep("MGJ-2", "28d", "28d", "审核");
             ApplicationData.IsAdmin = true;

@@ -82,7 +82,7 @@ namespace NewJGPlatform.StandIn
         /// <summary>A unit work (pkid, ppkid = its project's pkId, sonprjnum, sonprjname, ...).</summary>
         public void AddUnit(IDictionary<string, object> unit) { lock (this) units.Add(new Dictionary<string, object>(unit)); }
 
-        /// <summary>A responsible company (businessid = a project's or unit work's pkId, utypenum e.g. 施工单位, unitname, ...).</summary>
+        /// <summary>A responsible company (businessid = a project's or unit work's pkId, utypenum the type code, e.g. 3 施工单位, unitname, ...).</summary>
         public void AddDuty(IDictionary<string, object> duty) { lock (this) duties.Add(new Dictionary<string, object>(duty)); }
 
         /// <summary>A supervising body (uKId, orgName, orgCode, areaCode, ...).</summary>
