@@ -26,6 +26,7 @@ namespace ZrClient
             main.AddEntry(main.MenuTool, "Office 文档转 PDF", () => { OfficeFileToPdf(main); return null; });
             main.AddEntry(main.MenuSetting, "字典值", () => DictionaryValues(main));
             main.AddEntry(main.MenuTool, "钉钉消息", () => { SendDingTalk(main); return null; });
+            main.AddEntry(main.MenuTool, "委托数据检查", TrustDataCheck);
         }
 
         /// <summary>
@@ -79,6 +80,20 @@ namespace ZrClient
             }
             var item = new ZrQuery.ReportItem { ZrCode = row.Rows[0]["ZRCode"].ToString(), SampleId = sampleId.Trim(), TrustID = row.Rows[0]["TrustID"].ToString(), ReportID = row.Rows[0]["ReportID"].ToString(), AgeDay = "" };
             return new ZrQuery.FormOtherPrint(new System.Collections.Generic.List<ZrQuery.ReportItem> { item }, "报告", false, ZrQuery.PrintDataType.BySampleID);
+        }
+
+        /// <summary>
+        /// Shows what the trust-data check (074) finds wrong in the branch's trusts.
+        /// </summary>
+        internal static Form TrustDataCheck()
+        {
+            var form = new Form { Text = "委托数据检查", Width = 700, Height = 400 };
+            form.Controls.Add(new TextBox
+            {
+                Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, Dock = DockStyle.Fill,
+                Text = string.Join(Environment.NewLine, new BRARITOR.Sample.TrustDataCheck().GetTrustDataCheckResult(ApplicationData.FC1))
+            });
+            return form;
         }
 
         /// <summary>
