@@ -62,33 +62,18 @@ namespace ZrUserFormBase
         }
 
         /// <summary>
-        /// Saves the grid (its visible columns when visibleOnly) as a file Excel opens (UTF-8 CSV), under
-        /// a name the user confirms (fileName proposed); the last three options (all false at the
-        /// callers) change nothing here.
+        /// Saves the grid's visible columns as an Excel workbook through ExcelImportExport, under a name the
+        /// user confirms (fileName proposed); the three options are ExportDataGridView's: row back colours,
+        /// formatted values, cell fore colours.
         /// </summary>
         public static void ExportGridViewToExcel(DataGridView dgv, bool visibleOnly, string fileName, bool option1, bool option2, bool option3)
         {
-            using (var dialog = new SaveFileDialog { Filter = "Excel (CSV)|*.csv", FileName = fileName + ".csv" })
+            using (var dialog = new SaveFileDialog { Filter = "Excel文件|*.xlsx", FileName = fileName + ".xlsx" })
             {
                 if (dialog.ShowDialog() != DialogResult.OK) return;
-                var cols = new List<DataGridViewColumn>();
-                foreach (DataGridViewColumn c in dgv.Columns) if (!visibleOnly || c.Visible) cols.Add(c);
-                var sb = new System.Text.StringBuilder();
-                sb.AppendLine(string.Join(",", cols.ConvertAll(c => Csv(c.HeaderText))));
-                foreach (DataGridViewRow row in dgv.Rows)
-                {
-                    if (row.IsNewRow) continue;
-                    sb.AppendLine(string.Join(",", cols.ConvertAll(c => Csv(row.Cells[c.Index].FormattedValue?.ToString()))));
-                }
-                File.WriteAllText(dialog.FileName, sb.ToString(), new System.Text.UTF8Encoding(true));
+                new ExcelImportExport().ExportDataGridView(dgv, dialog.FileName, option1, option2, option3);
                 ExportDoneAndOpenFolder(dialog.FileName);
             }
-        }
-
-        private static string Csv(string value)
-        {
-            value = value ?? "";
-            return value.IndexOfAny(new[] { ',', '"', '\r', '\n' }) < 0 ? value : "\"" + value.Replace("\"", "\"\"") + "\"";
         }
 
         /// <summary>Says the export is done and opens the folder of the file.</summary>

@@ -173,6 +173,28 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void ListGridExportsItsVisibleColumnsToXlsx()
+        {
+            var dgv = new System.Windows.Forms.DataGridView { AllowUserToAddRows = false };
+            dgv.Columns.Add("选择", "选择");
+            dgv.Columns.Add("SampleCode", "样品编号");
+            dgv.Columns.Add("RowID", "RowID");
+            dgv.Columns.Add("UserName", "检测人");
+            dgv.Columns["RowID"].Visible = false;
+            dgv.Rows.Add("1", "YP-0001", "7", "张三");
+            dgv.Rows.Add("0", "YP-0002", "8", "李四");
+            string file = Path.Combine(NewFolder(), "grid.xlsx");
+            var excel = new ExcelImportExport();
+
+            Assert.True(excel.ExportDataGridView(dgv, file, false));
+            DataTable back = excel.ImportExcel(file);
+
+            Assert.Equal(new[] { "样品编号", "检测人" }, back.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+            Assert.Equal(new[] { "YP-0001", "YP-0002" }, back.Rows.Cast<DataRow>().Select(r => r["样品编号"].ToString()));
+            Assert.Equal("李四", back.Rows[1]["检测人"].ToString());
+        }
+
+        [Fact]
         public void TablesExportToSheetsAndImportBackByName()
         {
             var samples = new DataTable();
