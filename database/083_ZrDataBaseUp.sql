@@ -44,7 +44,7 @@ CREATE TABLE T_RP_ReportDataModel (
     [DefaultValue] [nvarchar](200) NULL,
     [Status] [int] NULL DEFAULT (1),
     [UpdateTime] [datetime] NULL,
-    [IsDel] [bit] NOT NULL DEFAULT (0),
+    [IsDel] [int] NOT NULL DEFAULT (0),
     [FC] [varchar](50) NULL
 )
 GO

@@ -154,3 +154,43 @@ GO
 IF NOT EXISTS (SELECT * FROM syscolumns WHERE id=OBJECT_ID('T_CK_CheckCommonInfo') AND name='IsModifyReport')
 ALTER TABLE T_CK_CheckCommonInfo ADD IsModifyReport int NOT NULL DEFAULT 0
 GO
+
+-- 试验回退 (Trial/BllQueryTrial.cs): what a sample's rollback and delete write beside the tables above:
+-- the regulator status and released number of a trust's report, the customer-side row of a sample, and
+-- the sample's alert, storage, report-mark, confirmation and ID-lookup rows (soft-deleted with it).
+IF NOT EXISTS (SELECT * FROM syscolumns WHERE id=OBJECT_ID('T_CK_TrustReportInfo') AND name='UsedReportId')
+ALTER TABLE T_CK_TrustReportInfo ADD FuJianJianGuanStatus varchar(20) NULL, UsedReportId nvarchar(50) NULL
+GO
+IF NOT EXISTS (SELECT * FROM syscolumns WHERE id=OBJECT_ID('T_CK_CheckCommonInfo') AND name='CUSCheckCommonInfoRowID')
+ALTER TABLE T_CK_CheckCommonInfo ADD CUSCheckCommonInfoRowID varchar(50) NULL
+GO
+IF NOT EXISTS (SELECT * FROM sysobjects WHERE name='T_CK_TrialAlertList')
+CREATE TABLE T_CK_TrialAlertList ([RowID] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [SampleID] [varchar](50) NULL, [ZRCode] [varchar](50) NULL, [FC] [varchar](50) NULL, [IsDel] [bit] NOT NULL DEFAULT (0))
+GO
+IF NOT EXISTS (SELECT * FROM sysobjects WHERE name='T_CK_ReportAlertList')
+CREATE TABLE T_CK_ReportAlertList ([RowID] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [SampleID] [varchar](50) NULL, [ZRCode] [varchar](50) NULL, [FC] [varchar](50) NULL, [IsDel] [bit] NOT NULL DEFAULT (0))
+GO
+IF NOT EXISTS (SELECT * FROM sysobjects WHERE name='T_CK_SampleStorage')
+CREATE TABLE T_CK_SampleStorage ([RowID] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [SampleID] [varchar](50) NULL, [ZRCode] [varchar](50) NULL, [FC] [varchar](50) NULL, [IsDel] [bit] NOT NULL DEFAULT (0))
+GO
+IF NOT EXISTS (SELECT * FROM sysobjects WHERE name='T_CK_ReportIDMarks')
+CREATE TABLE T_CK_ReportIDMarks ([RowID] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [SampleID] [varchar](50) NULL, [ZRCode] [varchar](50) NULL, [FC] [varchar](50) NULL, [IsDel] [bit] NOT NULL DEFAULT (0))
+GO
+IF NOT EXISTS (SELECT * FROM sysobjects WHERE name='T_CK_TrustConfirm')
+CREATE TABLE T_CK_TrustConfirm ([RowID] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [SampleID] [varchar](50) NULL, [ZRCode] [varchar](50) NULL, [FC] [varchar](50) NULL, [IsDel] [bit] NOT NULL DEFAULT (0))
+GO
+-- ID 对照: a trust (Classify 0), sample (1) or report (2) number as shown (IDShow).
+IF NOT EXISTS (SELECT * FROM sysobjects WHERE name='T_CK_IDContrast')
+CREATE TABLE T_CK_IDContrast ([RowID] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Classify] [int] NULL, [IDShow] [varchar](50) NULL, [ZRCode] [varchar](50) NULL, [FC] [varchar](50) NULL, [IsDel] [bit] NOT NULL DEFAULT (0))
+GO
+
+-- 报告领取 and 检测报告模块 lists: the trust columns they show (委托单位, 委托人, 工程, 施工/见证单位, 检测参数,
+-- 报告发放), its security level MSL, the export mark (CNCA_Export*), and the project's 对接单位.
+IF NOT EXISTS (SELECT * FROM syscolumns WHERE id=OBJECT_ID('T_CK_TrustCommonInfo') AND name='TrustDepartmentName')
+ALTER TABLE T_CK_TrustCommonInfo ADD TrustDepartmentName nvarchar(200) NULL, 委托人 nvarchar(50) NULL, ProjectGuid varchar(50) NULL, ProjectCode nvarchar(50) NULL,
+    ProjectName nvarchar(200) NULL, ConstructDepartmentName nvarchar(200) NULL, JZDep nvarchar(200) NULL, CheckItems nvarchar(500) NULL, 报告发放 nvarchar(50) NULL,
+    MSL int NOT NULL DEFAULT 0, CNCA_ExportDateTime datetime NULL, CNCA_ExportPerson nvarchar(50) NULL
+GO
+IF NOT EXISTS (SELECT * FROM syscolumns WHERE id=OBJECT_ID('T_SYS_Project') AND name='ButtCompanyName')
+ALTER TABLE T_SYS_Project ADD ButtCompanyName nvarchar(200) NULL
+GO

@@ -26,6 +26,7 @@ CREATE TABLE T_CK_TaskList (
     FC nvarchar(20) NOT NULL,
     IsDel int NOT NULL DEFAULT 0,
     Tag nvarchar(50) NULL,
+    AgeDay nvarchar(20) NULL,
     TaskAllotClassify int NOT NULL DEFAULT 0,
     ToUserCode nvarchar(50) NULL,
     ToUserName nvarchar(50) NULL,

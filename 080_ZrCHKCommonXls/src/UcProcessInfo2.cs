@@ -15,7 +15,7 @@ using ZrReport;
 using ZrReportCommon;
 using ZrUserFormBase;
 using System.Diagnostics;
-using ZrCheckParameterTable;
+using EnterpriseLibrary;
 using ZrCHKCommonXls.BLL;
 using ZrCHKCommonXls.Model;
 using Newtonsoft.Json;
@@ -301,15 +301,14 @@ namespace ZrCHKCommonXls
             ListSqlParam = new List<List<System.Data.SqlClient.SqlParameter>>();
             if (isOpenRecord && recordFile.IsNotBlank())//数据保存到记录表，报告单，
             {
-                // Both calls add to the same statement and parameter lists. b keeps only the
-                // result of the last call, so a failed record call is hidden when reportFile is
-                // set.
+                // Both calls add to the same statement and parameter lists; the save is OK only
+                // when both are.
                 b = bllProcessXls.getSaveSqlAddition(false, recordFile,  currentRecordXlsFileInfo, ref SbSqlFront, ref ListSqlParam, currentRecordXlsFileInfo != null ? currentRecordXlsFileInfo.ModelGuid : "", isNeedAddRecord, reportID);
             }
 
             if (reportFile.IsNotBlank())
             {
-                b = bllProcessXls.getSaveSqlAddition(true, reportFile, currentReportXlsFileInfo, ref SbSqlFront, ref ListSqlParam, currentReportXlsFileInfo != null ? currentReportXlsFileInfo.ModelGuid : "", isNeedAddReport, reportID);
+                b = bllProcessXls.getSaveSqlAddition(true, reportFile, currentReportXlsFileInfo, ref SbSqlFront, ref ListSqlParam, currentReportXlsFileInfo != null ? currentReportXlsFileInfo.ModelGuid : "", isNeedAddReport, reportID) && b;
             }
             return b ? BaseResultInstance.Ok() : BaseResultInstance.Error("操作失败");
         }
@@ -353,7 +352,7 @@ namespace ZrCHKCommonXls
             if (isOpenRecord)
             {
                 //记录表
-                bllProcessXls.ShowValueChange(currentDataIndex, dicAllUIValue, dicAllUIValue, workbookRecord, currentRecordXlsFileInfo);
+                bllProcessXls.ShowValueChange(currentDataIndex, dicUIValue, dicParamValue, workbookRecord, currentRecordXlsFileInfo);
             }
         }
 
@@ -842,6 +841,11 @@ namespace ZrCHKCommonXls
         }
         private void btnSaveRecordDocument_Click(object sender, EventArgs e)
         {
+            string msg = Save();
+            if (msg.IsBlank())
+                MsgTips.Show("保存成功");
+            else
+                MsgShow.MsgWarm(msg, "系统消息");
         }
         //记录表中的数据来自于批注的公式部分，所以需要保存文件后重新打开文件里面
         private void relateRocordToReport()

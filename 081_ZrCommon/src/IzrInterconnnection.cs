@@ -37,11 +37,12 @@ namespace ZrCommon
                                                  string nextAgeDay = "");
 
         /// <summary>
-        /// Same inputs as the obsolete method but returns a string instead of a bool.
+        /// Same inputs as the obsolete method but returns a string instead of a bool; the send-back
+        /// step (100) gives no trust or report ID.
         /// </summary>
         string GetWriteInterfaceByStep(string fc, string currentStep,
                                                 string ageDay, string zrCode, StepGoTypeEnum stepGoType,
-                                                string sampleID, string trustID, string reportID,
+                                                string sampleID, string trustID = "", string reportID = "",
                                                  string systemRemark = "", string nextStep = "",
                                                  string nextAgeDay = "");
 

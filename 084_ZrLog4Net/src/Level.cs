@@ -5,6 +5,8 @@ namespace ZrLog4Net
     /// </summary>
     public enum Level
     {
-        Info, Debug, Warn, Error, Fatal
+        Info, Debug, Warn, Error, Fatal,
+        /// <summary>Error, as 091 FormSyncConfig spells it.</summary>
+        ERROR = Error
     }
 }

@@ -21,7 +21,7 @@ namespace ZrReportCommon
         /// <summary>
         /// 报告数据的表名（逗号分隔）：检测项目的数据表在前，其后是样品公共信息表与流程信息表。
         /// </summary>
-        public static string GetTableName(string zrCode, string fc, string trustID)
+        public static string GetTableName(string zrCode, string fc, string trustID = null)
         {
             object tableNames = SQLObbeVik.GetSingle("SELECT TOP 1 TableNames FROM T_CK_CheckClass WHERE ZRCode=@ZRCode AND FC=@FC AND IsDel=0",
                 new SqlParameter("@ZRCode", (object)zrCode ?? ""), new SqlParameter("@FC", (object)fc ?? ""));

@@ -7,7 +7,6 @@ using System.Data;
 using System.Data.SqlClient;
 using ZR.SystemExtendFunction;
 using ZrCheckClassTree;
-using ZrDbHelper;
 using ZrReportCommon;
 namespace ZrReportSet
 {

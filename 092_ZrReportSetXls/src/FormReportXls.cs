@@ -17,6 +17,7 @@ using ZrReport;
 using ZrReportSet;
 using ZrSampleFlowCommon;
 using ZrUserFormBase;
+using Helper = ZrUserFormBase.Helper; // ZrCheckClassTree (imported above) has a Helper of its own
 
 namespace ZrReportSetXls
 {
@@ -84,7 +85,7 @@ namespace ZrReportSetXls
         /// </summary>
         private void bindingData(string ZrCode)
         {
-            DataTable dt = ZrCHKCommonXls.BLL.BllReportModelXls.GetReportModelByZrCode(ZrCode, cmbModelType.Text, cmbStatus.Text, ApplicationData.FC1);
+            DataTable dt = BllReportModelXls.GetReportModelByZrCode(ZrCode, cmbModelType.Text, cmbStatus.Text, ApplicationData.FC1);
             DataGridViewBinding(dgvData, dt, true);
 
             // Column 0 is ModelGuid. It is visible only when ApplicationData.IsZsb is set.

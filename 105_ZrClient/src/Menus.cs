@@ -23,10 +23,20 @@ namespace ZrClient
             main.AddEntry(main.MenuSetting, "新监管平台工程导入", () => new ZrProjectManage.FormProjectNewJG());
             main.AddEntry(main.MenuSetting, "合同管理", () => new ZrProjectManage.FormContractList());
             main.AddEntry(main.MenuQuery, "报告打印", () => OtherPrint(main));
+            main.AddEntry(main.MenuQuery, "报告领取", () => new ZrQuery.Forms.FormReportReceive());
+            main.AddEntry(main.MenuQuery, "报告修改申请", () => new ZrQuery.Forms.FormReportModifyApply());
+            main.AddEntry(main.MenuQuery, "报告发放申请", () => new ZrQuery.Forms.FormReportIssuanceApply());
+            main.AddEntry(main.MenuQuery, "检测报告模块", () => new ZrQuery.Forms.FormTestReportModule());
+            main.AddEntry(main.MenuQuery, "漳州建设平台上传", () => new ZrQuery.GALLADOR_Upload.FormGALLADOR_Upload());
+            main.AddEntry(main.MenuQuery, "试验回退", () => new ZrQuery.Trial.FormQueryTrial());
             main.AddEntry(main.MenuTool, "Office 文档转 PDF", () => { OfficeFileToPdf(main); return null; });
             main.AddEntry(main.MenuSetting, "字典值", () => DictionaryValues(main));
             main.AddEntry(main.MenuTool, "钉钉消息", () => { SendDingTalk(main); return null; });
             main.AddEntry(main.MenuTool, "委托数据检查", TrustDataCheck);
+            main.AddEntry(main.MenuSetting, "报告模板", () => new ZrReportSet.FormReport("报告"));
+            main.AddEntry(main.MenuSetting, "记录表模板", () => new ZrReportSet.FormReport("记录表"));
+            main.AddEntry(main.MenuSetting, "Excel报告模板", () => new ZrReportSetXls.FormReportXls("报告"));
+            main.AddEntry(main.MenuSetting, "样品文件配置", () => new ZrReportSet.FormSampleFileConfig("报告、记录表、委托书、试验流转单"));
         }
 
         /// <summary>

@@ -1,3 +1,4 @@
+using System;
 using System.Configuration;
 using System.Windows.Forms;
 using SymeDex;
@@ -24,6 +25,7 @@ namespace ZrClient
             JoinSqlLog(connection.ProviderName, connection.ConnectionString);
             UpDataBase();
             ApplicationData.URL_ZrOPM = GetValue.Get(ConfigKey.中润运维平台地址);
+            ApplicationData.SystemUsingAgeDay = GetValue.Get(ConfigKey.系统所涉及龄期).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
             ZR.DB.WebApi.Helper.Token = GetValue.Get(ConfigKey.运维平台appid);
             JoinFileFtp();
             FuJianJianGuanUploadConfig.Load(GetValue.Get(ConfigKey.福建省监管报告自动上传配置));

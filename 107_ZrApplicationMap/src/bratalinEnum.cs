@@ -15,5 +15,11 @@ namespace ZrApplicationMap
             Month,
             Day,
         }
+
+        /// <summary>The kind of a query (its name is the classify text the query logic keeps).</summary>
+        public enum QueryTypeEnum
+        {
+            其他,
+        }
     }
 }

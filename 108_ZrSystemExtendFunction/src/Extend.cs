@@ -269,6 +269,11 @@ namespace ZR.SystemExtendFunction
             return rows == null || rows.Length == 0;
         }
 
+        public static bool HasRows(this DataRow[] rows)
+        {
+            return !rows.NotHasRows();
+        }
+
         public static bool HasItem<T>(this ICollection<T> items)
         {
             return items != null && items.Count > 0;

@@ -99,6 +99,11 @@ namespace ZrCHKFormBase
                 new SqlParameter("@FC", ApplicationData.FC1), new SqlParameter("@SampleID", key + "%"));
         }
 
+        /// <summary>自动采集数据的显示: the testing machine's results, by test item (the Excel panel overrides it).</summary>
+        public virtual void LoadAutoMachineData(Dictionary<string, List<List<TrialResultCalcFormulaEntity>>> DicData)
+        {
+        }
+
         /// <summary>计算设置: the value of a calculation setting of this check class (T_CK_CHKCalcConfig), "" when unset.</summary>
         public string GetCHKCalcConfig(string configName)
         {

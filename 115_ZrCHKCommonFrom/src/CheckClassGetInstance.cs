@@ -12,7 +12,7 @@ namespace ZrCHKCommonFrom
     /// <summary>
     /// 检测类别实例: the test part of a ZrCode. Its T_CK_CheckClass row (of the branch fc) names the
     /// part's assembly file (DllFileName), which is loaded from the program's folder; the type in it that
-    /// implements ICheckClassForm is created.
+    /// implements ICheckClassForm is created (for a part that holds only a process panel, that panel).
     /// </summary>
     public static class CheckClassGetInstance
     {
@@ -44,7 +44,27 @@ namespace ZrCHKCommonFrom
                     continue;
                 return form;
             }
-            return null;
+            // A panel part (080's Excel panel, ZrCHKCommonXls.dll) holds only its process panel; the
+            // record's common panels stand for its sample information.
+            Type panel = types.Length > 0 ? null : assembly.GetTypes().FirstOrDefault(t => typeof(CHKProessFormBase).IsAssignableFrom(t) && t.IsClass && !t.IsAbstract);
+            return panel == null ? null : new ProcessPanelForm((CHKProessFormBase)Activator.CreateInstance(panel));
+        }
+
+        /// <summary>The check class of a panel part: its process panel and an empty sample panel.</summary>
+        private class ProcessPanelForm : ICheckClassForm
+        {
+            private readonly CHKProessFormBase process;
+
+            public ProcessPanelForm(CHKProessFormBase process)
+            {
+                this.process = process;
+            }
+
+            public CHKFormBase GetSampleInfoControl() { return new CHKFormBase(); }
+
+            public CHKProessFormBase GetProcessInfoControl() { return process; }
+
+            public CHKFormBase GetProcessContentControl() { return null; }
         }
     }
 }

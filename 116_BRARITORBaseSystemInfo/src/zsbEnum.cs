@@ -37,6 +37,14 @@ namespace BRARITOR.Base.SystemInfo.zsbEnum
     }
 
     /// <summary>
+    /// 任务取消原因（写入 T_CK_TaskList.CancelledReason 的文字）
+    /// </summary>
+    public enum TaskCancelReasonEnum
+    {
+        样品退回,
+    }
+
+    /// <summary>
     /// 任务分配模式
     /// </summary>
     public enum ZrTaskAllotClassifyEnum

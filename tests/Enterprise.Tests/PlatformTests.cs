@@ -161,10 +161,6 @@ namespace Enterprise.Tests
         {
             Setting("工程平台接口地址", platform.Address);
             Setting("检测机构组织机构代码", "ORG-01");
-            foreach (string column in new[] { "AuditPersonID28d", "AuditPerson28d", "ApprovePersonID28d", "ApprovePerson28d" })
-                SQLObbeVik.ExecuteSql("ALTER TABLE T_CK_CheckFlowInfo ADD [" + column + "] nvarchar(50) NULL");
-            foreach (string column in new[] { "AuditDate28d", "ApproveDate28d" })
-                SQLObbeVik.ExecuteSql("ALTER TABLE T_CK_CheckFlowInfo ADD [" + column + "] datetime NULL");
             SQLObbeVik.ExecuteSql("INSERT INTO T_CK_CheckCommonInfo (SampleID, TrustID, ReportID, ZRCode, FC, TrustDate) VALUES ('S-100', 'WT-100', 'BG-100', 'ZE51001', '01', '2024-04-08')");
             SQLObbeVik.ExecuteSql("INSERT INTO T_CK_CheckFlowInfo (SampleID, ZRCode, FC, AllFlow, CurrentFlow, CurrentStep, AuditPersonID28d, AuditPerson28d, AuditDate28d) VALUES ('S-100', 'ZE51001', '01', '28d', '28d', N'批准', 'u2', N'李审核', '2024-05-06')");
             SQLObbeVik.ExecuteSql(ZrCommon.ZrInterconnectionFactory.CreateInstace().GetWriteInterfaceByStep("01", "审核", "28d", "ZE51001", ZrCommon.StepGoTypeEnum.下一阶段, "S-100", "WT-100", "BG-100", "", "批准", "28d"));

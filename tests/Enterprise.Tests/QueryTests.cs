@@ -21,8 +21,10 @@ namespace Enterprise.Tests
 {
     /// <summary>
     /// Queries (088): a 002 锚固剂 sample's report previewed (the poppler plug-in) and printed to a folder with
-    /// its print log; a report received by its QR text and the receipt cancelled; a modification applied for,
-    /// approved, refused and marked paid; an issuance applied for and approved.
+    /// its print log; through the Query menu's list forms, a report received by its QR text and the receipt
+    /// cancelled, a modification applied for, refused, approved and marked paid, an issuance applied for and
+    /// approved, a trust at the report step marked exported; a Fujian report signed and uploaded to the
+    /// Zhangzhou platform from its upload form.
     /// </summary>
     [Collection("Database")]
     public class QueryTests
@@ -65,7 +67,8 @@ namespace Enterprise.Tests
             C("txb强度_强度").Text = "52.3";
             C("cmb强度_检测结论").Text = "合格";
             Assert.Equal("", CHKFormBase.SaveAll(panels));
-            SQLObbeVik.ExecuteSql("UPDATE T_CK_CheckCommonInfo SET ZRCode='" + ZrCode + "', ReportID='BG-" + trustId + "' WHERE SampleID='" + sampleId + "'");
+            // as the record window's save: the report number, and the check class's CheckClassify (how its reports are made)
+            SQLObbeVik.ExecuteSql("UPDATE T_CK_CheckCommonInfo SET ZRCode='" + ZrCode + "', ReportID='BG-" + trustId + "', CheckClassify=(SELECT TOP 1 CheckClassify FROM T_CK_CheckClass WHERE ZRCode='" + ZrCode + "' AND FC='" + FC + "' AND IsDel=0) WHERE SampleID='" + sampleId + "'");
         }
 
         /// <summary>A trust's report row, as the report step writes it.</summary>
@@ -90,7 +93,7 @@ namespace Enterprise.Tests
             }
         }
 
-        [Fact(Skip = "hangs under xvfb once the node is selected (report made, then pdftoppm): not yet found where; run by hand")]
+        [Fact]
         public void ReportIsPreviewed()
         {
             SaveSample("MGJ-801", "WT-801");
@@ -115,7 +118,7 @@ namespace Enterprise.Tests
             form.Close();
         }
 
-        [Fact(Skip = "hangs under xvfb like ReportIsPreviewed: run by hand")]
+        [Fact]
         public void ReportIsPrintedToAFolderWithItsPrintLog()
         {
             SaveSample("MGJ-802", "WT-802");
@@ -161,68 +164,209 @@ namespace Enterprise.Tests
             Assert.Equal("pdf预览插件 不存在或者有误。", e.Message);
         }
 
-        [Fact]
-        public void ReportIsReceivedByItsQrTextAndTheReceiptCancelled()
+        /// <summary>The controls of a form, all levels.</summary>
+        private static IEnumerable<Control> All(Control parent)
         {
-            AddTrustReport("MGJ-811", "WT-811", "BG-811");
-            var query = new BllQueryReportReceive();
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control d in All(c)) yield return d;
+            }
+        }
 
-            Tuple<string, string> id = query.GetReportIDAndAge("http://lab.example/Home/QRCode?code=1&reportid=BG-811&ageday=", FC);
-            Assert.Equal("BG-811", id.Item1);
-            Assert.Equal("", id.Item2);
-            ItemReportReceive item = query.GetItemReportReceive(id.Item1, id.Item2, FC).Item2;
-            Assert.Equal("WT-811", item.TrustID);
-            Assert.Equal("某建设公司", item.委托单位);
-            item.IsReceived = true;
-            item.领取人 = "王五";
-            item.报告交接方式 = "现场领取";
-            var receive = new BllReportReceive();
-            receive.SavaInfo(new List<ItemReportReceive> { item }, IntPtr.Zero, FC);
+        /// <summary>Clicks a list form's button; gives the result line it shows.</summary>
+        private static string Click(Form form, string text)
+        {
+            All(form).OfType<Button>().Single(b => b.Text == text).PerformClick();
+            return ((Label)typeof(ZrQuery.Forms.FormPageList).GetField("lblResult", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Text;
+        }
 
-            Assert.True(query.IsReportReceived("BG-811", "", FC));
-            Assert.Equal("王五", SQLObbeVik.GetSingle("SELECT 领取人 FROM T_CK_ReportReceiveds WHERE ReportID='BG-811'"));
-            // a plain report number is taken as it is
-            Assert.Equal("BG-811", query.GetReportIDAndAge("BG-811", FC).Item1);
+        /// <summary>Types into the box after the label.</summary>
+        private static void TypeInto(Form form, string label, string text)
+        {
+            Label l = All(form).OfType<Label>().Single(x => x.Text == label);
+            l.Parent.Controls[l.Parent.Controls.GetChildIndex(l) + 1].Text = text;
+        }
 
-            receive.SavaCancelInfo(new List<ItemReportReceive> { item }, IntPtr.Zero, FC);
-            Assert.False(query.IsReportReceived("BG-811", "", FC));
+        private static DataGridView Grid(Form form)
+        {
+            return All(form).OfType<DataGridView>().Single();
+        }
+
+        private static void Select(Form form, string column, string value)
+        {
+            DataGridView grid = Grid(form);
+            grid.ClearSelection();
+            grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells[column].Value) == value).Selected = true;
+        }
+
+        /// <summary>A trust with its common row, as the trust panel saves it.</summary>
+        private static void AddTrust(string trustId, string trustGuid)
+        {
+            SQLObbeVik.ExecuteSql("INSERT INTO T_CK_TrustCommonInfo (TrustID,TrustGuid,ZRCode,FC,IsDel,TrustDepartmentName,委托人,ProjectName) VALUES (@T,@G,@Z,@F,0,'某建设公司','李四','某工程')",
+                new System.Data.SqlClient.SqlParameter("@T", trustId), new System.Data.SqlClient.SqlParameter("@G", trustGuid),
+                new System.Data.SqlClient.SqlParameter("@Z", ZrCode), new System.Data.SqlClient.SqlParameter("@F", FC));
         }
 
         [Fact]
-        public void ModificationIsAppliedForApprovedRefusedAndMarkedPaid()
+        public void ReportIsReceivedByItsQrTextAndTheReceiptCancelled()
+        {
+            AddTrust("WT-811", "TG-811");
+            AddTrustReport("MGJ-811", "WT-811", "BG-811");
+            // printed (the print log row the print job writes): the receipt list shows it 待领取
+            SQLObbeVik.ExecuteSql("INSERT INTO T_CK_ReportPrint (FC,ZrCode,TrustID,ReportID,Days,PrintType) VALUES ('" + FC + "','" + ZrCode + "','WT-811','BG-811','','报告')");
+            var form = new ZrQuery.Forms.FormReportReceive();
+            form.Show();
+            Assert.Equal("待领取", Grid(form).Rows.Cast<DataGridViewRow>().Single().Cells["报告领取状态"].Value);
+
+            TypeInto(form, "二维码/报告编号", "http://lab.example/Home/QRCode?code=1&reportid=BG-811&ageday=");
+            TypeInto(form, "领取人", "王五");
+            Assert.Equal("报告 BG-811 已领取", Click(form, "扫码领取"));
+
+            DataGridViewRow row = Grid(form).Rows.Cast<DataGridViewRow>().Single();
+            Assert.Equal("BG-811", row.Cells["报告编号"].Value);
+            Assert.Equal("已领取", row.Cells["报告领取状态"].Value);
+            Assert.Equal("王五", row.Cells["领取人"].Value);
+            Assert.Equal("某建设公司", row.Cells["委托单位"].Value);
+            Assert.True(new BllQueryReportReceive().IsReportReceived("BG-811", "", FC));
+            // scanned again (a plain report number is taken as it is): not received twice
+            TypeInto(form, "二维码/报告编号", "BG-811");
+            Assert.Equal("报告 BG-811 已领取", Click(form, "扫码领取"));
+            Assert.Equal(1L, Convert.ToInt64(SQLObbeVik.GetSingle("SELECT COUNT(*) FROM T_CK_ReportReceived WHERE ReportID='BG-811' AND IsDel=0")));
+
+            Select(form, "报告编号", "BG-811");
+            Assert.Equal("已取消 1 份报告的领取", Click(form, "取消领取"));
+            Assert.False(new BllQueryReportReceive().IsReportReceived("BG-811", "", FC));
+            Assert.Equal("待领取", Grid(form).Rows.Cast<DataGridViewRow>().Single().Cells["报告领取状态"].Value);
+            Select(form, "报告编号", "BG-811");
+            Assert.Equal("请选择已领取的报告", Click(form, "取消领取"));
+            form.Close();
+        }
+
+        [Fact]
+        public void ModificationIsAppliedForRefusedApprovedAndMarkedPaid()
         {
             AddTrustReport("MGJ-821", "WT-821", "BG-821");
+            var form = new ZrQuery.Forms.FormReportModifyApply();
+            form.Show();
+            TypeInto(form, "委托编号", "WT-821");
+            TypeInto(form, "原因/驳回原因", "强度值录入错误");
+            Assert.Equal("已申请", Click(form, "申请"));
             var apply = new BllApply();
-            Assert.Null(apply.IsAllowModift(ZrCode, "WT-821", FC));
-
-            Assert.True(string.IsNullOrEmpty(apply.SaveApply(null, ZrCode, "WT-821", "BG-821", "强度值录入错误", null, FC, "数据错误", 0, true, 50m, new Dictionary<string, string>()).Error));
             Assert.Equal(ReportModifyStatusEnum.OnApply, apply.IsApplied(ZrCode, "WT-821", FC, out string user, out string reason, out string guid));
             Assert.Equal("U01", user);
-            Assert.True(apply.ApplyListIsOnApplying(new[] { guid }));
 
-            Assert.True(apply.Auth(new[] { guid }));
-            Assert.Equal(ReportModifyStatusEnum.Autthed, apply.GetApplyReportModifyStatus(guid));
-            Assert.False(apply.ApplyListIsOnApplying(new[] { guid }));
-            Assert.True(apply.MarkIsPaid(new[] { guid }, true));
-            Assert.Equal(1L, Convert.ToInt64(SQLObbeVik.GetSingle("SELECT IsPaid FROM T_RP_ReportModify_Apply WHERE ApplyGuid='" + guid + "'")));
-
-            // applied for again and refused
-            Assert.True(string.IsNullOrEmpty(apply.SaveApply(guid, ZrCode, "WT-821", "BG-821", "再改", null, FC, "数据错误", 0, false, 0m, new Dictionary<string, string>()).Error));
-            Assert.True(apply.Disagree(guid, "理由不足"));
+            Select(form, "ApplyGuid", guid);
+            TypeInto(form, "原因/驳回原因", "理由不足");
+            Assert.Equal("已驳回", Click(form, "驳回"));
             Assert.Equal(ReportModifyStatusEnum.Disagreed, apply.IsApplied(ZrCode, "WT-821", FC, out user, out reason, out guid));
             Assert.Equal("理由不足", reason);
+            // a refused application is neither approved nor refused again
+            Select(form, "ApplyGuid", guid);
+            Assert.Equal("只能处理申请中的申请", Click(form, "授权"));
+
+            TypeInto(form, "原因/驳回原因", "强度值录入错误，附原始记录");
+            Assert.Equal("已申请", Click(form, "申请"));
+            Assert.Equal(ReportModifyStatusEnum.OnApply, apply.IsApplied(ZrCode, "WT-821", FC, out user, out reason, out guid));
+            Select(form, "ApplyGuid", guid);
+            Assert.Equal("已授权", Click(form, "授权"));
+            Assert.Equal(ReportModifyStatusEnum.Autthed, apply.GetApplyReportModifyStatus(guid));
+            Select(form, "ApplyGuid", guid);
+            Assert.Equal("已标记付款", Click(form, "标记已付款"));
+            Assert.Equal(1L, Convert.ToInt64(SQLObbeVik.GetSingle("SELECT IsPaid FROM T_RP_ReportModify_Apply WHERE ApplyGuid='" + guid + "'")));
+            form.Close();
         }
 
         [Fact]
         public void IssuanceIsAppliedForAndApproved()
         {
+            AddTrustReport("MGJ-831", "WT-831", "BG-831");
+            var form = new ZrQuery.Forms.FormReportIssuanceApply();
+            form.Show();
+            TypeInto(form, "报告编号", "BG-831");
+            Assert.Equal("已申请", Click(form, "申请"));
             var receive = new BllReportReceive();
-            Assert.Null(receive.AddReportIssuanceApply("WT-831", ZrCode, "BG-831", "", FC));
             Assert.Equal(BRARITOR.Model.ReportIssuanceApplyStatusEnum.申请中, receive.GetReportIssuanceApplyStatus(ZrCode, "BG-831", "", FC));
-            int rowId = Convert.ToInt32(SQLObbeVik.GetSingle("SELECT RowID FROM T_RP_ReportIssuance_Apply WHERE ReportID='BG-831'"));
-            Assert.True(receive.ApplyListIsOnApplying(new[] { rowId }));
-            Assert.True(receive.Auth(new[] { rowId }));
+
+            Select(form, "报告编号", "BG-831");
+            Assert.Equal("已授权", Click(form, "授权"));
             Assert.Equal(BRARITOR.Model.ReportIssuanceApplyStatusEnum.已授权, receive.GetReportIssuanceApplyStatus(ZrCode, "BG-831", "", FC));
+            Select(form, "报告编号", "BG-831");
+            Assert.Equal("只能处理申请中的申请", Click(form, "驳回"));
+            form.Close();
+        }
+
+        [Fact]
+        public void TrustAtTheReportStepIsMarkedExported()
+        {
+            AddTrust("WT-841", "TG-841");
+            AddTrustReport("MGJ-841", "WT-841", "BG-841");
+            SQLObbeVik.ExecuteSql("UPDATE T_CK_CheckCommonInfo SET TrustGuid='TG-841', TrustTag='2' WHERE SampleID='MGJ-841'");
+            SQLObbeVik.ExecuteSql("INSERT INTO T_CK_CheckFlowInfo (SampleID,ZRCode,FC,IsDel,CurrentFlow,CurrentStep) VALUES ('MGJ-841','" + ZrCode + "','" + FC + "',0,'','报告')");
+            string[] ages = ApplicationData.SystemUsingAgeDay;
+            // the ages in use, as the program reads them at start (1d,3d,7d,28d: the flow's ReportDate1d ...)
+            ApplicationData.SystemUsingAgeDay = SymeDex.GetValue.Get(SymeDex.ConfigKey.系统所涉及龄期).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+            var form = new ZrQuery.Forms.FormTestReportModule();
+            try
+            {
+                form.Show();
+                Select(form, "委托编号", "WT-841");
+
+                Assert.Equal("已标记导出", Click(form, "标记已导出"));
+                Assert.Equal("张三", SQLObbeVik.GetSingle("SELECT CNCA_ExportPerson FROM T_CK_TrustCommonInfo WHERE TrustGuid='TG-841'"));
+                Assert.NotEqual("", Convert.ToString(Grid(form).Rows[0].Cells["导出日期"].Value));
+                Select(form, "委托编号", "WT-841");
+                Assert.Equal("已取消导出标记", Click(form, "取消导出标记"));
+                Assert.Equal(DBNull.Value, SQLObbeVik.GetSingle("SELECT CNCA_ExportDateTime FROM T_CK_TrustCommonInfo WHERE TrustGuid='TG-841'") ?? DBNull.Value);
+            }
+            finally
+            {
+                form.Close();
+                ApplicationData.SystemUsingAgeDay = ages;
+            }
+        }
+
+        [Fact]
+        public void ZhangzhouUploadFormSignsAndUploadsTheTickedReport()
+        {
+            Assert.Empty(ZrDataBaseUp.Helper.Up());    // the platform tables come from 083's upgrade steps
+            // GALLADORHelper keeps its first instance (and its addresses) for the process: PlatformTests' stand-ins and rows serve
+            var zhangzhou = (ZhangzhouPlatform.StandIn.ZhangzhouStandIn)typeof(PlatformTests).GetField("zhangzhou", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            typeof(PlatformTests).GetMethod("ReportOfTwoSamples", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { true });
+            SQLObbeVik.ExecuteSql("INSERT INTO T_SYS_SystemConfig (ConfigKey, ConfigValue, FC) VALUES ('CQZT_GALLADORPrjYanZiCode', 'zz-api-01', '01')");
+            // the report's PDF, stored with its trust
+            SQLObbeVik.ExecuteSql("INSERT INTO T_CK_TrustCommonInfo (TrustID,ZRCode,FC,IsDel) VALUES ('WT-0001','ZE51001','01',0)");
+            SQLObbeVik.ExecuteSql("INSERT INTO T_RP_TrustReportData (TrustID,ZrCode,FC,ReportType,Days,ReportId,ReportFile) VALUES ('WT-0001','ZE51001','01','报告','28d','BG-2024-0001',@F)",
+                new System.Data.SqlClient.SqlParameter("@F", System.Text.Encoding.ASCII.GetBytes("%PDF-1.4\n1 0 obj<<>>endobj\ntrailer<<>>\n%%EOF\n")));
+            var form = new ZrQuery.GALLADOR_Upload.FormGALLADOR_Upload();
+            form.Show();
+            Application.DoEvents();
+            Action<string, object[]> call = (name, args) => typeof(ZrQuery.GALLADOR_Upload.FormGALLADOR_Upload).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
+            T Field<T>(string name) => (T)typeof(ZrQuery.GALLADOR_Upload.FormGALLADOR_Upload).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            call("btnQuery_Click", new object[] { null, EventArgs.Empty });
+            DataGridView grid = Field<DataGridView>("dgvData");
+            Assert.Equal("BG-2024-0001", grid.Rows.Cast<DataGridViewRow>().Single().Cells["报告编号"].Value);
+            call("dgv_CellContentClick", new object[] { grid, new DataGridViewCellEventArgs(0, 0) });    // ticked
+
+            // 上传数据: confirmed, then the worker signs and uploads it and the list is queried again
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name.Contains("MessageBox"));
+                if (box == null) return;
+                timer.Stop();
+                box.DialogResult = DialogResult.Yes;
+            };
+            timer.Start();
+            call("tsb上传数据_Click", new object[] { null, EventArgs.Empty });
+            TextBox log = Field<TextBox>("TexBox_UploadProcessStatus");
+            Pump(() => log.Text.Contains("处理完毕"), 20);
+
+            Assert.Contains("报告编号BG-2024-0001，龄期0，上传成功！", log.Text);
+            Assert.Equal(9L, Convert.ToInt64(SQLObbeVik.GetSingle("SELECT ZZJS_Status FROM T_IFC_FJReportData WHERE DataId=5001")));
+            Assert.Contains("%EDC-Sign", System.Text.Encoding.ASCII.GetString(zhangzhou.Files[(string)zhangzhou.Reports["BG-2024-0001"]["imageAddr"]]));    // signed
+            Assert.Empty(grid.Rows.Cast<DataGridViewRow>());    // 未上传 only
+            form.Close();
         }
     }
 }

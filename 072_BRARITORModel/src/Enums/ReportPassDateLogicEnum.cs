@@ -19,5 +19,10 @@ namespace BRARITOR.Model.Enums
         /// </summary>
         通过不修改日期 = 2,
 
+        /// <summary>the name the pass step (100) uses for 默认: the sign-off date is the current date</summary>
+        Now = 默认,
+        /// <summary>the name the pass step (100) uses for 等于报告日期: the sign-off date is copied from the report date</summary>
+        Reset = 等于报告日期,
+
     }
 }

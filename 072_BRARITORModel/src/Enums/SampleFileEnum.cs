@@ -88,6 +88,8 @@ namespace BRARITOR.Model.Enums
         RockAD,
         RockAllInOneReports,
         信任报告, 分包报告, 牌号报告, 委托外测试报告, 出货报告, 原始记录, 请检表, 催检联系单,
+        /// <summary>检验依据、记录: the Excel template types that 092 shares to other check classes.</summary>
+        检验依据, 记录,
     }
 
     /// <summary>

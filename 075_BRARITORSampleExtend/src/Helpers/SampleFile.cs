@@ -12,10 +12,10 @@ namespace BRARITOR.Sample.Helpers
     /// </summary>
     public static class SampleFile
     {
-        /// <summary>The setting key of a file kind: "SampleFileConfig_报告".</summary>
+        /// <summary>The setting key of a file kind: "报告.生成配置" (091 BllSampleFileConfig strips ".生成配置" to key its results by file kind).</summary>
         public static string TranConfigKey(string sampleFileName)
         {
-            return "SampleFileConfig_" + sampleFileName;
+            return sampleFileName + ".生成配置";
         }
 
         public static string[] TranConfigKeys(string[] sampleFileNames)

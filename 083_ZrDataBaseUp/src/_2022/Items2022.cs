@@ -50,6 +50,8 @@ namespace ZrDataBaseUp._2022
                     this.getSql_AddColumn("T_SYS_Project", "ZZJS_projectName", "varchar(250)", true, null),
 					this.getSql_AddColumn("T_IFC_FJReportData", "ZZJS_Status", "int", true, "0"),
 					this.getSql_AddColumn("T_IFC_FJReportData", "ZZJS_UploadDateTime", "datetime", true, null),
+					// the approve date that 088's Zhangzhou upload list shows and filters by (added by no other step)
+					this.getSql_AddColumn("T_IFC_FJReportData", "ApproveDate", "datetime", true, null),
 					this.getSql_AddColumn("T_IFC_SamplePropertyConfig", "ZZJS_FirstCode", "varchar(30)", true, null),
 					this.getSql_AddColumn("T_IFC_SamplePropertyConfig", "ZZJS_SecondCode", "varchar(30)", true, null),
 					this.getSql_AddColumn("T_IFC_SamplePropertyConfig", "ZZJS_ThirdCode", "varchar(30)", true, null)

@@ -6,13 +6,10 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using prireRen.Common;
 using BRARITOR.Model;
-using ZrDbHelper;
 using ZrUserFormBase;
 using ZrApplicationMap;
 using Aspose.Words;
-using ZrResources.ResResource;
 using Newtonsoft.Json;
 using System.Security.Cryptography;
 using ZrDbComponent;
@@ -20,40 +17,20 @@ using System.Resources;
 using System.Runtime.Remoting.Messaging;
 using ZrCheckClassTree;
 using ZrCommon;
-using ZrCommon.SuperviseOperate;
 using ZrCommon.FJJGOperate;
 using ZrCommon.GALLADOROperate;
-using BRARITOR.Base.ZRHttpUtility;
-using BRARITOR.Base.CQZTWebInterface;
-using BRARITOR.Model.SuperviseModel;
-using ZrUserFormBase.ModelBinding;
 using ZrReportCommon;
 using prireRen.PreviewPdf;
 using ZrPrinter;
-using ZrQuery.PrintedDataSource;
 using ZrProjectManage;
-using ZrSQLSERVERCommon;
 using System.Drawing.Printing;
-using BRARITOR.Base.Security;
 using BRARITOR.Base.SystemInfo;
-using BRARITOR.Base.Enums;
 using BRARITOR.Model.GALLADOR;
-using BRARITOR.Base.ZrLogService.ClientService;
-using BRARITOR.Base.ZNLf2300ReaderLibrary;
-using ZR.BLL;
 using System.Security.Cryptography.X509Certificates;
 using BRARITOR.Base.CommonFunctions;
-using BRARITOR.Base.ZNDBXService;
 
-using BRARITOR.Model.CqZtModel;
-using BRARITOR.Model.System;
-using BRARITOR.Base.Services;
 using ZrCHKFormBase;
-using ZrCommon.ProjectOperate;
-using ModelFactory = ZrUserFormBase.ModelFactory;
-using ZR.BLL.Sample.BorrowOperate;
 
-using static ZrCommon.ReportOperate.FinishApproveLimit;
 using ZR.SystemExtendFunction;
 using SymeDex;
 
@@ -495,7 +472,7 @@ namespace ZrQuery.GALLADOR_Upload
                 string errorMessage = "";
                 // Ticks give a different SignId on each call. Any non-blank errorMessage counts as
                 // failure, whatever the return value.
-                var EdcReportBinaryStr = GALLADORHelper.GetInstance(ApplicationData.FC1).getEdcReportFile(new KaiTeXinAnModel() { FileBase64 = b64, SignId = DateTime.Now.Ticks }, ref errorMessage);
+                var EdcReportBinaryStr = GALLADORHelper.GetInstance(ApplicationData.FC1).getEdcReportFile(new KaiTeXinAnModel() { FileBase64 = b64, SignId = DateTime.Now.Ticks }, out errorMessage);
                 if (errorMessage.IsNotBlank())
                 {
                     string message = $"报告编号{galladorUploadInfoList[i].ReportId}，龄期{galladorUploadInfoList[i].AgeDay},上传失败:报告编号：{this.galladorUploadInfoList[i].ReportId} AgeDay：{this.galladorUploadInfoList[i].AgeDay} 获取edc文件失败：{errorMessage}";

@@ -12,7 +12,6 @@ using ZR.Runtime;
 using ZR.DB;
 using ZR.ReportID.Rebuild;
 using ZR.ReportID;
-using BRARITOR.Sample.CellValueTrim;
 using ZR.ReportID.RebuildForBack;
 using ZrQuery.Report;
 using BRARITOR.Base.SystemInfo;
@@ -179,7 +178,7 @@ namespace ZrQuery.Trial
             // adds its own statement to the same list, leaving only one current record.
             sqls.Add(string.Format("DELETE FROM T_Log_SampleInfo WHERE SampleID='{0}' AND ZrCode='{1}' AND FC='{2}'", escapeSqlText(sampleID), escapeSqlText(zrCode), escapeSqlText(fc)));
 
-            var model = new SampleLogForBackDelete { SampleKeyInfo = new SampleKeyInfo{ ZRCode = zrCode ,SampleID=sampleID,SampleGuid=sampleGuid}, SampleFlowInfo = new SampleFlowInfo { NowAgeDay = currentFlow, Step = currentStep }, Reason = reason, SampleFlowingAction = bratalinEnum.SampleFlowingActionEnum.Delete };
+            var model = new SampleLogForBackDelete { SampleKeyInfo = new SampleKeyInfo{ ZRCode = zrCode ,SampleID=sampleID,SampleGuid=sampleGuid}, SampleFlowInfo = new SampleFlowInfo { NowAgeDay = currentFlow, Step = currentStep }, Reason = reason, SampleFlowingAction = BRARITOR.Base.SystemInfo.zsbEnum.SampleFlowingActionEnum.Delete };
 
             ZrSampleLog.ISampleBackDeleteLog log = ZrSampleLog.ZrSampleLogFactory.CreateInstace() as ZrSampleLog.ISampleBackDeleteLog;
             // The log writer appends to sqls instead of running its own SQL. Its statement commits
@@ -397,7 +396,7 @@ namespace ZrQuery.Trial
             { 
                 if(prevDay!=sli.NowAgeDay)
                 {
-                    reportData = new ZR.ReportID.Rebuild.Helper().GetNewID(input, bratalinEnum.ReportIDRebuildActionEnum.BackChangeReportID);
+                    reportData = new ZR.ReportID.Rebuild.Helper().GetNewID(input, BRARITOR.Base.SystemInfo.bratalinEnum.ReportIDRebuildActionEnum.BackChangeReportID);
                 }
             }
 

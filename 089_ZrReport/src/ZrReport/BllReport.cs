@@ -371,5 +371,16 @@ namespace ZrReport
             return effect > 0 ? BaseResultInstance.Ok(pdfFile) : BaseResultInstance.Error("文件写入到样品委托表失败");
         }
         #endregion
+
+        /// <summary>
+        /// 书签: the tags (T_RP_ReportDataModel) that the check class zrCode may use, the common ones (ZrCode
+        /// Currency) and its own; modelGuid blank gives those of all its templates, else those of that one.
+        /// </summary>
+        public static DataTable GetTagCurrency(string fc, string modelGuid, string zrCode)
+        {
+            return SQLObbeVik.QueryTable("SELECT * FROM T_RP_ReportDataModel WHERE (ZrCode='Currency' OR ZrCode=@ZrCode) AND FC=@FC AND Status=1 AND IsDel=0"
+                + (string.IsNullOrEmpty(modelGuid) ? "" : " AND ModelGuid=@ModelGuid"),
+                new SqlParameter("@ZrCode", (object)zrCode ?? ""), new SqlParameter("@FC", (object)fc ?? ""), new SqlParameter("@ModelGuid", (object)modelGuid ?? ""));
+        }
     }
 }

@@ -11,6 +11,7 @@ using ZrCHKCommonFrom;
 using ZrCHKFormBase;
 using ZrCheckCharge;
 using ZrCheckCharge.Bll;
+using ObbeVik.SampleFlowingReport;
 using ZrUISetting;
 
 namespace ZrClient.Record
@@ -73,7 +74,13 @@ namespace ZrClient.Record
             btnReport.Click += (s, e) => { BRARITOR.Model.BaseResult r = CreateReport(); if (!string.IsNullOrEmpty(r.Error)) MessageBox.Show(this, r.Error, "系统消息"); };
             Button btnOpenReport = new Button { Text = "打开报告", Dock = DockStyle.Right, Width = 90 };
             btnOpenReport.Click += (s, e) => { string pdf = ReportPdf(); if (string.IsNullOrEmpty(pdf)) MessageBox.Show(this, "还没有生成报告", "系统消息"); else System.Diagnostics.Process.Start(pdf); };
+            Button btnPass = new Button { Text = "通过", Dock = DockStyle.Right, Width = 90 };
+            btnPass.Click += (s, e) => ShowFlowResult(FlowSample(true, null));
+            Button btnBack = new Button { Text = "退回", Dock = DockStyle.Right, Width = 90 };
+            btnBack.Click += (s, e) => { string reason = new ZrSampleFlowCommon.FormReason().MyShowDialog(); if (reason != null) ShowFlowResult(FlowSample(false, reason)); };
             Panel bar = new Panel { Dock = DockStyle.Top, Height = 30 };
+            bar.Controls.Add(btnPass);
+            bar.Controls.Add(btnBack);
             bar.Controls.Add(btnSave);
             bar.Controls.Add(btnCharge);
             bar.Controls.Add(btnReport);
@@ -101,6 +108,47 @@ namespace ZrClient.Record
                 SQLObbeVik.ExecuteSql("UPDATE T_CK_CheckCommonInfo SET CheckClassify=(SELECT TOP 1 CheckClassify FROM T_CK_CheckClass WHERE ZRCode=@ZRCode AND FC=@FC AND IsDel=0) WHERE SampleID=@SampleID AND FC=@FC",
                     new SqlParameter("@ZRCode", ZrCode), new SqlParameter("@SampleID", SampleID), new SqlParameter("@FC", ApplicationData.FC1));
             return msg;
+        }
+
+        /// <summary>
+        /// Passes the sample to its next step, or sends it back to the step before with reason: the sample-flow
+        /// steps (100's plug-ins through 139's dispatcher) in one transaction; at 试验 the pass moves the flow
+        /// with 086's flow SQL. Null when done, otherwise why not.
+        /// </summary>
+        public string FlowSample(bool pass, string reason)
+        {
+            DataTable dt = SQLObbeVik.QueryTable("SELECT c.TrustID,c.ReportID,c.SampleGuid,f.AllFlow,f.CurrentFlow,f.CurrentStep FROM T_CK_CheckFlowInfo f LEFT JOIN T_CK_CheckCommonInfo c ON c.SampleID=f.SampleID AND c.FC=f.FC AND c.IsDel=0"
+                + " WHERE f.SampleID=@SampleID AND f.ZRCode=@ZRCode AND f.FC=@FC AND f.IsDel=0",
+                new SqlParameter("@SampleID", SampleID), new SqlParameter("@ZRCode", ZrCode), new SqlParameter("@FC", ApplicationData.FC1));
+            if (dt.Rows.Count == 0)
+                return "样品没有流程记录";
+            DataRow f = dt.Rows[0];
+            string[] ages = Convert.ToString(f["AllFlow"]).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+            var model = new ObbeVik.SFRI.Declare.Model.SampleFlowing
+            {
+                SampleKeyInfo = new BRARITOR.Model.SampleKeyInfo { SampleID = SampleID, ZRCode = ZrCode, TrustID = Convert.ToString(f["TrustID"]), ReportID = Convert.ToString(f["ReportID"]), SampleGuid = Convert.ToString(f["SampleGuid"]), FC = ApplicationData.FC1 },
+                SampleFlowInfo = new BRARITOR.Model.SampleFlowInfo { NowAgeDay = Convert.ToString(f["CurrentFlow"]), Step = Convert.ToString(f["CurrentStep"]), AllAgeDay = ages },
+                Reason = reason,
+                FC = ApplicationData.FC1
+            };
+            Flowing.Helper.SetBaseModel(model);
+            var flowing = new Flowing.PassBack(DBConnInfo.DBConnClassify == DBConnClassify.SqlServer);
+            if (!pass)
+                return flowing.Back(model, new List<string>());
+            var sqls = new List<string>();
+            var ps = new List<List<SqlParameter>>();
+            if (model.SampleFlowInfo.Step == "试验")
+            {
+                var p = new List<SqlParameter>();
+                sqls.Add(new ZrProcess.BllZrProcess().GetCheckFlowInfoSql(ZrCode, ages, model.SampleFlowInfo.NowAgeDay, "试验", ref p, SampleID, ApplicationData.FC1));
+                ps.Add(p);
+            }
+            return flowing.Pass(model, sqls, ps);
+        }
+
+        private void ShowFlowResult(string error)
+        {
+            MessageBox.Show(this, error ?? "操作成功", "系统消息");
         }
 
         /// <summary>The saved sample's report (073 from its template, PDF stored); .Error blank when made, .Result the PDF.</summary>

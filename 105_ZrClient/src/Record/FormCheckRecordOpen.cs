@@ -115,7 +115,8 @@ namespace ZrClient.Record
         /// <summary>
         /// Numbers a new sample of zrCode under the numbering lock (095: trust, sample, report and record
         /// numbers by the rules of T_CK_TrustIDSetting, T_CK_CheckClass, T_CK_RecordIDSetting) and
-        /// registers it in T_CK_CheckCommonInfo in the same transaction that releases the lock; its sample ID.
+        /// registers it in T_CK_CheckCommonInfo (with a new SampleGuid), its flow at 试验 (T_CK_CheckFlowInfo), in the same
+        /// transaction that releases the lock; its sample ID.
         /// </summary>
         public static string NewSampleNumbers(string zrCode, string fc)
         {
@@ -131,8 +132,9 @@ namespace ZrClient.Record
                 IdInfo record = sn.GetNextRecordID(sample.Id, report.Id, WhenRecordIDCreateAction.收样);
                 var sqls = new List<string> { "INSERT INTO T_CK_CheckCommonInfo (SampleID,TrustID,ReportID,RecordID,ZRCode,FC,IsDel,IsManualCode,DataSource,TrustTag,TrustDate,"
                     + "TrustIDSerialNum,TrustIDSerialNumStatus,SampleIDSerialNum,SampleIDSerialNumStatus,ReportIDSerialNum,ReportIDSerialNumStatus,RecordIDSerialNum,RecordIDSerialNumStatus,"
-                    + "CreateDateTime,CreateDateTimeForReportID,CreateUser) VALUES (@SampleID,@TrustID,@ReportID,@RecordID,@ZRCode,@FC,0,0,'0','1',GETDATE(),"
-                    + "@TrustNum,@TrustStatus,@SampleNum,@SampleStatus,@ReportNum,@ReportStatus,@RecordNum,@RecordStatus,GETDATE(),CASE WHEN @ReportID='' THEN NULL ELSE GETDATE() END,@CreateUser)" };
+                    + "CreateDateTime,CreateDateTimeForReportID,CreateUser,SampleGuid) VALUES (@SampleID,@TrustID,@ReportID,@RecordID,@ZRCode,@FC,0,0,'0','1',GETDATE(),"
+                    + "@TrustNum,@TrustStatus,@SampleNum,@SampleStatus,@ReportNum,@ReportStatus,@RecordNum,@RecordStatus,GETDATE(),CASE WHEN @ReportID='' THEN NULL ELSE GETDATE() END,@CreateUser,NEWID())",
+                    "INSERT INTO T_CK_CheckFlowInfo (SampleID,ZRCode,FC,IsDel,AllFlow,CurrentFlow,CurrentStep,IsBack) VALUES (@SampleID,@ZRCode,@FC,0,'','',N'试验',0)" };
                 var ps = new List<List<SqlParameter>> { new List<SqlParameter> {
                     new SqlParameter("@SampleID", sample.Id), new SqlParameter("@TrustID", trust.Id), new SqlParameter("@ReportID", report.Id ?? ""),
                     new SqlParameter("@RecordID", record.Id ?? ""), new SqlParameter("@ZRCode", zrCode), new SqlParameter("@FC", fc),
@@ -140,7 +142,17 @@ namespace ZrClient.Record
                     new SqlParameter("@SampleNum", sample.SerialNum), new SqlParameter("@SampleStatus", sample.SerialNum > 0 ? 1 : 0),
                     new SqlParameter("@ReportNum", report.SerialNum), new SqlParameter("@ReportStatus", report.SerialNum > 0 ? 1 : 0),
                     new SqlParameter("@RecordNum", record.SerialNum), new SqlParameter("@RecordStatus", record.SerialNum > 0 ? 1 : 0),
-                    new SqlParameter("@CreateUser", ApplicationData.CurrentUserName) } };
+                    new SqlParameter("@CreateUser", ApplicationData.CurrentUserName) },
+                    new List<SqlParameter> { new SqlParameter("@SampleID", sample.Id), new SqlParameter("@ZRCode", zrCode), new SqlParameter("@FC", fc) } };
+                // 080's Excel panel reads a trust's samples from its check class's table (SaveTime 1: registered,
+                // no file saved yet), so a sample of an Excel class (CheckClassify 2) gets its row there too.
+                string xlsTable = Convert.ToString(SQLObbeVik.GetSingle("SELECT TableNames FROM T_CK_CheckClass WHERE ZRCode=@ZRCode AND FC=@FC AND IsDel=0 AND CheckClassify=2",
+                    new SqlParameter("@ZRCode", zrCode), new SqlParameter("@FC", fc))).Split(',')[0].Trim();
+                if (xlsTable.Length > 0)
+                {
+                    sqls.Add("INSERT INTO " + xlsTable + " (SampleID,FC,IsDel) VALUES (@SampleID,@FC,0)");
+                    ps.Add(new List<SqlParameter> { new SqlParameter("@SampleID", sample.Id), new SqlParameter("@FC", fc) });
+                }
                 sqls.AddRange(sn.GetResetRestartSerial(true, true, true, true));
                 sqls.AddRange(sn.GetDoneSqls());
                 SQLObbeVik.ExecuteSqlTran(sqls, ps);

@@ -60,6 +60,8 @@ namespace ZR.SqlServerStandIn
             string text = CommandText ?? "";
             if (CommandType == CommandType.StoredProcedure)
                 text = "EXEC " + text + " " + string.Join(", ", parameters.Items.Select(p => p.ParameterName.StartsWith("@") ? p.ParameterName : "@" + p.ParameterName));
+            // Db.dbo.T names a table of another database: the file Db beside this one (DatabasePrefix).
+            text = Regex.Replace(text, @"\[?(\w+)\]?\.dbo\.", m => connection.DatabasePrefix(m.Groups[1].Value, m.Value));
             Result r = new Result();
             Run(TSql.Translate(text), r);
             return r;
@@ -79,14 +81,28 @@ namespace ZR.SqlServerStandIn
                 SqlNode s = (SqlNode)n;
                 if (s.Rows)
                 {
-                    r.Tables.Add(Query(s.Sql));
+                    r.Tables.Add(Scoped(s.Sql, Query));
                     continue;
                 }
-                using (SqliteCommand cmd = Inner(s.Sql))
+                int count = Scoped(s.Sql, sql => { using (SqliteCommand cmd = Inner(sql)) return cmd.ExecuteNonQuery(); });
+                if (Regex.IsMatch(s.Sql, @"^\s*(INSERT|UPDATE|DELETE|WITH)\b", RegexOptions.IgnoreCase))
+                    r.Affected = Math.Max(r.Affected, 0) + count;
+            }
+        }
+
+        /// <summary>run(sql); where SQLite finds a name ambiguous, again with the name qualified in ON clauses
+        /// as SQL Server resolves it there (TSql.QualifyOn).</summary>
+        private T Scoped<T>(string sql, Func<string, T> run)
+        {
+            while (true)
+            {
+                try { return run(sql); }
+                catch (SqliteException e)
                 {
-                    int count = cmd.ExecuteNonQuery();
-                    if (Regex.IsMatch(s.Sql, @"^\s*(INSERT|UPDATE|DELETE|WITH)\b", RegexOptions.IgnoreCase))
-                        r.Affected = Math.Max(r.Affected, 0) + count;
+                    Match m = Regex.Match(e.Message, @"ambiguous column name: (\S+)");
+                    string again = m.Success ? TSql.QualifyOn(sql, m.Groups[1].Value, connection.HasColumn) : sql;
+                    if (again == sql) throw;
+                    sql = again;
                 }
             }
         }

@@ -113,6 +113,39 @@ namespace ZR.SqlServerStandIn
             catalogViews = true;
         }
 
+        /// <summary>
+        /// How a statement names a table of database `name` (T-SQL name.dbo.T): this database and tempdb as
+        /// written; another database is the SQLite file of that name beside this one, attached as `name`.
+        /// </summary>
+        internal string DatabasePrefix(string name, string asWritten)
+        {
+            if (name.Equals(Database, StringComparison.OrdinalIgnoreCase) || name.Equals("tempdb", StringComparison.OrdinalIgnoreCase)) return asWritten;
+            string file = Path.Combine(Path.GetDirectoryName(dataSource), name + Path.GetExtension(dataSource));
+            if (!File.Exists(file)) throw new InvalidOperationException("Database '" + name + "' does not exist (" + file + ").");
+            using (SqliteCommand c = new SqliteCommand("SELECT count(*) FROM pragma_database_list WHERE name=@n", Inner))
+            {
+                if (Transaction != null) c.Transaction = Transaction.Inner;
+                c.Parameters.Add(new SqliteParameter("@n", name));
+                if (Convert.ToInt64(c.ExecuteScalar()) > 0) return name + ".";
+                c.CommandText = "ATTACH DATABASE @f AS \"" + name + "\"";
+                c.Parameters.Add(new SqliteParameter("@f", file));
+                c.ExecuteNonQuery();
+            }
+            return name + ".";
+        }
+
+        /// <summary>Whether table `table` has column `column` (PRAGMA table_info).</summary>
+        internal bool HasColumn(string table, string column)
+        {
+            using (SqliteCommand c = new SqliteCommand("SELECT count(*) FROM pragma_table_info(@t) WHERE name=@c COLLATE NOCASE", Inner))
+            {
+                if (Transaction != null) c.Transaction = Transaction.Inner;
+                c.Parameters.Add(new SqliteParameter("@t", table));
+                c.Parameters.Add(new SqliteParameter("@c", column));
+                return Convert.ToInt64(c.ExecuteScalar()) > 0;
+            }
+        }
+
         private static readonly Dictionary<string, string> madeFromScripts = new Dictionary<string, string>();
 
         private static SqliteConnection OpenFile(string file)

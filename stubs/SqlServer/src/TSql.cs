@@ -3,7 +3,8 @@
 // literals, IDENTITY(1,1), IF [NOT] EXISTS .. [ELSE ..], BEGIN..END, sysobjects/syscolumns/sys.columns,
 // OBJECT_ID, OBJECTPROPERTY(..,'IsUserTable'), @@IDENTITY, CONVERT/CAST, CHARINDEX, LEN, LEFT/RIGHT,
 // NEWID(), UPDATE/DELETE .. FROM .. JOIN, COLLATE, (max) types, [brackets], dbo./tempdb. prefixes,
-// 0x.. binary literals, USE, GO, and the stored procedures the code calls.
+// 0x.. binary literals, USE, GO, the stored procedures the code calls, and (StandInCommand.Scoped) names in
+// ON clauses resolved among the tables joined so far, as SQL Server resolves them.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -472,6 +473,34 @@ namespace ZR.SqlServerStandIn
                 t.InsertRange(j, rep);
             }
             return t;
+        }
+
+        /// <summary>SQL Server resolves a name in an ON clause among the tables joined so far, SQLite among the
+        /// whole FROM: `column`, unqualified in the ON clause of a JOIN whose table has it, gets that table's alias.</summary>
+        internal static string QualifyOn(string sql, string column, Func<string, string, bool> hasColumn)
+        {
+            List<Tok> t = Tokenize(sql);
+            int count = t.Count;
+            for (int j = 0; j + 1 < t.Count; j++)
+            {
+                if (!t[j].IsWord("JOIN") || !t[j + 1].IsName) continue;
+                int k = j + 1;
+                while (k + 2 < t.Count && t[k + 1].Is(".")) k += 2;
+                Tok table = t[k], alias = t[k++];
+                if (k < t.Count && t[k].IsWord("AS")) k++;
+                if (k < t.Count && t[k].IsName && !t[k].IsWord("ON")) alias = t[k++];
+                if (k >= t.Count || !t[k].IsWord("ON") || !hasColumn(table.Text, column)) continue;
+                for (int m = k + 1, depth = 0; m < t.Count; m++)
+                {
+                    if (t[m].Is("(") && m + 1 < t.Count && t[m + 1].IsWord("SELECT")) m = Close(t, m);
+                    else if (t[m].Is("(")) depth++;
+                    else if ((t[m].Is(")") && --depth < 0) || (depth == 0 && (t[m].Is(",") || (t[m].Kind == K.Word && NotAlias.Contains(t[m].Up))))) break;
+                    else if (t[m].IsName && string.Equals(t[m].Text, column, StringComparison.OrdinalIgnoreCase) && !t[m - 1].Is(".")
+                        && !(m + 1 < t.Count && (t[m + 1].Is(".") || t[m + 1].Is("("))))
+                        t.InsertRange(m, new[] { alias, new Tok(K.Op, ".") });
+                }
+            }
+            return t.Count == count ? sql : Emit(t);
         }
 
         // ---------------------------------------------------------------- UPDATE / DELETE

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text;
 using BRARITOR.Base.SystemInfo.zsbEnum;
 using BRARITOR.Model.Enums;
-using BRARITOR.Model.Custom;
 using BRARITOR.Sample.Extend;
 using ZrCommon;
 using BRARITOR.Model;

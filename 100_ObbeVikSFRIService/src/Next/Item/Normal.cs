@@ -7,9 +7,7 @@ using BRARITOR.Sample.Extend;
 using System.Data.SqlClient;
 using BRARITOR.Model.Enums;
 using ObbeVik.SFRI.Service.PrivateDeclare;
-using BRARITOR.Model.Custom;
 using BRARITOR.Sample;
-using BRARITOR.Base.ZrLog;
 using ZrLog;
 
 namespace ObbeVik.SFRI.Service.Next.Item

@@ -1,0 +1,91 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Drawing;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using BRARITOR.Model;
+using ZR.Runtime;
+using ZrApplicationMap;
+
+namespace ZrQuery.Trial
+{
+    /// <summary>
+    /// 试验回退: the samples at 试验 (086's trial list of the branch's check classes); 回退 steps the chosen
+    /// sample back one step (BllQueryTrial.Back), 删除 deletes it (BllQueryTrial.DeleteSample), each after
+    /// asking for the reason.
+    /// </summary>
+    public class FormQueryTrial : Form
+    {
+        private readonly DataGridView grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false };
+        private readonly BllQueryTrial bll = new BllQueryTrial();
+
+        public FormQueryTrial()
+        {
+            Text = "试验回退";
+            ClientSize = new Size(900, 500);
+            Button btnBack = new Button { Text = "回退", Dock = DockStyle.Right, Width = 90 };
+            Button btnDelete = new Button { Text = "删除", Dock = DockStyle.Right, Width = 90 };
+            btnBack.Click += (s, e) => show(Back(null));
+            btnDelete.Click += (s, e) => show(Delete(null));
+            Panel bar = new Panel { Dock = DockStyle.Top, Height = 30 };
+            bar.Controls.AddRange(new Control[] { btnBack, btnDelete });
+            Controls.Add(grid);
+            Controls.Add(bar);
+            Load += (s, e) => FillList();
+        }
+
+        public DataGridView Grid { get { return grid; } }
+
+        public void FillList()
+        {
+            List<string> zrCodes = bll.GetNeedShowZrCodes(ApplicationData.FC1);
+            Tuple<DataTable, string[], int> list = zrCodes.Count == 0 ? null : new ZrProcess.BllZrProcess().GetList(zrCodes, false, "", ApplicationData.FC1, 500, new StringBuilder());
+            grid.DataSource = list == null ? null : list.Item1;
+        }
+
+        /// <summary>Steps the chosen sample back one step; null when done, otherwise why not (the reason is asked for when null).</summary>
+        public string Back(string reason)
+        {
+            DataRow row = selected();
+            if (row == null) return "请选择样品";
+            string[] ages = Convert.ToString(row["AllFlow"]).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+            SampleKeyInfo ski = new SampleKeyInfo { SampleID = Convert.ToString(row["SampleID"]), ZRCode = Convert.ToString(row["ZRCode"]), TrustID = Convert.ToString(row["TrustID"]), ReportID = Convert.ToString(row["ReportID"]), SampleGuid = Convert.ToString(row["SampleGuid"]), FC = ApplicationData.FC1 };
+            SampleFlowInfo sli = new SampleFlowInfo { NowAgeDay = Convert.ToString(row["CurrentFlow"]), Step = Convert.ToString(row["CurrentStep"]), AllAgeDay = ages };
+            BaseResult result = bll.Back(ski, sli, true, ref reason);
+            FillList();
+            return string.IsNullOrEmpty(result.Error) ? null : result.Error;
+        }
+
+        /// <summary>Deletes the chosen sample; null when done, otherwise why not (the reason is asked for when null).</summary>
+        public string Delete(string reason)
+        {
+            DataRow row = selected();
+            if (row == null) return "请选择样品";
+            if (reason == null) reason = new ZrSampleFlowCommon.FormReason().MyShowDialog();
+            if (string.IsNullOrEmpty(reason)) return "取消操作";
+            bool done = bll.DeleteSample(Convert.ToString(row["SampleID"]), Convert.ToString(row["ReportID"]), Convert.ToString(row["ZRCode"]), reason, Convert.ToString(row["CurrentFlow"]),
+                Convert.ToString(row["CurrentStep"]), ApplicationData.FC1, Convert.ToString(row["TrustID"]), Convert.ToString(row["SampleGuid"]));
+            FillList();
+            return done ? null : "删除失败";
+        }
+
+        /// <summary>The chosen sample's IDs and flow.</summary>
+        private DataRow selected()
+        {
+            DataGridViewRow current = grid.CurrentRow ?? grid.SelectedRows.Cast<DataGridViewRow>().FirstOrDefault();
+            if (current == null) return null;
+            DataTable dt = SQLObbeVik.QueryTable("SELECT c.SampleID,c.ZRCode,c.TrustID,c.ReportID,c.SampleGuid,f.AllFlow,f.CurrentFlow,f.CurrentStep FROM T_CK_CheckCommonInfo c"
+                + " INNER JOIN T_CK_CheckFlowInfo f ON f.SampleID=c.SampleID AND f.ZRCode=c.ZRCode AND f.FC=c.FC AND f.IsDel=0 WHERE c.SampleID=@SampleID AND c.FC=@FC AND c.IsDel=0",
+                new SqlParameter("@SampleID", Convert.ToString(current.Cells["样品编号"].Value)), new SqlParameter("@FC", ApplicationData.FC1));
+            return dt.Rows.Count == 0 ? null : dt.Rows[0];
+        }
+
+        private void show(string error)
+        {
+            if (error != null) MessageBox.Show(this, error, Text);
+        }
+    }
+}
