@@ -71,7 +71,7 @@ CREATE TABLE T_RP_SampleReportDataXls (
 )
 GO
 
--- The tags (as 083_ZrDataBaseUp.sql makes the table; whichever runs first creates it).
+-- The tags of report templates (also 083's upgrade steps and 089/091 read and write them).
 IF NOT EXISTS (SELECT * FROM sysobjects WHERE name='T_RP_ReportDataModel')
 CREATE TABLE T_RP_ReportDataModel (
     [RowID] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY,

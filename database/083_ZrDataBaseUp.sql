@@ -29,22 +29,5 @@ CREATE TABLE T_SYS_Menu (
 )
 GO
 
--- Report data tags (V20200716 adds the shared 报告编号/委托编号/样品编号 tags of each branch).
-IF NOT EXISTS (SELECT * FROM sysobjects WHERE name='T_RP_ReportDataModel')
-CREATE TABLE T_RP_ReportDataModel (
-    [RowID] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [ModelID] [int] NULL,
-    [ModelGuid] [varchar](50) NULL,
-    [ZrCode] [varchar](50) NULL,
-    [TagName] [nvarchar](100) NULL,
-    [TagType] [int] NULL DEFAULT (0),
-    [GetField] [nvarchar](200) NULL,
-    [Prefix] [nvarchar](50) NULL,
-    [Suffix] [nvarchar](50) NULL,
-    [DefaultValue] [nvarchar](200) NULL,
-    [Status] [int] NULL DEFAULT (1),
-    [UpdateTime] [datetime] NULL,
-    [IsDel] [int] NOT NULL DEFAULT (0),
-    [FC] [varchar](50) NULL
-)
-GO
+-- Report data tags (T_RP_ReportDataModel; V20200716 adds the shared 报告编号/委托编号/样品编号 tags of each
+-- branch): made by 080_ZrCHKCommonXls.sql, which runs first.
