@@ -83,6 +83,20 @@ namespace Enterprise.Tests
                 new System.Data.SqlClient.SqlParameter("@T", trustId), new System.Data.SqlClient.SqlParameter("@R", reportId));
         }
 
+        /// <summary>Answers the next message box the form shows (a confirmation) with Yes.</summary>
+        private static void AnswerNextMessageBoxYes()
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name.Contains("MessageBox"));
+                if (box == null) return;
+                timer.Stop();
+                box.DialogResult = DialogResult.Yes;
+            };
+            timer.Start();
+        }
+
         private static void Pump(Func<bool> done, int seconds = 60)
         {
             var watch = Stopwatch.StartNew();
@@ -133,15 +147,7 @@ namespace Enterprise.Tests
             var form = new FormOtherPrint(items, "报告", false, PrintDataType.BySampleID);
             form.Show();
             // 打印: confirm, then the worker makes the files, the printer copies them and the logs are written
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name.Contains("MessageBox"));
-                if (box == null) return;
-                timer.Stop();
-                box.DialogResult = DialogResult.Yes;
-            };
-            timer.Start();
+            AnswerNextMessageBoxYes();
             typeof(FormOtherPrint).GetMethod("tsbPrint_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
             Pump(() => form.IsDisposed, 30);
 
@@ -349,15 +355,7 @@ namespace Enterprise.Tests
             call("dgv_CellContentClick", new object[] { grid, new DataGridViewCellEventArgs(0, 0) });    // ticked
 
             // 上传数据: confirmed, then the worker signs and uploads it and the list is queried again
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name.Contains("MessageBox"));
-                if (box == null) return;
-                timer.Stop();
-                box.DialogResult = DialogResult.Yes;
-            };
-            timer.Start();
+            AnswerNextMessageBoxYes();
             call("tsb上传数据_Click", new object[] { null, EventArgs.Empty });
             TextBox log = Field<TextBox>("TexBox_UploadProcessStatus");
             Pump(() => log.Text.Contains("处理完毕"), 20);
