@@ -13,8 +13,8 @@ namespace Enterprise.Tests
 {
     /// <summary>
     /// 038 标志板 (ZQ01002), found by its ZrCode as the test record finds it: the testing machine's
-    /// forces and the typed specimen sizes give the tensile and proof strengths and the verdict of
-    /// the mechanical item; the row saves and reloads.
+    /// forces and the typed specimen sizes give the tensile and proof strengths, the gauge lengths
+    /// the elongation (%), and the verdicts of the mechanical item; the row saves and reloads.
     /// </summary>
     [Collection("Database")]
     public class Part038Tests
@@ -76,11 +76,24 @@ namespace Enterprise.Tests
             Assert.Equal("290.0", Ctrl(process, "txb力学_拉伸强度3").Text);
             Assert.Equal("合格", Ctrl(process, "txb力学_拉伸强度判定结论").Text);
 
+            // elongation after break in % against a requirement in %: (61 - 50) / 50 × 100
+            Ctrl(process, "cmb力学_伸长率指标要求").Text = "≥15";
+            string[] after = { "60", "61", "59" };
+            for (int i = 1; i <= 3; i++)
+            {
+                Ctrl(process, "txb力学_原始标距" + i).Text = "50";
+                Ctrl(process, "txb力学_断后标距" + i).Text = after[i - 1];
+            }
+            Assert.Equal("22.0", Ctrl(process, "txb力学_伸长率2").Text);
+            Assert.Equal("18.0", Ctrl(process, "txb力学_伸长率3").Text);
+            Assert.Equal("合格", Ctrl(process, "cmb力学_伸长率检测结论").Text);
+
             Assert.Equal("", CHKFormBase.SaveAll(panels));
             DataTable saved = SQLObbeVik.QueryTable("SELECT * FROM T_CHK_SignPlate WHERE SampleID='BZB-001'");
             Assert.Single(saved.Rows);
             Assert.Equal("290.0", saved.Rows[0]["力学_拉伸强度3"]);
             Assert.Equal("合格", saved.Rows[0]["力学_拉伸强度判定结论"]);
+            Assert.Equal("20.0", saved.Rows[0]["力学_伸长率1"]);
 
             // the machine's rows are used up; reopening shows what was saved
             SQLObbeVik.ExecuteSql("DELETE FROM T_TempData WHERE SampleID='BZB-001'");
@@ -88,6 +101,7 @@ namespace Enterprise.Tests
             Assert.Equal("290.0", Ctrl(reopened, "txb力学_拉伸强度3").Text);
             Assert.Equal("合格", Ctrl(reopened, "cmb力学_拉伸强度检测结论").Text);
             Assert.Equal("合格", Ctrl(reopened, "txb力学_拉伸强度判定结论").Text);
+            Assert.Equal("22.0", Ctrl(reopened, "txb力学_伸长率2").Text);
         }
     }
 }

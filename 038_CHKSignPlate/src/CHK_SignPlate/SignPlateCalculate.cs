@@ -64,7 +64,7 @@ namespace CHK_SignPlate
             if (BRARITOR.Base.CommonFunctions.CalculateHelper.TryToDouble(startLength) == 0)
                 return "";
             else
-                return ((BRARITOR.Base.CommonFunctions.CalculateHelper.TryToDouble(lastLength) - BRARITOR.Base.CommonFunctions.CalculateHelper.TryToDouble(startLength)) / BRARITOR.Base.CommonFunctions.CalculateHelper.TryToDouble(startLength)).ToString();
+                return ((BRARITOR.Base.CommonFunctions.CalculateHelper.TryToDouble(lastLength) - BRARITOR.Base.CommonFunctions.CalculateHelper.TryToDouble(startLength)) / BRARITOR.Base.CommonFunctions.CalculateHelper.TryToDouble(startLength) * 100).ToString();
         }
         /// <summary>
         /// 是否合格判定
