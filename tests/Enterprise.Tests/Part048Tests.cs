@@ -13,9 +13,8 @@ using ZrCHKFormBase;
 namespace Enterprise.Tests
 {
     /// <summary>
-    /// 045 压实度(灌砂法) (A0083), found by its ZrCode as the test record finds it: a test point's
-    /// sample density and mean moisture give its dry density and, against the sample's maximum dry
-    /// density, its degree of compaction; the row saves and reloads.
+    /// 048 静载锚固 (A0083), found by its ZrCode as the test record finds it: an item's readings and its
+    /// 检测结论, which gives its 判定结果; the row saves and reloads.
     /// </summary>
     [Collection("Database")]
     public class Part048Tests
@@ -61,8 +60,8 @@ namespace Enterprise.Tests
             Ctrl(p, "cmb总应变指标要求").Text = "≥2.0";
             Ctrl(p, "txb锚固效率系数1").Text = "0.97";
             Ctrl(p, "txb总应变1").Text = "2.3";
-            Ctrl(p, "cmb静载锚固_检测结论").Text = "合格";
-            Ctrl(p, "txb静载锚固_判定结果").Text = "合格";
+            Ctrl(p, "cmb静载锚固_检测结论").Text = "不合格";
+            Assert.Equal("不合格", Ctrl(p, "txb静载锚固_判定结果").Text);
             Ctrl(p, "txb洛氏硬度2_1").Text = "58";
 
             Assert.Equal("", CHKFormBase.SaveAll(panels));
@@ -70,11 +69,12 @@ namespace Enterprise.Tests
             Assert.Single(saved.Rows);
             Assert.Equal("锚具", saved.Rows[0]["样品名称"]);
             Assert.Equal("0.97", saved.Rows[0]["锚固效率系数1"]);
+            Assert.Equal("不合格", saved.Rows[0]["静载锚固_判定结果"]);
 
             CHKFormBase[] reopened = OpenPanels("MJ-001", CHKFormBase.OperationTypeEnum.Modify);
             Assert.Equal("≥0.95", Ctrl(reopened[1], "cmb锚固效率系数指标要求").Text);
             Assert.Equal("2.3", Ctrl(reopened[1], "txb总应变1").Text);
-            Assert.Equal("合格", Ctrl(reopened[1], "txb静载锚固_判定结果").Text);
+            Assert.Equal("不合格", Ctrl(reopened[1], "txb静载锚固_判定结果").Text);
             Assert.Equal("58", Ctrl(reopened[1], "txb洛氏硬度2_1").Text);
         }
     }

@@ -1,7 +1,8 @@
 namespace CHK_StaticAnchor
 {
     // The parts of the process panel that were not shipped beside its InitializeComponent pieces: the
-    // constructor, Dispose, the designer-wired handler and the control fields (from the `new` lines).
+    // constructor, Dispose, the conclusion/verdict links, the designer-wired handler and the control
+    // fields (from the `new` lines).
     public partial class UcProcessInfo
     {
         public UcProcessInfo()
@@ -20,6 +21,17 @@ namespace CHK_StaticAnchor
                 components.Dispose();
             }
             base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// 初始化页面后的数据加工操作: each item's 检测结论 gives its 判定结果, as the neighbours do.
+        /// </summary>
+        public override void DataInitialAddtionAfter()
+        {
+            base.DataInitialAddtionAfter();
+            this.CheckItemResultChange(cmb静载锚固_检测结论, txb静载锚固_判定结果, tp锚固效率系数_总应变, false);
+            this.CheckItemResultChange(cmb静载锚固_检测结论2, txb静载锚固_判定结果2, tp锚固效率系数_总伸长率, false);
+            this.CheckItemResultChange(cmb洛氏硬度_检测结论, txb洛氏硬度_判定结果, tp洛氏硬度, false);
         }
 
         /// <summary>
