@@ -47,6 +47,14 @@ namespace Enterprise.Tests
             return panel.DictAllCustomCtrlItem[name].Ctrl;
         }
 
+        /// <summary>Types into a box as a user can: only when it is enabled and not read-only.</summary>
+        private static void Type(CHKFormBase panel, string name, string value)
+        {
+            TextBox box = (TextBox)Ctrl(panel, name);
+            Assert.True(box.Enabled && !box.ReadOnly, name + " cannot be typed into");
+            box.Text = value;
+        }
+
         private static void TypeSpecimen(CHKFormBase process, int i, string place, string kind, string load)
         {
             Ctrl(process, "cmb拉伸试验_破坏部位" + i).Text = place;
@@ -56,10 +64,10 @@ namespace Enterprise.Tests
 
         private static void TypeSample(CHKFormBase panel)
         {
-            Ctrl(panel, "txb焊接种类").Text = "闪光对焊";
-            Ctrl(panel, "txb母材牌号").Text = "HRB400E";
-            Ctrl(panel, "txb母材规格").Text = "16";
-            Ctrl(panel, "txb结构部位").Text = "基础梁";
+            Type(panel, "txb焊接种类", "闪光对焊");
+            Type(panel, "txb母材牌号", "HRB400E");
+            Type(panel, "txb母材规格", "12");
+            Type(panel, "txb结构部位", "基础梁");
         }
 
         [Fact]
@@ -68,19 +76,19 @@ namespace Enterprise.Tests
             CHKFormBase[] panels = OpenPanels("HJ-101", CHKFormBase.OperationTypeEnum.Add);
             CHKFormBase process = panels[1];
             Ctrl(process, "txb拉伸试验_指标要求").Text = "540";
-            Ctrl(process, "txb公称面积").Text = "201.1";   // read-only on screen; nothing in the part fills it
-            // load / area × 1000, to 5 MPa between 200 and 1000: 547.0 → 545, 556.9 → 555, 571.9 → 570
-            TypeSpecimen(process, 1, "焊缝外", "延性断裂", "110");
-            TypeSpecimen(process, 2, "钢筋母材", "延性断裂", "112");
-            TypeSpecimen(process, 3, "热影响区", "延性断裂", "115");
-            Assert.Equal("545", Ctrl(process, "txb拉伸试验_强度1").Text);
-            Assert.Equal("555", Ctrl(process, "txb拉伸试验_强度2").Text);
-            Assert.Equal("570", Ctrl(process, "txb拉伸试验_强度3").Text);
+            Type(process, "txb公称面积", "113.1");
+            // load / area × 1000, to 5 MPa between 200 and 1000: 605.7 → 605, 620.7 → 620, 583.6 → 585
+            TypeSpecimen(process, 1, "焊缝外", "延性断裂", "68.5");
+            TypeSpecimen(process, 2, "钢筋母材", "延性断裂", "70.2");
+            TypeSpecimen(process, 3, "热影响区", "延性断裂", "66.0");
+            Assert.Equal("605", Ctrl(process, "txb拉伸试验_强度1").Text);
+            Assert.Equal("620", Ctrl(process, "txb拉伸试验_强度2").Text);
+            Assert.Equal("585", Ctrl(process, "txb拉伸试验_强度3").Text);
             Assert.Equal("合格", Ctrl(process, "cmb拉伸试验_检测结论").Text);
             Assert.Equal("合格", Ctrl(process, "txb拉伸试验_判定结果").Text);
 
             // a brittle break at the weld below the requirement: two good specimens, one B -> re-test
-            TypeSpecimen(process, 3, "焊缝", "脆性断裂", "105");
+            TypeSpecimen(process, 3, "焊缝", "脆性断裂", "59.0");
             Assert.Equal("520", Ctrl(process, "txb拉伸试验_强度3").Text);
             Assert.Equal("需复检确认", Ctrl(process, "cmb拉伸试验_检测结论").Text);
             Assert.Equal("需复检", Ctrl(process, "txb拉伸试验_判定结果").Text);
@@ -97,13 +105,15 @@ namespace Enterprise.Tests
             Assert.Equal("", CHKFormBase.SaveAll(panels));
             DataTable saved = SQLObbeVik.QueryTable("SELECT * FROM T_TaldeRa WHERE SampleID='HJ-101'");
             Assert.Single(saved.Rows);
+            Assert.Equal("闪光对焊", saved.Rows[0]["焊接种类"]);
             Assert.Equal("520", saved.Rows[0]["拉伸试验_强度3"]);
             Assert.Equal("焊缝", saved.Rows[0]["拉伸试验_破坏部位3"]);
             Assert.Equal("需复检", saved.Rows[0]["拉伸试验_判定结果"]);
             Assert.Equal("合格", saved.Rows[0]["弯曲试验_判定结果"]);
 
             CHKFormBase reopened = OpenPanels("HJ-101", CHKFormBase.OperationTypeEnum.Modify)[1];
-            Assert.Equal("105", Ctrl(reopened, "txb拉伸试验_荷载3").Text);
+            Assert.Equal("59.0", Ctrl(reopened, "txb拉伸试验_荷载3").Text);
+            Assert.Equal("113.1", Ctrl(reopened, "txb公称面积").Text);
             Assert.Equal("520", Ctrl(reopened, "txb拉伸试验_强度3").Text);
             Assert.Equal("脆性断裂", Ctrl(reopened, "cmb拉伸试验_破坏状态3").Text);
             Assert.Equal("需复检确认", Ctrl(reopened, "cmb拉伸试验_检测结论").Text);
