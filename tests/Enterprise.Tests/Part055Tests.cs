@@ -59,7 +59,9 @@ namespace Enterprise.Tests
         {
             CHKFormBase[] panels = OpenPanels("HJ-001", CHKFormBase.OperationTypeEnum.Add);
             CHKFormBase process = panels[1];
-            Ctrl(process, "txb拉伸数量").Text = "2";
+            TextBox count = (TextBox)Ctrl(panels[0], "txb拉伸数量");
+            Assert.True(count.Visible && !count.ReadOnly);                       // the user types the count
+            count.Text = "2";
             Assert.Equal("2", Ctrl(process, "cmb样品数量").Text);
             Ctrl(process, "txb拉伸试验_指标要求").Text = "400";
             TypeSpecimen(process, 1, "20", "20", "180");

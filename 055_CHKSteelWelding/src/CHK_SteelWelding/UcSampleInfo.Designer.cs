@@ -595,10 +595,8 @@ namespace CHK_SteelWelding
             this.txb拉伸数量.BorderColor = System.Drawing.Color.Red;
             this.txb拉伸数量.Location = new System.Drawing.Point(570, 177);
             this.txb拉伸数量.Name = "txb拉伸数量";
-            this.txb拉伸数量.ReadOnly = true;
             this.txb拉伸数量.Size = new System.Drawing.Size(100, 21);
             this.txb拉伸数量.TabIndex = 60;
-            this.txb拉伸数量.Visible = false;
             this.txb拉伸数量.ZrDescription = "拉伸数量";
             this.txb拉伸数量.ZrEnumType = 0;
             this.txb拉伸数量.ZrField = "拉伸数量";
@@ -621,7 +619,6 @@ namespace CHK_SteelWelding
             this.label2.TabIndex = 61;
             this.label2.Text = "拉伸数量";
             this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.label2.Visible = false;
             // 
             // UcSampleInfo
             // 
