@@ -197,51 +197,63 @@ namespace CHK_Slurry
         private void txb长度1_LostFocus(object sender, EventArgs e)
         {
             txb面积1.Text = calculate.Area(txb长度1.Text, txb宽度1.Text);
+            txb面积1.SetFormat();
         }
         private void txb长度2_LostFocus(object sender, EventArgs e)
         {
             txb面积2.Text = calculate.Area(txb长度2.Text, txb宽度2.Text);
+            txb面积2.SetFormat();
         }
         private void txb长度3_LostFocus(object sender, EventArgs e)
         {
             txb面积3.Text = calculate.Area(txb长度3.Text, txb宽度3.Text);
+            txb面积3.SetFormat();
         }
         private void txb长度4_LostFocus(object sender, EventArgs e)
         {
             txb面积4.Text = calculate.Area(txb长度4.Text, txb宽度4.Text);
+            txb面积4.SetFormat();
         }
         private void txb长度5_LostFocus(object sender, EventArgs e)
         {
             txb面积5.Text = calculate.Area(txb长度5.Text, txb宽度5.Text);
+            txb面积5.SetFormat();
         }
         private void txb长度6_LostFocus(object sender, EventArgs e)
         {
             txb面积6.Text = calculate.Area(txb长度6.Text, txb宽度6.Text);
+            txb面积6.SetFormat();
         }
 
         private void txb破坏荷载1_LostFocus(object sender, EventArgs e)
         {
             txb抗压强度1.Text = calculate.CompressiveStrength(txb破坏荷载1.Text, txb面积1.Text, checkStandard);
+            txb抗压强度1.SetFormat();
         }
         private void txb破坏荷载2_LostFocus(object sender, EventArgs e)
         {
             txb抗压强度2.Text = calculate.CompressiveStrength(txb破坏荷载2.Text, txb面积2.Text, checkStandard);
+            txb抗压强度2.SetFormat();
         }
         private void txb破坏荷载3_LostFocus(object sender, EventArgs e)
         {
             txb抗压强度3.Text = calculate.CompressiveStrength(txb破坏荷载3.Text, txb面积3.Text, checkStandard);
+            txb抗压强度3.SetFormat();
         }
         private void txb破坏荷载4_LostFocus(object sender, EventArgs e)
         {
             txb抗压强度4.Text = calculate.CompressiveStrength(txb破坏荷载4.Text, txb面积4.Text, checkStandard);
+            txb抗压强度4.SetFormat();
         }
         private void txb破坏荷载5_LostFocus(object sender, EventArgs e)
         {
             txb抗压强度5.Text = calculate.CompressiveStrength(txb破坏荷载5.Text, txb面积5.Text, checkStandard);       
+            txb抗压强度5.SetFormat();
         }
         private void txb破坏荷载6_LostFocus(object sender, EventArgs e)
         {
             txb抗压强度6.Text = calculate.CompressiveStrength(txb破坏荷载6.Text, txb面积6.Text, checkStandard);
+            txb抗压强度6.SetFormat();
         }
         private void txb抗压强度_TextChanged(object sender, EventArgs e)
         {
@@ -287,6 +299,8 @@ namespace CHK_Slurry
                 }
 
             }
+            // Rounded to its ZrFormat after the conclusion, which is judged on the unrounded ratio.
+            txb达到设计百分比.SetFormat();
         }
         #endregion
     }
