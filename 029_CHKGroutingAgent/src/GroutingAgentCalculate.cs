@@ -106,9 +106,9 @@ namespace CHK_GroutingAgent
             }
             else
             {
-                // Flexural strength is 1.5 × Ff × 100 / 40³, a 40 mm prism section. Example: Ff
-                // 2.5 gives 375 / 64000 = 0.005859375.
-                return ((1.5 * Convert.ToDouble(Ff) * 10 * 10) / (40 * 40 * 40)).ToString();
+                // Flexural strength is 1.5 × Ff × 100 / 40³ with Ff in kN turned into N, a 40 mm
+                // prism section. Example: Ff 2.5 gives 375000 / 64000 = 5.859375.
+                return ((1.5 * Convert.ToDouble(Ff) * 1000 * 10 * 10) / (40 * 40 * 40)).ToString();
             }
         }
         #endregion

@@ -66,9 +66,9 @@ namespace Enterprise.Tests
             string[] loads = { "48.0", "49.6", "51.2", "50.4", "48.8", "52.0" };
             for (int i = 0; i < 6; i++)
                 MachineRow("YJJ-001 3压", (i + 1).ToString(), loads[i]);
-            MachineRow("YJJ-001 3折", "1", "2500");
-            MachineRow("YJJ-001 3折", "2", "2600");
-            MachineRow("YJJ-001 3折", "3", "2400");
+            MachineRow("YJJ-001 3折", "1", "2.5");
+            MachineRow("YJJ-001 3折", "2", "2.6");
+            MachineRow("YJJ-001 3折", "3", "2.4");
             MachineRow("YJJ-001 7压", "1", "80.0");
 
             CHKFormBase process = OpenPanels("YJJ-001", CHKFormBase.OperationTypeEnum.Add, "3d")[1];
@@ -77,7 +77,8 @@ namespace Enterprise.Tests
             Assert.Equal("32.0", Ctrl(process, "txb抗压强度_强度3d3").Text);
             Assert.Equal("31.2", Ctrl(process, "txb抗压强度_平均值3d").Text);
             Assert.Equal("", Ctrl(process, "txb抗压强度_荷载7d1").Text);
-            // 1.5 × 2600 N × 100 mm / 40³ mm³ = 6.1 MPa; the mean of 5.9, 6.1, 5.6 is 5.87.
+            // The machine's flexural loads go into the kN boxes as they are: 1.5 × 2.6 kN × 100 mm / 40³ mm³
+            // = 6.1 MPa; the mean of 5.9, 6.1, 5.6 is 5.87.
             Assert.Equal("6.1", Ctrl(process, "txb抗折强度_强度3d2").Text);
             Assert.Equal("5.9", Ctrl(process, "txb抗折强度_平均值3d").Text);
 
@@ -101,18 +102,26 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void TypedLoadsOneSpecimenBeyondTenPercentIsLeftOut()
+        public void TypedKnLoadsGiveStrengthsOneSpecimenBeyondTenPercentIsLeftOut()
         {
             CHKFormBase process = OpenPanels("YJJ-002", CHKFormBase.OperationTypeEnum.Add, "28d")[1];
             string[] loads = { "80.0", "81.6", "79.2", "80.8", "80.0", "96.0" };
             for (int i = 0; i < 6; i++)
                 Ctrl(process, "txb抗压强度_荷载28d" + (i + 1)).Text = loads[i];
             Ctrl(process, "cmb抗压强度_指标要求28d").Text = "≥50";
+            string[] flexural = { "2.5", "2.6", "2.4" };
+            for (int i = 0; i < 3; i++)
+                Ctrl(process, "txb抗折强度_荷载28d" + (i + 1)).Text = flexural[i];
 
             // 96.0 kN gives 60.0 MPa, more than 10 % above the mean of six: the mean of the other five is 50.2.
             Assert.Equal("60.0", Ctrl(process, "txb抗压强度_强度28d6").Text);
             Assert.Equal("50.2", Ctrl(process, "txb抗压强度_平均值28d").Text);
             Assert.Equal("合格", Ctrl(process, "txb抗压强度_判定结果28d").Text);
+            // Flexural loads typed in kN, as the boxes say: 5.9, 6.1, 5.6 MPa, 代表值 5.9.
+            Assert.Equal("5.9", Ctrl(process, "txb抗折强度_强度28d1").Text);
+            Assert.Equal("6.1", Ctrl(process, "txb抗折强度_强度28d2").Text);
+            Assert.Equal("5.6", Ctrl(process, "txb抗折强度_强度28d3").Text);
+            Assert.Equal("5.9", Ctrl(process, "txb抗折强度_平均值28d").Text);
         }
     }
 }
