@@ -538,7 +538,6 @@ namespace CHK_Steel
             this.txb拉伸数量.Name = "txb拉伸数量";
             this.txb拉伸数量.Size = new System.Drawing.Size(18, 21);
             this.txb拉伸数量.TabIndex = 57;
-            this.txb拉伸数量.Visible = false;
             this.txb拉伸数量.ZrDescription = "拉伸数量";
             this.txb拉伸数量.ZrEnumType = 0;
             this.txb拉伸数量.ZrField = "拉伸数量";

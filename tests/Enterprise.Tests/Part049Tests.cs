@@ -51,7 +51,9 @@ namespace Enterprise.Tests
         {
             Ctrl(sample, "txb公称面积").Text = "201.1";
             Ctrl(sample, "txb钢筋种类").Text = "热轧带肋钢筋";
-            Ctrl(sample, "txb拉伸数量").Text = tensileCount;
+            TextBox count = (TextBox)Ctrl(sample, "txb拉伸数量");
+            Assert.True(count.Visible && !count.ReadOnly);                       // the user types the count
+            count.Text = tensileCount;
         }
 
         private static void Tensile(CHKFormBase p)
