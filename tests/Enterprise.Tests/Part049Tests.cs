@@ -12,9 +12,8 @@ using ZrCHKFormBase;
 namespace Enterprise.Tests
 {
     /// <summary>
-    /// 045 压实度(灌砂法) (ZE02001), found by its ZrCode as the test record finds it: a test point's
-    /// sample density and mean moisture give its dry density and, against the sample's maximum dry
-    /// density, its degree of compaction; the row saves and reloads.
+    /// 049 钢筋 (ZE02001), found by its ZrCode as the test record finds it: the typed tensile count,
+    /// areas and loads give the strengths and their verdicts; the row saves and reloads.
     /// </summary>
     [Collection("Database")]
     public class Part049Tests
