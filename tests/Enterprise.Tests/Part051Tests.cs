@@ -48,6 +48,23 @@ namespace Enterprise.Tests
             return panel.DictAllCustomCtrlItem[name].Ctrl;
         }
 
+        /// <summary>Types into a box as a user can: only when it is enabled and not read-only.</summary>
+        private static void Type(CHKFormBase panel, string name, string value)
+        {
+            TextBox box = (TextBox)Ctrl(panel, name);
+            Assert.True(box.Enabled && !box.ReadOnly, name + " cannot be typed into");
+            box.Text = value;
+        }
+
+        private static void TypeSample(CHKFormBase panel)
+        {
+            Type(panel, "txb焊接种类", "闪光对焊");
+            Type(panel, "txb表面形状", "带肋");
+            Type(panel, "txb母材牌号", "HRB400");
+            Type(panel, "txb母材规格", "Φ12");
+            Type(panel, "txb结构部位", "梁");
+        }
+
         private static void Pick(CHKFormBase panel, string name, string item)
         {
             ComboBox combo = (ComboBox)Ctrl(panel, name);
@@ -60,11 +77,13 @@ namespace Enterprise.Tests
             SQLObbeVik.ExecuteSql("INSERT INTO T_TempData (FC,SampleID,SerialNo,DestoryValue) VALUES ('01','SG-001','1','50.04')");
             SQLObbeVik.ExecuteSql("INSERT INTO T_TempData (FC,SampleID,SerialNo,DestoryValue) VALUES ('01','SG-001','2','51.2')");
             SQLObbeVik.ExecuteSql("INSERT INTO T_TempData (FC,SampleID,SerialNo,DestoryValue) VALUES ('01','SG-001','3','43.9')");
-            CHKFormBase process = OpenPanels("SG-001", CHKFormBase.OperationTypeEnum.Add)[1];
+            CHKFormBase[] panels = OpenPanels("SG-001", CHKFormBase.OperationTypeEnum.Add);
+            CHKFormBase process = panels[1];
             Assert.Equal("50.0", Ctrl(process, "txb拉伸试验_荷载1").Text);
 
+            TypeSample(panels[0]);
             Ctrl(process, "txb拉伸试验_指标要求").Text = "400";
-            Ctrl(process, "txb公称面积").Text = "113.1";
+            Type(process, "txb公称面积", "113.1");
             // load / area × 1000, to 5 MPa above 200: 442.1 → 440, 452.7 → 455, 388.2 → 390
             Assert.Equal("440", Ctrl(process, "txb拉伸试验_强度1").Text);
             Assert.Equal("455", Ctrl(process, "txb拉伸试验_强度2").Text);
@@ -91,9 +110,11 @@ namespace Enterprise.Tests
             Assert.Equal("合格", Ctrl(process, "cmb弯曲试验_检测结论").Text);
             Assert.Equal("合格", Ctrl(process, "txb弯曲试验_判定结果").Text);
 
-            Assert.Equal("", CHKFormBase.SaveAll(new[] { process }));
+            Assert.Equal("", CHKFormBase.SaveAll(panels));
             DataTable saved = SQLObbeVik.QueryTable("SELECT * FROM T_CHK_SteelLightSeal WHERE SampleID='SG-001'");
             Assert.Single(saved.Rows);
+            Assert.Equal("闪光对焊", saved.Rows[0]["焊接种类"]);
+            Assert.Equal("113.1", saved.Rows[0]["公称面积"]);
             Assert.Equal("420", saved.Rows[0]["拉伸试验_强度3"]);
             Assert.Equal("合格", saved.Rows[0]["拉伸试验_判定结果"]);
             Assert.Equal("不合格", saved.Rows[0]["弯曲试验_弯曲结果2"]);
@@ -115,11 +136,7 @@ namespace Enterprise.Tests
             CHKFormBase[] panels = OpenPanels("SG-002", CHKFormBase.OperationTypeEnum.Add);
             ((CheckBox)Ctrl(panels[0], "ckb是否复检")).Checked = true;
             Assert.Equal("焊接种类不能为空", CHKFormBase.SaveAll(panels));
-            Ctrl(panels[0], "txb焊接种类").Text = "闪光对焊";
-            Ctrl(panels[0], "txb表面形状").Text = "带肋";
-            Ctrl(panels[0], "txb母材牌号").Text = "HRB400";
-            Ctrl(panels[0], "txb母材规格").Text = "Φ12";
-            Ctrl(panels[0], "txb结构部位").Text = "梁";
+            TypeSample(panels[0]);
             Assert.Equal("", CHKFormBase.SaveAll(panels));
 
             CHKFormBase process = OpenPanels("SG-002", CHKFormBase.OperationTypeEnum.Modify)[1];

@@ -47,13 +47,21 @@ namespace Enterprise.Tests
             return panel.DictAllCustomCtrlItem[name].Ctrl;
         }
 
+        /// <summary>Types into a box as a user can: only when it is enabled and not read-only.</summary>
+        private static void Type(CHKFormBase panel, string name, string value)
+        {
+            TextBox box = (TextBox)Ctrl(panel, name);
+            Assert.True(box.Enabled && !box.ReadOnly, name + " cannot be typed into");
+            box.Text = value;
+        }
+
         private static void TypeSample(CHKFormBase panel)
         {
             Ctrl(panel, "cmb接头类型").Text = "直螺纹";
-            Ctrl(panel, "txb接头等级").Text = "Ⅰ级";
-            Ctrl(panel, "txb母材牌号").Text = "HRB400E";
-            Ctrl(panel, "txb母材规格").Text = "16";
-            Ctrl(panel, "txb结构部位").Text = "框架柱";
+            Type(panel, "txb接头等级", "Ⅰ级");
+            Type(panel, "txb母材牌号", "HRB400E");
+            Type(panel, "txb母材规格", "16");
+            Type(panel, "txb结构部位", "框架柱");
             Ctrl(panel, "cmb接头型式").Text = "标准型";
         }
 
@@ -73,7 +81,7 @@ namespace Enterprise.Tests
             Ctrl(process, "txb屈服强度_指标要求").Text = "400";
             Ctrl(process, "txb抗拉强度_指标要求").Text = "540";
             Assert.Equal("594", Ctrl(process, "txb抗拉强度_指标要求1").Text);   // 1.1 × 540
-            Ctrl(process, "txb公称面积").Text = "201.1";   // read-only on screen; nothing in the part fills it
+            Type(process, "txb公称面积", "201.1");
             string[] loads = { "115", "118", "120" };
             for (int i = 1; i <= 3; i++)
             {

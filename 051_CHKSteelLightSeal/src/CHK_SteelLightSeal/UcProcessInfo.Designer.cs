@@ -494,7 +494,6 @@ namespace CHK_SteelLightSeal
             this.txb公称面积.BorderColor = System.Drawing.Color.Red;
             this.txb公称面积.Location = new System.Drawing.Point(375, 40);
             this.txb公称面积.Name = "txb公称面积";
-            this.txb公称面积.ReadOnly = true;
             this.txb公称面积.Size = new System.Drawing.Size(100, 21);
             this.txb公称面积.TabIndex = 6;
             this.txb公称面积.ZrDescription = "公称面积";
@@ -503,7 +502,7 @@ namespace CHK_SteelLightSeal
             this.txb公称面积.ZrFieldLength = 20;
             this.txb公称面积.ZrFormat = "";
             this.txb公称面积.ZrIsNotNull = false;
-            this.txb公称面积.ZrIsReadOnly = true;
+            this.txb公称面积.ZrIsReadOnly = false;
             this.txb公称面积.ZrTable = "T_CHK_SteelLightSeal";
             this.txb公称面积.ZrVerify = "";
             // 

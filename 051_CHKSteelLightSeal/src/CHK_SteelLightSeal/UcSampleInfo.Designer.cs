@@ -172,7 +172,6 @@ namespace CHK_SteelLightSeal
             this.txb焊接种类.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txb焊接种类.Location = new System.Drawing.Point(90, 10);
             this.txb焊接种类.Name = "txb焊接种类";
-            this.txb焊接种类.ReadOnly = true;
             this.txb焊接种类.Size = new System.Drawing.Size(100, 21);
             this.txb焊接种类.TabIndex = 2;
             this.txb焊接种类.ZrDescription = "焊接种类";
@@ -181,7 +180,7 @@ namespace CHK_SteelLightSeal
             this.txb焊接种类.ZrFieldLength = 50;
             this.txb焊接种类.ZrFormat = "";
             this.txb焊接种类.ZrIsNotNull = true;
-            this.txb焊接种类.ZrIsReadOnly = true;
+            this.txb焊接种类.ZrIsReadOnly = false;
             this.txb焊接种类.ZrShowLabelName = null;
             this.txb焊接种类.ZrShowMode = 0;
             this.txb焊接种类.ZrTable = "T_CHK_SteelLightSeal";
@@ -233,7 +232,6 @@ namespace CHK_SteelLightSeal
             this.txb表面形状.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txb表面形状.Location = new System.Drawing.Point(325, 10);
             this.txb表面形状.Name = "txb表面形状";
-            this.txb表面形状.ReadOnly = true;
             this.txb表面形状.Size = new System.Drawing.Size(100, 21);
             this.txb表面形状.TabIndex = 6;
             this.txb表面形状.ZrDescription = "表面形状";
@@ -242,7 +240,7 @@ namespace CHK_SteelLightSeal
             this.txb表面形状.ZrFieldLength = 50;
             this.txb表面形状.ZrFormat = "";
             this.txb表面形状.ZrIsNotNull = true;
-            this.txb表面形状.ZrIsReadOnly = true;
+            this.txb表面形状.ZrIsReadOnly = false;
             this.txb表面形状.ZrShowLabelName = null;
             this.txb表面形状.ZrShowMode = 0;
             this.txb表面形状.ZrTable = "T_CHK_SteelLightSeal";
@@ -264,7 +262,6 @@ namespace CHK_SteelLightSeal
             this.txb母材牌号.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txb母材牌号.Location = new System.Drawing.Point(90, 42);
             this.txb母材牌号.Name = "txb母材牌号";
-            this.txb母材牌号.ReadOnly = true;
             this.txb母材牌号.Size = new System.Drawing.Size(100, 21);
             this.txb母材牌号.TabIndex = 8;
             this.txb母材牌号.ZrDescription = "母材牌号";
@@ -273,7 +270,7 @@ namespace CHK_SteelLightSeal
             this.txb母材牌号.ZrFieldLength = 50;
             this.txb母材牌号.ZrFormat = "";
             this.txb母材牌号.ZrIsNotNull = true;
-            this.txb母材牌号.ZrIsReadOnly = true;
+            this.txb母材牌号.ZrIsReadOnly = false;
             this.txb母材牌号.ZrShowLabelName = null;
             this.txb母材牌号.ZrShowMode = 0;
             this.txb母材牌号.ZrTable = "T_CHK_SteelLightSeal";
@@ -295,7 +292,6 @@ namespace CHK_SteelLightSeal
             this.txb母材规格.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txb母材规格.Location = new System.Drawing.Point(325, 42);
             this.txb母材规格.Name = "txb母材规格";
-            this.txb母材规格.ReadOnly = true;
             this.txb母材规格.Size = new System.Drawing.Size(100, 21);
             this.txb母材规格.TabIndex = 10;
             this.txb母材规格.ZrDescription = "母材规格";
@@ -304,7 +300,7 @@ namespace CHK_SteelLightSeal
             this.txb母材规格.ZrFieldLength = 50;
             this.txb母材规格.ZrFormat = "";
             this.txb母材规格.ZrIsNotNull = true;
-            this.txb母材规格.ZrIsReadOnly = true;
+            this.txb母材规格.ZrIsReadOnly = false;
             this.txb母材规格.ZrShowLabelName = null;
             this.txb母材规格.ZrShowMode = 0;
             this.txb母材规格.ZrTable = "T_CHK_SteelLightSeal";

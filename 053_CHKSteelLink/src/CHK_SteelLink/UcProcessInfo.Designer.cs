@@ -870,7 +870,6 @@ namespace CHK_SteelLink
 			this.txb公称面积.BorderColor = System.Drawing.Color.Red;
 			this.txb公称面积.Location = new System.Drawing.Point(445, 67);
 			this.txb公称面积.Name = "txb公称面积";
-			this.txb公称面积.ReadOnly = true;
 			this.txb公称面积.Size = new System.Drawing.Size(100, 21);
 			this.txb公称面积.TabIndex = 6;
 			this.txb公称面积.ZrDescription = "公称面积";
@@ -880,7 +879,7 @@ namespace CHK_SteelLink
 			this.txb公称面积.ZrFieldLength = 20;
 			this.txb公称面积.ZrFormat = "";
 			this.txb公称面积.ZrIsNotNull = false;
-			this.txb公称面积.ZrIsReadOnly = true;
+			this.txb公称面积.ZrIsReadOnly = false;
 			this.txb公称面积.ZrShowLabelName = null;
 			this.txb公称面积.ZrShowMode = 0;
 			this.txb公称面积.ZrTable = "T_CHK_SteelLink";

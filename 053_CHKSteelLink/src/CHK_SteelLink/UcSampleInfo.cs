@@ -554,7 +554,6 @@ namespace CHK_SteelLink {
             this.txb接头等级.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txb接头等级.Location = new System.Drawing.Point(334, 7);
             this.txb接头等级.Name = "txb接头等级";
-            this.txb接头等级.ReadOnly = true;
             this.txb接头等级.Size = new System.Drawing.Size(100, 21);
             this.txb接头等级.TabIndex = 4;
             this.txb接头等级.ZrDescription = "接头等级";
@@ -563,7 +562,7 @@ namespace CHK_SteelLink {
             this.txb接头等级.ZrFieldLength = 50;
             this.txb接头等级.ZrFormat = "";
             this.txb接头等级.ZrIsNotNull = true;
-            this.txb接头等级.ZrIsReadOnly = true;
+            this.txb接头等级.ZrIsReadOnly = false;
             this.txb接头等级.ZrShowLabelName = null;
             this.txb接头等级.ZrShowMode = 0;
             this.txb接头等级.ZrTable = "T_CHK_SteelLink";
@@ -575,7 +574,6 @@ namespace CHK_SteelLink {
             this.txb母材牌号.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txb母材牌号.Location = new System.Drawing.Point(90, 7);
             this.txb母材牌号.Name = "txb母材牌号";
-            this.txb母材牌号.ReadOnly = true;
             this.txb母材牌号.Size = new System.Drawing.Size(100, 21);
             this.txb母材牌号.TabIndex = 6;
             this.txb母材牌号.ZrDescription = "母材牌号";
@@ -584,7 +582,7 @@ namespace CHK_SteelLink {
             this.txb母材牌号.ZrFieldLength = 50;
             this.txb母材牌号.ZrFormat = "";
             this.txb母材牌号.ZrIsNotNull = true;
-            this.txb母材牌号.ZrIsReadOnly = true;
+            this.txb母材牌号.ZrIsReadOnly = false;
             this.txb母材牌号.ZrShowLabelName = null;
             this.txb母材牌号.ZrShowMode = 0;
             this.txb母材牌号.ZrTable = "T_CHK_SteelLink";
@@ -596,7 +594,6 @@ namespace CHK_SteelLink {
             this.txb母材规格.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txb母材规格.Location = new System.Drawing.Point(554, 7);
             this.txb母材规格.Name = "txb母材规格";
-            this.txb母材规格.ReadOnly = true;
             this.txb母材规格.Size = new System.Drawing.Size(100, 21);
             this.txb母材规格.TabIndex = 8;
             this.txb母材规格.ZrDescription = "母材规格";
@@ -605,7 +602,7 @@ namespace CHK_SteelLink {
             this.txb母材规格.ZrFieldLength = 50;
             this.txb母材规格.ZrFormat = "";
             this.txb母材规格.ZrIsNotNull = true;
-            this.txb母材规格.ZrIsReadOnly = true;
+            this.txb母材规格.ZrIsReadOnly = false;
             this.txb母材规格.ZrShowLabelName = null;
             this.txb母材规格.ZrShowMode = 0;
             this.txb母材规格.ZrTable = "T_CHK_SteelLink";
