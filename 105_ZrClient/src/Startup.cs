@@ -1,5 +1,7 @@
 using System;
 using System.Configuration;
+using System.Data;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 using SymeDex;
 using ZR.Runtime;
@@ -24,6 +26,8 @@ namespace ZrClient
             ConnectionStringSettings connection = ConfigurationManager.ConnectionStrings[SQLObbeVik.ConnectionName];
             JoinSqlLog(connection.ProviderName, connection.ConnectionString);
             UpDataBase();
+            LoadUserRole();
+            LoadEnterprise();
             ApplicationData.URL_ZrOPM = GetValue.Get(ConfigKey.中润运维平台地址);
             ApplicationData.SystemUsingAgeDay = GetValue.Get(ConfigKey.系统所涉及龄期).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
             ZR.DB.WebApi.Helper.Token = GetValue.Get(ConfigKey.运维平台appid);
@@ -47,6 +51,33 @@ namespace ZrClient
             ZalteVik.DB.Log_CurrentUserName = ApplicationData.CurrentUserName;
             SQLObbeVik.Executed -= ZalteVik.DB.Add;
             SQLObbeVik.Executed += ZalteVik.DB.Add;
+        }
+
+        /// <summary>
+        /// The configured user's role in the branch (T_SYS_UserInfo.IsAdmin, IsSuperAdmin); a user not
+        /// there has neither.
+        /// </summary>
+        public static void LoadUserRole()
+        {
+            DataTable user = SQLObbeVik.QueryTable("SELECT IsAdmin,IsSuperAdmin FROM T_SYS_UserInfo WHERE UserCode=@UserCode AND FC=@FC AND IsDel=0",
+                new SqlParameter("@UserCode", ApplicationData.CurrentUserCode), new SqlParameter("@FC", ApplicationData.FC1));
+            ApplicationData.IsAdmin = user.Rows.Count > 0 && Convert.ToBoolean(user.Rows[0]["IsAdmin"]);
+            ApplicationData.IsSuperAdmin = user.Rows.Count > 0 && Convert.ToBoolean(user.Rows[0]["IsSuperAdmin"]);
+        }
+
+        /// <summary>
+        /// The branch's organisation and report values (Org_Name, Org_Code, Org_Unitcredit_Code,
+        /// Report_Declare, Report_Address, the custom QR code), which 074's Configs gives for FC1.
+        /// </summary>
+        public static void LoadEnterprise()
+        {
+            ApplicationData.EnterpriseName = GetValue.Get(ConfigKey.Org_Name);
+            ApplicationData.EnterpriseCode = GetValue.Get(ConfigKey.Org_Code);
+            ApplicationData.UnitcreditCode = GetValue.Get(ConfigKey.Org_Unitcredit_Code);
+            Report.Declare = GetValue.Get(ConfigKey.Report_Declare);
+            Report.Address = GetValue.Get(ConfigKey.Report_Address);
+            Report.IsUsingCustomQRCode = GetValue.GetBool(ConfigKey.IsUsingCustomQRCode);
+            Report.CustomQRCodeServerUrl = GetValue.Get(ConfigKey.CustomQRCodeServerUrl);
         }
 
         /// <summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Xunit;
@@ -107,6 +108,36 @@ namespace Enterprise.Tests
                 Assert.Equal("WT-2024-010", Ctrl(form.SampleInfo, "txbTrustID").Text);
                 Assert.Equal("1:0.3", Ctrl(form.SampleInfo, "txb配料比").Text);
                 Assert.Equal("合格", Ctrl(form.ProcessInfo, "txb锚固力_判定结果").Text);
+            }
+        }
+
+        [Fact]
+        public void SaveWithAnEmptyReportResultAsksAndSavesOnlyOnOk()
+        {
+            var prompts = new System.Collections.Generic.List<string>();
+            DialogResult answer = DialogResult.Cancel;
+            using (Timer answering = new Timer { Interval = 50 })
+            using (ZrClient.Record.FormCheckRecord form = new ZrClient.Record.FormCheckRecord(ZrCode, "CHK_AnchoringAgent.dll", "MGJ-011", ""))
+            {
+                answering.Tick += (s, e) =>
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().ToArray())
+                        if (open is ZrCheckClassSetting.FormAuditWarn) { prompts.Add(open.Controls["lblPrompt"].Text); open.DialogResult = answer; }
+                        else if (open.GetType().Name.Contains("MessageBox")) open.DialogResult = DialogResult.OK;
+                };
+                answering.Start();
+                form.Show();
+                Ctrl(form.ProcessInfo, "txbTrustID").Text = "WT-2024-011";
+                Button save = form.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<Button>()).Single(b => b.Text == "保存");
+
+                save.PerformClick();
+                Assert.Equal(new[] { "该报告结果为空，是否确定保存？" }, prompts);
+                Assert.Equal(0L, Convert.ToInt64(SQLObbeVik.GetSingle("SELECT COUNT(*) FROM T_CHK_AnchoringAgent WHERE SampleID='MGJ-011'")));
+
+                answer = DialogResult.OK;
+                save.PerformClick();
+                Assert.Equal(2, prompts.Count);
+                Assert.Equal(1L, Convert.ToInt64(SQLObbeVik.GetSingle("SELECT COUNT(*) FROM T_CHK_AnchoringAgent WHERE SampleID='MGJ-011'")));
             }
         }
 

@@ -203,6 +203,19 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void CompanyNameIsTheBranchsOrgNameLoadedAtStart()
+        {
+            SaveSample("MGJ-601", "WT-601", "树脂锚固剂", "52.3", "合格");
+            SQLObbeVik.ExecuteSql("INSERT INTO T_SYS_SystemConfig(IsDel,ConfigKey,ConfigValue,FC) VALUES(0,'Org_Name',N'某检测中心','01')");
+            ZrClient.Startup.LoadEnterprise();
+            CreateSampleFileParams cp = BySample("MGJ-601");
+            string tables = BllReportDataBase.GetTableName(ZrCode, FC, cp.TrustID);
+            DataRow row = BllReportDataBase.GetSampleDataBySampleId(cp, tables).Rows[0];
+
+            Assert.Equal("某检测中心", new BookmarkSetValue("", null, ZrCode, FC, new Aspose.Cells.Workbook()).getBookmarkValue(cp, 1, 1, row, tables, "", "公司名称", "0", "", "", "", "", ""));
+        }
+
+        [Fact]
         public void CheckClassDataJoinsTheSamplesRowsOfItsTrustAndReport()
         {
             SaveSample("MGJ-501", "WT-500", "树脂锚固剂", "50.5", "合格");

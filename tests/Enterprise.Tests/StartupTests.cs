@@ -125,7 +125,9 @@ namespace Enterprise.Tests
             SQLObbeVik.ExecuteSql("INSERT INTO T_SYS_Notice(CreateDateTime,Title,FC) VALUES('2000-01-01','old, other branch','02')");
             SQLObbeVik.ExecuteSql("INSERT INTO T_SYS_Notice(Title,FC) VALUES('new','01')");
             SQLObbeVik.ExecuteSql("INSERT INTO T_Log_Operate(OperationTime,Content,FC) VALUES('2000-01-01','old','01')");
-            ApplicationData.IsAdmin = true;
+            // the configured user is the branch's administrator: the start gives the admin role
+            ApplicationData.CurrentUserCode = "admin";
+            ZrClient.Startup.LoadUserRole();
             ApplicationData.StartUpDateTime = DateTime.Now;
             ZrTask.Helper tasks = ZrClient.Startup.StartTasks(1);
             try

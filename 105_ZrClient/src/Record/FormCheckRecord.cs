@@ -62,7 +62,11 @@ namespace ZrClient.Record
             AddPage("审核信息", audit);
 
             Button btnSave = new Button { Text = "保存", Dock = DockStyle.Right, Width = 90 };
-            btnSave.Click += (s, e) => ShowSaveResult(SaveRecord());
+            // 保存 and 通过 ask first when the sample's report result at its age is empty or on the class's alert list (078)
+            Func<bool, bool> resultCanPass = isPass => ZrCheckClassSetting.Helper.CheckResultIsCanPass(SampleID, Convert.ToString(SQLObbeVik.GetSingle("SELECT CheckResultValue" + ProcessInfo.NowAgeDay
+                + " FROM T_CK_CheckFlowInfo WHERE SampleID=@SampleID AND ZRCode=@ZRCode AND FC=@FC AND IsDel=0",
+                new SqlParameter("@SampleID", SampleID), new SqlParameter("@ZRCode", ZrCode), new SqlParameter("@FC", ApplicationData.FC1))), ZrCode, isPass);
+            btnSave.Click += (s, e) => { if (resultCanPass(false)) ShowSaveResult(SaveRecord()); };
             Button btnCharge = new Button { Text = "收费", Dock = DockStyle.Right, Width = 90 };
             btnCharge.Click += (s, e) =>
             {
@@ -75,7 +79,7 @@ namespace ZrClient.Record
             Button btnOpenReport = new Button { Text = "打开报告", Dock = DockStyle.Right, Width = 90 };
             btnOpenReport.Click += (s, e) => { string pdf = ReportPdf(); if (string.IsNullOrEmpty(pdf)) MessageBox.Show(this, "还没有生成报告", "系统消息"); else System.Diagnostics.Process.Start(pdf); };
             Button btnPass = new Button { Text = "通过", Dock = DockStyle.Right, Width = 90 };
-            btnPass.Click += (s, e) => ShowFlowResult(FlowSample(true, null));
+            btnPass.Click += (s, e) => { if (resultCanPass(true)) ShowFlowResult(FlowSample(true, null)); };
             Button btnBack = new Button { Text = "退回", Dock = DockStyle.Right, Width = 90 };
             btnBack.Click += (s, e) => { string reason = new ZrSampleFlowCommon.FormReason().MyShowDialog(); if (reason != null) ShowFlowResult(FlowSample(false, reason)); };
             Panel bar = new Panel { Dock = DockStyle.Top, Height = 30 };
