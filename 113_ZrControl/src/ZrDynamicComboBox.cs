@@ -13,6 +13,7 @@ namespace ZrControl
     public class ZrDynamicComboBox : ComboBox, IZrControl
     {
         private bool _zrIsReadOnly;
+        private string _textRaised = "";
 
         public ZrDynamicComboBox()
         {
@@ -55,6 +56,27 @@ namespace ZrControl
         {
             get { return ZrRules.FromText(Text); }
             set { Text = ZrRules.ToText(value); }
+        }
+
+        /// <summary>
+        /// A change of the shown text raises TextChanged (Mono raises none when the text goes back
+        /// to the item SelectedIndex still points at, after a free text was set).
+        /// </summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                base.Text = value;
+                if (base.Text != _textRaised)
+                    OnTextChanged(EventArgs.Empty);
+            }
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            _textRaised = base.Text;
+            base.OnTextChanged(e);
         }
 
         public string CheckValue()

@@ -223,11 +223,12 @@ namespace ZrCHKFormBase
 
         /// <summary>
         /// Loads a record's panels on a sample, in a fixed order: the panels share one
-        /// DictAllCustomCtrlItem holding all their controls; each panel runs DataInitialAddtionBefore,
-        /// gets its rows, runs DataInitialAddtionAfter; then each runs SetCalculateEvent and ControlAll
-        /// (calculations open), SetAutoMachineData, AllDataInitialAddtionAfterOverride and its
-        /// LoadingDone (ITrustLoadingDone, else ITrialLoadingDone, else the base one); last each is told
-        /// the values of all controls, and a change in one panel's control notices the other panels.
+        /// DictAllCustomCtrlItem holding all their controls; each panel runs DataInitialAddtionBefore
+        /// and DataInitialAddtionAfter, then gets its rows (saved values replace the defaults those
+        /// set); then each runs SetCalculateEvent and ControlAll (calculations open),
+        /// SetAutoMachineData, AllDataInitialAddtionAfterOverride and its LoadingDone
+        /// (ITrustLoadingDone, else ITrialLoadingDone, else the base one); last each is told the
+        /// values of all controls.
         /// </summary>
         public static void LoadAll(IList<CHKFormBase> panels, string zrCode, string sampleId, OperationTypeEnum operationType)
         {
@@ -248,8 +249,8 @@ namespace ZrCHKFormBase
             foreach (CHKFormBase p in panels)
             {
                 p.DataInitialAddtionBefore();
-                p.LoadRows();
                 p.DataInitialAddtionAfter();
+                p.LoadRows();
             }
             foreach (CHKFormBase p in panels)
             {
@@ -274,17 +275,6 @@ namespace ZrCHKFormBase
             Dictionary<string, string> values = dict.ToDictionary(k => k.Key, k => k.Value.Ctrl.Text);
             foreach (CHKFormBase p in panels)
                 p.NoticeValueChange(values);
-            foreach (CHKFormBase p in panels)
-            {
-                CHKFormBase panel = p;
-                foreach (CHKFormBase other in panels)
-                {
-                    if (other == p)
-                        continue;
-                    foreach (CtrlItem item in other.ownItems)
-                        item.Ctrl.TextChanged += (s, e) => panel.NoticeValueChange();
-                }
-            }
         }
 
         /// <summary>

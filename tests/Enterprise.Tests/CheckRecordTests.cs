@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Xunit;
@@ -154,6 +155,65 @@ namespace Enterprise.Tests
             DataTable age3 = process.GetAutoMachineData(process.SampleID + " 3");
             Assert.Single(age3.Rows);
             Assert.Equal("12.0", age3.Rows[0]["DestoryValue"]);
+        }
+
+        /// <summary>Types text into a box of the record's process panel and leaves it (its LostFocus handlers run).</summary>
+        private static void Type(ZrClient.Record.FormCheckRecord form, string name, string text)
+        {
+            Control box = Ctrl(form.ProcessInfo, name);
+            box.Text = text;
+            typeof(Control).GetMethod("OnLostFocus", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { EventArgs.Empty });
+        }
+
+        [Fact]
+        public void RecordWindowVerdictFollowsEachConclusionAndIsSaved()
+        {
+            using (ZrClient.Record.FormCheckRecord form = new ZrClient.Record.FormCheckRecord("ZE06005", "CHK_BetonBreak.dll", "KZ-031", ""))
+            {
+                Ctrl(form.ProcessInfo, "txbTrustID").Text = "WT-031";
+                Ctrl(form.ProcessInfo, "txb抗折强度").Text = "4.5";
+                Ctrl(form.ProcessInfo, "cmb养护方法").Text = "标准养护";
+                Ctrl(form.ProcessInfo, "txb试件尺寸").Text = "150×150×550";
+                Type(form, "txb破坏荷载1", "33.5");
+                Type(form, "txb破坏荷载2", "35.2");
+                Type(form, "txb破坏荷载3", "31.0");
+                // 4.5, 4.7, 4.1 MPa: 98 % of 4.5
+                Assert.Equal("低于强度等级", Ctrl(form.ProcessInfo, "txb抗折_判定结果").Text);
+                // specimen 3 broke outside the loads: (4.5 + 4.7) / 2 = 4.6, 102 %
+                Ctrl(form.ProcessInfo, "cmb断裂位置3").Text = "集中荷载之外";
+                Assert.Equal("不做判定", Ctrl(form.ProcessInfo, "cmb抗折_检测结论").Text);
+                Assert.Equal("不做判定", Ctrl(form.ProcessInfo, "txb抗折_判定结果").Text);
+                Assert.Equal("", form.SaveRecord());
+            }
+            Assert.Equal("不做判定", SQLObbeVik.GetSingle("SELECT 抗折_判定结果 FROM T_CHK_BetonBreak WHERE SampleID='KZ-031'"));
+        }
+
+        [Fact]
+        public void RecordWindowShowsTheSavedChoiceOverThePanelsDefault()
+        {
+            using (ZrClient.Record.FormCheckRecord form = new ZrClient.Record.FormCheckRecord("ZE06008", "CHK_BetonColumn.dll", "PL-031", ""))
+            {
+                Assert.Equal("石灰岩、花岗岩碎石混凝土", Ctrl(form.ProcessInfo, "cmb劈裂强度_混凝土类型").Text);
+                Ctrl(form.ProcessInfo, "txbTrustID").Text = "WT-032";
+                Ctrl(form.ProcessInfo, "cmb劈裂强度_混凝土类型").Text = "玄武岩碎石混凝土";
+                Assert.Equal("", form.SaveRecord());
+            }
+            using (ZrClient.Record.FormCheckRecord form = new ZrClient.Record.FormCheckRecord("ZE06008", "CHK_BetonColumn.dll", "PL-031", ""))
+                Assert.Equal("玄武岩碎石混凝土", Ctrl(form.ProcessInfo, "cmb劈裂强度_混凝土类型").Text);
+        }
+
+        [Fact]
+        public void RecordWindowKeepsTypedSizesWhenAnotherPanelsFieldIsEdited()
+        {
+            using (ZrClient.Record.FormCheckRecord form = new ZrClient.Record.FormCheckRecord("ZE07004", "CHK_CementPaste.dll", "JJ-031", ""))
+            {
+                Ctrl(form.ProcessInfo, "txb试件尺寸").Text = "40×40";
+                Ctrl(form.ProcessInfo, "txb长度6").Text = "40.1";
+                Ctrl(form.ProcessInfo, "txb宽度6").Text = "40";
+                Ctrl(form.ProcessInfo, "txb结构部位").Text = "一层";
+                Assert.Equal("40.1", Ctrl(form.ProcessInfo, "txb长度6").Text);
+                Assert.Equal("1604", Ctrl(form.ProcessInfo, "txb面积6").Text);
+            }
         }
     }
 }

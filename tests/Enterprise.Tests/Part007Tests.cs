@@ -83,8 +83,9 @@ namespace Enterprise.Tests
             Assert.Equal("不合格", C(panels, "cmb抗折_检测结论").Text);
             Assert.Equal("不合格", C(panels, "txb抗折_判定结果").Text);
 
-            // a lower design strength (4.0): 108 %, not rated
+            // a lower design strength (4.0), rated again when a load is left: 108 %, not rated
             C(panels, "txb抗折强度").Text = "4.0";
+            Type(panels, "txb破坏荷载3", "34.5");
             Assert.Equal("108", C(panels, "txb达到设计强度").Text);
             Assert.Equal("不做判定", C(panels, "txb抗折_判定结果").Text);
 

@@ -13,7 +13,7 @@ namespace Enterprise.Tests
 {
     /// <summary>
     /// 008 圆柱体劈裂 (ZE06008): found by its ZrCode, its panels opened on a new sample, the testing
-    /// machine's load read, the cylinder size typed, the strengths and the verdict read, saved and reloaded. Each test has a fresh database from database/.
+    /// machine's load read, the registered cylinder size, the strengths and the verdict read, saved and reloaded. Each test has a fresh database from database/.
     /// </summary>
     [Collection("Database")]
     public class Part008Tests
@@ -50,12 +50,12 @@ namespace Enterprise.Tests
         {
             // the testing machine's first row gives the ultimate load (kN)
             SQLObbeVik.ExecuteSql("INSERT INTO T_TempData (FC,SampleID,SerialNo,DestoryValue) VALUES ('01','PL-001','1','100')");
+            // the sample's registered size (diameter × height) fills both readings of each on opening
+            SQLObbeVik.ExecuteSql("INSERT INTO T_CHK_BetonColumn (SampleID,FC,IsDel,圆柱尺寸) VALUES ('PL-001','01',0,'100×100')");
             CHKFormBase[] panels = Open("PL-001", CHKFormBase.OperationTypeEnum.Add);
             Assert.Equal("100", C(panels, "txb劈裂强度_极限荷载").Text);
             Assert.Equal("石灰岩、花岗岩碎石混凝土", C(panels, "cmb劈裂强度_混凝土类型").Text);
 
-            // the sample's size (diameter × height) fills both readings of each
-            C(panels, "txb圆柱尺寸").Text = "100×100";
             Assert.Equal("100", C(panels, "txb劈裂强度_直径2").Text);
             Assert.Equal("100.00", C(panels, "txb劈裂强度_平均直径").Text);
             Assert.Equal("100.00", C(panels, "txb劈裂强度_平均高度").Text);

@@ -13,7 +13,7 @@ namespace Enterprise.Tests
 {
     /// <summary>
     /// 019 水泥净浆 (ZE07004), found by its ZrCode as the test record finds it: the testing machine's
-    /// loads and the specimen size of the sample panel give the six strengths, their mean, the share
+    /// loads and the measured specimen sizes give the six strengths, their mean, the share
     /// of the requirement and the conclusion; the row saves and reloads.
     /// </summary>
     [Collection("Database")]
@@ -53,6 +53,16 @@ namespace Enterprise.Tests
                 SQLObbeVik.ExecuteSql("INSERT INTO T_TempData (FC,SampleID,SerialNo,DestoryValue) VALUES ('01','" + sampleId + "','" + (i + 1) + "','" + loads[i] + "')");
         }
 
+        /// <summary>Types the measured length and width of the six specimens.</summary>
+        private static void Sizes(CHKFormBase process, string length, string width)
+        {
+            for (int i = 1; i <= 6; i++)
+            {
+                Ctrl(process, "txb长度" + i).Text = length;
+                Ctrl(process, "txb宽度" + i).Text = width;
+            }
+        }
+
         [Fact]
         public void MachineLoadsAndSizeGiveStrengthConclusionSaveAndReload()
         {
@@ -62,7 +72,7 @@ namespace Enterprise.Tests
             Assert.Equal("15.04", Ctrl(process, "txb破坏荷载3").Text);
 
             Ctrl(panels[0], "txb试件尺寸").Text = "40×40";
-            Assert.Equal("40", Ctrl(process, "txb宽度6").Text);
+            Sizes(process, "40", "40");
             Assert.Equal("1600", Ctrl(process, "txb面积1").Text);
             // 15.04 kN × 1000 / 1600 mm² = 9.4 MPa; the mean of 9.0, 9.2, 9.4, 8.8, 9.1, 9.5 is 9.17.
             Assert.Equal("9.4", Ctrl(process, "txb抗压强度3").Text);
@@ -93,7 +103,7 @@ namespace Enterprise.Tests
             MachineLoads("JJ-002", "14.4", "14.72", "15.04", "14.08", "14.56", "15.2");
             CHKFormBase[] panels = OpenPanels("JJ-002", CHKFormBase.OperationTypeEnum.Add);
             CHKFormBase process = panels[1];
-            Ctrl(panels[0], "txb试件尺寸").Text = "40×40";
+            Sizes(process, "40", "40");
             Ctrl(process, "txb指标要求").Text = "10";
 
             Assert.Equal("92", Ctrl(process, "txb达到设计百分比").Text);
