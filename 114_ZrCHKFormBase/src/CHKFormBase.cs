@@ -223,12 +223,11 @@ namespace ZrCHKFormBase
 
         /// <summary>
         /// Loads a record's panels on a sample, in a fixed order: the panels share one
-        /// DictAllCustomCtrlItem holding all their controls; each panel runs DataInitialAddtionBefore
-        /// and DataInitialAddtionAfter, then gets its rows (saved values replace the defaults those
-        /// set); then each runs SetCalculateEvent and ControlAll (calculations open),
-        /// SetAutoMachineData, AllDataInitialAddtionAfterOverride and its LoadingDone
-        /// (ITrustLoadingDone, else ITrialLoadingDone, else the base one); last each is told the
-        /// values of all controls.
+        /// DictAllCustomCtrlItem holding all their controls; each panel runs DataInitialAddtionBefore,
+        /// gets its rows, runs DataInitialAddtionAfter; then each runs SetCalculateEvent and ControlAll
+        /// (calculations open), SetAutoMachineData, AllDataInitialAddtionAfterOverride and its
+        /// LoadingDone (ITrustLoadingDone, else ITrialLoadingDone, else the base one); last each is told
+        /// the values of all controls.
         /// </summary>
         public static void LoadAll(IList<CHKFormBase> panels, string zrCode, string sampleId, OperationTypeEnum operationType)
         {
@@ -249,8 +248,8 @@ namespace ZrCHKFormBase
             foreach (CHKFormBase p in panels)
             {
                 p.DataInitialAddtionBefore();
-                p.DataInitialAddtionAfter();
                 p.LoadRows();
+                p.DataInitialAddtionAfter();
             }
             foreach (CHKFormBase p in panels)
             {

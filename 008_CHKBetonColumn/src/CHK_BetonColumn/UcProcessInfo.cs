@@ -16,13 +16,17 @@ namespace CHK_BetonColumn
             InitializeComponent();
         }
 
+        public override void DataInitialAddtionBefore()
+        {
+            base.DataInitialAddtionBefore();
+            cmb劈裂强度_混凝土类型.SelectedIndex = 0;
+        }
+
         public override void DataInitialAddtionAfter()
         {
             base.DataInitialAddtionAfter();
 
             CheckItemResultChange(cmb劈裂强度_检测结论, txb劈裂强度_判定结果, tp圆柱体砼劈裂强度试验, false);
-
-            cmb劈裂强度_混凝土类型.SelectedIndex = 0;
         }
 
         private bool firstLoading = true;

@@ -38,6 +38,9 @@ namespace CHK_BetonPress
                 DictAllCustomCtrlItem["txb试件尺寸"].Ctrl.LostFocus += 试件尺寸_LostFocus;
             if (string.IsNullOrEmpty(txb抗压_受压面积[0].Text))
                 填受压面积();
+            foreach (string name in new[] { "cmb强度等级", "cmb养护方法" })
+                if (DictAllCustomCtrlItem.ContainsKey(name))
+                    DictAllCustomCtrlItem[name].Ctrl.TextChanged += (s, e) => NoticeValueChange();
         }
 
         /// <summary>A change of the grade or the curing method on the other panels grades the result again.</summary>
