@@ -227,7 +227,7 @@ namespace ZrCHKFormBase
         /// gets its rows, runs DataInitialAddtionAfter; then each runs SetCalculateEvent and ControlAll
         /// (calculations open), SetAutoMachineData, AllDataInitialAddtionAfterOverride and its
         /// LoadingDone (ITrustLoadingDone, else ITrialLoadingDone, else the base one); last each is told
-        /// the values of all controls, and a change in one panel's control notices the other panels.
+        /// the values of all controls.
         /// </summary>
         public static void LoadAll(IList<CHKFormBase> panels, string zrCode, string sampleId, OperationTypeEnum operationType)
         {
@@ -274,17 +274,6 @@ namespace ZrCHKFormBase
             Dictionary<string, string> values = dict.ToDictionary(k => k.Key, k => k.Value.Ctrl.Text);
             foreach (CHKFormBase p in panels)
                 p.NoticeValueChange(values);
-            foreach (CHKFormBase p in panels)
-            {
-                CHKFormBase panel = p;
-                foreach (CHKFormBase other in panels)
-                {
-                    if (other == p)
-                        continue;
-                    foreach (CtrlItem item in other.ownItems)
-                        item.Ctrl.TextChanged += (s, e) => panel.NoticeValueChange();
-                }
-            }
         }
 
         /// <summary>
