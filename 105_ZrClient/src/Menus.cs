@@ -22,11 +22,11 @@ namespace ZrClient
             main.AddEntry(main.MenuSetting, "工程管理", () => new ZrProjectManage.FormProjectList());
             main.AddEntry(main.MenuSetting, "新监管平台工程导入", () => new ZrProjectManage.FormProjectNewJG());
             main.AddEntry(main.MenuSetting, "合同管理", () => new ZrProjectManage.FormContractList());
-            main.AddEntry(main.MenuQuery, "报告打印", () => OtherPrint(main));
-            main.AddEntry(main.MenuQuery, "报告领取", () => new ZrQuery.Forms.FormReportReceive());
-            main.AddEntry(main.MenuQuery, "报告修改申请", () => new ZrQuery.Forms.FormReportModifyApply());
-            main.AddEntry(main.MenuQuery, "报告发放申请", () => new ZrQuery.Forms.FormReportIssuanceApply());
-            main.AddEntry(main.MenuQuery, "检测报告模块", () => new ZrQuery.Forms.FormTestReportModule());
+            main.AddEntry(main.MenuReport, "报告打印", () => OtherPrint(main));
+            main.AddEntry(main.MenuReport, "报告领取", () => new ZrQuery.Forms.FormReportReceive());
+            main.AddEntry(main.MenuReport, "报告修改申请", () => new ZrQuery.Forms.FormReportModifyApply());
+            main.AddEntry(main.MenuReport, "报告发放申请", () => new ZrQuery.Forms.FormReportIssuanceApply());
+            main.AddEntry(main.MenuReport, "检测报告模块", () => new ZrQuery.Forms.FormTestReportModule());
             main.AddEntry(main.MenuQuery, "漳州建设平台上传", () => new ZrQuery.GALLADOR_Upload.FormGALLADOR_Upload());
             main.AddEntry(main.MenuQuery, "试验回退", () => new ZrQuery.Trial.FormQueryTrial());
             main.AddEntry(main.MenuTool, "Office 文档转 PDF", () => { OfficeFileToPdf(main); return null; });

@@ -40,7 +40,12 @@ namespace ObbeVik.SampleFlowingReport
                     model.NextAgeDay = nextFlow;
                     model.NextStep = nextStep;
                 }
-                return run<ISampleNext>(model, sqls, parameters);
+                string error = run<ISampleNext>(model, sqls, parameters);
+                // The pass of 批准 ends the age (当前流程结束): once every sample of the trust has ended it, 073's task
+                // queue makes the trust's report of the age (Create.ByTrustID, which records it in T_CK_TrustReportInfo).
+                if (error == null && model.SampleFlowInfo.Step == "批准" && BRARITOR.Report.Create.IsNeedCreateTrustReport(model.SampleFlowInfo.Step, model.SampleKeyInfo.TrustID, model.SampleFlowInfo.NowAgeDay, model.FC))
+                    BRARITOR.Report.Task.AddByTrustID(model.SampleKeyInfo.ZRCode, model.SampleKeyInfo.SampleID, model.SampleFlowInfo.NowAgeDay, model.SampleKeyInfo.ReportID, model.FC, model.SampleKeyInfo.TrustID);
+                return error;
             }
 
             /// <summary>Sends the sample back to model.PrevStep/PrevAgeDay (when not given: the step before, from ZrCheckFlow).</summary>

@@ -14,7 +14,8 @@ namespace Enterprise.Tests
     /// <summary>
     /// Sample flow (issues 22, 23): a new sample at 试验 in the trial list, its pass and send-back from the
     /// record window (100's steps through the dispatcher, one transaction), and the trial rollback and delete
-    /// of 088's BllQueryTrial from the 试验回退 list. Each test has a fresh database made from database/*.sql.
+    /// of 088's BllQueryTrial from the 试验回退 list; (issue 34) the trust's report made once its approval ends the
+    /// age, and a new sample at 报告 in the test-report module. Each test has a fresh database made from database/*.sql.
     /// </summary>
     [Collection("Database")]
     public class SampleFlowTests : IDisposable
@@ -139,6 +140,54 @@ namespace Enterprise.Tests
             Assert.Equal(DBNull.Value, Flow(sampleId)["ProvePerson28d"]);
         }
 
+        /// <summary>A new sample whose flow stands at step.</summary>
+        private static string NewSampleAt(string step)
+        {
+            string sampleId = ZrClient.Record.FormCheckRecordOpen.NewSampleNumbers(ZrCode, "01");
+            SQLObbeVik.ExecuteSql("UPDATE T_CK_CheckFlowInfo SET CurrentStep=@T WHERE SampleID=@S", new SqlParameter("@T", step), new SqlParameter("@S", sampleId));
+            return sampleId;
+        }
+
+        [Fact]
+        public void ApprovalMakesTheTrustsReportThatIsReceivedByItsNumber()
+        {
+            string sampleId = NewSampleAt("批准");
+            using (var record = Record(sampleId))
+            {
+                Assert.Equal("", record.SaveRecord());
+                Assert.Null(record.FlowSample(true, null));
+            }
+
+            // made in the background (073's task queue), then found as 报告领取 finds a scanned report number
+            string reportId = Convert.ToString(Scalar("SELECT ReportID FROM T_CK_CheckCommonInfo WHERE SampleID=@S", sampleId));
+            var query = new ZrQuery.ReportReceive.BllQueryReportReceive();
+            for (int i = 0; i < 600 && query.GetItemReportReceive(reportId, "", "01") == null; i++)
+                System.Threading.Thread.Sleep(100);
+            Assert.Equal(Scalar("SELECT TrustID FROM T_CK_CheckCommonInfo WHERE SampleID=@S", sampleId), query.GetItemReportReceive(reportId, "", "01")?.Item2.TrustID);
+        }
+
+        [Fact]
+        public void NewSampleAtTheReportStepIsInTheTestReportModule()
+        {
+            string sampleId = NewSampleAt("报告");
+            string[] ages = ApplicationData.SystemUsingAgeDay;
+            // the ages in use, as the program reads them at start (the flow's ReportDate1d ...)
+            ApplicationData.SystemUsingAgeDay = SymeDex.GetValue.Get(SymeDex.ConfigKey.系统所涉及龄期).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+            try
+            {
+                using (var form = new ZrQuery.Forms.FormTestReportModule())
+                {
+                    form.Show();
+                    DataGridView grid = form.Controls.OfType<DataGridView>().Single();
+                    Assert.Equal(new[] { Scalar("SELECT TrustID FROM T_CK_CheckCommonInfo WHERE SampleID=@S", sampleId) }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["委托编号"].Value));
+                }
+            }
+            finally
+            {
+                ApplicationData.SystemUsingAgeDay = ages;
+            }
+        }
+
         private static ZrQuery.Trial.FormQueryTrial RollbackList(string sampleId)
         {
             var form = new ZrQuery.Trial.FormQueryTrial();
@@ -162,6 +211,15 @@ namespace Enterprise.Tests
             Assert.Equal("报告有误", flow["BackReason"]);
             Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT IsDel FROM T_CK_TrustReportInfo WHERE AgeDay='3d' AND TrustID=(SELECT TrustID FROM T_CK_CheckCommonInfo WHERE SampleID=@S)", sampleId)));
             Assert.DoesNotContain(sampleId, TrialList());
+        }
+
+        [Fact]
+        public void RollbackListHoldsSamplesAtTheReportStepAndStepsThemBack()
+        {
+            string sampleId = NewSampleAt("报告");
+            using (var form = RollbackList(sampleId))
+                Assert.Null(form.Back("报告有误"));
+            Assert.Equal("批准", Flow(sampleId)["CurrentStep"]);
         }
 
         [Fact]

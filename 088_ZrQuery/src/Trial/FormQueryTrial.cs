@@ -1,10 +1,8 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Linq;
-using System.Text;
 using System.Windows.Forms;
 using BRARITOR.Model;
 using ZR.Runtime;
@@ -13,9 +11,9 @@ using ZrApplicationMap;
 namespace ZrQuery.Trial
 {
     /// <summary>
-    /// 试验回退: the samples at 试验 (086's trial list of the branch's check classes); 回退 steps the chosen
-    /// sample back one step (BllQueryTrial.Back), 删除 deletes it (BllQueryTrial.DeleteSample), each after
-    /// asking for the reason.
+    /// 试验回退: the branch's samples with their flow at any step (as BllQueryTrial.GetNeedShowZrCodes joins them);
+    /// 回退 steps the chosen sample back one step (BllQueryTrial.Back), 删除 deletes it (BllQueryTrial.DeleteSample),
+    /// each after asking for the reason.
     /// </summary>
     public class FormQueryTrial : Form
     {
@@ -41,9 +39,8 @@ namespace ZrQuery.Trial
 
         public void FillList()
         {
-            List<string> zrCodes = bll.GetNeedShowZrCodes(ApplicationData.FC1);
-            Tuple<DataTable, string[], int> list = zrCodes.Count == 0 ? null : new ZrProcess.BllZrProcess().GetList(zrCodes, false, "", ApplicationData.FC1, 500, new StringBuilder());
-            grid.DataSource = list == null ? null : list.Item1;
+            grid.DataSource = SQLObbeVik.QueryTable("SELECT c.SampleID AS 样品编号,c.TrustID AS 委托编号,c.ReportID AS 报告编号,c.ZRCode,f.CurrentFlow AS 当前天数,f.CurrentStep AS 当前阶段 FROM T_CK_CheckCommonInfo c"
+                + " INNER JOIN T_CK_CheckFlowInfo f ON f.SampleID=c.SampleID AND f.FC=c.FC AND f.IsDel=0 WHERE c.FC=@FC AND c.IsDel=0 ORDER BY c.RowID DESC", new SqlParameter("@FC", ApplicationData.FC1));
         }
 
         /// <summary>Steps the chosen sample back one step; null when done, otherwise why not (the reason is asked for when null).</summary>

@@ -115,8 +115,8 @@ namespace ZrClient.Record
         /// <summary>
         /// Numbers a new sample of zrCode under the numbering lock (095: trust, sample, report and record
         /// numbers by the rules of T_CK_TrustIDSetting, T_CK_CheckClass, T_CK_RecordIDSetting) and
-        /// registers it in T_CK_CheckCommonInfo (with a new SampleGuid), its flow at 试验 (T_CK_CheckFlowInfo), in the same
-        /// transaction that releases the lock; its sample ID.
+        /// registers it in T_CK_CheckCommonInfo (with a new SampleGuid; TrustTag 2, as 083's daily step marks a sample whose
+        /// flow has left 暂存), its flow at 试验 (T_CK_CheckFlowInfo), in the same transaction that releases the lock; its sample ID.
         /// </summary>
         public static string NewSampleNumbers(string zrCode, string fc)
         {
@@ -132,7 +132,7 @@ namespace ZrClient.Record
                 IdInfo record = sn.GetNextRecordID(sample.Id, report.Id, WhenRecordIDCreateAction.收样);
                 var sqls = new List<string> { "INSERT INTO T_CK_CheckCommonInfo (SampleID,TrustID,ReportID,RecordID,ZRCode,FC,IsDel,IsManualCode,DataSource,TrustTag,TrustDate,"
                     + "TrustIDSerialNum,TrustIDSerialNumStatus,SampleIDSerialNum,SampleIDSerialNumStatus,ReportIDSerialNum,ReportIDSerialNumStatus,RecordIDSerialNum,RecordIDSerialNumStatus,"
-                    + "CreateDateTime,CreateDateTimeForReportID,CreateUser,SampleGuid) VALUES (@SampleID,@TrustID,@ReportID,@RecordID,@ZRCode,@FC,0,0,'0','1',GETDATE(),"
+                    + "CreateDateTime,CreateDateTimeForReportID,CreateUser,SampleGuid) VALUES (@SampleID,@TrustID,@ReportID,@RecordID,@ZRCode,@FC,0,0,'0','2',GETDATE(),"
                     + "@TrustNum,@TrustStatus,@SampleNum,@SampleStatus,@ReportNum,@ReportStatus,@RecordNum,@RecordStatus,GETDATE(),CASE WHEN @ReportID='' THEN NULL ELSE GETDATE() END,@CreateUser,NEWID())",
                     "INSERT INTO T_CK_CheckFlowInfo (SampleID,ZRCode,FC,IsDel,AllFlow,CurrentFlow,CurrentStep,IsBack) VALUES (@SampleID,@ZRCode,@FC,0,'','',N'试验',0)" };
                 var ps = new List<List<SqlParameter>> { new List<SqlParameter> {
