@@ -832,7 +832,7 @@ namespace ZrCHKCommonXls
             {
                 // The file is opened with its default program through the shell. Changes made
                 // there reach this panel only through the file on disk.
-                Process.Start(file);
+                file.OpenWithShell();
             }
             else
             {

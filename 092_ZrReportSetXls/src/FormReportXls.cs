@@ -438,9 +438,9 @@ namespace ZrReportSetXls
             this.btnSaveTemplate.Enabled = true;
             currentEditFile = result.Result;
             currentEditModelGuid = modelGuid;
-            // Opens the file with whatever program Windows associates with it. This method does
+            // Opens the file with whatever program the desktop associates with it. This method does
             // not wait for that program, so saving is a separate step.
-            System.Diagnostics.Process.Start(currentEditFile);
+            currentEditFile.OpenWithShell();
         }
 
         private void btnSaveTemplate_Click(object sender, EventArgs e)

@@ -235,7 +235,8 @@ namespace ZrSystemManage
             "prireRen.PreviewPdfByPdfium.dll",
             "prireRen.PreviewPdfByFoxit.dll",
             "prireRen.PreviewPdfByWebBrowser.dll",
-            "prireRen.PreviewPdfByAdobeCOM.dll"});
+            "prireRen.PreviewPdfByAdobeCOM.dll",
+            "prireRen.PreviewPdfByPoppler.dll"});
             this.cmbPdfPreviewAssembly.Location = new System.Drawing.Point(457, 62);
             this.cmbPdfPreviewAssembly.Name = "cmbPdfPreviewAssembly";
             this.cmbPdfPreviewAssembly.Size = new System.Drawing.Size(303, 24);

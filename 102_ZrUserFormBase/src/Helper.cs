@@ -1,8 +1,8 @@
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
 using BRARITOR.Base.CommonFunctions;
+using ZR.SystemExtendFunction;
 
 namespace ZrUserFormBase
 {
@@ -81,7 +81,7 @@ namespace ZrUserFormBase
         {
             MsgShow.MsgInfo("导出成功。", "系统消息");
             string dir = Path.GetDirectoryName(file);
-            if (!string.IsNullOrEmpty(dir) && Directory.Exists(dir)) Process.Start(dir);
+            if (!string.IsNullOrEmpty(dir) && Directory.Exists(dir)) dir.OpenWithShell();
         }
 
         /// <summary>

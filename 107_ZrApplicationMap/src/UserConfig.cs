@@ -17,10 +17,18 @@ namespace ZrApplicationMap
             get { return pdfProcessAssembly ?? (pdfProcessAssembly = IniSet.ReadKey(SECTION, "pdf报告文件处理程序")); }
         }
 
-        /// <summary>pdf预览插件（程序目录下的 dll 文件名）</summary>
+        /// <summary>pdf预览插件（程序目录下的 dll 文件名）；未设置时为随程序生成的 prireRen.PreviewPdfByPoppler.dll</summary>
         public static string PdfPreviewAssembly
         {
-            get { return pdfPreviewAssembly ?? (pdfPreviewAssembly = IniSet.ReadKey(SECTION, "pdf预览插件")); }
+            get
+            {
+                if (pdfPreviewAssembly == null)
+                {
+                    pdfPreviewAssembly = IniSet.ReadKey(SECTION, "pdf预览插件");
+                    if (pdfPreviewAssembly.Length == 0) pdfPreviewAssembly = "prireRen.PreviewPdfByPoppler.dll";
+                }
+                return pdfPreviewAssembly;
+            }
         }
 
         /// <summary>委托样品报告记录编号生成类名</summary>

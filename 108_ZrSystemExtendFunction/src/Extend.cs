@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using System.Text;
@@ -41,6 +42,15 @@ namespace ZR.SystemExtendFunction
         public static bool FileExists(this string path)
         {
             return path.IsNotBlank() && File.Exists(path);
+        }
+
+        /// <summary>Opens a document or folder in the desktop's program for it (off Windows through xdg-open).</summary>
+        public static void OpenWithShell(this string path)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                Process.Start(new ProcessStartInfo("xdg-open", "\"" + path + "\"") { UseShellExecute = false });
+            else
+                Process.Start(path);
         }
 
         /// <summary>Whether the extension (".xls", "xlsx", ...) is an Excel file's.</summary>

@@ -43,7 +43,8 @@ namespace prireRen.PreviewPdf
             foreach (string png in Directory.GetFiles(this.workFolder, "*.png").OrderBy(f => f.Length).ThenBy(f => f, StringComparer.Ordinal))
             {
                 Image image;
-                using (var stream = new MemoryStream(File.ReadAllBytes(png))) image = Image.FromStream(stream);
+                // A 32-bit copy: libgdiplus draws a 24-bit PNG (what pdftoppm writes) blank in a box of its own size.
+                using (var stream = new MemoryStream(File.ReadAllBytes(png))) using (Image page = Image.FromStream(stream)) image = new Bitmap(page);
                 this.panel.Controls.Add(new PictureBox { Image = image, SizeMode = PictureBoxSizeMode.AutoSize, Margin = new Padding(8) });
             }
         }

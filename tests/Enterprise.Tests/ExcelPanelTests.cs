@@ -1,7 +1,9 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
+using System.Windows.Forms;
 using Aspose.Cells;
 using Xunit;
 using ZR.Runtime;
@@ -81,6 +83,25 @@ namespace Enterprise.Tests
                 Worksheet sheet = new Workbook(PanelFile(form.ProcessInfo, "reportFile")).Worksheets["检测报告"];
                 Assert.Equal("12.3", sheet.Cells["B6"].StringValue);
                 Assert.Equal("合格", sheet.Cells["B8"].StringValue);
+            }
+        }
+
+        [Fact]
+        public void PanelOpensItsWorkbookInTheDesktopWhenShownAndOnEdit()
+        {
+            string opened = ReportRecordTests.RecordXdgOpen();
+            string sampleId = ZrClient.Record.FormCheckRecordOpen.NewSampleNumbers(ZrCode, "01");
+
+            using (var form = OpenRecord(sampleId))
+            {
+                form.Show();
+                form.Controls.OfType<TabControl>().Single().SelectedIndex = 1;   // 检测过程: the panel's Load
+                Application.DoEvents();
+                string file = PanelFile(form.ProcessInfo, "reportFile");
+                Assert.Equal(new[] { file }, ReportRecordTests.Opened(opened));
+
+                ((ToolStripButton)form.ProcessInfo.GetType().GetField("btnOpenReportFile", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form.ProcessInfo)).PerformClick();   // 编辑文档
+                Assert.Equal(new[] { file, file }, ReportRecordTests.Opened(opened, 2));
             }
         }
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -111,13 +112,9 @@ namespace Enterprise.Tests
         public void ReportIsPreviewed()
         {
             SaveSample("MGJ-801", "WT-801");
-            string plugin = Path.Combine(OutFolder(), "prireRen.PreviewPdfByPoppler.dll");
-            string printed = Path.Combine(temp, "printed");
-            Directory.CreateDirectory(printed);
+            // a fresh install: no Settings.ini, the built plug-in beside the program
+            File.Copy(Path.Combine(OutFolder(), "prireRen.PreviewPdfByPoppler.dll"), Path.Combine(temp, "prireRen.PreviewPdfByPoppler.dll"));
             ApplicationData.StartupPath = temp;
-            IniSet.WriteKey("用户配置", "pdf预览插件", plugin);
-            IniSet.WriteKey("打印设置", "报告打印.打印机", printed);
-            IniSet.WriteKey("打印设置", "报告打印.份数", "1");
             UserConfig.Reset();
             var items = new List<ReportItem> { new ReportItem { ZrCode = ZrCode, SampleId = "MGJ-801", TrustID = "WT-801", ReportID = "BG-WT-801", AgeDay = "", PrintCount = 1 } };
 
@@ -127,9 +124,26 @@ namespace Enterprise.Tests
             Assert.Equal("MGJ-801", tree.Nodes[0].Text);
             tree.SelectedNode = tree.Nodes[0];
             SplitContainer split = (SplitContainer)typeof(FormOtherPrint).GetField("splitContainer1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-            Assert.True(split.Panel2.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<PictureBox>().Any());
+            PictureBox page = split.Panel2.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<PictureBox>().First();
+            Pump(() => false, 1);
+            // on screen, the page's top corner is white paper, not the grey behind it
+            using (var shot = new Bitmap(1, 1))
+            {
+                using (Graphics g = Graphics.FromImage(shot)) g.CopyFromScreen(page.PointToScreen(new Point(20, 20)), Point.Empty, shot.Size);
+                Assert.Equal(Color.White.ToArgb(), shot.GetPixel(0, 0).ToArgb());
+            }
 
             form.Close();
+        }
+
+        [Fact]
+        public void UserSettingsOfferTheBuiltPreviewPlugIn()
+        {
+            using (var form = new ZrSystemManage.FormUserConfig())
+            {
+                var plugIns = (ComboBox)typeof(ZrSystemManage.FormUserConfig).GetField("cmbPdfPreviewAssembly", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                Assert.Contains(plugIns.Items.Cast<string>(), p => File.Exists(Path.Combine(OutFolder(), p)));
+            }
         }
 
         [Fact]

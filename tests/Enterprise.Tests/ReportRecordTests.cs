@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Xunit;
@@ -75,7 +76,32 @@ namespace Enterprise.Tests
                 Assert.Contains("52.3 MPa", text);
                 string pdf = form.ReportPdf();
                 Assert.Equal(File.ReadAllBytes(result.Result), File.ReadAllBytes(pdf));
+
+                // 打开报告: the PDF goes to the desktop's program (xdg-open)
+                string opened = RecordXdgOpen();
+                form.Controls.Cast<Control>().SelectMany(c => c.Controls.OfType<Button>()).Single(b => b.Text == "打开报告").PerformClick();
+                Assert.Equal(File.ReadAllBytes(result.Result), File.ReadAllBytes(Assert.Single(Opened(opened))));
             }
+        }
+
+        /// <summary>Points xdg-open (through PATH) at a script that writes down each path it is given; returns that list's file.</summary>
+        internal static string RecordXdgOpen()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "xdg_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string list = Path.Combine(dir, "opened.txt");
+            File.WriteAllText(Path.Combine(dir, "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + list + "'\n");
+            Process.Start("chmod", "+x " + Path.Combine(dir, "xdg-open")).WaitForExit();
+            Environment.SetEnvironmentVariable("PATH", dir + ":" + Environment.GetEnvironmentVariable("PATH"));
+            return list;
+        }
+
+        /// <summary>The paths handed to xdg-open, once it has been given count of them (or after 10 s).</summary>
+        internal static string[] Opened(string list, int count = 1)
+        {
+            for (int i = 0; i < 100 && (!File.Exists(list) || File.ReadAllLines(list).Length < count); i++)
+                System.Threading.Thread.Sleep(100);
+            return File.Exists(list) ? File.ReadAllLines(list) : new string[0];
         }
 
         /// <summary>Saves a sample through the record window.</summary>

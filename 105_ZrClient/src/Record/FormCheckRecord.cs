@@ -73,7 +73,7 @@ namespace ZrClient.Record
             Button btnReport = new Button { Text = "生成报告", Dock = DockStyle.Right, Width = 90 };
             btnReport.Click += (s, e) => { BRARITOR.Model.BaseResult r = CreateReport(); if (!string.IsNullOrEmpty(r.Error)) MessageBox.Show(this, r.Error, "系统消息"); };
             Button btnOpenReport = new Button { Text = "打开报告", Dock = DockStyle.Right, Width = 90 };
-            btnOpenReport.Click += (s, e) => { string pdf = ReportPdf(); if (string.IsNullOrEmpty(pdf)) MessageBox.Show(this, "还没有生成报告", "系统消息"); else System.Diagnostics.Process.Start(pdf); };
+            btnOpenReport.Click += (s, e) => { string pdf = ReportPdf(); if (string.IsNullOrEmpty(pdf)) MessageBox.Show(this, "还没有生成报告", "系统消息"); else ZR.SystemExtendFunction.Extend.OpenWithShell(pdf); };
             Button btnPass = new Button { Text = "通过", Dock = DockStyle.Right, Width = 90 };
             btnPass.Click += (s, e) => ShowFlowResult(FlowSample(true, null));
             Button btnBack = new Button { Text = "退回", Dock = DockStyle.Right, Width = 90 };
