@@ -18,6 +18,7 @@ namespace ZrClient
         public static void Run(string startupPath)
         {
             ApplicationData.StartupPath = startupPath.TrimEnd('/', '\\');
+            System.IO.Directory.CreateDirectory(ApplicationData.ReportTempFolder);
             ApplicationData.FC1 = ConfigurationManager.AppSettings["FC"];
             ApplicationData.CurrentUserCode = ConfigurationManager.AppSettings["UserCode"];
             ApplicationData.CurrentUserName = ConfigurationManager.AppSettings["UserName"];
