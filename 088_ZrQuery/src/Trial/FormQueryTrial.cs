@@ -20,6 +20,10 @@ namespace ZrQuery.Trial
         private readonly DataGridView grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false };
         private readonly BllQueryTrial bll = new BllQueryTrial();
 
+        /// <summary>The branch's samples (c) with their flow (f), as listed and as chosen.</summary>
+        private const string SamplesWithFlow = " FROM T_CK_CheckCommonInfo c INNER JOIN T_CK_CheckFlowInfo f ON f.SampleID=c.SampleID AND f.ZRCode=c.ZRCode AND f.FC=c.FC AND f.IsDel=0"
+            + " WHERE c.FC=@FC AND c.IsDel=0";
+
         public FormQueryTrial()
         {
             Text = "试验回退";
@@ -39,8 +43,8 @@ namespace ZrQuery.Trial
 
         public void FillList()
         {
-            grid.DataSource = SQLObbeVik.QueryTable("SELECT c.SampleID AS 样品编号,c.TrustID AS 委托编号,c.ReportID AS 报告编号,c.ZRCode,f.CurrentFlow AS 当前天数,f.CurrentStep AS 当前阶段 FROM T_CK_CheckCommonInfo c"
-                + " INNER JOIN T_CK_CheckFlowInfo f ON f.SampleID=c.SampleID AND f.FC=c.FC AND f.IsDel=0 WHERE c.FC=@FC AND c.IsDel=0 ORDER BY c.RowID DESC", new SqlParameter("@FC", ApplicationData.FC1));
+            grid.DataSource = SQLObbeVik.QueryTable("SELECT c.SampleID AS 样品编号,c.TrustID AS 委托编号,c.ReportID AS 报告编号,c.ZRCode,f.CurrentFlow AS 当前天数,f.CurrentStep AS 当前阶段"
+                + SamplesWithFlow + " ORDER BY c.RowID DESC", new SqlParameter("@FC", ApplicationData.FC1));
         }
 
         /// <summary>Steps the chosen sample back one step; null when done, otherwise why not (the reason is asked for when null).</summary>
@@ -74,8 +78,7 @@ namespace ZrQuery.Trial
         {
             DataGridViewRow current = grid.CurrentRow ?? grid.SelectedRows.Cast<DataGridViewRow>().FirstOrDefault();
             if (current == null) return null;
-            DataTable dt = SQLObbeVik.QueryTable("SELECT c.SampleID,c.ZRCode,c.TrustID,c.ReportID,c.SampleGuid,f.AllFlow,f.CurrentFlow,f.CurrentStep FROM T_CK_CheckCommonInfo c"
-                + " INNER JOIN T_CK_CheckFlowInfo f ON f.SampleID=c.SampleID AND f.ZRCode=c.ZRCode AND f.FC=c.FC AND f.IsDel=0 WHERE c.SampleID=@SampleID AND c.FC=@FC AND c.IsDel=0",
+            DataTable dt = SQLObbeVik.QueryTable("SELECT c.SampleID,c.ZRCode,c.TrustID,c.ReportID,c.SampleGuid,f.AllFlow,f.CurrentFlow,f.CurrentStep" + SamplesWithFlow + " AND c.SampleID=@SampleID",
                 new SqlParameter("@SampleID", Convert.ToString(current.Cells["样品编号"].Value)), new SqlParameter("@FC", ApplicationData.FC1));
             return dt.Rows.Count == 0 ? null : dt.Rows[0];
         }
