@@ -1,8 +1,12 @@
 -- 100 样品流转: the sign-offs the pass and send-back steps write per age into T_CK_CheckFlowInfo
 -- (000_core.sql), e.g. ProvePersonID28d; the columns without a suffix serve samples with no age. Ages here:
--- 1d, 3d, 7d, 28d. ReportDate and ApproveDate without a suffix come from 000_core.sql and 089.
+-- 1d, 3d, 7d, 28d. ReportDate and ApproveDate without a suffix come from 000_core.sql and 089; CheckDateEnd
+-- without one (069's platform worker reads it) is added here.
 IF NOT EXISTS (SELECT * FROM syscolumns WHERE id=OBJECT_ID('T_CK_CheckFlowInfo') AND name='ProvePersonID')
 ALTER TABLE T_CK_CheckFlowInfo ADD CheckPersonID nvarchar(50) NULL, CheckPersonName nvarchar(50) NULL, CheckOtherPerson nvarchar(100) NULL, ProvePersonID nvarchar(50) NULL, ProvePerson nvarchar(50) NULL, ProveDate datetime NULL, AuditPersonID nvarchar(50) NULL, AuditPerson nvarchar(50) NULL, AuditDate datetime NULL, ApprovePersonID nvarchar(50) NULL, ApprovePerson nvarchar(50) NULL
+GO
+IF NOT EXISTS (SELECT * FROM syscolumns WHERE id=OBJECT_ID('T_CK_CheckFlowInfo') AND name='CheckDateEnd')
+ALTER TABLE T_CK_CheckFlowInfo ADD CheckDateEnd datetime NULL
 GO
 IF NOT EXISTS (SELECT * FROM syscolumns WHERE id=OBJECT_ID('T_CK_CheckFlowInfo') AND name='ProvePersonID1d')
 ALTER TABLE T_CK_CheckFlowInfo ADD CheckPersonID1d nvarchar(50) NULL, CheckPersonName1d nvarchar(50) NULL, CheckOtherPerson1d nvarchar(100) NULL, ProvePersonID1d nvarchar(50) NULL, ProvePerson1d nvarchar(50) NULL, ProveDate1d datetime NULL, AuditPersonID1d nvarchar(50) NULL, AuditPerson1d nvarchar(50) NULL, AuditDate1d datetime NULL, ApprovePersonID1d nvarchar(50) NULL, ApprovePerson1d nvarchar(50) NULL, ApproveDate1d datetime NULL, ReportDate1d datetime NULL, CheckDateEnd1d datetime NULL

@@ -19,6 +19,7 @@ namespace ZrClient
         {
             ApplicationData.StartupPath = startupPath.TrimEnd('/', '\\');
             System.IO.Directory.CreateDirectory(ApplicationData.ReportTempFolder);
+            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(ApplicationData.StartupPath, "Temp"));    // 069's platform uploads stage files there, 098 clears it
             ApplicationData.FC1 = ConfigurationManager.AppSettings["FC"];
             ApplicationData.CurrentUserCode = ConfigurationManager.AppSettings["UserCode"];
             ApplicationData.CurrentUserName = ConfigurationManager.AppSettings["UserName"];

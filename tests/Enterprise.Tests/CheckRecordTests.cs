@@ -113,12 +113,15 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void SaveWithAnEmptyReportResultAsksAndSavesOnlyOnOk()
+        public void SaveAsksOnAnEmptyOrAlertedReportResultAndStoresItOnlyOnOk()
         {
+            SQLObbeVik.ExecuteSql("UPDATE T_CK_CheckClass SET CheckResultList=N'A：合格;B：不合格', AlertCheckResultListForPass=N'B：不合格' WHERE ZRCode='" + ZrCode + "' AND FC='01'");
+            SQLObbeVik.ExecuteSql("INSERT INTO T_CK_CheckFlowInfo (SampleID,ZRCode,FC,AllFlow,CurrentFlow,CurrentStep) VALUES ('MGJ-011','" + ZrCode + "','01','28d','28d',N'试验')");
+            Func<object> stored = () => SQLObbeVik.GetSingle("SELECT CheckResultValue28d FROM T_CK_CheckFlowInfo WHERE SampleID='MGJ-011'");
             var prompts = new System.Collections.Generic.List<string>();
             DialogResult answer = DialogResult.Cancel;
             using (Timer answering = new Timer { Interval = 50 })
-            using (ZrClient.Record.FormCheckRecord form = new ZrClient.Record.FormCheckRecord(ZrCode, "CHK_AnchoringAgent.dll", "MGJ-011", ""))
+            using (ZrClient.Record.FormCheckRecord form = new ZrClient.Record.FormCheckRecord(ZrCode, "CHK_AnchoringAgent.dll", "MGJ-011", "28d"))
             {
                 answering.Tick += (s, e) =>
                 {
@@ -129,16 +132,34 @@ namespace Enterprise.Tests
                 answering.Start();
                 form.Show();
                 Ctrl(form.ProcessInfo, "txbTrustID").Text = "WT-2024-011";
+                ComboBox result = (ComboBox)Ctrl(form.ProcessInfo, "cmbCheckResultValue");
+                Assert.Equal(new[] { "A：合格", "B：不合格" }, result.Items.Cast<string>());
                 Button save = form.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<Button>()).Single(b => b.Text == "保存");
 
                 save.PerformClick();
                 Assert.Equal(new[] { "该报告结果为空，是否确定保存？" }, prompts);
                 Assert.Equal(0L, Convert.ToInt64(SQLObbeVik.GetSingle("SELECT COUNT(*) FROM T_CHK_AnchoringAgent WHERE SampleID='MGJ-011'")));
 
+                result.Text = "A：合格";
+                Ctrl(form.ProcessInfo, "txbCheckResultContent").Text = "所检项目符合标准要求";
+                save.PerformClick();
+                Assert.Single(prompts);
+                Assert.Equal("A：合格", stored());
+
+                result.Text = "B：不合格";
+                save.PerformClick();
+                Assert.Equal("该报告结果：不合格，是否确定保存？", prompts.Last());
+                Assert.Equal("A：合格", stored());
+
                 answer = DialogResult.OK;
                 save.PerformClick();
-                Assert.Equal(2, prompts.Count);
-                Assert.Equal(1L, Convert.ToInt64(SQLObbeVik.GetSingle("SELECT COUNT(*) FROM T_CHK_AnchoringAgent WHERE SampleID='MGJ-011'")));
+                Assert.Equal(3, prompts.Count);
+                Assert.Equal("B：不合格", stored());
+            }
+            using (ZrClient.Record.FormCheckRecord reopened = new ZrClient.Record.FormCheckRecord(ZrCode, "CHK_AnchoringAgent.dll", "MGJ-011", "28d"))
+            {
+                Assert.Equal("B：不合格", Ctrl(reopened.ProcessInfo, "cmbCheckResultValue").Text);
+                Assert.Equal("所检项目符合标准要求", Ctrl(reopened.ProcessInfo, "txbCheckResultContent").Text);
             }
         }
 

@@ -237,6 +237,39 @@ namespace Enterprise.Tests
                 Assert.Single(platform.Acknowledged);
             }
         }
+
+        [Fact]
+        public void WorkerSendsTheAuditedSamplesReportResultAndStampsTheRow()
+        {
+            string root = Path.Combine(Path.GetTempPath(), "platform-ftp-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(root);
+            Directory.CreateDirectory(Path.Combine(ApplicationData.StartupPath, "Temp"));    // as the start makes them
+            Directory.CreateDirectory(ApplicationData.ReportTempFolder);
+            using (var ftp = new ReportTests.FtpServer(root))
+            using (var platform = new EngineeringPlatformStandIn())
+            {
+                Setting("工程平台接口地址", platform.Address);
+                Setting("检测机构组织机构代码", "ORG-01");
+                Setting("平台FTP地址", "ftp://127.0.0.1:" + ftp.Port);
+                Setting("平台FTP用户名", "report");
+                Setting("平台FTP密码", "report-pass");
+                SQLObbeVik.ExecuteSql("INSERT INTO T_CK_CheckCommonInfo (SampleID, TrustID, ReportID, ZRCode, FC, TrustDate) VALUES ('S-200', 'WT-200', 'BG-200', 'ZE11010', '01', '2024-04-08')");
+                SQLObbeVik.ExecuteSql("INSERT INTO T_CK_CheckFlowInfo (SampleID, ZRCode, FC, AllFlow, CurrentFlow, CurrentStep, AuditPerson, AuditDate, CheckResultValue, CheckResultContent) VALUES ('S-200', 'ZE11010', '01', '', '', N'批准', N'李审核', '2024-05-06', N'A：合格', N'所检项目符合标准要求')");
+                // the sample's report as 生成报告 stores it
+                SQLObbeVik.ExecuteSql("INSERT INTO T_RP_SampleReportData (SampleId, ZrCode, FC, Days, ReportType, ReportFile) VALUES ('S-200', 'ZE11010', '01', '', N'报告', @File)",
+                    new System.Data.SqlClient.SqlParameter("@File", Encoding.ASCII.GetBytes("%PDF-1.4 S-200")));
+                SQLObbeVik.ExecuteSql(ZrCommon.ZrInterconnectionFactory.CreateInstace().GetWriteInterfaceByStep("01", "审核", "", "ZE11010", ZrCommon.StepGoTypeEnum.下一阶段, "S-200", "WT-200", "BG-200", "", "批准", ""));
+
+                new JalraRen.SampleDataUpload.SampleDataUpload().DoWork();
+
+                Dictionary<string, object> sent = platform.Posted["save"].Single();
+                Assert.Equal("S-200", sent["sampleId"]);
+                Assert.Equal("A：合格", sent["reportConcl"]);
+                Assert.Equal("所检项目符合标准要求", sent["reportConclContent"]);
+                Assert.Equal("%PDF-1.4 S-200", File.ReadAllText(Path.Combine(root, "S-200-.pdf")));
+                Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM T_IFC_Interconnection WHERE SampleID='S-200' AND ZtUploadTime IS NULL")));
+            }
+        }
         #endregion
 
         #region 钉钉

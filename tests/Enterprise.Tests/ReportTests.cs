@@ -236,7 +236,7 @@ namespace Enterprise.Tests
         }
 
         /// <summary>Debian's pyftpdlib on 127.0.0.1 and a free port, one account with write rights on root.</summary>
-        private sealed class FtpServer : IDisposable
+        internal sealed class FtpServer : IDisposable
         {
             private readonly Process process;
             public int Port { get; }

@@ -61,11 +61,17 @@ namespace ZrClient.Record
             AddPage("检测过程", processCommon, ProcessInfo);
             AddPage("审核信息", audit);
 
+            // 检测结果 and 检测结论 (审核信息) are the flow's columns of the age being tested; the result offers the class's results (078)
+            ZrControl.ZrDynamicComboBox checkResult = (ZrControl.ZrDynamicComboBox)audit.Controls["cmbCheckResultValue"];
+            checkResult.ZrField += nowAgeDay;
+            ((ZrControl.IZrControl)audit.Controls["txbCheckResultContent"]).ZrField += nowAgeDay;
+            Tuple<string[], string[]> results = new ZrCheckClassSetting.BllCheckClass().GetCheckResultList(zrCode, ApplicationData.FC1);
+            if (results != null)
+                checkResult.Items.AddRange(results.Item1);
+
             Button btnSave = new Button { Text = "保存", Dock = DockStyle.Right, Width = 90 };
-            // 保存 and 通过 ask first when the sample's report result at its age is empty or on the class's alert list (078)
-            Func<bool, bool> resultCanPass = isPass => ZrCheckClassSetting.Helper.CheckResultIsCanPass(SampleID, Convert.ToString(SQLObbeVik.GetSingle("SELECT CheckResultValue" + ProcessInfo.NowAgeDay
-                + " FROM T_CK_CheckFlowInfo WHERE SampleID=@SampleID AND ZRCode=@ZRCode AND FC=@FC AND IsDel=0",
-                new SqlParameter("@SampleID", SampleID), new SqlParameter("@ZRCode", ZrCode), new SqlParameter("@FC", ApplicationData.FC1))), ZrCode, isPass);
+            // 保存 and 通过 ask first when the 检测结果 is empty or on the class's alert list (078)
+            Func<bool, bool> resultCanPass = isPass => ZrCheckClassSetting.Helper.CheckResultIsCanPass(SampleID, checkResult.Text, ZrCode, isPass);
             btnSave.Click += (s, e) => { if (resultCanPass(false)) ShowSaveResult(SaveRecord()); };
             Button btnCharge = new Button { Text = "收费", Dock = DockStyle.Right, Width = 90 };
             btnCharge.Click += (s, e) =>

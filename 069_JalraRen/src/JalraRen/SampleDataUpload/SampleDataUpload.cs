@@ -480,7 +480,7 @@ namespace JalraRen.SampleDataUpload
             }
             else if (model.dataStatus == "0")
             {
-                originFilePath = BRARITOR.Report.Get.BySampleIDPdf(ZrCode, model.experiDays, sampleid, SampleFileEnum.委托报告.ToString(), ZrApplicationMap.ApplicationData.FC1);
+                originFilePath = BRARITOR.Report.Get.BySampleIDPdf(ZrCode, model.experiDays, sampleid, SampleFileEnum.报告.ToString(), ZrApplicationMap.ApplicationData.FC1);
 
                 if (!string.IsNullOrEmpty(originFilePath))
                 {
@@ -496,7 +496,7 @@ namespace JalraRen.SampleDataUpload
                 if (BRARITOR.Report.Create.IsNeedCreateTrustReport(crrentStep, trustid, day,
                     ZrApplicationMap.ApplicationData.FC1))//发送任何状态时检查该阶段对应报告是否存在如果不存在则生成
                 {
-                    originFilePath = BRARITOR.Report.Get.ByTrustIDPdf(ZrCode, day, trustid, SampleFileEnum.委托报告.ToString(), ZrApplicationMap.ApplicationData.FC1);
+                    originFilePath = BRARITOR.Report.Get.ByTrustIDPdf(ZrCode, day, trustid, SampleFileEnum.报告.ToString(), ZrApplicationMap.ApplicationData.FC1);
                     if (!string.IsNullOrEmpty(originFilePath))
                     {
                         System.IO.File.Copy(originFilePath, TempPath, true);
@@ -506,7 +506,7 @@ namespace JalraRen.SampleDataUpload
                 else
                 {
                     BRARITOR.Report.Create.BySampleID(ZrCode, sampleid, day, ZrApplicationMap.ApplicationData.FC1, "报告");
-                    originFilePath = BRARITOR.Report.Get.BySampleIDPdf(ZrCode, day, sampleid, SampleFileEnum.委托报告.ToString(), ZrApplicationMap.ApplicationData.FC1);
+                    originFilePath = BRARITOR.Report.Get.BySampleIDPdf(ZrCode, day, sampleid, SampleFileEnum.报告.ToString(), ZrApplicationMap.ApplicationData.FC1);
                     if (!string.IsNullOrEmpty(originFilePath))
                     {
                         System.IO.File.Copy(originFilePath, TempPath, true);
