@@ -11,8 +11,7 @@ GO
 
 -- The sample's report result (检测结果, e.g. "A：合格") and conclusion (检测结论) per age (T_CK_CheckFlowInfo, as
 -- 069 and 090 read them), typed in the record window's 审核信息; its 保存 and 通过 check the result with 078's
--- Helper.CheckResultIsCanPass. Ages as in
--- 100_ObbeVikSFRIService.sql: none, 1d, 3d, 7d, 28d.
+-- Helper.CheckResultIsCanPass. Ages as in 100_ObbeVikSFRIService.sql: none, 1d, 3d, 7d, 28d.
 IF NOT EXISTS (SELECT * FROM syscolumns WHERE id=OBJECT_ID('T_CK_CheckFlowInfo') AND name='CheckResultValue')
 ALTER TABLE T_CK_CheckFlowInfo ADD CheckResultValue nvarchar(100) NULL, CheckResultValue1d nvarchar(100) NULL, CheckResultValue3d nvarchar(100) NULL, CheckResultValue7d nvarchar(100) NULL, CheckResultValue28d nvarchar(100) NULL
 GO

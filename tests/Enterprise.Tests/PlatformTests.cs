@@ -248,26 +248,23 @@ namespace Enterprise.Tests
             using (var ftp = new ReportTests.FtpServer(root))
             using (var platform = new EngineeringPlatformStandIn())
             {
-                Setting("工程平台接口地址", platform.Address);
-                Setting("检测机构组织机构代码", "ORG-01");
+                SampleAwaitingApproval(platform);
                 Setting("平台FTP地址", "ftp://127.0.0.1:" + ftp.Port);
                 Setting("平台FTP用户名", "report");
                 Setting("平台FTP密码", "report-pass");
-                SQLObbeVik.ExecuteSql("INSERT INTO T_CK_CheckCommonInfo (SampleID, TrustID, ReportID, ZRCode, FC, TrustDate) VALUES ('S-200', 'WT-200', 'BG-200', 'ZE11010', '01', '2024-04-08')");
-                SQLObbeVik.ExecuteSql("INSERT INTO T_CK_CheckFlowInfo (SampleID, ZRCode, FC, AllFlow, CurrentFlow, CurrentStep, AuditPerson, AuditDate, CheckResultValue, CheckResultContent) VALUES ('S-200', 'ZE11010', '01', '', '', N'批准', N'李审核', '2024-05-06', N'A：合格', N'所检项目符合标准要求')");
+                SQLObbeVik.ExecuteSql("UPDATE T_CK_CheckFlowInfo SET CheckResultValue28d=N'A：合格', CheckResultContent28d=N'所检项目符合标准要求' WHERE SampleID='S-100'");
                 // the sample's report as 生成报告 stores it
-                SQLObbeVik.ExecuteSql("INSERT INTO T_RP_SampleReportData (SampleId, ZrCode, FC, Days, ReportType, ReportFile) VALUES ('S-200', 'ZE11010', '01', '', N'报告', @File)",
-                    new System.Data.SqlClient.SqlParameter("@File", Encoding.ASCII.GetBytes("%PDF-1.4 S-200")));
-                SQLObbeVik.ExecuteSql(ZrCommon.ZrInterconnectionFactory.CreateInstace().GetWriteInterfaceByStep("01", "审核", "", "ZE11010", ZrCommon.StepGoTypeEnum.下一阶段, "S-200", "WT-200", "BG-200", "", "批准", ""));
+                SQLObbeVik.ExecuteSql("INSERT INTO T_RP_SampleReportData (SampleId, ZrCode, FC, Days, ReportType, ReportFile) VALUES ('S-100', 'ZE51001', '01', '28d', N'报告', @File)",
+                    new System.Data.SqlClient.SqlParameter("@File", Encoding.ASCII.GetBytes("%PDF-1.4 S-100")));
 
                 new JalraRen.SampleDataUpload.SampleDataUpload().DoWork();
 
                 Dictionary<string, object> sent = platform.Posted["save"].Single();
-                Assert.Equal("S-200", sent["sampleId"]);
+                Assert.Equal("S-100", sent["sampleId"]);
                 Assert.Equal("A：合格", sent["reportConcl"]);
                 Assert.Equal("所检项目符合标准要求", sent["reportConclContent"]);
-                Assert.Equal("%PDF-1.4 S-200", File.ReadAllText(Path.Combine(root, "S-200-.pdf")));
-                Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM T_IFC_Interconnection WHERE SampleID='S-200' AND ZtUploadTime IS NULL")));
+                Assert.Equal("%PDF-1.4 S-100", File.ReadAllText(Path.Combine(root, "S-100-28d.pdf")));
+                Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM T_IFC_Interconnection WHERE SampleID='S-100' AND ZtUploadTime IS NULL")));
             }
         }
         #endregion
