@@ -17,23 +17,8 @@ GO
 IF NOT EXISTS (SELECT * FROM syscolumns WHERE id=OBJECT_ID('T_CK_CheckCommonInfo') AND name='Qty')
 ALTER TABLE T_CK_CheckCommonInfo ADD Qty nvarchar(20) NULL
 GO
-IF NOT EXISTS (SELECT * FROM syscolumns WHERE id=OBJECT_ID('T_CK_CheckCommonInfo') AND name='CheckDateBegin')
-ALTER TABLE T_CK_CheckCommonInfo ADD CheckDateBegin datetime NULL
-GO
-IF NOT EXISTS (SELECT * FROM syscolumns WHERE id=OBJECT_ID('T_CK_CheckCommonInfo') AND name='CheckDateEnd')
-ALTER TABLE T_CK_CheckCommonInfo ADD CheckDateEnd datetime NULL
-GO
 IF NOT EXISTS (SELECT * FROM syscolumns WHERE id=OBJECT_ID('T_CK_CheckCommonInfo') AND name='AllAgeDay')
 ALTER TABLE T_CK_CheckCommonInfo ADD AllAgeDay nvarchar(50) NULL
-GO
-IF NOT EXISTS (SELECT * FROM syscolumns WHERE id=OBJECT_ID('T_CK_CheckCommonInfo') AND name='CheckPerson')
-ALTER TABLE T_CK_CheckCommonInfo ADD CheckPerson nvarchar(50) NULL
-GO
-IF NOT EXISTS (SELECT * FROM syscolumns WHERE id=OBJECT_ID('T_CK_CheckCommonInfo') AND name='AuditPerson')
-ALTER TABLE T_CK_CheckCommonInfo ADD AuditPerson nvarchar(50) NULL
-GO
-IF NOT EXISTS (SELECT * FROM syscolumns WHERE id=OBJECT_ID('T_CK_CheckCommonInfo') AND name='ApprovePerson')
-ALTER TABLE T_CK_CheckCommonInfo ADD ApprovePerson nvarchar(50) NULL
 GO
 
 -- 委托公共信息: one row per trust.
@@ -46,8 +31,6 @@ CREATE TABLE T_CK_TrustCommonInfo (
     IsDel int NOT NULL DEFAULT 0,
     TrustGuid nvarchar(50) NULL,
     TrustDate datetime NULL,
-    TrustUnit nvarchar(100) NULL,
-    TrustPerson nvarchar(50) NULL,
     TrustPhone nvarchar(50) NULL
 )
 GO

@@ -275,10 +275,13 @@ namespace BRARITOR.Sample.Extend
                 new SqlParameter("@SampleID", (object)sampleID ?? DBNull.Value), new SqlParameter("@ZRCode", (object)zrCode ?? DBNull.Value), new SqlParameter("@FC", (object)fc ?? DBNull.Value));
         }
 
-        /// <summary>The per-age column of the flow (ReportDate28d, ...); an age that is no "&lt;n&gt;d" names none.</summary>
+        /// <summary>
+        /// The per-age column of the flow (ReportDate28d, ...; a sample without ages has ReportDate); an age that
+        /// is no "&lt;n&gt;d" names none.
+        /// </summary>
         private static string AgeColumn(string prefix, string ageDay)
         {
-            return ageDay != null && Regex.IsMatch(ageDay, @"^\d+d$") ? prefix + ageDay : null;
+            return Regex.IsMatch(ageDay ?? "", @"^(\d+d)?$") ? prefix + ageDay : null;
         }
 
         private static DateTime? FlowDate(string prefix, string sampleID, string zrCode, string fc, string ageDay)

@@ -164,6 +164,29 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void RecordWindowStoresTheTrustAndAgeFieldsWhereTheirReadersLookAndShowsThePassesSigners()
+        {
+            // the sample's flow at 批准 of 28d, its 审核 and 批准 signers written by the passes
+            SQLObbeVik.ExecuteSql("INSERT INTO T_CK_CheckFlowInfo (SampleID,ZRCode,FC,AllFlow,CurrentFlow,CurrentStep,AuditPerson28d,ApprovePerson28d) VALUES ('MGJ-012','" + ZrCode + "','01','28d','28d',N'批准',N'王审核',N'李批准')");
+            string[] boxes = { "txbTrustUnit", "txbTrustPerson", "dtpCheckDateBegin", "dtpCheckDateEnd", "txbCheckPerson", "dtpReportDate", "txbAuditPerson", "txbApprovePerson" };
+            object[] typed = { "漳州某建设集团", "陈工", new DateTime(2026, 12, 8), new DateTime(2026, 12, 10), "林检测", new DateTime(2026, 12, 11), "王审核", "李批准" };
+            using (ZrClient.Record.FormCheckRecord form = new ZrClient.Record.FormCheckRecord(ZrCode, "CHK_AnchoringAgent.dll", "MGJ-012", "28d"))
+            {
+                Assert.Equal(new[] { "王审核", "李批准", "" }, new[] { "txbAuditPerson", "txbApprovePerson", "dtpReportDate" }.Select(b => Ctrl(form.ProcessInfo, b).Text));
+                Ctrl(form.ProcessInfo, "txbTrustID").Text = "WT-2024-012";
+                for (int i = 0; i < 6; i++)
+                    ((ZrControl.IZrControl)Ctrl(form.ProcessInfo, boxes[i])).ZrValue = typed[i];
+                Ctrl(form.ProcessInfo, "txbAuditPerson").Text = "";
+                Assert.Equal("", form.SaveRecord());
+            }
+            Assert.Equal(typed.Take(2), SQLObbeVik.QueryTable("SELECT TrustDepartmentName,委托人 FROM T_CK_CheckCommonInfo WHERE SampleID='MGJ-012'").Rows[0].ItemArray);
+            Assert.Equal(typed.Take(2), SQLObbeVik.QueryTable("SELECT TrustDepartmentName,委托人 FROM T_CK_TrustCommonInfo WHERE TrustID='WT-2024-012'").Rows[0].ItemArray);
+            Assert.Equal(typed.Skip(2), SQLObbeVik.QueryTable("SELECT CheckDateStart,CheckDateEnd28d,CheckPersonName28d,ReportDate28d,AuditPerson28d,ApprovePerson28d FROM T_CK_CheckFlowInfo WHERE SampleID='MGJ-012'").Rows[0].ItemArray);
+            using (ZrClient.Record.FormCheckRecord reopened = new ZrClient.Record.FormCheckRecord(ZrCode, "CHK_AnchoringAgent.dll", "MGJ-012", "28d"))
+                Assert.Equal(typed, boxes.Select(b => ((ZrControl.IZrControl)Ctrl(reopened.ProcessInfo, b)).ZrValue));
+        }
+
+        [Fact]
         public void EmptyNotNullFieldRefusesSaveAndNamesIt()
         {
             CHKFormBase[] panels = OpenPanels("MGJ-002", CHKFormBase.OperationTypeEnum.Add, new TrustCommonInfoForm());
@@ -176,7 +199,7 @@ namespace Enterprise.Tests
             Ctrl(panels[0], "txbTrustUnit").Text = "某建设公司";
             Assert.Equal("", CHKFormBase.SaveAll(panels));
             Assert.Equal("WT-2024-001", SQLObbeVik.GetSingle("SELECT TrustID FROM T_CK_CheckCommonInfo WHERE SampleID='MGJ-002'"));
-            Assert.Equal("某建设公司", SQLObbeVik.GetSingle("SELECT TrustUnit FROM T_CK_TrustCommonInfo WHERE TrustID='WT-2024-001'"));
+            Assert.Equal("某建设公司", SQLObbeVik.GetSingle("SELECT TrustDepartmentName FROM T_CK_TrustCommonInfo WHERE TrustID='WT-2024-001'"));
         }
 
         [Fact]

@@ -129,15 +129,27 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void PassIsRefusedWhileTheAgesTestEndsAfterToday()
+        public void PassChecksTheCompletionAndReportDatesTypedInTheRecordWindow()
         {
-            string sampleId = SampleAt28dTrial();
-            SQLObbeVik.ExecuteSql("UPDATE T_CK_CheckFlowInfo SET CurrentStep=N'校核',CheckDateEnd28d=@D WHERE SampleID=@S",
-                new SqlParameter("@D", DateTime.Today.AddDays(2)), new SqlParameter("@S", sampleId));
+            string sampleId = NewSampleAt("校核");    // a new sample has no ages: its flow's columns have no suffix
             using (var record = Record(sampleId))
+            {
+                Func<string, Control> box = name => record.ProcessInfo.DictAllCustomCtrlItem[name].Ctrl;
+                box("dtpCheckDateEnd").Text = DateTime.Today.AddDays(2).ToString("yyyy-MM-dd");
+                Assert.Equal("", record.SaveRecord());
                 Assert.Equal("试验日期不能大于当前日期", record.FlowSample(true, null));
-            Assert.Equal("校核", Flow(sampleId)["CurrentStep"]);
-            Assert.Equal(DBNull.Value, Flow(sampleId)["ProvePerson28d"]);
+                Assert.Equal("校核", Flow(sampleId)["CurrentStep"]);
+                Assert.Equal(DBNull.Value, Flow(sampleId)["ProvePerson"]);
+
+                // at 批准 (the class does not take the approval's date) a sample whose test has ended needs its report date
+                SQLObbeVik.ExecuteSql("UPDATE T_CK_CheckFlowInfo SET CurrentStep=N'批准' WHERE SampleID=@S", new SqlParameter("@S", sampleId));
+                box("dtpCheckDateEnd").Text = DateTime.Today.ToString("yyyy-MM-dd");
+                Assert.Equal("", record.SaveRecord());
+                Assert.Equal("没有报告日期", record.FlowSample(true, null));
+                box("dtpReportDate").Text = DateTime.Today.ToString("yyyy-MM-dd");
+                Assert.Equal("", record.SaveRecord());
+                Assert.Equal(DateTime.Today, BRARITOR.Sample.Extend.Extend.SampleIDGetReportDate(sampleId, ZrCode, "", "01"));
+            }
         }
 
         /// <summary>A new sample whose flow stands at step.</summary>

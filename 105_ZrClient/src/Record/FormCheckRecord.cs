@@ -61,10 +61,12 @@ namespace ZrClient.Record
             AddPage("检测过程", processCommon, ProcessInfo);
             AddPage("审核信息", audit);
 
-            // 检测结果 and 检测结论 (审核信息) are the flow's columns of the age being tested; the result offers the class's results (078)
+            // 检测人, 检测结果, 检测结论, 报告日期 (审核信息) and 完成日期 (检测过程) are the flow's columns of the age
+            // being tested; the result offers the class's results (078)
+            foreach (string name in new[] { "txbCheckPerson", "cmbCheckResultValue", "txbCheckResultContent", "dtpReportDate" })
+                ((ZrControl.IZrControl)audit.Controls[name]).ZrField += nowAgeDay;
+            ((ZrControl.IZrControl)processCommon.Controls["dtpCheckDateEnd"]).ZrField += nowAgeDay;
             ZrControl.ZrDynamicComboBox checkResult = (ZrControl.ZrDynamicComboBox)audit.Controls["cmbCheckResultValue"];
-            checkResult.ZrField += nowAgeDay;
-            ((ZrControl.IZrControl)audit.Controls["txbCheckResultContent"]).ZrField += nowAgeDay;
             Tuple<string[], string[]> results = new ZrCheckClassSetting.BllCheckClass().GetCheckResultList(zrCode, ApplicationData.FC1);
             if (results != null)
                 checkResult.Items.AddRange(results.Item1);
