@@ -105,6 +105,30 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void ANewSizeRecomputesTheStrengthsAndASizeWithoutHeightIsLeft()
+        {
+            CHKFormBase[] panels = Open("KZ-003", CHKFormBase.OperationTypeEnum.Add);
+            C(panels, "txb抗折强度").Text = "5.5";
+            C(panels, "cmb养护方法").Text = "标准养护";
+            C(panels, "txb试件尺寸").Text = "150×150×550";
+            Type(panels, "txb破坏荷载1", "30");
+            Type(panels, "txb破坏荷载2", "33");
+            Type(panels, "txb破坏荷载3", "34.5");
+            Assert.Equal("4.0", C(panels, "txb单块强度1").Text);
+
+            // 100 mm specimens, span 300: 30 kN → 9.0 MPa, 33 → 9.9
+            C(panels, "txb试件尺寸").Text = "100×100×400";
+            Assert.Equal("300", C(panels, "txb试件支座间距1").Text);
+            Assert.Equal("9.0", C(panels, "txb单块强度1").Text);
+            Assert.Equal("9.9", C(panels, "txb单块强度2").Text);
+
+            // a size still being typed, its height missing, changes nothing
+            C(panels, "txb试件尺寸").Text = "×100×400";
+            Assert.Equal("100", C(panels, "txb试件高度1").Text);
+            Assert.Equal("9.0", C(panels, "txb单块强度1").Text);
+        }
+
+        [Fact]
         public void EmptyDesignStrengthRefusesSave()
         {
             CHKFormBase[] panels = Open("KZ-002", CHKFormBase.OperationTypeEnum.Add);

@@ -139,7 +139,7 @@ namespace CHK_BetonBreak
                 // filled in.
                 if (sampleSize.Contains(".0"))
                     regStr = @"^(\d+\.\d+)?×(\d+\.\d+)?×(\d+\.\d+)?$";
-                if (Regex.IsMatch(sampleSize, regStr))
+                if (Regex.IsMatch(sampleSize, regStr) && Regex.Match(sampleSize, regStr).Groups[1].Value != "")
                 {
                     string K = Regex.Match(sampleSize, regStr).Groups[2].Value;
                     string H = Regex.Match(sampleSize, regStr).Groups[1].Value;
@@ -156,8 +156,8 @@ namespace CHK_BetonBreak
                     txb试件高度2.SetFormat();
                     txb试件宽度3.SetFormat();
                     txb试件高度3.SetFormat();
-                    // Only reached on a match. Under the decimal pattern a group may be empty,
-                    // e.g. "×150.0×550.0", and Convert.ToDecimal("") throws here.
+                    // Only reached on a match with a non-empty height. A group may be empty,
+                    // e.g. "×150.0×550.0", and such text skips this block.
                     txb试件支座间距1.Text = (Convert.ToDecimal(H) * 3).ToString();
                     txb试件支座间距2.Text = txb试件支座间距1.Text;
                     txb试件支座间距3.Text = txb试件支座间距1.Text;
@@ -166,6 +166,9 @@ namespace CHK_BetonBreak
                     calculateFengmu1();
                     calculateFengmu2();
                     calculateFengmu3();
+                    calculateMPa1();
+                    calculateMPa2();
+                    calculateMPa3();
                     // Runs last so the representative value is taken from all three freshly
                     // computed single-specimen strengths.
                     CalculateDeputyValue();
