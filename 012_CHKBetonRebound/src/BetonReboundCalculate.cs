@@ -129,8 +129,8 @@ namespace CHK_BetonRebound
         public string StandardDeviation(string[] txb,string p)
         {
             string avgValue = Avg(txb);
-            // Only the first ten entries are checked and used, but the mean comes from the whole
-            // array, so extra entries shift the mean without adding squared terms.
+            // The first ten entries are checked here; any further entries are added after them,
+            // and the mean comes from the whole array.
             if (!string.IsNullOrEmpty(avgValue) && !string.IsNullOrEmpty(txb[0]) && !string.IsNullOrEmpty(txb[1]) && !string.IsNullOrEmpty(txb[2])
                 && !string.IsNullOrEmpty(txb[3]) && !string.IsNullOrEmpty(txb[4]) && !string.IsNullOrEmpty(txb[5]) && !string.IsNullOrEmpty(txb[6])
                 && !string.IsNullOrEmpty(txb[7]) && !string.IsNullOrEmpty(txb[8]) && !string.IsNullOrEmpty(txb[9]))
@@ -158,9 +158,14 @@ namespace CHK_BetonRebound
                 d = d + (((double?)(v8 - zhi)) * (v8 - zhi));
                 d = d + (((double?)(v9 - zhi)) * (v9 - zhi));
                 d = d + (((double?)(v10 - zhi)) * (v10 - zhi));
-                // Sample deviation with n-1 = 9. Example: ten readings 30,32,...,48 give mean 39
+                for (int i = 10; i < txb.Count(); i++)
+                {
+                    double? vi = BRARITOR.Base.CommonFunctions.CalculateHelper.ToDouble(txb[i]);
+                    d = d + (((double?)(vi - zhi)) * (vi - zhi));
+                }
+                // Sample deviation with n-1. Example: ten readings 30,32,...,48 give mean 39
                 // and sum of squares 330, so sqrt(330/9) ≈ 6.06.
-                return BRARITOR.Base.CommonFunctions.RoundingOff.Rounding(Math.Sqrt(((double)d) / 9), BRARITOR.Base.CommonFunctions.CalculateHelper.ToDouble(p));
+                return BRARITOR.Base.CommonFunctions.RoundingOff.Rounding(Math.Sqrt(((double)d) / (txb.Count() - 1)), BRARITOR.Base.CommonFunctions.CalculateHelper.ToDouble(p));
             }
             else return "";
         }
@@ -174,8 +179,7 @@ namespace CHK_BetonRebound
         {
             double sum = 0;
             int count = 0;
-            // Sentinel larger than any reading; with no filled entries this value is what gets
-            // rounded.
+            // Sentinel larger than any reading.
             double number = 100000;
             for (int i = 0; i < txb.Count(); i++)
             {
@@ -189,6 +193,8 @@ namespace CHK_BetonRebound
                         number = ToDouble(txb[i]);
                 }
             }
+            if (count == 0)
+                return BRARITOR.Base.CommonFunctions.RoundingOff.Rounding("", p);
             // Under ten filled readings, the estimate is the smallest reading instead of the
             // statistical one.
             if (count < 10)
@@ -197,7 +203,7 @@ namespace CHK_BetonRebound
             {
                 string avgValue = BRARITOR.Base.CommonFunctions.CalculateHelper.AverageValue2(txb, true, "0.00001d");
                 // Computed to a finer step so that rounding to p happens only once, at the end.
-                string standard = StandardDeviation(txb,"0.00001d");
+                string standard = StandardDeviation(txb.Where(s => !string.IsNullOrEmpty(s)).ToArray(),"0.00001d");
                 // Mean minus 1.645 standard deviations. Example: mean 39, deviation 6.06 gives
                 // about 29.03 before rounding.
                 return BRARITOR.Base.CommonFunctions.RoundingOff.Rounding(ToDouble(avgValue) - 1.645 * ToDouble(standard), p);
