@@ -100,12 +100,14 @@ namespace CHK_BetonSample
             List<double> ListVa = new List<double>();
             double va = 0;
             // Only the first count entries are read; a count that is zero or unparsable leaves the
-            // list empty and ListVa[0] throws.
+            // list empty and an empty string is returned.
             for (int i = 0; i < (txb.Count() > cou ? cou : txb.Count()); i++)
             {
                 double.TryParse(txb[i], out va);
                 ListVa.Add(va);
             }
+            if (ListVa.Count == 0)
+                return string.Empty;
             ListVa.Sort();
             return RoundingOff.Rounding(ListVa[0], p);
         }
