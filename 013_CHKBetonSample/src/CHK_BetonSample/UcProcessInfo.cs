@@ -167,7 +167,10 @@ namespace CHK_BetonSample
             }
             
             //推定值
-            txb抗压强度_推定值.Text = betonSampleCalcutate.MinValue(allStrength, txb抗压强度_推定值.ZrFormat, DictAllCustomCtrlItem["cmb抗压试验数量"].Ctrl.Text);          
+            if (DictAllCustomCtrlItem.ContainsKey("cmb抗压试验数量"))
+            {
+                txb抗压强度_推定值.Text = betonSampleCalcutate.MinValue(allStrength, txb抗压强度_推定值.ZrFormat, DictAllCustomCtrlItem["cmb抗压试验数量"].Ctrl.Text);
+            }
         }
 
         private void txb抗压强度_直径1_1_TextChanged(object sender, EventArgs e)
@@ -276,7 +279,10 @@ namespace CHK_BetonSample
                 txb抗压强度_代表值.Text = CalculateHelper.AverageValue2(allStrength, true, txb抗压强度_代表值.ZrFormat); //取平均值
             }
             //推定值
-            txb抗压强度_推定值.Text = betonSampleCalcutate.MinValue(allStrength, txb抗压强度_推定值.ZrFormat, DictAllCustomCtrlItem["cmb抗压试验数量"].Ctrl.Text);
+            if (DictAllCustomCtrlItem.ContainsKey("cmb抗压试验数量"))
+            {
+                txb抗压强度_推定值.Text = betonSampleCalcutate.MinValue(allStrength, txb抗压强度_推定值.ZrFormat, DictAllCustomCtrlItem["cmb抗压试验数量"].Ctrl.Text);
+            }
         }
 
         /// <summary>
