@@ -85,6 +85,20 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void FourOfSixRuleCountsResultsWordedAsNotAppearing()
+        {
+            SQLObbeVik.ExecuteSql("INSERT INTO T_CK_CHKCalcConfig (ZRCode,FC,ConfigName,ConfigValue) VALUES ('" + ZrCode + "','01','六个样品中只要不少于四个未渗水就是合格的','是')");
+            SQLObbeVik.ExecuteSql("INSERT INTO T_CK_CHKCalcConfig (ZRCode,FC,ConfigName,ConfigValue) VALUES ('" + ZrCode + "','01','检测结果是否显示出现或未出现','是')");
+            CHKFormBase[] panels = Open("KS-003", CHKFormBase.OperationTypeEnum.Add);
+            C(panels, "cmb渗水试验方法2").Text = "逐级加压法";
+            C(panels, "txb压力1").Text = "0.1";
+            Assert.Equal("加压至0.1MPa在8h内未出现渗水", C(panels, "txb检测结果1").Text);
+            // no specimen leaks: all six count
+            Assert.Equal("0", C(panels, "渗水个数1").Text);
+            Assert.Equal("合格", C(panels, "cmb抗渗_检测结论").Text);
+        }
+
+        [Fact]
         public void SeepageHeightsGiveMeanAndVerdict()
         {
             CHKFormBase[] panels = Open("KS-002", CHKFormBase.OperationTypeEnum.Add);

@@ -161,35 +161,35 @@ namespace CHK_BetonSeep
             {
                 //六个样品中只要不少于四个未渗水就是合格的
                 var 不合格的个数 = 0;
-                // A specimen is counted here when its result line contains 未渗水 or is empty. With 4
-                // or more counted the verdict is 合格. For example, 4 counted gives 合格 and 渗水个数1 = 6
-                // - 4 = 2.
-                if (txb检测结果1.Text.Contains("未渗水") || string.IsNullOrEmpty(txb检测结果1.Text))
+                // A specimen is counted here when its result line contains 未渗水 or 未出现, or is empty.
+                // With 4 or more counted the verdict is 合格. For example, 4 counted gives 合格 and
+                // 渗水个数1 = 6 - 4 = 2.
+                if (txb检测结果1.Text.Contains("未渗水") || txb检测结果1.Text.Contains("未出现") || string.IsNullOrEmpty(txb检测结果1.Text))
                 {
                     不合格的个数++;
                 }
 
-                if (txb检测结果2.Text.Contains("未渗水") || string.IsNullOrEmpty(txb检测结果2.Text))
+                if (txb检测结果2.Text.Contains("未渗水") || txb检测结果2.Text.Contains("未出现") || string.IsNullOrEmpty(txb检测结果2.Text))
                 {
                     不合格的个数++;
                 }
 
-                if (txb检测结果3.Text.Contains("未渗水") || string.IsNullOrEmpty(txb检测结果3.Text))
+                if (txb检测结果3.Text.Contains("未渗水") || txb检测结果3.Text.Contains("未出现") || string.IsNullOrEmpty(txb检测结果3.Text))
                 {
                     不合格的个数++;
                 }
 
-                if (txb检测结果4.Text.Contains("未渗水") || string.IsNullOrEmpty(txb检测结果4.Text))
+                if (txb检测结果4.Text.Contains("未渗水") || txb检测结果4.Text.Contains("未出现") || string.IsNullOrEmpty(txb检测结果4.Text))
                 {
                     不合格的个数++;
                 }
 
-                if (txb检测结果5.Text.Contains("未渗水") || string.IsNullOrEmpty(txb检测结果5.Text))
+                if (txb检测结果5.Text.Contains("未渗水") || txb检测结果5.Text.Contains("未出现") || string.IsNullOrEmpty(txb检测结果5.Text))
                 {
                     不合格的个数++;
                 }
 
-                if (txb检测结果6.Text.Contains("未渗水") || string.IsNullOrEmpty(txb检测结果6.Text))
+                if (txb检测结果6.Text.Contains("未渗水") || txb检测结果6.Text.Contains("未出现") || string.IsNullOrEmpty(txb检测结果6.Text))
                 {
                     不合格的个数++;
                 }
