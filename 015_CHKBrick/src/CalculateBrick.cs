@@ -421,9 +421,8 @@ namespace CHK_Brick
         {
             if (testValue1 == "" || standrdValue1 == "" || testValue2 == "" || standrdValue2 == "")
                 return "";
-            // The two-pair overload reports 合格 when either pair satisfies JudgmentThanStandard,
-            // not only when both do.
-            if (CalculateHelper.JudgmentThanStandard(standrdValue1, testValue1) || CalculateHelper.JudgmentThanStandard(standrdValue2, testValue2))
+            // The two-pair overload reports 合格 only when both pairs satisfy JudgmentThanStandard.
+            if (CalculateHelper.JudgmentThanStandard(standrdValue1, testValue1) && CalculateHelper.JudgmentThanStandard(standrdValue2, testValue2))
             {
                 return "合格";
             }
