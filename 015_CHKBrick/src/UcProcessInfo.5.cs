@@ -47,6 +47,7 @@ namespace CHK_Brick
             // Corrected coefficient is the viscosity ratio times the mean coefficient; for example
             // a ratio of 0.9 and a mean of 0.020 give 0.018, rounded to this box's ZrFormat.
             txb透水_15透水系数.Text = CalculateHelper.Multiplication(txb透水_粘滞系数比.Text, txb透水_平均透水系数.Text, txb透水_15透水系数.ZrFormat);
+            cmb透水_指标要求_TextChanged(sender, e);
         }
 
         /// <summary>
@@ -99,10 +100,9 @@ namespace CHK_Brick
         /// </summary>
         private void cmb透水_指标要求_TextChanged(object sender, System.EventArgs e)
         {
-            // The judgement uses the mean coefficient at test temperature, not the value corrected
-            // to 15 °C, so the verdict follows txb透水_平均透水系数 and is refreshed only when the
-            // requirement text changes, not when a sample reading changes afterwards.
-            cmb透水系数_检测结论.Text = calculate.GetResult(txb透水_平均透水系数.Text, cmb透水_指标要求.Text);
+            // The judgement uses the coefficient corrected to 15 °C, so the verdict follows
+            // txb透水_15透水系数 and is refreshed whenever that value is recomputed.
+            cmb透水系数_检测结论.Text = calculate.GetResult(txb透水_15透水系数.Text, cmb透水_指标要求.Text);
         }
         private void cmb透水_等级_TextChanged(object sender, System.EventArgs e)
         {

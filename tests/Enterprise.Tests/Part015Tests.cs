@@ -82,5 +82,26 @@ namespace Enterprise.Tests
             Assert.Equal("35.9", C(reopened, "txb含水_相对含水率").Text);
             Assert.Equal("合格", C(reopened, "txb含水率_判定结果").Text);
         }
+
+        [Fact]
+        public void PermeabilityIsJudgedOnTheCoefficientAt15Degrees()
+        {
+            CHKFormBase[] panels = Open("ZK-003", CHKFormBase.OperationTypeEnum.Add);
+            for (int i = 1; i <= 3; i++)
+            {
+                // Q·L/(A·H·t) = 22 × 1 / (10 × 10 × 10) = 0.022
+                C(panels, "txb透水_渗透量" + i).Text = "22";
+                C(panels, "txb透水_试样厚度" + i).Text = "1";
+                C(panels, "txb透水_上表面面积" + i).Text = "10";
+                C(panels, "txb透水_水位差" + i).Text = "10";
+                C(panels, "txb透水_时间" + i).Text = "10";
+            }
+            Assert.Equal("0.022", C(panels, "txb透水_平均透水系数").Text);
+            C(panels, "cmb透水_等级").Text = "A级";
+            // the viscosity ratio typed last: 0.8 × 0.022 = 0.0176 at 15 °C, under A级's 0.020
+            C(panels, "txb透水_粘滞系数比").Text = "0.8";
+            Assert.Equal("0.0176", C(panels, "txb透水_15透水系数").Text);
+            Assert.Equal("不合格", C(panels, "cmb透水系数_检测结论").Text);
+        }
     }
 }
