@@ -466,12 +466,12 @@ namespace CHK_Brick
 
         private void 干密度_指标要求_TextChanged(object sender, EventArgs e)
         {
-            this.干密度_检测结论.Text = calculate.GetResult(this.tp干密度.Text, this.干密度_指标要求.Text);
+            this.干密度_检测结论.Text = calculate.GetResult(this.干密度_代表值.Text, this.干密度_指标要求.Text);
         }
 
         private void 干密度_代表值_TextChanged(object sender, EventArgs e)
         {
-            this.干密度_检测结论.Text = calculate.GetResult(this.tp干密度.Text, this.干密度_指标要求.Text);
+            this.干密度_检测结论.Text = calculate.GetResult(this.干密度_代表值.Text, this.干密度_指标要求.Text);
         }
 
         private void 抗冻_指标要求1_TextChanged(object sender, EventArgs e)

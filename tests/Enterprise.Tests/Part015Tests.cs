@@ -103,5 +103,16 @@ namespace Enterprise.Tests
             Assert.Equal("0.0176", C(panels, "txb透水_15透水系数").Text);
             Assert.Equal("不合格", C(panels, "cmb透水系数_检测结论").Text);
         }
+
+        [Fact]
+        public void DryDensityIsJudgedOnItsRepresentativeValue()
+        {
+            CHKFormBase[] panels = Open("ZK-002", CHKFormBase.OperationTypeEnum.Add);
+            C(panels, "干密度_指标要求").Text = "≤625";
+            C(panels, "干密度_代表值").Text = "610";
+            Assert.Equal("合格", C(panels, "干密度_检测结论").Text);
+            C(panels, "干密度_代表值").Text = "640";
+            Assert.Equal("不合格", C(panels, "干密度_检测结论").Text);
+        }
     }
 }
