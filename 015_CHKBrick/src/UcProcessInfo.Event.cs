@@ -150,10 +150,9 @@ namespace CHK_Brick
                 }
                 else if (cmb抗压_试件数量.Text == "9")
                 {
-                    // For 9 specimens this path passes the nine raw values, while the strength
-                    // handler passes the three group means. The two routes can give different
-                    // minima for the same data.
-                    string[] cValue = { txb抗压_强度值1.Text, txb抗压_强度值2.Text, txb抗压_强度值3.Text, txb抗压_强度值4.Text, txb抗压_强度值5.Text, txb抗压_强度值6.Text, txb抗压_强度值7.Text, txb抗压_强度值8.Text, txb抗压_强度值9.Text };
+                    // For 9 specimens this path passes the three group means, as the strength
+                    // handler does.
+                    string[] cValue = { txb抗压_强度平均值1.Text, txb抗压_强度平均值2.Text, txb抗压_强度平均值3.Text };
                     //计算最小值时，对于蒸压加气混凝土砌块，要按照计算平均值的方式
                     string BrickKind = (DictAllCustomCtrlItem["txb砖种类"].Ctrl as ZrControl.ZrDynamicTextBox).Text;
                     if (BrickKind == "蒸压加气混凝土砌块")

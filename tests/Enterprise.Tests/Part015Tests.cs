@@ -114,5 +114,20 @@ namespace Enterprise.Tests
             C(panels, "干密度_代表值").Text = "640";
             Assert.Equal("不合格", C(panels, "干密度_检测结论").Text);
         }
+
+        [Fact]
+        public void NineSpecimensTakeTheMinimumOverTheGroupMeansWhenItIsTicked()
+        {
+            CHKFormBase[] panels = Open("ZK-004", CHKFormBase.OperationTypeEnum.Add);
+            ((CheckBox)C(panels, "ckb抗压_是否计算最小值")).Checked = false;
+            C(panels, "cmb抗压_试件数量").Text = "9";
+            string[] strengths = { "10", "10", "10", "12", "12", "6", "11", "11", "11" };
+            for (int i = 1; i <= 9; i++)
+                C(panels, "txb抗压_强度值" + i).Text = strengths[i - 1];
+            Assert.Equal("10.0", C(panels, "txb抗压_强度平均值2").Text);
+            // group means 10.0, 10.0 and 11.0: the least is 10.0, not the single 6
+            ((CheckBox)C(panels, "ckb抗压_是否计算最小值")).Checked = true;
+            Assert.Equal("10.0", C(panels, "txb抗压_强度最小值").Text);
+        }
     }
 }
