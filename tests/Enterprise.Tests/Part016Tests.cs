@@ -116,5 +116,18 @@ namespace Enterprise.Tests
             Assert.Equal("28", C(panels, "txb冲击_平均值").Text);
             Assert.Equal("合格", C(panels, "txb冲击_判定结果").Text);
         }
+
+        [Fact]
+        public void ImpactAverageOfThreeUnderTheIndexFails()
+        {
+            CHKFormBase[] panels = Open("TG-004", CHKFormBase.OperationTypeEnum.Add);
+            C(panels, "txb冲击_指标要求").Text = "27";
+            C(panels, "txb冲击_吸收功1").Text = "27";
+            C(panels, "txb冲击_吸收功2").Text = "27";
+            // one low value, above 70 % of 27, but the average 24.7 is under the index
+            C(panels, "txb冲击_吸收功3").Text = "20";
+            Assert.Equal("25", C(panels, "txb冲击_平均值").Text);
+            Assert.Equal("不合格", C(panels, "txb冲击_判定结果").Text);
+        }
     }
 }

@@ -141,8 +141,8 @@ namespace CHK_CarbonStructuralSteel
                 else
                     return string.Empty;
             }
-            是否合格 = "合格";
             var avgvalue = 冲击吸收功Temp.Sum() / 冲击吸收功Temp.Length;
+            是否合格 = avgvalue >= temp ? "合格" : "不合格";
             return avgvalue.ToString();//不做修约
         }
 
