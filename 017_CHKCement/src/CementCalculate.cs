@@ -301,7 +301,7 @@ namespace CHK_Cement
         {
             if ((value1 == "" || value2 == "") || value3 == "")
                 return "";
-            if (Convert.ToDouble(value3) - Convert.ToDouble(value2) == 0)
+            if (Convert.ToDouble(value1) == 0)
                 return "";
 
             // Result = (value1 - (value2 - value3)) / value1 * 100. Example: 100, 110, 100 gives
@@ -756,8 +756,10 @@ namespace CHK_Cement
                 return (Convert.ToDouble(Na2O) + 0.658 * Convert.ToDouble(K2O)).ToString();
             else if (Na2O != "")
                 return Na2O;
-            else
+            else if (K2O != "")
                 return (0.658 * Convert.ToDouble(K2O)).ToString();
+            else
+                return "";
         }
         /// <summary>
         /// 不溶物含量

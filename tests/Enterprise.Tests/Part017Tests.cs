@@ -111,5 +111,23 @@ namespace Enterprise.Tests
             Assert.Equal("416.7", C(reopened, "txb比表面积换算值").Text);
             Assert.Equal("合格", C(reopened, "txb比表面积_判定结果").Text);
         }
+
+        [Fact]
+        public void TotalAlkaliFollowsBothOxidesAndEmptiesWithThem()
+        {
+            CHKFormBase[] panels = Open("SN-003", CHKFormBase.OperationTypeEnum.Add);
+            Type(panels, "txb碱含量_试样质量1", "0.5");
+            // K₂O 1 × 0.1 / 0.5 = 0.20; total 0.658 × 0.20
+            Type(panels, "txb碱含量_溶液中氧化钾含量1", "1");
+            Assert.Equal("0.13", C(panels, "txb总碱量1").Text);
+            // Na₂O 0.20 added
+            Type(panels, "txb碱含量_溶液中氧化钠含量1", "1");
+            Assert.Equal("0.33", C(panels, "txb总碱量1").Text);
+            // both cleared again: no total
+            Type(panels, "txb碱含量_溶液中氧化钾含量1", "");
+            Assert.Equal("0.20", C(panels, "txb总碱量1").Text);
+            Type(panels, "txb碱含量_溶液中氧化钠含量1", "");
+            Assert.Equal("", C(panels, "txb总碱量1").Text);
+        }
     }
 }
