@@ -40,6 +40,7 @@ namespace CHK_Cement
         {
             txb比表面积_被检试样量.Text = calculate.SampleQuality(txb比表面积_被检试样密度.Text, txb比表面积_试料体积平均值.Text, txb比表面积_被检空隙率.Text);
             RoundingOff.SetFormat(txb比表面积_被检试样量);
+            txb标准比表面积值_LostFocus(null, null);
         }
         private void txb比表面积_试料体积平均值_TextChanged(object sender, EventArgs e)
         {
