@@ -70,11 +70,12 @@ namespace CHK_CeramicTiles
         /// <summary>
         /// Sets tb to the percent deviation of one sample's average from the overall length result.
         /// For example, an item of 601 against a result of 600 gives (601-600)*100/600 ≈ 0.1667
-        /// before formatting. The zero test reads the result box before it is recomputed, so an
-        /// empty or zero result gives "0" and avoids dividing by zero.
+        /// before formatting. The result box is recomputed before the zero test, so an empty or
+        /// zero result gives "0" and avoids dividing by zero.
         /// </summary>
         private void SetLongAverageOffset(decimal d1_AverageItem, ZrDynamicTextBox tb)
         {
+            this.GetLongResult();
             if (txb尺寸_长度_结果值.Text.ToDecimal() == 0)
             {
                 tb.Text = "0";
@@ -96,6 +97,7 @@ namespace CHK_CeramicTiles
         /// </summary>
         private void SetSingleAverageOffset(decimal d1_AverageItem, ZrDynamicTextBox tb)
         {
+            this.GetSingleResult();
             if (txb尺寸_边长_结果值.Text.ToDecimal() == 0)
             {
                 tb.Text = "0";
@@ -113,6 +115,7 @@ namespace CHK_CeramicTiles
         /// </summary>
         private void SetWidthAverageOffset(decimal d1_AverageItem, ZrDynamicTextBox tb)
         {
+            this.GetWidthResult();
             if (txb尺寸_宽度_结果值.Text.ToDecimal() == 0)
             {
                 tb.Text = "0";
