@@ -91,6 +91,19 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void ThreeImpactSpecimensFailOnAnAverageBelowTheTarget()
+        {
+            CHKFormBase[] panels = Open("GQ-003", CHKFormBase.OperationTypeEnum.Add);
+            C(panels, "txb冲击_指标要求").Text = "34";
+            C(panels, "txb冲击_吸收功1").Text = "34";
+            C(panels, "txb冲击_吸收功2").Text = "34";
+            C(panels, "txb冲击_吸收功3").Text = "24";
+            // one value under 34 but above 70 % of it (23.8); the mean 30.7 is under 34
+            Assert.Equal("31", C(panels, "txb冲击_平均值").Text);
+            Assert.Equal("不合格", C(panels, "txb冲击_判定结果").Text);
+        }
+
+        [Fact]
         public void RetestSampleAveragesSixImpactSpecimens()
         {
             CHKFormBase[] panels = Open("GQ-002", CHKFormBase.OperationTypeEnum.Add);

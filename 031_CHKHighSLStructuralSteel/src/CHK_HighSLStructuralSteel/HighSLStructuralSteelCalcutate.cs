@@ -108,7 +108,8 @@ namespace CHK_HighSLStructuralSteel
         /// <summary>
         /// Null means the target or every value failed to parse. Empty means failure and leaves
         /// 是否合格 unchanged. Only one value may fall below the target, and it must be at least 70% of
-        /// it. With a target of 34 the floor is 23.8. The average returned is not rounded.
+        /// it. With a target of 34 the floor is 23.8. An average below the target sets 不合格. The
+        /// average returned is not rounded.
         /// </summary>
         public string 计算3个试件冲击吸收功平均值(string[] 冲击吸收功, string 冲击吸收功指标, ref string 是否合格)
         {
@@ -139,8 +140,8 @@ namespace CHK_HighSLStructuralSteel
                     return string.Empty;
                 }
             }
-            是否合格 = "合格";
             double lyz = lcjxgs.Sum() / lcjxgs.Length;
+            是否合格 = lyz >= lcjxgz ? "合格" : "不合格";
             return lyz.ToString();
         }
 
