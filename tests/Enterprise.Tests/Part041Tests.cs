@@ -111,5 +111,21 @@ namespace Enterprise.Tests
             Assert.Equal("不合格", C(reopened, "cmb检测结论").Text);
             Assert.Equal("不合格", C(reopened, "txb判定结果").Text);
         }
+
+        [Fact]
+        public void WithoutACheckStandardBoxTheQuantityStillRecomputes()
+        {
+            // a host without the common panel: the sample panel's quantity box, no cmbCheckStandard
+            ICheckClassForm cc = CheckClassGetInstance.GetCheckClassUIInstance(ZrCode, ApplicationData.FC1, null);
+            CHKFormBase sample = cc.GetSampleInfoControl(), process = cc.GetProcessInfoControl();
+            CHKFormBase.LoadAll(new[] { sample, process }, ZrCode, "SJ-002", CHKFormBase.OperationTypeEnum.Add);
+            CHKFormBase[] panels = { sample, null, process };   // C and Type read the process panel
+            Assert.False(process.DictAllCustomCtrlItem.ContainsKey("cmbCheckStandard"));
+            Type(panels, "txb长度1", "70.7");
+            Type(panels, "txb宽度1", "70.7");
+            Type(panels, "txb破坏荷载1", "40");
+            C(panels, "txb样品数量").Text = "6";
+            Assert.Equal("10.8", C(panels, "txb抗压强度1").Text);   // × 1.35 with no standard chosen
+        }
     }
 }

@@ -68,8 +68,10 @@ namespace CHK_Slurry
         }
         private void UcProcessInfo_TextChanged(object sender, EventArgs e)
         {
-            duptyQuantity = (DictAllCustomCtrlItem["txb样品数量"].Ctrl as ZrDynamicTextBox).Text.Trim();
-            checkStandard = (DictAllCustomCtrlItem["cmbCheckStandard"].Ctrl as ZrDynamicComboBox).Text.Trim();
+            if (DictAllCustomCtrlItem.ContainsKey("txb样品数量"))
+                duptyQuantity = (DictAllCustomCtrlItem["txb样品数量"].Ctrl as ZrDynamicTextBox).Text.Trim();
+            if (DictAllCustomCtrlItem.ContainsKey("cmbCheckStandard"))
+                checkStandard = (DictAllCustomCtrlItem["cmbCheckStandard"].Ctrl as ZrDynamicComboBox).Text.Trim();
             // Only the exact trimmed text "6" shows rows 4 to 6. Any other text, including empty,
             // hides them.
             if (duptyQuantity == "6")
