@@ -206,17 +206,25 @@ namespace CHK_SlurryBasicProperty
         #region 含水率
         private void txb保水率_样本总质量1_TextChanged(object sender, EventArgs e)
         {
-            // The dried total mass is passed first and the sample total mass second, with 100 as
+            // The mass lost on drying is passed first and the sample total mass second, with 100 as
             // the last argument, so the ratio is shown as a percentage. For example, 45 and 50
-            // give 90 here. The same form is used for row 2.
-            this.txb保水率_含水率1.Text = CalculateHelper.Division(this.txb保水率_烘干后总质量1.Text, this.txb保水率_样本总质量1.Text, txb保水率_含水率1.ZrFormat, 100);
+            // give 10 here. The same form is used for row 2.
+            this.txb保水率_含水率1.Text = CalculateHelper.Division(MassLoss(this.txb保水率_样本总质量1.Text, this.txb保水率_烘干后总质量1.Text), this.txb保水率_样本总质量1.Text, txb保水率_含水率1.ZrFormat, 100);
 
         }
 
         private void txb保水率_样本总质量2_TextChanged(object sender, EventArgs e)
         {
-            this.txb保水率_含水率2.Text = CalculateHelper.Division(this.txb保水率_烘干后总质量2.Text, this.txb保水率_样本总质量2.Text, txb保水率_含水率2.ZrFormat, 100);
+            this.txb保水率_含水率2.Text = CalculateHelper.Division(MassLoss(this.txb保水率_样本总质量2.Text, this.txb保水率_烘干后总质量2.Text), this.txb保水率_样本总质量2.Text, txb保水率_含水率2.ZrFormat, 100);
 
+        }
+
+        private static string MassLoss(string total, string dried)
+        {
+            double t, d;
+            if (double.TryParse(total, out t) && double.TryParse(dried, out d))
+                return (t - d).ToString("R");
+            return "";
         }
 
         private void txb保水率_含水率_TextChanged(object sender, EventArgs e)

@@ -110,5 +110,19 @@ namespace Enterprise.Tests
             Assert.NotNull(reloaded);
             Assert.Equal(500, reloaded.Width);
         }
+
+        [Fact]
+        public void MoistureIsTheMassLostOnDrying()
+        {
+            CHKFormBase process = OpenPanels("SJJ-002", CHKFormBase.OperationTypeEnum.Add)[1];
+            // (total − dried) / total × 100: 5 / 50 → 10.0, 6 / 50 → 12.0
+            Ctrl(process, "txb保水率_样本总质量1").Text = "50";
+            Ctrl(process, "txb保水率_烘干后总质量1").Text = "45";
+            Ctrl(process, "txb保水率_样本总质量2").Text = "50";
+            Ctrl(process, "txb保水率_烘干后总质量2").Text = "44";
+            Assert.Equal("10.0", Ctrl(process, "txb保水率_含水率1").Text);
+            Assert.Equal("12.0", Ctrl(process, "txb保水率_含水率2").Text);
+            Assert.Equal("11.0", Ctrl(process, "txb保水率_含水率平均值").Text);
+        }
     }
 }
