@@ -140,9 +140,8 @@ namespace CHK_SlurryRate
                 return "";
             else
             {
-                // If either admixture field is blank, admixture is treated as 0 even when it holds
-                // a value of its own. admixture1 is used only in this test and never in the sum.
-                if (admixture == "" || admixture1 == "")
+                // A blank admixture field is treated as 0. admixture1 is never used in the sum.
+                if (admixture == "")
                 {
                     admixture = "0";
                 }
