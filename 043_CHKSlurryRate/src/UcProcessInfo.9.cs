@@ -15,6 +15,16 @@ namespace CHK_SlurryRate
             //
             // tpC_7天强度检测
             //
+            this.tpC_7天强度检测.Controls.Add(this.btnC7默认尺寸);
+            this.tpC_7天强度检测.Controls.Add(this.lbl试件尺寸_5);
+            this.tpC_7天强度检测.Controls.Add(this.cmbC_试件尺寸7d);
+            this.tpC_7天强度检测.Controls.Add(this.lbl外观_5);
+            this.tpC_7天强度检测.Controls.Add(this.lbl长度mm_5);
+            this.tpC_7天强度检测.Controls.Add(this.lbl高度mm_5);
+            this.tpC_7天强度检测.Controls.Add(this.lbl面积m2_5);
+            this.tpC_7天强度检测.Controls.Add(this.lbl荷载kN_5);
+            this.tpC_7天强度检测.Controls.Add(this.lbl强度MPC);
+            this.tpC_7天强度检测.Controls.Add(this.lbl强度代表值MPC);
             this.tpC_7天强度检测.Controls.Add(this.txbC_外观7d1);
             this.tpC_7天强度检测.Controls.Add(this.txbC_长度7d1);
             this.tpC_7天强度检测.Controls.Add(this.txbC_高度7d1);
