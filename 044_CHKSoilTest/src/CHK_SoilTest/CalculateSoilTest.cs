@@ -155,9 +155,11 @@ namespace CHK_SoilTest
             int y0 = 60;   //原点y坐标
             int Xlenth = 60;   //X轴的分度
             int Ylenth = 30;   //Y轴的分度
-            // One grid column per point, so the plot widens with the count; past six points it
-            // passes the 500 pixel bitmap.
+            // One grid column per point; past six points the columns narrow so the plot keeps the
+            // width of six and stays inside the 500 pixel bitmap.
             int Xcount = X_Values == null ? 0 : X_Values.Count;   //X轴分格数量
+            if (Xcount > 6)
+                Xlenth = Xlenth * 6 / Xcount;
             int Ycount = 6;   //Y轴分格数量
             double Yzf = 20;   //Y轴最小分格值
             double Xzf = Yzf / Ylenth;
@@ -199,10 +201,10 @@ namespace CHK_SoilTest
                 g.DrawString(X_Values[i].ToString(), f, b, x0 - 12 + Xlenth * i, y0 + 5 + Ylenth * Ycount);
 
                 //打印点数据
-                int jg = 60;
+                int jg = Xlenth;
                 // Y maps 0..100 percent to pixels 240..90, so 100 lands on the top grid line at
-                // y0+Ylenth*1. Example: 40 gives 240-60=180, the "40" label row. X uses a fixed 60
-                // step, equal to Xlenth.
+                // y0+Ylenth*1. Example: 40 gives 240-60=180, the "40" label row. X uses a step
+                // equal to Xlenth.
                 points.Add(new Point(x0 + i * jg, (int)(y0 * 4 - Y_Values[i] * 1.5)));
 
 
