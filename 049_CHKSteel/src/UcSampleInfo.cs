@@ -58,15 +58,19 @@ namespace CHK_Steel
         private void txb拉伸数量_TextChanged(object sender, EventArgs e)
         {
             // The check against "拉伸数量" skips text equal to the field's own description. Any other
-            // non-numeric text makes Convert.ToInt32 throw.
+            // non-numeric text is ignored.
             if (!string.IsNullOrWhiteSpace(txb拉伸数量.Text) && txb拉伸数量.Text != "拉伸数量")
             {
-                int judgeCount = Convert.ToInt32(txb拉伸数量.Text);
+                int judgeCount;
+                if (!int.TryParse(txb拉伸数量.Text, out judgeCount))
+                    return;
                 if (!string.IsNullOrWhiteSpace(txb代表数量.Text))
                 {
                     // Tonnage may be typed with a trailing "t", which is stripped before parsing.
                     // Example: "75t" → 75.
-                    double weight = Convert.ToDouble(txb代表数量.Text.Trim().Replace("t", ""));
+                    double weight;
+                    if (!double.TryParse(txb代表数量.Text.Trim().Replace("t", ""), out weight))
+                        return;
                     if (ckb是否复检.Checked)// 如果复检了
                     {
                         // The bound is strict, so exactly 60 t adds no extra specimen.

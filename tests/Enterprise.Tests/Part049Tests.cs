@@ -118,6 +118,20 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void CountAndTonnageWithAStrayCharacterAreIgnored()
+        {
+            CHKFormBase sample = OpenPanels("GJ-005", CHKFormBase.OperationTypeEnum.Add)[0];
+            Sample(sample, "2");
+            Ctrl(sample, "txb代表数量").Text = "70";
+            Assert.Equal("3", Ctrl(sample, "txb样品数量").Text);           // over 60 t adds a specimen
+            // the tonnage typed on with an upper-case unit, the count with a letter after it
+            Ctrl(sample, "txb代表数量").Text = "70T";
+            Assert.Equal("3", Ctrl(sample, "txb样品数量").Text);
+            Ctrl(sample, "txb拉伸数量").Text = "2a";
+            Assert.Equal("3", Ctrl(sample, "txb样品数量").Text);
+        }
+
+        [Fact]
         public void RetestJudgesAllSpecimensAndFailsFinally()
         {
             CHKFormBase[] panels = OpenPanels("GJ-002", CHKFormBase.OperationTypeEnum.Add);
