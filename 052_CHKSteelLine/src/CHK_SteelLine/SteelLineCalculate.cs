@@ -67,9 +67,9 @@ namespace CHK_SteelLine
         /// <param name="value2">断裂后的标距</param>
         public string Elongation(string value1, string value2)
         {
-            if (string.IsNullOrWhiteSpace(value1) || string.IsNullOrWhiteSpace(value2) || Convert.ToDouble(value2) == 0)
+            if (string.IsNullOrWhiteSpace(value1) || string.IsNullOrWhiteSpace(value2) || Convert.ToDouble(value1) == 0)
                 return "";
-            return ((Convert.ToDouble(value1) / Convert.ToDouble(value2)) *100).ToString();
+            return (((Convert.ToDouble(value2) - Convert.ToDouble(value1)) / Convert.ToDouble(value1)) *100).ToString();
         }
         /// <summary>
         /// 计算延伸率 value1为标距， value2为伸长量，结果单位为%
