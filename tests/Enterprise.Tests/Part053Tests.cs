@@ -137,5 +137,28 @@ namespace Enterprise.Tests
             Assert.Equal("8.3", Ctrl(reopened, "txb总伸长率_总伸长率3").Text);
             Assert.Equal("合格", Ctrl(reopened, "txb总伸长率_判定结果").Text);
         }
+
+        [Fact]
+        public void GradeOneWithTwoSpecimensBothShortFails()
+        {
+            CHKFormBase[] panels = OpenPanels("JT-002", CHKFormBase.OperationTypeEnum.Add);
+            TypeSample(panels[0]);
+            CHKFormBase process = panels[1];
+            Ctrl(process, "cmb接头数量").Text = "2";
+            Select(process, "cmb检测标准", "YBT081标准");
+            Ctrl(process, "txb屈服强度_指标要求").Text = "400";
+            Ctrl(process, "txb抗拉强度_指标要求").Text = "540";
+            Type(process, "txb公称面积", "201.1");
+            string[] loads = { "115", "118" };
+            for (int i = 1; i <= 2; i++)
+            {
+                Select(process, "cmb拉伸试验_破坏形态" + i, "接头连接件破坏");
+                Ctrl(process, "txb拉伸试验_荷载" + i).Text = loads[i - 1];
+            }
+            // 570 and 585, both connector failures under 1.1 × 540 = 594
+            Assert.Equal("585", Ctrl(process, "txb拉伸试验_强度2").Text);
+            Assert.Equal("不合格", Ctrl(process, "cmb拉伸试验_检测结论").Text);
+            Assert.Equal("不合格", Ctrl(process, "txb拉伸试验_判定结果").Text);
+        }
     }
 }

@@ -193,8 +193,12 @@ namespace CHK_SteelLink
                     switch (LinkMode)
                     {
                         case "Ⅰ":
-                            // For grade Ⅰ with two samples, any sample that checkLink flags calls
-                            // for a re-test, even if both are flagged.
+                            // For grade Ⅰ with two samples, both flagged is a fail and one flagged
+                            // calls for a re-test.
+                            if (checkLink(testData.damageState1, testData.pullIntensity1, _standpull) && checkLink(testData.damageState2, testData.pullIntensity2, _standpull))
+                            {
+                                return ("不合格");
+                            }
                             if (checkLink(testData.damageState1, testData.pullIntensity1, _standpull) || checkLink(testData.damageState2, testData.pullIntensity2, _standpull))
                             {
                                 return ("需复检确认");
