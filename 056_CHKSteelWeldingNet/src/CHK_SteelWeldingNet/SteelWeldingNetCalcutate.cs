@@ -46,7 +46,7 @@ namespace CHK_SteelWeldingNet
             // Substring(1) drops the first character of the requirement, so "≥500" yields 500. A
             // requirement written without a leading sign loses its first digit. Example: 540
             // against "≥500" gives 1.08.
-            if (double.TryParse(屈服强度, out p1) && double.TryParse(屈服强度指标要求.Substring(1), out p2))
+            if (double.TryParse(屈服强度, out p1) && !string.IsNullOrEmpty(屈服强度指标要求) && double.TryParse(屈服强度指标要求.Substring(1), out p2))
             {
                 if (p2 == 0)
                 {
