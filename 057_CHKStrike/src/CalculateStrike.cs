@@ -228,37 +228,36 @@ namespace CHK_Strike
 
         /// <summary>
         /// Draws the curve into a 450x250 bitmap, shows it in picB and stores its BMP bytes in
-        /// picB.Tag; blank strings are dropped from each list independently, so the X and Y entries
-        /// can fall out of step.
+        /// picB.Tag; a pair is dropped when either its X or its Y string is blank, so the X and Y
+        /// entries stay in step.
         /// </summary>
         public static void Sievingcurve(string[] Y_Value, string[] X_Value, ZrPictureBox picB)
         {
             List<double> X_Value1 = new List<double>();
             List<double> Y_Value1 = new List<double>();
 
-            foreach (string value in X_Value)
+            for (int j = 0; j < X_Value.Length; j++)
             {
-                if (string.IsNullOrEmpty(value))
+                if (string.IsNullOrEmpty(X_Value[j]) || j >= Y_Value.Length || string.IsNullOrEmpty(Y_Value[j]))
                 {
                     continue;
                 }
-                X_Value1.Add(System.Convert.ToDouble(value));
+                X_Value1.Add(System.Convert.ToDouble(X_Value[j]));
             }
-            foreach (string value in Y_Value)
+            for (int j = 0; j < Y_Value.Length; j++)
             {
-                if (string.IsNullOrEmpty(value))
+                if (string.IsNullOrEmpty(Y_Value[j]) || j >= X_Value.Length || string.IsNullOrEmpty(X_Value[j]))
                 {
                     continue;
                 }
-                Y_Value1.Add(System.Convert.ToDouble(value));
+                Y_Value1.Add(System.Convert.ToDouble(Y_Value[j]));
             }
             // With no X values nothing is drawn and picB keeps its old image and Tag.
             if (X_Value1.Count == 0) return;
 
             for (int i = 0; i < X_Value1.Count; i++)
             {
-                // Y is indexed by the X count, so fewer non-blank Y values than X values throws
-                // here.
+                // Y is indexed by the X count; both lists hold the same number of paired values.
                 if (!(0.00 <= Y_Value1[i] && Y_Value1[i] <= 100.00))
                 {
                     MessageBox.Show("累计筛余不能超过100，请修正.", "数据", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -321,8 +320,8 @@ namespace CHK_Strike
                 g.DrawString(X_Value1[i].ToString(), f1, layerBrush, startX - 12 + jiange * i, startY + 5 + height * verticalAxis);
 
                 // Fixed mapping independent of startX and height: x starts 20 pixels right of the
-                // axis, and y = 240 - 1.5 * Y puts 0 at 240 and 100 at 90, e.g. Y = 40 gives 180.
-                curvePoint.Add(new Point(90 + i * 50, (int)(240 - 1.5 * Y_Value1[i])));
+                // axis, and y = 200 - 1.5 * Y puts 0 at 200 and 100 at 50, e.g. Y = 40 gives 140.
+                curvePoint.Add(new Point(90 + i * 50, (int)(200 - 1.5 * Y_Value1[i])));
             }
 
             Point[] pointArray = curvePoint.ToArray();

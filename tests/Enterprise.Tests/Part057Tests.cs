@@ -153,5 +153,31 @@ namespace Enterprise.Tests
             Assert.Equal("-1.0", Ctrl(process, "txb界限_液性指数").Text);      // (4.1 − 22.0) / 18.0
             Assert.Equal("合格", Ctrl(process, "txb界限_判定结果").Text);
         }
+
+        [Fact]
+        public void LimitCurveLeavesOutAConeWithoutItsDepth()
+        {
+            CHKFormBase process = OpenPanels("JS-003", CHKFormBase.OperationTypeEnum.Add)[1];
+            string[] wet = { "35", "36", "37" };
+            for (int n = 1; n <= 3; n++)
+            {
+                for (int m = 1; m <= 2; m++)
+                {
+                    Type(process, "txb界限_盒质量" + n + "_" + m, "15");
+                    Type(process, "txb界限_盒湿土质量" + n + "_" + m, wet[n - 1]);
+                    Type(process, "txb界限_盒干土质量" + n + "_" + m, "30");
+                }
+            }
+            // cone 2's depths are not typed yet: its moisture has no depth to pair with
+            foreach (int n in new[] { 1, 3 })
+            {
+                Type(process, "txb界限_入土深度" + n + "_1", n == 1 ? "4.8" : "17.0");
+                Type(process, "txb界限_入土深度" + n + "_2", n == 1 ? "5.2" : "17.4");
+            }
+            Assert.Equal("", Ctrl(process, "txb界限_深度平均值2").Text);
+            Assert.NotEqual("", Ctrl(process, "txb界限_平均值2").Text);
+            Click(process, "linkGenImg2");
+            Assert.NotNull(((PictureBox)Ctrl(process, "pic界限_关系曲线")).Image);
+        }
     }
 }
