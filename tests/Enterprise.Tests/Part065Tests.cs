@@ -74,6 +74,11 @@ namespace Enterprise.Tests
             Assert.Equal("需复检", Ctrl(process, "cmb拉伸_检测结论").Text);
             Assert.Equal("不合格", Ctrl(process, "txb拉伸_判定结果").Text);
             Assert.Equal("拉伸强度(不合格)", Ctrl(process, "txb拉伸_判定结果").Parent.Text);
+            // a requirement all three meet (median 9.5 ≥ 9) gives 合格 in place of the re-check
+            Type(process, "cmb拉伸_指标要求", "≥9");
+            Assert.Equal("合格", Ctrl(process, "cmb拉伸_检测结论").Text);
+            Type(process, "cmb拉伸_指标要求", "≥10");
+            Assert.Equal("需复检", Ctrl(process, "cmb拉伸_检测结论").Text);
 
             Type(process, "cmb伸长率_指标要求", "≥380");
             string[] after = { "125", "130", "122" };

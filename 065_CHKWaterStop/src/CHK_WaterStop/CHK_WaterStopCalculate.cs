@@ -75,6 +75,8 @@ namespace CHK_WaterStop
                 return "需复检";
             else if (num > 1)
                 return "不合格";
+            else
+                return "合格";
                 
             return "";
         }
