@@ -67,6 +67,8 @@ namespace JalraRen.SampleDataUpload
                 }
                 else
                 {
+                    try
+                    {
                     //上传审批情况
                     SampleSendBase sampleSendBase = new SampleSendBase();
                     sampleSendBase.deteOrgCode = jcjg;
@@ -104,6 +106,11 @@ namespace JalraRen.SampleDataUpload
 
                     SendSampleData();//上传试验数据
                     SendSealReport();//上传签章报告
+                    }
+                    catch (Exception ex)
+                    {
+                        File.WriteLine("远程审核处理发生异常：" + ex.Message + ex.StackTrace, GetType());
+                    }
                 }
                 Thread.Sleep(5000);
             }
@@ -130,7 +137,7 @@ namespace JalraRen.SampleDataUpload
                     {
                         string sampleid = dt.Rows[i]["sampleid"].GetNullValueForEmpty();
                         string currentStep = getCurrentStepBySampleID(sampleid);
-                        string dataTime = dt.Rows[i]["dateTime"].GetNullValueForEmpty();
+                        string dataTime = dt.Rows[i]["dateTime"] is DateTime dtValue ? dtValue.ToString("yyyy-MM-ddTHH:mm:ss.fff") : dt.Rows[i]["dateTime"].GetNullValueForEmpty();
                         if (currentStep == "审核")
                         {
                             string SQL = $"select top 1 TrustID from T_CK_CheckCommonInfo where Sampleid='{sampleid}' and isdel=0 AND FC='{ApplicationData.FC1}'";
@@ -291,7 +298,7 @@ namespace JalraRen.SampleDataUpload
                 sampleSend.checkClassName = getCheckClassName(dt.Rows[0]["zrcode"].GetNullValueForEmpty());
                 sampleSend.conOrg = dt.Rows[0]["ConstructDepartmentName"].GetNullValueForEmpty();
                 sampleSend.currentStep = dt.Rows[0]["CurrentStep"].GetNullValueForEmpty();
-                sampleSend.deleOrg = dt.Rows[0]["trustId"].GetNullValueForEmpty();
+                sampleSend.deleOrg = dt.Rows[0]["TrustDepartmentName"].GetNullValueForEmpty();
                 sampleSend.deteOrgCode = jcjg;
                 if (days == "当前")
                 {
