@@ -358,6 +358,7 @@ namespace JalraRen.SampleDataUpload
                     catch (Exception ex)
                     {
                         File.WriteLine($"发送样品信息事务异常 样品编号：{SampleID} 天数:{Days} RowID:{rowID} 异常信息：{ex.Message + " " + ex.StackTrace}", this.GetType());
+                        unUploadSampleIDs.Add(SampleID);
                     }
 
                 }
@@ -781,7 +782,7 @@ namespace JalraRen.SampleDataUpload
                 model.checkClassName = getCheckClassName(BRARITOR.Base.CommonFunctions.StringTool.GetNullValueForEmpty(dt.Rows[0]["zrcode"]));
                 model.conOrg = BRARITOR.Base.CommonFunctions.StringTool.GetNullValueForEmpty(dt.Rows[0]["ConstructDepartmentName"]);
                 model.currentStep = BRARITOR.Base.CommonFunctions.StringTool.GetNullValueForEmpty(dt.Rows[0]["CurrentStep"]);
-                model.deleOrg = BRARITOR.Base.CommonFunctions.StringTool.GetNullValueForEmpty(dt.Rows[0]["trustId"]);
+                model.deleOrg = BRARITOR.Base.CommonFunctions.StringTool.GetNullValueForEmpty(dt.Rows[0]["TrustDepartmentName"]);
                 model.deteOrgCode = jcjg;
                 // "当前" resolves to the flow's CurrentFlow value, which then selects the
                 // age-suffixed columns below.
