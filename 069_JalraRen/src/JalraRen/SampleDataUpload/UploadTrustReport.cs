@@ -35,9 +35,9 @@ namespace JalraRen.SampleDataUpload
         {
             File.WriteLine("增加一条上传报告记录到上传队列", typeof(UploadTrustReport));
 
-            string currentFlow = SQLObbeVik.GetSingle($"SELECT CurrentFlow FROM T_CK_CheckFlowInfo WHERE FC='{ApplicationData.FC1}' AND IsDel=0 AND SampleID='{sampleID}'").ObjectToString();
+            string currentFlow = SQLObbeVik.GetSingle($"SELECT CurrentFlow FROM T_CK_CheckFlowInfo WHERE FC='{ApplicationData.FC1}' AND IsDel=0 AND SampleID='{sampleID?.Replace("'", "''")}'").ObjectToString();
 
-            DataTable dt = SQLObbeVik.QueryTable($"SELECT ReportID,ZrCode FROM T_CK_CheckCommonInfo WHERE FC='{ApplicationData.FC1}' AND IsDel=0 AND SampleID='{sampleID}'");
+            DataTable dt = SQLObbeVik.QueryTable($"SELECT ReportID,ZrCode FROM T_CK_CheckCommonInfo WHERE FC='{ApplicationData.FC1}' AND IsDel=0 AND SampleID='{sampleID?.Replace("'", "''")}'");
             string reportid = dt.Rows[0]["ReportID"].ToString();
             string zrcode = dt.Rows[0]["ZrCode"].ToString();
 
