@@ -185,7 +185,7 @@ namespace BRARITOR.Base.CommonFunctions
                             int t = dgv.Columns.Count;
                             Style txtStyle = worksheet.Cells[rowIndex, j].GetStyle();
                             txtStyle.Pattern = BackgroundType.Solid;
-                            txtStyle.ForegroundColor = ColorTranslator.FromHtml(rows.DefaultCellStyle.BackColor.Name);
+                            txtStyle.ForegroundColor = rows.DefaultCellStyle.BackColor;
                             worksheet.Cells[rowIndex, j].SetStyle(txtStyle);
 
                         }
@@ -196,7 +196,7 @@ namespace BRARITOR.Base.CommonFunctions
                         {
                             int t = dgv.Columns.Count;
                             Style txtStyle = worksheet.Cells[rowIndex, j].GetStyle();
-                            txtStyle.Font.Color = ColorTranslator.FromHtml(rows.Cells[i].Style.ForeColor.Name);
+                            txtStyle.Font.Color = rows.Cells[i].Style.ForeColor;
                             worksheet.Cells[rowIndex, j].SetStyle(txtStyle);
 
                         }

@@ -195,6 +195,30 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void ListGridExportsItsRowBackAndCellForeColours()
+        {
+            var dgv = new System.Windows.Forms.DataGridView { AllowUserToAddRows = false };
+            dgv.Columns.Add("SampleCode", "样品编号");
+            dgv.Columns.Add("Result", "结论");
+            dgv.Rows.Add("YP-0001", "不合格");
+            dgv.Rows[0].DefaultCellStyle.BackColor = Color.FromArgb(255, 200, 200);
+            dgv.Rows[0].Cells[1].Style.ForeColor = Color.FromArgb(192, 0, 0);
+            string file = Path.Combine(NewFolder(), "grid.xlsx");
+
+            // As the list screens' export does with its options 行背景色 and 单元格前景色 on.
+            Assert.True(new ExcelImportExport().ExportDataGridView(dgv, file, true, false, true));
+
+            using (var fs = File.OpenRead(file))
+            {
+                var cell = new NPOI.XSSF.UserModel.XSSFWorkbook(fs).GetSheetAt(0).GetRow(1).GetCell(1);
+                var style = (NPOI.XSSF.UserModel.XSSFCellStyle)cell.CellStyle;
+                Assert.Equal("不合格", cell.StringCellValue);
+                Assert.Equal(new byte[] { 255, 200, 200 }, style.FillForegroundXSSFColor.RGB);
+                Assert.Equal(new byte[] { 192, 0, 0 }, ((NPOI.XSSF.UserModel.XSSFFont)style.GetFont()).GetXSSFColor().RGB);
+            }
+        }
+
+        [Fact]
         public void TablesExportToSheetsAndImportBackByName()
         {
             var samples = new DataTable();
