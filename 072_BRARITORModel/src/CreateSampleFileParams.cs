@@ -147,6 +147,7 @@ namespace BRARITOR.Model
             c.TrustReportDataRowID = null;
             c.TrustReportInfoRowID = null;
             c.SampleFileClassifyString = sampleFileClassifyString;
+            c.sampleFile = SampleFileEnum.未定义;
             return c;
         }
         /// <summary>
