@@ -3,7 +3,8 @@ namespace BRARITOR.Report
 {
     /// <summary>
     /// Chooses one of three report generators from a product category and a sample file type. Each
-    /// generator is built on first use and then shared by every caller.
+    /// generator is built on first use and then shared by every caller; the spreadsheet generator
+    /// is built again when the factory code changes.
     /// </summary>
     public class ReportFactory
     {
@@ -35,15 +36,19 @@ namespace BRARITOR.Report
         {
             get
             {
-                // The spreadsheet generator is built once with whatever _fc holds at that moment.
-                // Later calls that pass a different fc get back the same instance.
-                if (_reportXlsImpl is null)
+                // The spreadsheet generator is built with whatever _fc holds at that moment.
+                // Later calls that pass a different fc get a new instance built with that fc.
+                if (_reportXlsImpl is null || _xlsFc != _fc)
+                {
+                    _xlsFc = _fc;
                     _reportXlsImpl = new ZrReport.ReportXlsImpl(_fc);
+                }
                 return _reportXlsImpl;
             }
         }
 
         private static string _fc;
+        private static string _xlsFc;
 
         public static ZrReport.IReport CreataInstance(BRARITOR.Model.CheckClassifyEnum cc, string reportType, string fc)
         {
