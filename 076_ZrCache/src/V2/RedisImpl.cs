@@ -29,7 +29,7 @@ namespace ZrCache.V2
             _redisConnectionString = Helper.RedisConnectionString;
             _conn = ConnectionMultiplexer.Connect(_redisConnectionString);
             // Database index 1 is fixed at construction; a reconnect made later by GetConnection
-            // does not replace this handle.
+            // replaces this handle with one on the new connection.
             _db = getDatabase(1);
         }
 
@@ -59,6 +59,7 @@ namespace ZrCache.V2
                     _conn.Dispose();
                 }
                 _conn = ConnectionMultiplexer.Connect(_redisConnectionString);
+                _db = _conn.GetDatabase(1);
             }
             return _conn;
         }
