@@ -206,8 +206,8 @@ namespace ZrCommon
             rowID = RowID;
             isEdit = true;
 
-            // The value must lie within nudOrder's Minimum and Maximum, which the designer leaves
-            // at 0 to 100; setting a value outside that range throws.
+            // The value must lie within nudOrder's Minimum and Maximum, which the designer sets
+            // to 0 and int.MaxValue; setting a value outside that range throws.
             nudOrder.Value = Convert.ToDecimal(OrderValue);
             rtxbDefaultValue.Text = oldValue;
 
@@ -362,6 +362,7 @@ namespace ZrCommon
             // nudOrder
             // 
             this.nudOrder.Location = new System.Drawing.Point(80, 55);
+            this.nudOrder.Maximum = int.MaxValue;
             this.nudOrder.Margin = new System.Windows.Forms.Padding(4);
             this.nudOrder.Name = "nudOrder";
             this.nudOrder.Size = new System.Drawing.Size(103, 26);

@@ -320,6 +320,31 @@ namespace Enterprise.Tests
             }
         }
 
+        [Fact]
+        public void DictionaryValueOrderedAbove100IsEditedInFormDefaultValue()
+        {
+            SQLObbeVik.ExecuteSql("INSERT INTO T_DC_DefaultValue (ZrCode, FieldName, DefaultValue, ValueOrder, FC) VALUES ('ZE11010', N'规格型号', N'M12×150', 150, '01')");
+            int rowId = Convert.ToInt32(Scalar("SELECT RowID FROM T_DC_DefaultValue WHERE DefaultValue=N'M12×150'"));
+
+            // FormDefaultValue's 修改 opens this editor with the row's stored order; saving says 操作成功.
+            using (var edit = new ZrCommon.FormDefaultValueEdit(rowId, "ZE11010", "规格型号", "M12×150", 150))
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                        if (f.GetType().Name.Contains("MessageBox")) f.Close();
+                };
+                timer.Start();
+                Field<Control>(edit, "rtxbDefaultValue").Text = "M12×160";
+                Field<ToolStripButton>(edit, "btnSave").PerformClick();
+            }
+
+            System.Data.DataRow row = SQLObbeVik.QueryTable("SELECT DefaultValue, ValueOrder FROM T_DC_DefaultValue WHERE RowID=" + rowId).Rows[0];
+            Assert.Equal("M12×160", row["DefaultValue"]);
+            Assert.Equal(150L, Convert.ToInt64(row["ValueOrder"]));
+        }
+
         private static T Field<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
