@@ -29,6 +29,7 @@ namespace ZrCurve
                 // The fallback reads numbered columns, so serialNo is spliced into the column
                 // names unescaped. With serialNo "2" the columns read are 抗拉试验_屈服荷载2 and
                 // 非比例强度_荷载2.
+                if (serialNo != null && !serialNo.All(c => c >= '0' && c <= '9')) return new Tuple<string, string>("", "");
                 strSql = string.Format("select 抗拉试验_屈服荷载{2},非比例强度_荷载{2} from T_CHK_Steel where SampleID='{0}' and FC='{1}' and IsDel=0", SqlSafe(temp_sampleID), SqlSafe(fc), serialNo);
                 dt = SQLObbeVik.QueryTable(strSql);
                 // No row in either table gives two empty strings, so callers get blanks rather
