@@ -109,6 +109,27 @@ namespace Enterprise.Tests
             Assert.Equal(3L, Convert.ToInt64(SQLObbeVik.GetSingle("SELECT COUNT(1) FROM T_RP_ReportDataModel WHERE FC='01' AND ZrCode='Currency'")));
             Assert.Equal(0L, Convert.ToInt64(SQLObbeVik.GetSingle("SELECT COUNT(1) FROM T_CK_CheckClass WHERE FC='01' AND SampleID_Mode<>'逐月单个项目'")));
         }
+
+        [Fact]
+        public void AfterLoginStepsGiveASecondBranchItsOwnReportTags()
+        {
+            Assert.Empty(ZrDataBaseUp.Helper.UpAfterLogin());
+
+            // Branch 02 logs in on the same database: the spreadsheet reports read the tags by FC.
+            ApplicationData.FC1 = "02";
+            try
+            {
+                Assert.Empty(ZrDataBaseUp.Helper.UpAfterLogin());
+            }
+            finally
+            {
+                ApplicationData.FC1 = "01";
+            }
+
+            Assert.Equal(new[] { "ReportID", "SampleID", "TrustID" }, SQLObbeVik.QueryTable("SELECT GetField FROM T_RP_ReportDataModel WHERE FC='02' AND ZrCode='Currency' AND ModelID=0 ORDER BY GetField")
+                .AsEnumerable().Select(r => r[0].ToString()));
+            Assert.Equal(3L, Count("SELECT COUNT(1) FROM T_RP_ReportDataModel WHERE FC='01' AND ZrCode='Currency'"));
+        }
     
         [Fact]
         public void BackgroundTasksClearOldRowsAndReportToTheOperationsPlatform()

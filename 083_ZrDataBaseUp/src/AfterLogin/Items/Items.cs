@@ -156,9 +156,9 @@ namespace ZrDataBaseUp.AfterLogin.Items
         string IUpAfterLogin.Up()
         {
             List<string> list = new List<string>(4);
-            // The IF NOT EXISTS guard keys on the fixed ModelGuid with ModelID 0, so running the
+            // The IF NOT EXISTS guard keys on the fixed ModelGuid with ModelID 0 and the FC, so running the
             // step again does not duplicate the three tag rows.
-            string format = "IF NOT EXISTS(SELECT 1 FROM T_RP_ReportDataModel WHERE ModelID=0 AND ModelGuid='0123456789AB0123456789AB0123456789AB' AND IsDel=0)INSERT INTO T_RP_ReportDataModel ( ModelID, ZrCode, TagName, GetField, Status, UpdateTime, IsDel, FC, ModelGuid) VALUES ('0', 'Currency', '报告编号','ReportID','1', GetDate(), '0', '{0}', '0123456789AB0123456789AB0123456789AB'),('0', 'Currency', '委托编号','TrustID', '1', GetDate(), '0', '{0}', '0123456789AB0123456789AB0123456789AB'),('0', 'Currency', '样品编号','SampleID','1', GetDate(), '0', '{0}', '0123456789AB0123456789AB0123456789AB');";
+            string format = "IF NOT EXISTS(SELECT 1 FROM T_RP_ReportDataModel WHERE ModelID=0 AND ModelGuid='0123456789AB0123456789AB0123456789AB' AND IsDel=0 AND FC='{0}')INSERT INTO T_RP_ReportDataModel ( ModelID, ZrCode, TagName, GetField, Status, UpdateTime, IsDel, FC, ModelGuid) VALUES ('0', 'Currency', '报告编号','ReportID','1', GetDate(), '0', '{0}', '0123456789AB0123456789AB0123456789AB'),('0', 'Currency', '委托编号','TrustID', '1', GetDate(), '0', '{0}', '0123456789AB0123456789AB0123456789AB'),('0', 'Currency', '样品编号','SampleID','1', GetDate(), '0', '{0}', '0123456789AB0123456789AB0123456789AB');";
             list.Add(string.Format(format, ApplicationData.FC1));
             // The copy runs only when both brick tables exist, and skips sample IDs already live
             // in T_CHK_Brick2 so it can be rerun.
