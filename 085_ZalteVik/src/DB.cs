@@ -92,7 +92,14 @@ namespace ZalteVik
                    
                     while (queueLog.TryDequeue(out SqlParameter[] parameters))
                     {
-                        DbHelperSQL.ExecuteSql($@"INSERT INTO {TableName}(Exsql,UserName,FC,MachineInfo) VALUES (@Exsql,@UserName,@FC,@MachineInfo)", parameters);
+                        try
+                        {
+                            DbHelperSQL.ExecuteSql($@"INSERT INTO {TableName}(Exsql,UserName,FC,MachineInfo) VALUES (@Exsql,@UserName,@FC,@MachineInfo)", parameters);
+                        }
+                        catch (Exception ex)
+                        {
+                            System.Diagnostics.Debug.WriteLine(ex);
+                        }
                     }
                 }
             }
