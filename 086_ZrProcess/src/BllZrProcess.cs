@@ -134,16 +134,16 @@ namespace ZrProcess
                     sql.Append(" AND NOT EXISTS(SELECT 1 FROM T_CK_TaskList task WHERE T_CK_CheckCommonInfo.fc=task.fc AND task.ZRCode=T_CK_CheckCommonInfo.ZRCode AND task.SampleID=T_CK_CheckCommonInfo.SampleID AND task.IsEnd=0 AND task.IsDel=0 AND task.TaskAllotClassify=0)");
                 };
                 sqlList.Append("WITH temp AS(")
-                    .AppendFormat("SELECT TOP {0} ",topCount)
+                    .Append("SELECT ")
                     .Append(sqlColumns.ToString())
                     .Append(sqlJoinTableWhere.ToString());
                 temp1(sqlList);//授权(未完成的)
                 sqlList.Append(" UNION ALL ")
-                    .AppendFormat("SELECT TOP {0} ",topCount)
+                    .Append("SELECT ")
                     .Append(sqlColumns.ToString())
                     .Append(sqlJoinTableWhere.ToString());
                 temp2(sqlList);//未授权
-                sqlList.Append(") SELECT * FROM temp ")
+                sqlList.AppendFormat(") SELECT TOP {0} * FROM temp ", topCount)
                     .Append(orderBy[0]);
                 sqlCount.Append("WITH temp AS(")
                     .Append("SELECT COUNT(*) c1 ")
@@ -173,16 +173,16 @@ namespace ZrProcess
                     sql.Append(" AND EXISTS(SELECT 1 FROM T_CK_CheckClass b WHERE b.FC=T_CK_CheckCommonInfo.FC AND b.IsAssignAuditPerson=0 AND b.ZRCode=T_CK_CheckCommonInfo.ZRCode AND b.IsDel=0)");
                 };
                 sqlList.Append("WITH temp AS(")
-                    .AppendFormat("SELECT TOP {0} ",topCount)
+                    .Append("SELECT ")
                     .Append(sqlColumns.ToString())
                     .Append(sqlJoinTableWhere);
                 temp1(sqlList);
                 sqlList.Append(" UNION ALL ")
-                    .AppendFormat("SELECT TOP {0} ",topCount)
+                    .Append("SELECT ")
                     .Append(sqlColumns.ToString())
                     .Append(sqlJoinTableWhere);
                 temp2(sqlList);
-                sqlList.Append(") SELECT * FROM temp ")
+                sqlList.AppendFormat(") SELECT TOP {0} * FROM temp ", topCount)
                     .Append(orderBy[0]);
                 sqlCount.Append("WITH temp AS(")
                     .Append("SELECT COUNT(*) c1 ")
@@ -277,10 +277,10 @@ namespace ZrProcess
             #endregion
 
             #region 二、基础SQL
-            Func<StringBuilder> getBaseSql = () =>
+            Func<bool, StringBuilder> getBaseSql = withTop =>
             {
                 StringBuilder sql = new StringBuilder();
-                sql.AppendFormat("SELECT TOP {0} ",topCount);
+                sql.Append(withTop ? string.Format("SELECT TOP {0} ", topCount) : "SELECT ");
                 setColumns(sql);
                 sql.Append(" FROM T_CK_CheckCommonInfo")
                     .Append(" OUTER APPLY (SELECT TOP 1 SampleID FROM T_TempData WHERE LEFT(SampleID,len(T_CK_CheckCommonInfo.SampleID))=T_CK_CheckCommonInfo.SampleID) temp2 ")//解决PID16149糖浓度在机器未开始处理时无法确认是否已采集数据
@@ -319,7 +319,7 @@ namespace ZrProcess
             #region ① 不受限制
             Func<DataTable> func1 = () =>
             {
-                StringBuilder sql = getBaseSql();
+                StringBuilder sql = getBaseSql(true);
                 sql.Append(" ").Append(orderBy[0]);
                 return SQLObbeVik.QueryTableWithArrayByte(sql.ToString());
             };
@@ -330,7 +330,7 @@ namespace ZrProcess
             {
                 StringBuilder sql = new StringBuilder();
                 sql.Append("WITH temp AS(");
-                string strBase = getBaseSql().ToString();
+                string strBase = getBaseSql(false).ToString();
                 sql.Append(strBase);
                 //(A)授权给当前用户，ZQT
                 sql.Append(" AND EXISTS(SELECT 1 FROM T_CK_TaskList task WHERE T_CK_CheckCommonInfo.fc=task.fc AND task.ZRCode=T_CK_CheckCommonInfo.ZRCode AND task.SampleID=T_CK_CheckCommonInfo.SampleID AND task.IsEnd=0 AND task.TaskAllotClassify=0");
@@ -340,7 +340,7 @@ namespace ZrProcess
                 sql.Append(strBase);
                 //(B)没有授权给任何人，ZQT
                 sql.Append(" AND NOT EXISTS(SELECT 1 FROM T_CK_TaskList task WHERE T_CK_CheckCommonInfo.fc=task.fc AND task.ZRCode=T_CK_CheckCommonInfo.ZRCode AND task.SampleID=T_CK_CheckCommonInfo.SampleID AND task.IsEnd=0 AND task.IsDel=0 AND task.TaskAllotClassify=0)");
-                sql.Append(") SELECT * FROM temp ").Append(orderBy[0]);
+                sql.AppendFormat(") SELECT TOP {0} * FROM temp ", topCount).Append(orderBy[0]);
                 return SQLObbeVik.QueryTableWithArrayByte(sql.ToString());
             };
             #endregion
@@ -351,7 +351,7 @@ namespace ZrProcess
                 //解决PID16502 评审流程的权限应该和任务类型无关，凡是发放了任务的数据都应该需要授权到个人
                 StringBuilder sql = new StringBuilder();
                 sql.Append("WITH temp AS(");
-                string strBase = getBaseSql().ToString();
+                string strBase = getBaseSql(false).ToString();
                 sql.Append(strBase);
                 //(A)授权给当前用户，ZQT
                 sql.Append(" AND EXISTS(SELECT 1 FROM T_CK_TaskList task WHERE T_CK_CheckCommonInfo.fc=task.fc AND task.ZRCode=T_CK_CheckCommonInfo.ZRCode AND task.SampleID=T_CK_CheckCommonInfo.SampleID AND task.TaskAllotClassify=1");
@@ -362,7 +362,7 @@ namespace ZrProcess
                 sql.Append(strBase);
                 //(B)不需要合同评审
                 sql.Append(" AND EXISTS(SELECT 1 FROM T_CK_CheckClass b WHERE b.FC=T_CK_CheckCommonInfo.FC AND b.IsAssignAuditPerson=0 AND b.ZRCode=T_CK_CheckCommonInfo.ZRCode AND b.IsDel=0)");
-                sql.Append(") SELECT * FROM temp ").Append(orderBy[0]);
+                sql.AppendFormat(") SELECT TOP {0} * FROM temp ", topCount).Append(orderBy[0]);
                 return SQLObbeVik.QueryTableWithArrayByte(sql.ToString());
             };
             #endregion
@@ -370,7 +370,7 @@ namespace ZrProcess
             #region ④ 分配模式，ZQT
             Func<DataTable> func4 = () =>
             {
-                StringBuilder sql = getBaseSql();
+                StringBuilder sql = getBaseSql(true);
                 sql.Append(" AND EXISTS(SELECT 1 FROM T_CK_TaskList task WHERE T_CK_CheckCommonInfo.fc=task.fc AND task.ZRCode=T_CK_CheckCommonInfo.ZRCode AND task.SampleID=T_CK_CheckCommonInfo.SampleID AND task.TaskAllotClassify=2");
                 sql.AppendFormat(" AND task.IsDel=0 AND task.TouserCode='{0}' AND task.Tag=T_CK_CheckFlowInfo.CurrentStep)", ApplicationData.CurrentUserCode);
                 sql.Append(" ").Append(orderBy[0]);
