@@ -5,8 +5,8 @@ using SymeDex;
 namespace ZrProjectManage.Bll.GALLADOR
 {
     /// <summary>
-    /// Client for the housing and construction bureau platform. It is a process-wide single
-    /// instance, like NewJGHelper, with the same first-fc-wins rule.
+    /// Client for the housing and construction bureau platform. It keeps one shared instance,
+    /// which is rebuilt when a different fc asks for it.
     /// </summary>
     public class ZZJSPlatformHelper
     {
@@ -24,11 +24,13 @@ namespace ZrProjectManage.Bll.GALLADOR
 
         public static ZZJSPlatformHelper GetInstance(string fc)
         {
-            if (helper == null)
+            ZZJSPlatformHelper current = helper;
+            if (current == null || current.fc != fc)
             {
-                helper = new ZZJSPlatformHelper(fc);
+                current = new ZZJSPlatformHelper(fc);
+                helper = current;
             }
-            return helper;
+            return current;
         }
 
         #region 从住建局平台调用
