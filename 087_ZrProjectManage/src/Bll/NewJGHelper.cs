@@ -8,13 +8,15 @@ using SymeDex;
 namespace ZrProjectManage.Bll
 {
     /// <summary>
-    /// Client for the new supervision platform. One shared instance serves the whole process.
+    /// Client for the new supervision platform. One shared instance is kept and rebuilt when the
+    /// organization changes.
     /// </summary>
     class NewJGHelper
     {
         private NewJGRestApiClient NewJGRestApiClient;
         private string url;
         private static NewJGHelper helper;
+        private static readonly object helperLock = new object();
         private string apiCode;
         private string fc;
          
@@ -29,14 +31,16 @@ namespace ZrProjectManage.Bll
 
         public static NewJGHelper GetInstance(string _fc)
         {
-            // The first caller's fc fixes the address and key for everyone. Later calls with
-            // another fc still get the first instance, and there is no lock against concurrent
-            // first calls.
-            if (helper == null)
+            // The shared instance is rebuilt when a call asks for another fc, so each caller gets
+            // the address and key of its own organization.
+            lock (helperLock)
             {
-                helper = new NewJGHelper(_fc);
+                if (helper == null || helper.fc != _fc)
+                {
+                    helper = new NewJGHelper(_fc);
+                }
+                return helper;
             }
-            return helper;
         }
 
         #region 从新监管平台调用接口
