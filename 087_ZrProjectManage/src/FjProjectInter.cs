@@ -23,7 +23,7 @@ namespace ZrProjectManage
             string url = getBaseUrl("/search", fc);
             url += "&page=1";
             url += "&pagesize=100";
-            if (!string.IsNullOrEmpty(prjname)) url += ("&prjName=%" + prjname + "%");
+            if (!string.IsNullOrEmpty(prjname)) url += ("&prjName=" + HttpUtility.UrlEncode("%" + prjname + "%"));
             Uri httpURL = new Uri(url);
             HttpWebRequest http = HttpWebRequest.Create(httpURL) as HttpWebRequest;
             http.Method = "GET";
@@ -57,12 +57,12 @@ namespace ZrProjectManage
             string url = getBaseUrl("/search", fc);
             url += "&page=1";
             url += "&pagesize=100";
-            if (!string.IsNullOrEmpty(prjname)) url += ("&prjName=%" + prjname + "%");
-            if (!string.IsNullOrEmpty(proid)) url += ("&provincePrjNum=%" + proid + "%");
-            if (!string.IsNullOrEmpty(corpName)) url += ("&corpName=%" + corpName + "%");
-            if (!string.IsNullOrEmpty(consCorpNames)) url += ("&consCorpNames=%" + consCorpNames + "%");
-            if (!string.IsNullOrEmpty(safeOrgName)) url += ("&safeOrgName=%" + safeOrgName + "%");
-            if (!string.IsNullOrEmpty(qualityOrgName)) url += ("&qualityOrgName=%" + qualityOrgName + "%");
+            if (!string.IsNullOrEmpty(prjname)) url += ("&prjName=" + HttpUtility.UrlEncode("%" + prjname + "%"));
+            if (!string.IsNullOrEmpty(proid)) url += ("&provincePrjNum=" + HttpUtility.UrlEncode("%" + proid + "%"));
+            if (!string.IsNullOrEmpty(corpName)) url += ("&corpName=" + HttpUtility.UrlEncode("%" + corpName + "%"));
+            if (!string.IsNullOrEmpty(consCorpNames)) url += ("&consCorpNames=" + HttpUtility.UrlEncode("%" + consCorpNames + "%"));
+            if (!string.IsNullOrEmpty(safeOrgName)) url += ("&safeOrgName=" + HttpUtility.UrlEncode("%" + safeOrgName + "%"));
+            if (!string.IsNullOrEmpty(qualityOrgName)) url += ("&qualityOrgName=" + HttpUtility.UrlEncode("%" + qualityOrgName + "%"));
             Uri httpURL = new Uri(url);
             HttpWebRequest http = HttpWebRequest.Create(httpURL) as HttpWebRequest;
             http.Method = "GET";
