@@ -227,7 +227,7 @@ namespace ZrProjectManage
                     }
                 }
 
-                tempForm.MdiParent = this;
+                tempForm.Owner = this;
                 tempForm.ShowInTaskbar = true;
                 tempForm.StartPosition = FormStartPosition.CenterScreen;
                 tempForm.ShowDialog();
