@@ -427,6 +427,7 @@ namespace ZrProjectManage
             // before any click.
             this.dgv_unitList.DataSource = unitListInfo;
 
+            prjInfo.unitListInfo = null;
             if (this.dgv_unitList.SelectedRows.Count > 0)
             {
                 rowIndex = dgv_unitList.SelectedRows[0].Index;

@@ -155,5 +155,45 @@ namespace Enterprise.Tests
             Assert.Equal("某建工集团", row["EntrustOrg"]);
             Assert.Equal("思明质监站", row["DistrictName"]);
         }
+
+        [Fact]
+        public void ProjectWithoutUnitWorksIsAddedWithoutTheUnitWorkOfTheOneBefore()
+        {
+            string fc = "JG" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            ApplicationData.FC1 = fc;
+            using (var platform = new NewJGPlatform.StandIn.NewJGPlatformStandIn("jg-key"))
+            {
+                foreach (var setting in new[] { Tuple.Create("新监管平台地址", platform.Address), Tuple.Create("传递新监管平台校验Key", "jg-key") })
+                    SQLObbeVik.ExecuteSql("INSERT INTO T_SYS_SystemConfig(IsDel,CreateDateTime,ConfigKey,ConfigValue,FC) VALUES(0,GETDATE(),@ConfigKey,@ConfigValue,@FC)",
+                        new System.Data.SqlClient.SqlParameter("@ConfigKey", setting.Item1), new System.Data.SqlClient.SqlParameter("@ConfigValue", setting.Item2), new System.Data.SqlClient.SqlParameter("@FC", fc));
+                platform.AddProject(new System.Collections.Generic.Dictionary<string, object> { ["pkId"] = "P1", ["prjNum"] = "3502032024001", ["prjName"] = "海湾学校" });
+                platform.AddProject(new System.Collections.Generic.Dictionary<string, object> { ["pkId"] = "P2", ["prjNum"] = "3502032024002", ["prjName"] = "滨海公园" });
+                platform.AddUnit(new System.Collections.Generic.Dictionary<string, object> { ["pkid"] = "U1", ["ppkid"] = "P1", ["sonprjname"] = "1#教学楼" });
+
+                var form = new ZrProjectManage.FormProjectNewJG();
+                form.Show();
+                Field<ComboBox>(form, "cmbbasedType").Text = "工程项目名称+单位工程名称";
+                // the query selects the first project, with its unit work; then the second is chosen
+                form.GetType().GetMethod("btnQuery监管_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+                DataGridView projects = Field<DataGridView>(form, "dgv_projectPage");
+                projects.ClearSelection();
+                projects.Rows[1].Selected = true;
+                form.GetType().GetMethod("dgv_projectPage_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+
+                string projectName = null;
+                using (var timer = new Timer { Interval = 100 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        var edit = Application.OpenForms.OfType<ZrProjectManage.FormProjectEdit>().FirstOrDefault();
+                        if (edit != null) { timer.Stop(); projectName = edit["ProjectName"].Text; edit.Close(); }
+                    };
+                    timer.Start();
+                    form.GetType().GetMethod("btnAdd_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+                }
+                form.Close();
+                Assert.Equal("滨海公园", projectName);
+            }
+        }
     }
 }
