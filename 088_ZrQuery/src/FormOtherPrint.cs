@@ -237,8 +237,9 @@ namespace ZrQuery
                 this.tLogThread.Elapsed += (s, e1) => ZrLog4Net.File.WriteLine(this.GetType().ToString() + " Thread " + base.HandleTag + ":" + DateTime.Now.ToZrDateTimeAndSecond());
             }
             // The list is rebuilt for each print so a second print does not resend files from the
-            // first run.
+            // first run, and the waiting form, closed at the end of each run, is made anew.
             listReportFile = new List<string>();
+            this.formWaiting = new FormWaiting();
             this.bw = new BackgroundWorker();
             this.bw.WorkerReportsProgress = true;
             this.bw.ProgressChanged += bw_ProgressChanged;
@@ -257,6 +258,11 @@ namespace ZrQuery
         private void bw_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             this.formWaiting.Close();
+            if (e.Error != null)
+            {
+                MsgShow.MsgError(e.Error.Message, "系统消息");
+                return;
+            }
             ZrLog4Net.File.WriteLine(this.GetType().ToString() + " " + this.Handle.ToString() + ": Print command send start.");
             // This runs after DoWork has finished, so listReportFile holds every path with its
             // copies before printing starts.
@@ -296,8 +302,10 @@ namespace ZrQuery
                 else if (this.printDataType == PrintDataType.ByTrustID)
                     result = BRARITOR.Report.Create.ByTrustID(this.listReportItem[i].ZrCode, this.listReportItem[i].AgeDay, this.listReportItem[i].ReportID, this.listReportItem[i].SampleId, ZrApplicationMap.ApplicationData.FC1, this.listReportItem[i].TrustID, this.printType);
 
-                // An item whose generation returned no path adds nothing to the print list.
+                // An item whose generation returned no path stops the print with its error.
                 // PrintCount 2 adds the same path twice, and 0 or less adds none.
+                if (string.IsNullOrEmpty(result.Result))
+                    throw new Exception("没有生成 [ " + this.printType + " ] 文件，错误消息：" + result.Error);
                 if (!string.IsNullOrEmpty(result.Result))
                 {
                     for (int j = 0; j < this.listReportItem[i].PrintCount; j++)

@@ -175,6 +175,38 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void ReportThatCannotBeMadeStopsThePrintAndLogsNothing()
+        {
+            SaveSample("MGJ-803", "WT-803");
+            string printed = Path.Combine(temp, "printed");
+            Directory.CreateDirectory(printed);
+            ApplicationData.StartupPath = temp;
+            IniSet.WriteKey("用户配置", "pdf预览插件", Path.Combine(OutFolder(), "prireRen.PreviewPdfByPoppler.dll"));
+            IniSet.WriteKey("打印设置", "报告打印.打印机", printed);
+            IniSet.WriteKey("打印设置", "报告打印.份数", "1");
+            UserConfig.Reset();
+            // the second sample was never saved, so no report can be made for it
+            var items = new List<ReportItem>
+            {
+                new ReportItem { ZrCode = ZrCode, SampleId = "MGJ-803", TrustID = "WT-803", ReportID = "BG-WT-803", AgeDay = "", PrintCount = 1 },
+                new ReportItem { ZrCode = ZrCode, SampleId = "MGJ-804", TrustID = "WT-804", ReportID = "BG-WT-804", AgeDay = "", PrintCount = 1 }
+            };
+            var form = new FormOtherPrint(items, "报告", false, PrintDataType.BySampleID);
+            form.Show();
+            AnswerNextMessageBoxYes();
+            typeof(FormOtherPrint).GetMethod("tsbPrint_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+            var worker = (System.ComponentModel.BackgroundWorker)typeof(FormOtherPrint).GetField("bw", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            // the error is shown (and answered); nothing is printed and no print log is written
+            AnswerNextMessageBoxYes();
+            Pump(() => form.IsDisposed || !worker.IsBusy, 30);
+
+            Assert.False(form.IsDisposed);
+            Assert.Empty(Directory.GetFiles(printed, "*.pdf"));
+            Assert.Equal(0, SQLObbeVik.QueryTable("SELECT SampleID FROM T_CK_ReportPrint WHERE IsDel=0").Rows.Count);
+            form.Close();
+        }
+
+        [Fact]
         public void PrintFormNeedsThePreviewPlugIn()
         {
             ApplicationData.StartupPath = temp;
