@@ -347,6 +347,10 @@ namespace ZrQuery.GALLADOR_Upload
             }
 
             //声明上传列表
+            if (backgroundWorker1.IsBusy)
+            {
+                return;
+            }
             galladorUploadInfoList.Clear();
 
             foreach (DataGridViewRow row in rows)
@@ -402,8 +406,8 @@ namespace ZrQuery.GALLADOR_Upload
 
             if (MessageBox.Show("您确定需要对勾选的数据进行上传漳州监管吗?", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No) return;
 
-            // This line is written before the IsBusy check, so it also appears when a run is
-            // already in progress and the click does nothing.
+            // This line is only reached when no run is in progress, since a busy worker makes the
+            // click return before the list is rebuilt.
             TexBox_UploadProcessStatus.AppendText($"{"数据上传中......."}{Environment.NewLine}");
 
             //开启一个线程进行上传数据
@@ -548,6 +552,11 @@ namespace ZrQuery.GALLADOR_Upload
                 MsgShow.MsgWarm("请选择要处理的行", "系统消息");
                 return;
             }
+            if (backgroundWorker1.IsBusy)
+            {
+                MsgShow.MsgWarm("数据上传中，请稍后再试", "系统消息");
+                return;
+            }
             // Delete builds its own list with RowID included. Upload age, status, RowID and DataId
             // fall back to 0 when a cell does not parse.
             galladorUploadInfoList = new List<GALLADOR_UploadInfo>();
@@ -614,6 +623,11 @@ namespace ZrQuery.GALLADOR_Upload
             if (rows.NotHasItem())
             {
                 MsgShow.MsgWarm("请选择要处理的行", "系统消息");
+                return;
+            }
+            if (backgroundWorker1.IsBusy)
+            {
+                MsgShow.MsgWarm("数据上传中，请稍后再试", "系统消息");
                 return;
             }
             // Reset uses the same row-to-list mapping as delete, and the same rule that no row may
