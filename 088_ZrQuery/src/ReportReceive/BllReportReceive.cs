@@ -440,12 +440,22 @@ namespace ZrQuery.ReportReceive
             {
                 t.Enabled = false;
                 Loading loading = new Loading(hwd);
-                Parallel.ForEach(list, item => save(item));
-                watachLog.Stop();
-                listLog.Insert(0, $"报告领取{list.Count}条总耗时：{(watachLog.ElapsedMilliseconds / 1000)}秒，平均耗时：{(watachLog.ElapsedMilliseconds / list.Count)}毫秒");
-                ZrLog4Net.File.WriteLine(string.Join(",", listLog));
-                if (RefreshDataEvent != null) RefreshDataEvent();
-                loading.HideLoading();
+                try
+                {
+                    Parallel.ForEach(list, item => save(item));
+                    watachLog.Stop();
+                    listLog.Insert(0, $"报告领取{list.Count}条总耗时：{(watachLog.ElapsedMilliseconds / 1000)}秒，平均耗时：{(watachLog.ElapsedMilliseconds / list.Count)}毫秒");
+                    ZrLog4Net.File.WriteLine(string.Join(",", listLog));
+                    if (RefreshDataEvent != null) RefreshDataEvent();
+                }
+                catch (Exception ex)
+                {
+                    ZrLog4Net.File.WriteException(ex);
+                }
+                finally
+                {
+                    loading.HideLoading();
+                }
             };
 
         }
