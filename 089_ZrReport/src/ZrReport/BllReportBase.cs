@@ -252,7 +252,7 @@ namespace ZrReport
             // row.
             string sql = "SELECT a.ModelFileName,a.ModelFile,b.SheetName,b.SampleCount FROM T_RP_ReportModelXLS a INNER JOIN T_RP_ReportModelXlsSheet b ON a.ModelGuid=b.ModelGuid AND a.fc=b.FC AND a.IsDel=b.IsDel AND a.Status=1 and b.Status=1" +
                          string.Format(" WHERE a.ModelGuid='{0}' AND a.IsDel=0", EscapeSql(modelGuid));
-            return SQLObbeVik.QueryTableWithArrayByte(string.Format(sql, modelGuid));
+            return SQLObbeVik.QueryTableWithArrayByte(sql);
         }
     }
 }
