@@ -39,11 +39,11 @@ namespace ZrReport
                 List<string> ss = new List<string>();
                 ss.Add(listTable[i]);
                 DataTable dt2 = SQLObbeVik.Query(GetSqlBySampleId(listTable[i], ss, SampleId, fc)).Tables[0];
-                // The first table with no row for the sample ends the merge, so tables listed
-                // after it are never read.
+                // A table with no row for the sample is skipped, and tables listed after it are
+                // still read.
                 if(dt2 == null || dt2.Rows.Count==0)
                 {
-                    break;
+                    continue;
                 }
                 for (int j = 0; j < dt2.Columns.Count; j++)
                 {
@@ -62,7 +62,7 @@ namespace ZrReport
 
         /// <summary>
         /// With several tables, every other table is joined to tables[0] on SampleId and FC. With a
-        /// single table, FC is not filtered.
+        /// single table, the rows are filtered by FC.
         /// </summary>
         private static string GetSqlBySampleId(string TableName, List<string> tables, string SampleId,string fc)
         {
@@ -80,7 +80,7 @@ namespace ZrReport
             }
             else
             {
-                strSql = string.Format("select *  from {0} WHERE SampleId='{1}' and isdel=0 ", TableName, SqlText(SampleId));
+                strSql = string.Format("select *  from {0} WHERE SampleId='{1}' and isdel=0 AND FC='{2}' ", TableName, SqlText(SampleId), SqlText(fc));
             }
             return strSql;
         }
