@@ -203,6 +203,22 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void MachineCodeAndScientificFormatsOfABookmark()
+        {
+            SaveSample("MGJ-451", "WT-451", "树脂锚固剂", "0.5", "合格");
+            SQLObbeVik.ExecuteSql("UPDATE T_CK_CheckCommonInfo SET Remark=N'试验仪器1：0310645  0312583' WHERE SampleID='MGJ-451'");
+            CreateSampleFileParams cp = BySample("MGJ-451");
+            string tables = BllReportDataBase.GetTableName(ZrCode, FC, cp.TrustID);
+            DataRow row = BllReportDataBase.GetSampleDataBySampleId(cp, tables).Rows[0];
+            var bookmarks = new BookmarkSetValue("28d", null, ZrCode, FC, new Aspose.Cells.Workbook());
+
+            // a code number past the instrument's codes prints the empty-value text
+            Assert.Equal("/", bookmarks.getBookmarkValue(cp, 1, 1, row, tables, "", "仪器", "0", "Remark", "", "", "", "func_getMachine(1,3)"));
+            // a whole number is printed without decimals
+            Assert.Equal("50×10⁻²", bookmarks.getBookmarkValue(cp, 1, 1, row, tables, "", "强度", "0", "强度_强度", "", "", "", "func_kexuejishu(-2)"));
+        }
+
+        [Fact]
         public void CompanyNameIsTheBranchsOrgNameLoadedAtStart()
         {
             SaveSample("MGJ-601", "WT-601", "树脂锚固剂", "52.3", "合格");

@@ -412,9 +412,9 @@ namespace ZrReport
                             // Every two spaces become one comma: "a  b" gives ["a","b"], and "a
                             // b" gives ["a"," b"].
                             var machines = strr.Replace("  ", ",").Split(',');
-                            // k=0 or a k past the last code throws IndexOutOfRangeException, which
-                            // is not caught in this method.
-                            result = machines[getIndext - 1];
+                            // k=0 or a k past the last code leaves result null, so DV is printed.
+                            if (getIndext >= 1 && getIndext <= machines.Length)
+                                result = machines[getIndext - 1];
                         }
                     }
                 }
@@ -588,11 +588,11 @@ namespace ZrReport
             {
                 if (isNeg)//小于1的情况
                 {
-                    // Keeps as many decimals as the product's default text shows. With no '.',
-                    // IndexOf is -1 and the count becomes the digit count: 0.5 with exponent 1
-                    // gives 5, printed "5.0×10⁻" plus SuperScriptNumber[1].
+                    // Keeps as many decimals as the product's 15-digit text shows. With no '.',
+                    // no decimals are kept: 0.5 with exponent 1 gives 5, printed "5×10⁻" plus
+                    // SuperScriptNumber[1].
                     var dbleNew = dbleValue * Math.Pow(10, digNum);
-                    var deciLens = dbleNew.ToString().Length - dbleNew.ToString().IndexOf('.') - 1;
+                    var deciLens = dbleNew.ToString("G15").IndexOf('.') < 0 ? 0 : dbleNew.ToString("G15").Length - dbleNew.ToString("G15").IndexOf('.') - 1;
                     return string.Format("{0}×10⁻{1}", dbleNew.ToString("f" + deciLens.ToString()), ZrApplicationMap.ApplicationData.SuperScriptNumber[digNum]);
                 }
                 else//大于1的情况
