@@ -202,8 +202,8 @@ namespace ZrReport
         }
 
         /// <summary>
-        /// Returns one value per match, in match order; null means some "@@" row index was out of
-        /// range.
+        /// Returns one value per match, in match order; null means some row index was out of
+        /// range, including row 0 of an empty table.
         /// </summary>
         private object[] getValue(CreateSampleFileParams cp, DataTable trustSampleData, Dictionary<string, string> noteMap,
             MatchCollection matchs)
@@ -243,6 +243,8 @@ namespace ZrReport
                 {
                     if (trustSampleData.Columns.Contains(bookKey))
                     {
+                        if (index >= trustSampleData.Rows.Count)
+                            return null;
                         // DateTime values are formatted as date strings; DBNull and other types
                         // are inserted as they are.
                         if (trustSampleData.Rows[index][bookKey].GetType() == typeof(DateTime))
