@@ -219,6 +219,18 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void FractionalFontSizeOfAFieldKeepsTheReport()
+        {
+            SaveSample("MGJ-461", "WT-461", "树脂锚固剂", "52.3", "合格");
+            SQLObbeVik.ExecuteSql("INSERT INTO T_RP_SampleFormat (SampleId, FieldName, FiledFormat, FC) VALUES ('MGJ-461', N'强度_强度', N'字体大小=10.5', '01')");
+
+            BaseResult result = new ReportWordImpl().CreateReportBySampleID(BySample("MGJ-461"));
+
+            Assert.True(string.IsNullOrEmpty(result.Error), result.Error);
+            Assert.Contains("52.3 MPa", PdfText(result.Result));
+        }
+
+        [Fact]
         public void CompanyNameIsTheBranchsOrgNameLoadedAtStart()
         {
             SaveSample("MGJ-601", "WT-601", "树脂锚固剂", "52.3", "合格");

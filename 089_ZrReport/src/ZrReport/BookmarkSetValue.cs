@@ -428,9 +428,8 @@ namespace ZrReport
                     builder.MoveToBookmark(TagName);
                     if (!string.IsNullOrEmpty(bookmarkFormatTmp.FontSize))
                     {
-                        // FontSize must be an integer string; a value such as "10.5" makes
-                        // Convert.ToInt32 throw.
-                        builder.Font.Size = Convert.ToInt32(bookmarkFormatTmp.FontSize);
+                        // FontSize is a number string and may be fractional, such as "10.5".
+                        builder.Font.Size = Convert.ToDouble(bookmarkFormatTmp.FontSize, System.Globalization.CultureInfo.InvariantCulture);
 
                     }
 
