@@ -190,9 +190,8 @@ namespace ZrReport
                     else if (Regex.IsMatch(field, @"(\[Index\](\d*))"))
                     {
                         GroupCollection groups = Regex.Match(field, @"(\[Index\](\d*))").Groups;
-                        // A bare "[Index]" with no number leaves group 2 empty and this conversion
-                        // throws.
-                        int indexGroup = Convert.ToInt32(groups[2].Value);
+                        // A bare "[Index]" with no number leaves group 2 empty and uses offset 0.
+                        int indexGroup = string.IsNullOrEmpty(groups[2].Value) ? 0 : Convert.ToInt32(groups[2].Value);
                         //获取当前页 该取的行
                         int allDataIndex = pageSampleCount * pageIndex + indexGroup;
 
