@@ -141,6 +141,16 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void SampleWithoutDataMakesNoReport()
+        {
+            var cp = new CreateSampleFileParams("WT-NONE", new[] { "MGJ-NONE" }, "", ZrCode, "", FC, "报告");
+            cp.SampleID = "MGJ-NONE";
+            BaseResult result = new ReportWordImpl().CreateReportBySampleID(cp);
+            Assert.False(string.IsNullOrEmpty(result.Error));
+            Assert.Equal(0L, Convert.ToInt64(SQLObbeVik.GetSingle("SELECT COUNT(*) FROM T_RP_SampleReportData WHERE ReportFile IS NOT NULL")));
+        }
+
+        [Fact]
         public void ReportFilesGoToTheFtpServerAndComeBack()
         {
             string root = Path.Combine(Path.GetTempPath(), "ftp-" + Guid.NewGuid().ToString("N"));

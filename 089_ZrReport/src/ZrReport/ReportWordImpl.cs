@@ -131,7 +131,7 @@ namespace ZrReport
                                 int num = 0;
                                 // Every page before the last holds a full pageSampleCount of
                                 // samples; only the last page can hold fewer.
-                                if (pageIndex < pageCount)
+                                if ((samplePageIndex + 1) * pageSampleCount < cp.ReportDataTable.Rows.Count)
                                 {
                                     num = pageSampleCount;
                                 }
@@ -209,7 +209,7 @@ namespace ZrReport
                     //总页码
                     int pageCount = samplePage * listReportModelGuid.Count;
                     //取得每1页样品的 样品ID,用作获取该页样品数据和，获取该页模板书签数据
-                    int SampleNumIndex = samplePageIndex;
+                    int SampleNumIndex = samplePageIndex * pageSampleCount;
                     string strOnePageFile = preocessReportFileToPdf(cp, cp.SampleIDs[SampleNumIndex], pageIndex, pageCount, listReportModelGuid[mti], tableNames, cp.ReportDataTable.Rows[page], samplePageIndex, pageSampleCount);
                     //如果正常获取,添加该页生成的文件路径
                     if (strOnePageFile.IsNotBlank()) listFiles.Add(strOnePageFile);
@@ -348,6 +348,12 @@ namespace ZrReport
             //查询报告数据源
             DataTable dtSampleData = BllReportDataBase.GetSampleDataBySampleId(cp, tableNames);
             cp.ReportDataTable = dtSampleData;
+            if (Extend.NotHasRows(dtSampleData))
+            {
+                string strError = "按样品编号查询没有取到数据，退出生成" + cp.SampleFileClassifyString;
+                cp.AbundantLog.AddError(strError);
+                return BaseResultInstance.Error(strError);
+            }
             //获取报告模版
             DataTable dtReportModel = BllReportWord.GetReportTemplateWord(cp, modelZRCode);
             if (Extend.NotHasRows(dtReportModel))
