@@ -55,8 +55,8 @@ namespace ZrReport
         public BRARITOR.Model.BaseResult CreateReportByTrustID(CreateSampleFileParams cp)
         {
             // Existing records are cleared first. createReportExcelByTrustID clears them again,
-            // and saveFile also records the result, so the summary path calls
-            // AddReportDataByTrustID twice.
+            // and saveFile records the result, so the summary path returns without calling
+            // AddReportDataByTrustID again.
             BllReport.DeleteReportDataByTrustID(cp);
             BaseResult br = null;
             /// 样品报告
@@ -69,7 +69,7 @@ namespace ZrReport
                 || cp.SampleFileClassifyString == SampleFileEnum.RockAD.ToString()
                 || cp.SampleFileClassifyString == SampleFileEnum.RockAllInOneReports.ToString())
             {
-                br = createReportExcelByTrustID(cp);
+                return createReportExcelByTrustID(cp);
             }
             else
             {
