@@ -349,11 +349,13 @@ namespace ZrReportCommon
                 AttachmentFormats.Add(extension);
                 AttachmentNames.Add(sampleID.ReplaceIDIfTempReport() + "-" + ageDay + "-" + attachmentType + i + extension);
                 FileInfo fi = new FileInfo(filePaths[i]);
-                var steam = fi.OpenRead();
-                byte[] byteArray = new byte[steam.Length];
-                // One Read call is assumed to fill the buffer.
-                steam.Read(byteArray, 0, Convert.ToInt32(steam.Length));
-                AttachmentFiles.Add(byteArray);
+                using (var steam = fi.OpenRead())
+                {
+                    byte[] byteArray = new byte[steam.Length];
+                    // One Read call is assumed to fill the buffer.
+                    steam.Read(byteArray, 0, Convert.ToInt32(steam.Length));
+                    AttachmentFiles.Add(byteArray);
+                }
             }
 
             return addAttachment(zrCode, sampleID, ageDay, attachmentType, AttachmentNames, AttachmentFormats, AttachmentFiles, fc);
