@@ -262,7 +262,7 @@ namespace ZrReportCommon
             if (dicCommonBookmark.HasItem())
             {
                 //循环处理公共书签
-                foreach (Aspose.Words.Drawing.Shape shp in doc.GetChildNodes(Aspose.Words.NodeType.Shape, true))
+                foreach (Aspose.Words.Drawing.Shape shp in doc.GetChildNodes(Aspose.Words.NodeType.Shape, true).ToArray())
                 {
                     // Text is gathered from every run in the shape; the last run found is kept as
                     // the one that receives the new value.
@@ -333,7 +333,7 @@ namespace ZrReportCommon
             if (dicCommonBookmark == null) return;
 
             //循环处理公共书签
-            foreach (Aspose.Words.Drawing.Shape shp in doc.GetChildNodes(Aspose.Words.NodeType.Shape, true))
+            foreach (Aspose.Words.Drawing.Shape shp in doc.GetChildNodes(Aspose.Words.NodeType.Shape, true).ToArray())
             {
                 string text = "";
                 Aspose.Words.Run run = null;
@@ -502,6 +502,7 @@ namespace ZrReportCommon
             var newFilePath = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(filePath), Guid.NewGuid().ToString() + System.IO.Path.GetExtension(filePath));
 
             img.Save(newFilePath);
+            img.Dispose();
 
             //以高度为基础，等比缩放
             if (settingWidth > settingHeight)

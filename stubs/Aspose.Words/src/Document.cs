@@ -405,5 +405,10 @@ namespace Aspose.Words
         {
             return items.GetEnumerator();
         }
+
+        public object[] ToArray()
+        {
+            return items.ToArray();
+        }
     }
 }
