@@ -213,7 +213,7 @@ namespace ZrReportCommon
                     if (pageNums[0] == "*")
                         fromPageNum = 1;
                     else
-                        fromPageNum = pageNums[0].ToInt();
+                        fromPageNum = Math.Max(1, pageNums[0].ToInt());
 
                     if (pageNums[1] == "*")
                         toPageNum = totalNumber;
