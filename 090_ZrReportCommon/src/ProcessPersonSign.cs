@@ -9,8 +9,8 @@ namespace ZrReportCommon
     {
         public string GetValue(object[] bookmark_value, T_RP_CommonBookMark model)
         {
-            // An array's ToString is its type name, never empty, so only null returns early here.
-            if (bookmark_value == null || string.IsNullOrEmpty(bookmark_value.ToString())) return null;
+            // An array's ToString is its type name, never empty, so only a null or empty array returns early here.
+            if (bookmark_value == null || bookmark_value.Length == 0 || string.IsNullOrEmpty(bookmark_value.ToString())) return null;
             string text = null;
             if (bookmark_value != null)
             {
