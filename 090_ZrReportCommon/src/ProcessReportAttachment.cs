@@ -52,7 +52,8 @@ namespace ZrReportCommon
 
             Action<Aspose.Pdf.Page, string> addPdfImage = (pdfPage, imagePath) =>
             {
-                var img = Bitmap.FromFile(imagePath);
+                using (var img = Bitmap.FromFile(imagePath))
+                {
                 var pic1 = new Aspose.Pdf.Image();
                 pic1.File = imagePath;
                 pic1.FixWidth = 595;
@@ -61,6 +62,7 @@ namespace ZrReportCommon
                 // result.
                 pic1.FixHeight = 595 * img.Height / img.Width;
                 pdfPage.Paragraphs.Add(pic1);
+                }
             };
 
             #endregion
@@ -112,6 +114,7 @@ namespace ZrReportCommon
             catch (Exception ex)
             {
                 ZrLog4Net.File.WriteLine(ex.Message + ex.StackTrace);
+                return fileName;
             }
 
 
