@@ -212,9 +212,10 @@ namespace ZrReportCommon
 
             MemoryStream stream = new MemoryStream(value);
             Image img = Image.FromStream(stream);
+            var result = formatSignImageSzie(img, userCode);
             stream.Close();
 
-            return formatSignImageSzie(img, userCode);
+            return result;
         }
 
         /// <summary>
@@ -271,8 +272,9 @@ namespace ZrReportCommon
         {
             var stream = new MemoryStream(bytes);
             Image img = Image.FromStream(stream);
+            var result = formatSignImageSzie(img, cacheKey);
             stream.Close();
-            return formatSignImageSzie(img, cacheKey);
+            return result;
         }
 
         /// <summary>
