@@ -337,7 +337,7 @@ namespace ZrReportSet
             }
             try
             {
-                string str = SQLObbeVik.GetSingleIgnoreError(strTop1).ObjectToString();
+                string str = SQLObbeVik.GetSingle(strTop1).ObjectToString();
                 return true;
             }
             catch

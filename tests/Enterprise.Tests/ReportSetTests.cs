@@ -67,6 +67,21 @@ namespace Enterprise.Tests
             else ((Control)c).Text = (string)value;
         }
 
+        /// <summary>Runs action while every message box that opens is closed at once.</summary>
+        private static void ClosingMessageBoxes(Action action)
+        {
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                        if (f.GetType().Name.Contains("MessageBox")) f.Close();
+                };
+                timer.Start();
+                action();
+            }
+        }
+
         /// <summary>The templates (ModelGuid, Status) a template form lists when the check class is clicked in its tree.</summary>
         private static List<string> Listed(Form form, string zrCode)
         {
@@ -139,6 +154,23 @@ namespace Enterprise.Tests
             Assert.Null(BllReportModel.GetReportModelByZrCode("ZE11010", "报告", "可用", FC).AsEnumerable().FirstOrDefault(r => r["ModelGuid"].ToString() == modelGuid));
             Assert.True(BllReportModel.DeleteReportModel(modelGuid, FC));
             Assert.Null(Template("ZE11010", "锚固剂报告三"));
+        }
+
+        [Fact]
+        public void TemplateUseWhere_ThatDoesNotRunOnTheCheckClassTables_IsRefused()
+        {
+            string file = new ZrReport.ReportWordImpl().ExportReportModelWord("ZE11010-REPORT-1", FC);
+            var add = new FormNewReport("报告");
+            Set(add, "zrCode", "ZE11010");
+            Type(add, "txbModelName", "锚固剂报告条件");
+            Type(add, "txbFile", file);
+            Type(add, "txbUseWhere", "NoSuchField=1");
+            ClosingMessageBoxes(() => add.Confirm());
+            Assert.NotEqual(DialogResult.OK, add.DialogResult);
+            Assert.Null(Template("ZE11010", "锚固剂报告条件"));
+            Type(add, "txbUseWhere", "1=1");
+            add.Confirm();
+            Assert.Equal(DialogResult.OK, add.DialogResult);
         }
 
         [Fact]
