@@ -104,7 +104,16 @@ namespace ZrReportSet
                 // GUID.
                 string checksql = string.Format("SELECT ModelGuid FROM {0}.dbo.T_RP_ReportModel WHERE ZrCode='{1}' AND ModelType='{2}' AND ModelName='{3}' AND IsDel=0 AND FC='{4}'"
                     , sqlName(syncConfigInfo.TargetDb), sqlText(syncConfigInfo.ZrCode), sqlText(syncConfigInfo.ModelType), sqlText(syncConfigInfo.ListModelName[i]), sqlText(ApplicationData.FC1));
-                string hasModelGuid = SQLObbeVik.GetSingle(checksql).ObjectToString();
+                string hasModelGuid;
+                try
+                {
+                    hasModelGuid = SQLObbeVik.GetSingle(checksql).ObjectToString();
+                }
+                catch (Exception ee)
+                {
+                    exList.Add(string.Format("{0} 不能同步，{1}请检查日志。", syncConfigInfo.ListModelName[i], ee.Message));
+                    continue;
+                }
                 // The old target copy is soft-deleted in the same transaction as the insert, so a
                 // failed insert leaves it in place.
                 if (!string.IsNullOrEmpty(hasModelGuid))

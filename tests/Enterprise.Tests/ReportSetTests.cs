@@ -256,5 +256,20 @@ namespace Enterprise.Tests
             Assert.True(((byte[])live["ModelFile"]).Length > 0);
             Assert.Equal(tags, BllReportDataModel.GetTagByModelGuid("ZE11010", live["ModelGuid"].ToString(), "", "全部", FC).Rows.Count);
         }
+
+        [Fact]
+        public void TemplateSync_ToAMissingDatabase_ListsTheTemplateAsNotCopied()
+        {
+            string modelGuid = AddWordTemplate("锚固剂报告推送");
+            DBConnInfo.DBAddress = "Server=.;Database=" + Path.GetFileNameWithoutExtension(db) + ";Uid=sa";
+            var info = new SyncConfigInfo { ZrCode = "ZE11010", Name = "锚固剂", ModelType = "报告", ListModelGuid = new List<string> { modelGuid }, ListModelName = new List<string> { "锚固剂报告推送" } };
+
+            using (var form = new FormSyncConfig(info))
+            {
+                info.TargetDb = Path.GetFileNameWithoutExtension(db) + "_missing";
+                ClosingMessageBoxes(() => typeof(FormSyncConfig).GetMethod("sync", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null));
+                Assert.Equal(new[] { "×:锚固剂报告推送" }, ((ListBox)Field(form, "listModelName").GetValue(form)).Items.Cast<string>());
+            }
+        }
     }
 }
