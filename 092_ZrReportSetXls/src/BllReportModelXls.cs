@@ -101,9 +101,12 @@ namespace ZrReportSetXls
             )
         {
             FileInfo info = new FileInfo(ModelFile);
-            FileStream fs = info.OpenRead();
-            byte[] bufferdata = new byte[fs.Length];
-            fs.Read(bufferdata, 0, Convert.ToInt32(fs.Length));
+            byte[] bufferdata;
+            using (FileStream fs = info.OpenRead())
+            {
+                bufferdata = new byte[fs.Length];
+                fs.Read(bufferdata, 0, Convert.ToInt32(fs.Length));
+            }
             string modelGuid = Guid.NewGuid().ToString();
             StringBuilder strSql = new StringBuilder();
             strSql.Append("insert into T_RP_ReportModelXls(");
@@ -192,9 +195,12 @@ namespace ZrReportSetXls
             if (File.Exists(ModelFile))
             {
                 FileInfo info = new FileInfo(ModelFile);
-                FileStream fs = info.OpenRead();
-                byte[] bufferdata = new byte[fs.Length];
-                fs.Read(bufferdata, 0, Convert.ToInt32(fs.Length));
+                byte[] bufferdata;
+                using (FileStream fs = info.OpenRead())
+                {
+                    bufferdata = new byte[fs.Length];
+                    fs.Read(bufferdata, 0, Convert.ToInt32(fs.Length));
+                }
                 parameters[6].Value = bufferdata;
                 parameters[7].Value = Path.GetFileName(ModelFile);
             }
@@ -478,7 +484,7 @@ namespace ZrReportSetXls
             }
             try
             {
-                string result = SQLObbeVik.GetSingleIgnoreError(tableall).ObjectToString();
+                string result = SQLObbeVik.GetSingle(tableall).ObjectToString();
                 return true;
             }
             catch

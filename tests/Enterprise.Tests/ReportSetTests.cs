@@ -174,6 +174,22 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void ExcelTemplateUseWhere_ThatDoesNotRunOnTheCheckClassTables_IsRefused()
+        {
+            string xls = ZrCHKCommonXls.BLL.BllReportXls.ExportReportModelExcel("ZEXLS01-REPORT-000000000000000000001", FC, "报告");
+            var add = new FormNewReportXls("报告", "ZEXLS01");
+            Type(add, "txbModelName", "通用检测报告条件");
+            Type(add, "txbFile", xls);
+            Type(add, "txbUseWhere", "NoSuchField=1");
+            ClosingMessageBoxes(() => add.Confirm());
+            Assert.NotEqual(DialogResult.OK, add.DialogResult);
+            Assert.Null(BllReportModelXls.GetReportModelByZrCode("ZEXLS01", "报告", "全部", FC).AsEnumerable().FirstOrDefault(r => r["ModelName"].ToString() == "通用检测报告条件"));
+            Type(add, "txbUseWhere", "1=1");
+            add.Confirm();
+            Assert.Equal(DialogResult.OK, add.DialogResult);
+        }
+
+        [Fact]
         public void ExcelTemplate_GetsItsSheets_AndIsSharedToASecondCheckClass()
         {
             string file = ZrCHKCommonXls.BLL.BllReportXls.ExportReportModelExcel("ZEXLS01-REPORT-000000000000000000001", FC, "报告");
