@@ -333,13 +333,21 @@ namespace ZrSampleFile
             // Only the first matching flow row supplies the dates. If there is no row or the value
             // is DBNull, NULL is written in the statements below.
             var sql1 = string.Format("SELECT TOP 1 ReportDate,ApproveDate FROM T_CK_CheckFlowInfo WHERE ReportID='{1}' AND ZRCode='{2}' AND FC='{3}' AND AgeDay='{0}' AND IsDel=0 AND SC='{4}'", sqlText(log.AgeDay), sqlText(log.ReportID), sqlText(log.ZRCode), sqlText(log.FC), sqlText(log.SC));
-            var table = SQLObbeVik.QueryTableWithArrayByte(sql1);
             string ReportDate = null;
             string ApproveDate = null;
-            if (table.HasRows())
+            try
             {
-                if (!table.Rows[0][0].IsDBNull()) ReportDate = table.Rows[0][0].ToString();
-                if (!table.Rows[0][1].IsDBNull()) ApproveDate = table.Rows[0][1].ToString();
+                var table = SQLObbeVik.QueryTableWithArrayByte(sql1);
+                if (table.HasRows())
+                {
+                    if (!table.Rows[0][0].IsDBNull()) ReportDate = table.Rows[0][0].ToString();
+                    if (!table.Rows[0][1].IsDBNull()) ApproveDate = table.Rows[0][1].ToString();
+                }
+            }
+            catch (Exception ex)
+            {
+                File.WriteLine("appendTrustReportData Exception:" + sql1 + Environment.NewLine + ex.ToString());
+                return;
             }
             // This is an upsert on the live row: it updates when an undeleted row exists and
             // inserts otherwise. The date placeholders are filled with either NULL or a quoted
