@@ -464,6 +464,14 @@ namespace ZrSerialNumberSet
             if (recordID && canCreateRecordID)
             {
                 sqls.Add(string.Format("UPDATE T_CK_RecordIDSetting SET RestartSerialRecordID=0 WHERE ZrCode='{0}' AND RestartSerialRecordID=1 AND IsDel=0 AND FC='{1}'", escapeSqlText(_zrcode), escapeSqlText(_fc)));
+                if (listShareSerialItems_RecordID.HasItem())
+                {
+                    foreach (string item in listShareSerialItems_RecordID)
+                    {
+                        if (item == _zrcode) continue;
+                        sqls.Add(string.Format("UPDATE T_CK_RecordIDSetting SET RestartSerialRecordID=0 WHERE ZrCode='{0}' AND RestartSerialRecordID=1 AND IsDel=0 AND FC='{1}'", escapeSqlText(item), escapeSqlText(_fc)));
+                    }
+                }
             }
 
             return sqls;
@@ -609,10 +617,10 @@ namespace ZrSerialNumberSet
         }
         void getShareSerialItems()
         {
-            // Matches config rows whose comma-separated list contains this ZRCode, with a comma on
-            // either side. Each list includes this ZRCode, and callers skip it. Only the first row
+            // Matches config rows whose comma-separated list contains this ZRCode as a whole
+            // item. Each list includes this ZRCode, and callers skip it. Only the first row
             // of each category is used.
-            string sql_getShareSerialItems = string.Format(@"SELECT ShareSerialItems,Classify FROM T_CK_ShareSerialConfig WHERE IsDel=0 AND FC='{0}' AND (ShareSerialItems LIKE '%{1},%' OR ShareSerialItems LIKE '%,{1}%')", escapeSqlText(_fc), escapeSqlText(_zrcode));
+            string sql_getShareSerialItems = string.Format(@"SELECT ShareSerialItems,Classify FROM T_CK_ShareSerialConfig WHERE IsDel=0 AND FC='{0}' AND (',' + ShareSerialItems + ',') LIKE '%,{1},%'", escapeSqlText(_fc), escapeSqlText(_zrcode));
             DataTable dtShare = SQLObbeVik.QueryTable(sql_getShareSerialItems);
             if (dtShare == null || dtShare.Rows.Count == 0) return;
 
@@ -810,7 +818,7 @@ namespace ZrSerialNumberSet
             StringBuilder sqlWhere = new StringBuilder();
             sqlWhere.Append(" IsManualCode=0 AND IsDel=0 AND BranchReportTrunkSampleID IS NULL AND TrustTag>0")
                 .Append(" AND DataSource IN(0,3)")
-                .AppendFormat(" AND FC='{0}'", escapeSqlText(_idParams.FC));
+                .AppendFormat(" AND FC='{0}'", escapeSqlText(_fc));
             sqlWhere.Append(sqlWhereYear);
             return sqlWhere.ToString();
         }

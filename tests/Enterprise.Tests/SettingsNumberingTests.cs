@@ -177,6 +177,27 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void ASharedRecordSerialCountedAgainRestartsOnceForTheWholeGroup()
+        {
+            NewSample(ZrCode);
+            NewSample(ZrCode);
+            // 锚固剂 and 防眩板 share the record serial, counted again from the start
+            using (var edit = new ZrCheckClassSetting.FormShareSerialEdit(0, null, ShareSerialClassify.记录编号))
+            {
+                edit.Show();
+                CheckedListBox classes = Find<CheckedListBox>(edit, "clbCheckClass");
+                foreach (string code in new[] { "ZE11010", "ZQ01003" })
+                    classes.SetItemChecked(classes.Items.Cast<string>().ToList().FindIndex(x => x.StartsWith(code + ":")), true);
+                Find<CheckBox>(edit, "ckbReset").Checked = true;
+                Find<Button>(edit, "btnOk").PerformClick();
+                Assert.Equal(DialogResult.OK, edit.DialogResult);
+            }
+
+            Assert.Equal("JLZE11010-" + Year + "-0001", Common(NewSample(ZrCode))["RecordID"]);
+            Assert.Equal("JLZQ01003-" + Year + "-0002", Common(NewSample("ZQ01003"))["RecordID"]);
+        }
+
+        [Fact]
         public void ChargeDialogTotalsTheSampleItems()
         {
             SQLObbeVik.ExecuteSql("INSERT INTO T_CHR_CheckItemSet(CheckItemGuid,ZRCode,CheckItemName,CheckItemAlias,ChargeSystem,FC) VALUES('g1','ZE11010',N'强度',N'抗压强度',N'默认','01')");
