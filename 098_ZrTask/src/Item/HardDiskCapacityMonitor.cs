@@ -103,11 +103,12 @@ namespace ZrTask.Item
         private void doWork()
         {
             // The first query widens the window to midnight of the startup day. Later queries use
-            // the exact time of the last closed alert.
-            sql = "SELECT TOP 1 Title,Body,FromMachine FROM T_SYS_Notice" +
-                  string.Format(" WHERE CreateDateTime>'{0}'", isFirst ? lastDateTime.ToString("yyyy-MM-dd 00:00:00") : lastDateTime.ToString("yyyy-MM-dd HH:mm:ss")) +
+            // the creation time of the last closed alert.
+            sql = "SELECT TOP 1 Title,Body,FromMachine,CreateDateTime FROM T_SYS_Notice" +
+                  string.Format(" WHERE CreateDateTime>'{0}'", isFirst ? lastDateTime.ToString("yyyy-MM-dd 00:00:00") : lastDateTime.ToString("yyyy-MM-dd HH:mm:ss.fff")) +
                   string.Format(" AND EventClassify={0} AND IsRead=0", 1001) +
-                  string.Format(" AND FC='ALL' AND IsDel=0");
+                  string.Format(" AND FC='ALL' AND IsDel=0") +
+                  " ORDER BY CreateDateTime";
             isFirst = false;
             DataTable tab = SQLObbeVik.QueryTableWithArrayByte(sql);
             if (Extend.NotHasRows(tab))
@@ -118,6 +119,7 @@ namespace ZrTask.Item
 
             string title = tab.Rows[0]["Title"].ToString();
             string body = tab.Rows[0]["FromMachine"].ToString() + " " + tab.Rows[0]["Body"].ToString();
+            DateTime createDateTime = Convert.ToDateTime(tab.Rows[0]["CreateDateTime"]);
             // The form is created on the UI thread through Invoke, because this code runs on a
             // timer thread.
             ApplicationData.FormMain.Invoke(new Action(() =>
@@ -131,9 +133,9 @@ namespace ZrTask.Item
                 form.FormClosedEvent += (dr) =>
                    {
                        isRunning = false;
-                       // The server clock is used so that the next query compares times on the
-                       // same clock as CreateDateTime.
-                       lastDateTime = SQLObbeVik.GetServerDateTime();
+                       // The shown alert's CreateDateTime is used so that the next query continues
+                       // from it on the same clock.
+                       lastDateTime = createDateTime;
                    };
                 form.Show();
             }));
