@@ -84,10 +84,10 @@ namespace ZrUserFormBase
         protected virtual void ActivateDelay()
         {
             // The synthetic click is needed because Activate alone does not put focus into a
-            // control; the click is sent 10 pixels right of and below the computed point.
+            // control; the click is sent 10 pixels right of and below the client area's top-left corner.
             Activate();
             //窗体激活后激活首某个空间,只有点击鼠标窗体才激活
-            Point MousePosition = PointToScreen(this.Location);
+            Point MousePosition = PointToScreen(Point.Empty);
             MouseEvent.MouseLefClickEventWithRecover(MousePosition.X+10, MousePosition.Y+10);
         }
 
