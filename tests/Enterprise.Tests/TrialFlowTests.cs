@@ -129,6 +129,22 @@ namespace Enterprise.Tests
             Assert.Equal(0, QueryWorkload(new DateTime(2026, 11, 1), new DateTime(2026, 11, 30)).Rows.Count);
         }
 
+        [Fact]
+        public void WorkloadLeavesOutADeletedReport()
+        {
+            SQLObbeVik.ExecuteSql("INSERT INTO T_SYS_UserInfo (UserCode,UserName,FC,IsDel,DeptName) VALUES ('张三','张三','01',0,N'力学室')");
+            AddPrintedReport("WT1", "S1", "张三", "2026-11-03 10:00");
+            AddPrintedReport("WT2", "S2", "张三", "2026-11-04 10:00");
+            // the second sample deleted with its report
+            foreach (string table in new[] { "T_CK_CheckCommonInfo", "T_CK_CheckFlowInfo", "T_CK_TaskList" })
+                SQLObbeVik.ExecuteSql("UPDATE " + table + " SET IsDel=1 WHERE SampleID='S2'");
+            SQLObbeVik.ExecuteSql("UPDATE T_CK_TrustReportInfo SET IsDel=1 WHERE TrustID='WT2'");
+
+            DataRow row = QueryWorkload(new DateTime(2026, 11, 1), new DateTime(2026, 11, 30)).Rows.Cast<DataRow>().Single();
+            Assert.Equal(1, row["报告份数"]);
+            Assert.Equal(7m, row["合计"]);
+        }
+
         private static void AddSampleAtStep(string sampleId, string allFlow, string flow, string step)
         {
             SQLObbeVik.ExecuteSql("INSERT INTO T_CK_CheckCommonInfo (SampleID,TrustID,ZRCode,FC,IsDel,AllAgeDay) VALUES (@S,@S,'ZE11010','01',0,@A)",

@@ -28,7 +28,7 @@ namespace ZrWorkingHours.ReportPerformance
             sql += string.Format(" AND a.FC='{0}'", EscapeSql(fc));
             // Reports already counted toward performance are skipped, so a marked report never
             // appears again.
-            sql += " AND a.IsPerformanceStatistics=0 AND d.TaskAllotClassify=2";
+            sql += " AND a.IsDel=0 AND a.IsPerformanceStatistics=0 AND d.TaskAllotClassify=2";
             sql = sql ?? "";
             return OperateCoreAlias.QueryTableWithArrayByte(sql);
         }
