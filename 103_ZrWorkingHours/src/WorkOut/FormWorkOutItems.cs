@@ -73,7 +73,7 @@ namespace ZrWorkingHours.WorkOut
                     workOutItems[i].ItemClassify,
                     workOutItems[i].ItemName,
                     workOutItems[i].UnitPrice);
-                // Blank-job items still get a row and are only hidden, so grid row indexes keep
+                // Blank-job items still get a row and are only hidden, so table row indexes keep
                 // matching array indexes.
                 if (workOutItems[i].Job.IsBlank())
                     invisibleIndex.Add(i);
@@ -105,8 +105,9 @@ namespace ZrWorkingHours.WorkOut
             if (dgvData.CurrentRow == null)
                 return;
 
-            // Valid because rows were added in array order and hiding never removes a row.
-            var index = dgvData.CurrentRow.Index;
+            // The bound row's position in the table matches the array index, because rows were
+            // added in array order and sorting the grid never reorders the table.
+            var index = dtItems.Rows.IndexOf(((DataRowView)dgvData.CurrentRow.DataBoundItem).Row);
             SelectedEvent(workOutItems[index]);
 
             // Setting DialogResult closes a modally shown dialog.
