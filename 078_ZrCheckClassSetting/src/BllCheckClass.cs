@@ -537,18 +537,16 @@ namespace ZrCheckClassSetting
         }
         public bool IsExistsShareSerialConfig(string zrCode, int rowID, string classify,string fc)
         {
-            // This is a substring match, so a code that is contained in a longer code also counts
-            // as present. A rowID of 0 means a new config with nothing to exclude. Any other rowID
-            // leaves that row out, so a config being edited does not collide with itself.
-            object obj = SQLObbeVik.GetSingle(string.Format("SELECT ShareSerialItems FROM [dbo].[T_CK_ShareSerialConfig] WHERE IsDel=0 AND Classify='{0}' AND FC='{1}' AND ShareSerialItems LIKE '%{2}%'{3}", Esc(classify),Esc(fc),Esc(zrCode), rowID == 0 ? "" : string.Format(" AND RowID<>{0}", rowID)));
+            // The code must be a whole item of the stored list. A rowID of 0 means a new config
+            // with nothing to exclude. Any other rowID leaves that row out, so a config being
+            // edited does not collide with itself.
+            object obj = SQLObbeVik.GetSingle(string.Format("SELECT ShareSerialItems FROM [dbo].[T_CK_ShareSerialConfig] WHERE IsDel=0 AND Classify='{0}' AND FC='{1}' AND (',' + ShareSerialItems + ',') LIKE '%,{2},%'{3}", Esc(classify),Esc(fc),Esc(zrCode), rowID == 0 ? "" : string.Format(" AND RowID<>{0}", rowID)));
             return obj!=null && obj.ToString()!="";
         }
         public bool IsShareSerialConfig(string zrCode, string classify,string fc)
         {
-            // This matches the code only when it has a comma directly before or after it inside
-            // the stored list. A one-item list with no comma is therefore not matched here, while
-            // IsExistsShareSerialConfig below matches any substring.
-            string sql = string.Format("SELECT ShareSerialItems FROM [dbo].[T_CK_ShareSerialConfig] WHERE IsDel=0 AND Classify='{0}' AND FC='{1}' AND (ShareSerialItems LIKE '%{2},%' OR ShareSerialItems LIKE '%,{2}%')", Esc(classify), Esc(fc), Esc(zrCode));
+            // The code must be a whole item of the stored list.
+            string sql = string.Format("SELECT ShareSerialItems FROM [dbo].[T_CK_ShareSerialConfig] WHERE IsDel=0 AND Classify='{0}' AND FC='{1}' AND (',' + ShareSerialItems + ',') LIKE '%,{2},%'", Esc(classify), Esc(fc), Esc(zrCode));
             string shareSerialItems = SQLObbeVik.GetSingle(sql).ObjectToString();
             return !string.IsNullOrEmpty(shareSerialItems);
         }
