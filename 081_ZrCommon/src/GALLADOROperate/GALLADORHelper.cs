@@ -18,6 +18,7 @@ namespace ZrCommon.GALLADOROperate
     public class GALLADORHelper
     {
         private static GALLADORHelper fjjgHelper;
+        private string fc;
         private string url;
         private string _apiCode;
         private string url_api;
@@ -65,18 +66,21 @@ namespace ZrCommon.GALLADOROperate
         /// <param name="fc"></param>
         private GALLADORHelper(string fc)
         {
+            this.fc = fc;
             url = string.IsNullOrEmpty(SymeDex.GetValue.Get(SymeDex.ConfigKey.管理平台Url, FC: fc)) ? "http://203.0.113.10:9030" : SymeDex.GetValue.Get(SymeDex.ConfigKey.管理平台Url, FC: fc);
             _apiCode = SymeDex.GetValue.Get(SymeDex.ConfigKey.管理平台Api, FC: fc);
             url_api = SymeDex.GetValue.Get(SymeDex.ConfigKey.管理平台报告生成接口UrlHost, FC: fc);
         }
         public static GALLADORHelper GetInstance(string fc)
         {
-            if (fjjgHelper == null)
+            GALLADORHelper current = fjjgHelper;
+            if (current == null || current.fc != fc)
             {
-                fjjgHelper = new GALLADORHelper(fc);
+                current = new GALLADORHelper(fc);
+                fjjgHelper = current;
             }
 
-            return fjjgHelper;
+            return current;
         }
         #region 福建实施数据上传
         /// <summary>
