@@ -115,8 +115,8 @@ namespace ZrReportCommon
         {
             //Aspore
             string retFilePath = Path.Combine(Path.GetDirectoryName(fileName), Guid.NewGuid().ToString() + ".pdf");
-            // On an exception the error is logged and retFilePath is still returned, even though
-            // that file may never have been saved.
+            // On an exception the error is logged and the unstamped fileName is returned, as
+            // retFilePath may never have been saved.
             try
             {
                 using (Aspose.Pdf.Document document = new Aspose.Pdf.Document(fileName))
@@ -191,6 +191,7 @@ namespace ZrReportCommon
             catch (Exception ex)
             {
                 ZrLog4Net.File.WriteLine(ex.Message+ex.StackTrace);
+                return fileName;
             }
             return retFilePath;
         }
@@ -308,6 +309,7 @@ namespace ZrReportCommon
             catch (Exception ex)
             {
                 ZrLog4Net.File.WriteLine(ex.ToString());
+                return fileName;
             }
             return retFilePath;
         }
