@@ -140,7 +140,7 @@ namespace JalraRen.SampleDataUpload
                         string dataTime = dt.Rows[i]["dateTime"] is DateTime dtValue ? dtValue.ToString("yyyy-MM-ddTHH:mm:ss.fff") : dt.Rows[i]["dateTime"].GetNullValueForEmpty();
                         if (currentStep == "审核")
                         {
-                            string SQL = $"select top 1 TrustID from T_CK_CheckCommonInfo where Sampleid='{sampleid}' and isdel=0 AND FC='{ApplicationData.FC1}'";
+                            string SQL = $"select top 1 TrustID from T_CK_CheckCommonInfo where Sampleid='{sqlText(sampleid)}' and isdel=0 AND FC='{ApplicationData.FC1}'";
                             string trustId = SQLObbeVik.GetSingle(SQL).GetNullValueForEmpty();
 
                             if (!string.IsNullOrEmpty(trustId))
@@ -284,7 +284,7 @@ namespace JalraRen.SampleDataUpload
             t1.ProjectCode,t1.ProjectName,t1.TrustDepartmentName,t1.ConstructDepartmentName,t2.*
         from T_CK_CheckCommonInfo t1,T_CK_CheckFlowInfo t2
         where t1.FC='{ApplicationData.FC1}' AND t2.FC='{ApplicationData.FC1}' AND t1.sampleid=t2.sampleid and t1.isdel=0 and t2.isdel=0 and
-        t1.SampleID='{sampleid}' ";
+        t1.SampleID='{sqlText(sampleid)}' ";
 
             DataTable dt = SQLObbeVik.QueryTable(sql);
             if (dt != null && dt.Rows.Count > 0)
@@ -399,13 +399,13 @@ namespace JalraRen.SampleDataUpload
 
         string getCurrentStepBySampleID(string mySampleID)
         {
-            string SQL = $"select CurrentStep from T_CK_CheckFlowInfo where IsDel=0 and SampleID='{mySampleID}' AND FC='{ApplicationData.FC1}'";
+            string SQL = $"select CurrentStep from T_CK_CheckFlowInfo where IsDel=0 and SampleID='{sqlText(mySampleID)}' AND FC='{ApplicationData.FC1}'";
             return SQLObbeVik.GetSingle(SQL).GetNullValueForEmpty();
         }
 
         bool isExistSample(string SampleID)
         {
-            string SQL = $"select top 1 1 from T_CK_CheckCommonInfo where SampleID='{SampleID}' and isdel=0 AND FC='{ApplicationData.FC1}'";
+            string SQL = $"select top 1 1 from T_CK_CheckCommonInfo where SampleID='{sqlText(SampleID)}' and isdel=0 AND FC='{ApplicationData.FC1}'";
             return SQLObbeVik.GetSingle(SQL) != null;
         }
 
