@@ -39,9 +39,9 @@ namespace CHK_SlurryBasicProperty
             // division.
             if (m1 == "" || m2 == "" || m3 == "" || m4 == "" || a=="")
                 return "";
-            // Water lost to the cotton, divided by a and by the sample mass m3-m1, as a percentage
-            // kept: m1=100, m2=110, m3=500, m4=150, a=1 gives 90.
-            return RoundingOff.Rounding((1.0 - ((CalculateHelper.ToDouble(m4) - CalculateHelper.ToDouble(m2)) / CalculateHelper.ToDouble(a)) / (CalculateHelper.ToDouble(m3) - CalculateHelper.ToDouble(m1))) * 100,CalculateHelper.ToDouble(p));
+            // Water lost to the cotton, divided by the water the sample held (a percent of the sample
+            // mass m3-m1), as a percentage kept: m1=100, m2=110, m3=500, m4=150, a=20 gives 50.
+            return RoundingOff.Rounding((1.0 - ((CalculateHelper.ToDouble(m4) - CalculateHelper.ToDouble(m2)) / (CalculateHelper.ToDouble(a) / 100)) / (CalculateHelper.ToDouble(m3) - CalculateHelper.ToDouble(m1))) * 100,CalculateHelper.ToDouble(p));
         }
         /*3
          * 收缩率

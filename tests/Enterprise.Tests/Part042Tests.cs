@@ -123,6 +123,13 @@ namespace Enterprise.Tests
             Assert.Equal("10.0", Ctrl(process, "txb保水率_含水率1").Text);
             Assert.Equal("12.0", Ctrl(process, "txb保水率_含水率2").Text);
             Assert.Equal("11.0", Ctrl(process, "txb保水率_含水率平均值").Text);
+
+            // retention [1 − (m4 − m2) / (α × (m3 − m1))] × 100: 4 g of the 400 g sample's 44 g water → 90.9
+            Ctrl(process, "txb保水率_不透水片和试模质量1").Text = "100";
+            Ctrl(process, "txb保水率_8片滤纸吸水前质量1").Text = "110";
+            Ctrl(process, "txb保水率_试模和不透水片及砂浆总质量1").Text = "500";
+            Ctrl(process, "txb保水率_8片滤纸吸水后质量1").Text = "114";
+            Assert.Equal("90.9", Ctrl(process, "txb保水率1").Text);
         }
     }
 }
