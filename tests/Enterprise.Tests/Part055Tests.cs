@@ -93,6 +93,19 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void CountAndBatchWithAStrayCharacterAreIgnored()
+        {
+            CHKFormBase sample = OpenPanels("HJ-003", CHKFormBase.OperationTypeEnum.Add)[0];
+            Ctrl(sample, "txb拉伸数量").Text = "2";
+            Ctrl(sample, "cmb代表数量").Text = "70";
+            Assert.Equal("2", Ctrl(sample, "cmb样品数量").Text);
+            // the batch typed on with an upper-case unit, the count with a letter after it
+            Ctrl(sample, "cmb代表数量").Text = "70T";
+            Ctrl(sample, "txb拉伸数量").Text = "3a";
+            Assert.Equal("2", Ctrl(sample, "cmb样品数量").Text);
+        }
+
+        [Fact]
         public void ReCheckJudgesFourSpecimensAndFailsOnOneLowStrength()
         {
             CHKFormBase[] panels = OpenPanels("HJ-002", CHKFormBase.OperationTypeEnum.Add);

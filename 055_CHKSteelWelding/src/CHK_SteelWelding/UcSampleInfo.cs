@@ -75,14 +75,17 @@ namespace CHK_SteelWelding
             // an empty one: the sample count is cleared to "" and 0.
             if (!string.IsNullOrWhiteSpace(txb拉伸数量.Text)&&txb拉伸数量.Text!="拉伸数量")
             {
-                // Convert.ToInt32 throws on any text that is not a whole number, so the tensile
-                // count must be numeric by the time it reaches here.
-                int jsb = Convert.ToInt32(txb拉伸数量.Text);
+                // Text that is not a whole number is ignored.
+                int jsb;
+                if (!int.TryParse(txb拉伸数量.Text, out jsb))
+                    return;
                 if (!string.IsNullOrWhiteSpace(cmb代表数量.Text))
                 {
                     // The batch size is parsed after dropping "t" from the combo text, so "60t"
-                    // reads as 60; other non-numeric text throws.
-                    double dbsl = Convert.ToDouble(cmb代表数量.Text.Trim().Replace("t", ""));
+                    // reads as 60; other non-numeric text is ignored.
+                    double dbsl;
+                    if (!double.TryParse(cmb代表数量.Text.Trim().Replace("t", ""), out dbsl))
+                        return;
                     if (ckb是否复检.Checked)
                     {
                         // Both branches of the 60 test do the same thing, so the batch size never
