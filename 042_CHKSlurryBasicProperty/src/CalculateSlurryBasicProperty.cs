@@ -65,23 +65,17 @@ namespace CHK_SlurryBasicProperty
         {
             List<double> TempX_Value = new List<double>();
             List<double> TempY_Value = new List<double>();
-            foreach (string xvalue in X_Value)
+            // A pair is dropped when either its X or its Y is blank, so the two lists stay in step.
+            for (int j = 0; j < X_Value.Length; j++)
             {
-                if (string.IsNullOrEmpty(xvalue))
+                if (string.IsNullOrEmpty(X_Value[j]) || j >= Y_Value.Length || string.IsNullOrEmpty(Y_Value[j]))
                     continue;
-                TempX_Value.Add(System.Convert.ToDouble(xvalue));
-            }
-            foreach (string yvalue in Y_Value)
-            {
-                if (string.IsNullOrEmpty(yvalue))
-                    continue;
-                TempY_Value.Add (System.Convert.ToDouble(yvalue));
+                TempX_Value.Add(System.Convert.ToDouble(X_Value[j]));
+                TempY_Value.Add (System.Convert.ToDouble(Y_Value[j]));
             }
             // With no X values nothing is drawn and the previous image and Tag are kept.
             if (TempX_Value.Count == 0)
                 return;
-            // Y values are matched to X by index, so there must be at least as many non-blank Y
-            // entries as X entries.
             for (int i = 0; i < TempX_Value.Count; i++)
             {
                 // The Y axis spans 0 to 100, so points outside it are rejected and the chart is

@@ -112,6 +112,22 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void SettingCurveLeavesOutATimeWithoutItsResistance()
+        {
+            CHKFormBase process = OpenPanels("SJJ-003", CHKFormBase.OperationTypeEnum.Add)[1];
+            for (int i = 1; i <= 2; i++)
+            {
+                Ctrl(process, "txb凝结时间_测试时间" + i).Text = (30 * i).ToString();
+                Ctrl(process, "txb凝结时间_测针面积" + i).Text = "30";
+                Ctrl(process, "txb凝结时间_贯入静压力" + i).Text = "60";
+            }
+            Ctrl(process, "txb凝结时间_测试时间3").Text = "90";     // its reading not yet taken
+            Control link = Find(process, "lbl生成曲线");
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(link, new object[] { EventArgs.Empty });
+            Assert.NotNull(((PictureBox)Ctrl(process, "pic凝结时间_曲线1")).Image);
+        }
+
+        [Fact]
         public void MoistureIsTheMassLostOnDrying()
         {
             CHKFormBase process = OpenPanels("SJJ-002", CHKFormBase.OperationTypeEnum.Add)[1];
