@@ -13,7 +13,7 @@ using ZrCHKFormBase;
 namespace Enterprise.Tests
 {
     /// <summary>
-    /// 080's Excel test panel (issue 19): the Excel check class ZEXLS01 (ZrCHKCommonXls.dll) opened in the
+    /// 080's Excel test panel: the Excel check class ZEXLS01 (ZrCHKCommonXls.dll) opened in the
     /// record window on a new sample, its report workbook filled from the sample's tags, the values typed
     /// into the workbook saved to the sample's fields, and the saved file reopened.
     /// </summary>

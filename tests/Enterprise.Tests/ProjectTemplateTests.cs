@@ -12,7 +12,7 @@ using ZrApplicationMap;
 namespace Enterprise.Tests
 {
     /// <summary>
-    /// Projects and contracts (087, issue 25) and report-template administration (091/092, issue 20),
+    /// Projects and contracts (087) and report-template administration (091/092),
     /// through the forms the main window's Settings menu opens. Each test has a fresh database.
     /// </summary>
     [Collection("Database")]

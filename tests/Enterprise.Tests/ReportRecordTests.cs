@@ -12,7 +12,7 @@ using ZrCHKFormBase;
 namespace Enterprise.Tests
 {
     /// <summary>
-    /// The test record's report (issue 19): a 002 锚固剂 sample saved in the record window, its report made
+    /// The test record's report: a 002 锚固剂 sample saved in the record window, its report made
     /// ("生成报告": 073 BRARITOR.Report.Create.BySampleID from the template, PDF stored) and opened again
     /// ("打开报告": Get.BySampleIDPdf).
     /// </summary>

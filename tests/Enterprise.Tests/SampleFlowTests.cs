@@ -12,9 +12,9 @@ using ZrApplicationMap;
 namespace Enterprise.Tests
 {
     /// <summary>
-    /// Sample flow (issues 22, 23): a new sample at 试验 in the trial list, its pass and send-back from the
+    /// Sample flow: a new sample at 试验 in the trial list, its pass and send-back from the
     /// record window (100's steps through the dispatcher, one transaction), and the trial rollback and delete
-    /// of 088's BllQueryTrial from the 试验回退 list; (issue 34) the trust's report made once its approval ends the
+    /// of 088's BllQueryTrial from the 试验回退 list; the trust's report made once its approval ends the
     /// age, and a new sample at 报告 in the test-report module. Each test has a fresh database made from database/*.sql.
     /// </summary>
     [Collection("Database")]

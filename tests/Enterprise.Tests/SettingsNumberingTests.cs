@@ -15,7 +15,7 @@ using ZrApplicationMap;
 namespace Enterprise.Tests
 {
     /// <summary>
-    /// Settings and numbering (issue 21): a new sample's numbers (095) under the numbering lock, shared
+    /// Settings and numbering: a new sample's numbers (095) under the numbering lock, shared
     /// serial groups (078), the charge dialog (077), sample-disposal reminders (093) and the user's
     /// settings (096), each through the program's path. Each test has a fresh database from database/*.sql.
     /// </summary>

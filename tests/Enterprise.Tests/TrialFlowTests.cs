@@ -12,7 +12,7 @@ using ZrApplicationMap;
 namespace Enterprise.Tests
 {
     /// <summary>
-    /// Trial flow and workload (issue 22): the curve viewer (082), ... Each test has a fresh database
+    /// Trial flow and workload: the curve viewer (082), ... Each test has a fresh database
     /// made from database/*.sql.
     /// </summary>
     [Collection("Database")]
