@@ -208,9 +208,8 @@ namespace CHK_Cement
         //（总碱量）总碱量
         private void txb碱含量_氧化钾含量1_TextChanged(object sender, EventArgs e)
         {
-            // This recomputes only when the potassium oxide box changes. A change that reaches
-            // only the sodium oxide box, as in the sodium LostFocus handlers, leaves the total
-            // unchanged until the potassium value changes too.
+            // The potassium and the sodium oxide box of the trial both run this, so a change to
+            // either one recomputes the total.
             this.txb总碱量1.Text = this.calculate.AlkaliContent(this.txb碱含量_氧化钠含量1.Text, this.txb碱含量_氧化钾含量1.Text);
             RoundingOff.SetFormat(this.txb总碱量1);
         }

@@ -159,8 +159,8 @@ namespace CHK_SlurryRate
         /// <summary>
         /// 计算密度
         /// </summary>
-        /// <param name="M1">试套质量</param>
-        /// <param name="M2">试套和灰浆质量</param>
+        /// <param name="M1">试套和灰浆质量</param>
+        /// <param name="M2">试套质量</param>
         /// <param name="V">容积L</param>
         /// <returns>密度</returns>
         public string MortarDensity(string M1, string M2,string V)

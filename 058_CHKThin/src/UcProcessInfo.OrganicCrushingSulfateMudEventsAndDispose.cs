@@ -89,8 +89,7 @@ namespace CHK_Thin
 
         /// <summary>
         /// IntensityRatio takes the unwashed representative value first and the washed one second,
-        /// so swapping them inverts the ratio. This handler only fires when the washed value
-        /// changes.
+        /// so swapping them inverts the ratio. A change to either value runs this handler.
         /// </summary>
         private void txb有机物含量_经洗涤代表值_7d_TextChanged(object sender, EventArgs e)
         {

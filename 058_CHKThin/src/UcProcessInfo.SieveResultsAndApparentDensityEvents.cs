@@ -191,9 +191,8 @@ namespace CHK_Thin
 
         private void txb筛分检验_平均累计筛余1_TextChanged(object sender, EventArgs e)
         {
-            // The grading zone is worked out from all six averaged sieves but is triggered only by
-            // a change to the first one, so edits that leave sieve 1 unchanged do not update the
-            // zone.
+            // The grading zone is worked out from all six averaged sieves; a change to any of them
+            // runs this handler.
             cmb筛分检验_级配区属.Text = calculate.自动计算颗粒级配区(txb筛分检验_平均累计筛余1.Text, txb筛分检验_平均累计筛余2.Text,
               txb筛分检验_平均累计筛余3.Text, txb筛分检验_平均累计筛余4.Text, txb筛分检验_平均累计筛余5.Text, txb筛分检验_平均累计筛余6.Text);
         }
