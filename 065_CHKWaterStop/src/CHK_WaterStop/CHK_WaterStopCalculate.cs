@@ -77,8 +77,6 @@ namespace CHK_WaterStop
                 return "不合格";
             else
                 return "合格";
-                
-            return "";
         }
 
 
