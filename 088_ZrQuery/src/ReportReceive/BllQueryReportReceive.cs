@@ -140,7 +140,7 @@ namespace ZrQuery.ReportReceive
             pageInfo.OrderByFields = " ORDER BY CreateTime desc";
             pageInfo.JoinSelectOrderByFields = "ORDER BY max(a.printdate) desc";
             pageInfo.SelectFieldsForHeadText = "ZRCode, TrustID 委托编号,TrustDate 委托日期,TrustDepartmentName 委托单位,委托人,ProjectName 工程名称,ConstructDepartmentName 施工单位,SampleID 样品编号, ReportID 报告编号,JZDep 见证单位,dd 龄期,CheckItems 检测项目,CheckDateStart 试验日期,ReportPrintCount 打印份数,IsReceived 报告领取状态,Amount 折后费用,AmountOriginal 费用,IsPaid 是否支付,报告发放,领取人,领取时间,经办人,CreateTime,备注,ReportDate 报告日期";
-            pageInfo.SelectFields = @"  max(b.TrustID)as TrustID, max(b.ZRCode) as ZRCode,a.days dd, max(TrustDate) as TrustDate,max(委托人) as 委托人, max(b.TrustDepartmentName) as TrustDepartmentName, max(b.ConstructDepartmentName) as ConstructDepartmentName, max(ProjectName) as ProjectName,max(b.SampleID) as SampleID, max(b.ReportID) as ReportID,  max(b.JZDep) as JZDep,max(CheckItems) as CheckItems,max(c.CheckDateStart) as CheckDateStart, max(ReportPrintCount) as ReportPrintCount,CASE WHEN  IsReceived = 1 THEN '已领取' ELSE '待领取' end  IsReceived, max(Amount) as Amount, max(AmountOriginal) as AmountOriginal, CASE WHEN  IsPaid = 0 THEN '未支付' ELSE '已支付' end  IsPaid, max(报告发放) as 报告发放, max(领取人) as 领取人, max(领取时间) as 领取时间,  max(经办人) as 经办人, max(printdate) as CreateTime,max(备注) as 备注 " + getMaxCheckFiled("ReportDate");
+            pageInfo.SelectFields = @"  max(b.TrustID)as TrustID, max(b.ZRCode) as ZRCode,a.days dd, max(TrustDate) as TrustDate,max(委托人) as 委托人, max(b.TrustDepartmentName) as TrustDepartmentName, max(b.ConstructDepartmentName) as ConstructDepartmentName, max(ProjectName) as ProjectName,max(b.SampleID) as SampleID, max(b.ReportID) as ReportID,  max(b.JZDep) as JZDep,max(CheckItems) as CheckItems,max(c.CheckDateStart) as CheckDateStart, max(ReportPrintCount) as ReportPrintCount,CASE WHEN  IsReceived = 1 THEN '已领取' ELSE '待领取' end  IsReceived, max(Amount) as Amount, max(AmountOriginal) as AmountOriginal, CASE WHEN  IsPaid = 0 THEN '未支付' ELSE '已支付' end  IsPaid, max(报告发放) as 报告发放, max(领取人) as 领取人, max(领取时间) as 领取时间,  max(经办人) as 经办人, max(printdate) as CreateTime,max(备注) as 备注 " + getCheckFiled("ReportDate", "max");
             pageInfo.TableName = "  T_CK_CheckCommonInfo b ,T_CK_ReportPrint a " +
                           "left join  T_CK_CheckFlowInfo c on a.zrcode=c.zrcode  " +
                           " left outer join ( select ZrCode,ReportID,TrustID,SampleID,IsReceived,IsDel,领取人,领取时间,FC,days,经办人,备注 from T_CK_ReportReceived "+receivedTime+") d on c.ZRCode=d.ZRCode  and a.trustid=d.trustid   and a.days=d.days and d.fc=a.fc";
@@ -159,22 +159,10 @@ namespace ZrQuery.ReportReceive
         /// </summary>
         /// <param name="field"></param>
         /// <returns></returns>
-        private string getCheckFiled(string field)
+        private string getCheckFiled(string field, string aggregate = "")
         {
             StringBuilder builder = new StringBuilder();
-            builder.Append(" ,Case a.Days ");
-            foreach (string day in ApplicationData.SystemUsingAgeDay)
-            {
-                builder.Append($" when '{day}' then b.{field}{day}");
-            }
-            builder.Append($"  else  b.{field} end {field} ");
-            return builder.ToString();
-        }
-
-        private string getMaxCheckFiled(string field)
-        {
-            StringBuilder builder = new StringBuilder();
-            builder.Append(" ,max(Case a.Days ");
+            builder.Append($" ,{aggregate}(Case a.Days ");
             foreach (string day in ApplicationData.SystemUsingAgeDay)
             {
                 builder.Append($" when '{day}' then b.{field}{day}");
