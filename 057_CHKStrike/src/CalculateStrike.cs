@@ -243,13 +243,6 @@ namespace CHK_Strike
                     continue;
                 }
                 X_Value1.Add(System.Convert.ToDouble(X_Value[j]));
-            }
-            for (int j = 0; j < Y_Value.Length; j++)
-            {
-                if (string.IsNullOrEmpty(Y_Value[j]) || j >= X_Value.Length || string.IsNullOrEmpty(X_Value[j]))
-                {
-                    continue;
-                }
                 Y_Value1.Add(System.Convert.ToDouble(Y_Value[j]));
             }
             // With no X values nothing is drawn and picB keeps its old image and Tag.

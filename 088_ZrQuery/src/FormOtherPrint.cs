@@ -306,12 +306,9 @@ namespace ZrQuery
                 // PrintCount 2 adds the same path twice, and 0 or less adds none.
                 if (string.IsNullOrEmpty(result.Result))
                     throw new Exception("没有生成 [ " + this.printType + " ] 文件，错误消息：" + result.Error);
-                if (!string.IsNullOrEmpty(result.Result))
+                for (int j = 0; j < this.listReportItem[i].PrintCount; j++)
                 {
-                    for (int j = 0; j < this.listReportItem[i].PrintCount; j++)
-                    {
-                        listReportFile.Add(result.Result);
-                    }
+                    listReportFile.Add(result.Result);
                 }
 
                 // This reports i + 1, so after the last item the reported value equals the item

@@ -592,7 +592,8 @@ namespace ZrReport
                     // no decimals are kept: 0.5 with exponent 1 gives 5, printed "5×10⁻" plus
                     // SuperScriptNumber[1].
                     var dbleNew = dbleValue * Math.Pow(10, digNum);
-                    var deciLens = dbleNew.ToString("G15").IndexOf('.') < 0 ? 0 : dbleNew.ToString("G15").Length - dbleNew.ToString("G15").IndexOf('.') - 1;
+                    var digits = dbleNew.ToString("G15");
+                    var deciLens = digits.IndexOf('.') < 0 ? 0 : digits.Length - digits.IndexOf('.') - 1;
                     return string.Format("{0}×10⁻{1}", dbleNew.ToString("f" + deciLens.ToString()), ZrApplicationMap.ApplicationData.SuperScriptNumber[digNum]);
                 }
                 else//大于1的情况
