@@ -1020,6 +1020,11 @@ namespace CHK_BetonRate
         {
             调整算最终("90d");
         }
+
+        private void txb_砂石比例调整90d_vch_TextChanged(object sender, EventArgs e)
+        {
+            砂石比例("90d");
+        }
         #endregion
 
         #region 检测结论

@@ -714,6 +714,14 @@ namespace CHK_BetonRate
             txb石2占比60d.TextChanged += txb_砂石比例调整60d_vch_TextChanged;
             txb石3占比60d.TextChanged += txb_砂石比例调整60d_vch_TextChanged;
             txb石4占比60d.TextChanged += txb_砂石比例调整60d_vch_TextChanged;
+            txb砂1占比90d.TextChanged += txb_砂石比例调整90d_vch_TextChanged;
+            txb砂2占比90d.TextChanged += txb_砂石比例调整90d_vch_TextChanged;
+            txb砂3占比90d.TextChanged += txb_砂石比例调整90d_vch_TextChanged;
+            txb砂4占比90d.TextChanged += txb_砂石比例调整90d_vch_TextChanged;
+            txb石1占比90d.TextChanged += txb_砂石比例调整90d_vch_TextChanged;
+            txb石2占比90d.TextChanged += txb_砂石比例调整90d_vch_TextChanged;
+            txb石3占比90d.TextChanged += txb_砂石比例调整90d_vch_TextChanged;
+            txb石4占比90d.TextChanged += txb_砂石比例调整90d_vch_TextChanged;
             #endregion
 
         }

@@ -198,6 +198,10 @@ namespace Enterprise.Tests
             C(panels, "txb砂2占比28d").Text = "40";
             Assert.Equal("424", C(panels, "txb砂1用量28d").Text);
             Assert.Equal("282", C(panels, "txb砂2用量28d").Text);
+            // the 90-day shares split the 90-day sand the same way
+            C(panels, "txb终砂用量90d").Text = "706";
+            C(panels, "txb砂1占比90d").Text = "60";
+            Assert.Equal("424", C(panels, "txb砂1用量90d").Text);
 
             // without correction the amounts go back
             C(panels, "cmb是否校正28d").Text = "否";
