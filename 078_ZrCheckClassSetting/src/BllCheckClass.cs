@@ -150,7 +150,7 @@ namespace ZrCheckClassSetting
             // for the recursive call, and Name comes back empty.
             if (ApplicationData.IsTrustIDByZrCode)
             {
-                string sql = string.Format("select top 1 CASE WHEN ISNULL(b.CustomName,'')='' THEN b.Name ELSE b.CustomName END Name,* from T_CK_TrustIDSetting a INNER JOIN T_Base_JCTreeForUser b on a.ZRCode=b.ZRCode AND a.FC=b.FC AND a.IsDel=b.IsDel WHERE a.IsDel=0 AND a.ZrCode='{0}' AND a.FC='{1}'", Esc(zrcode), Esc(fc));
+                string sql = string.Format("select top 1 CASE WHEN ISNULL(b.CustomName,'')='' THEN b.Name ELSE b.CustomName END Name,* from T_CK_TrustIDSetting a LEFT JOIN T_Base_JCTreeForUser b on a.ZRCode=b.ZRCode AND a.FC=b.FC AND a.IsDel=b.IsDel WHERE a.IsDel=0 AND a.ZrCode='{0}' AND a.FC='{1}'", Esc(zrcode), Esc(fc));
                 DataTable dt = SQLObbeVik.QueryTable(sql);
                 // A missing setting row is created with defaults and then read again. This means
                 // callers normally get a row, not an empty table.
@@ -191,7 +191,7 @@ namespace ZrCheckClassSetting
         }
         public DataTable GetRecordIDSetting(string zrcode, string fc)
         {
-            string sql = string.Format("select top 1 CASE WHEN ISNULL(b.CustomName,'')='' THEN b.Name ELSE b.CustomName END Name,* from T_CK_RecordIDSetting a INNER JOIN T_Base_JCTreeForUser b on a.ZRCode=b.ZRCode AND a.FC=b.FC AND a.IsDel=b.IsDel WHERE a.IsDel=0 AND a.ZrCode='{0}' AND a.FC='{1}'", Esc(zrcode), Esc(fc));
+            string sql = string.Format("select top 1 CASE WHEN ISNULL(b.CustomName,'')='' THEN b.Name ELSE b.CustomName END Name,* from T_CK_RecordIDSetting a LEFT JOIN T_Base_JCTreeForUser b on a.ZRCode=b.ZRCode AND a.FC=b.FC AND a.IsDel=b.IsDel WHERE a.IsDel=0 AND a.ZrCode='{0}' AND a.FC='{1}'", Esc(zrcode), Esc(fc));
             DataTable dt = SQLObbeVik.QueryTable(sql);
             if (dt == null || dt.Rows.Count == 0)
             {

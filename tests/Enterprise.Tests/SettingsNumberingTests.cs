@@ -198,6 +198,27 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void AGroupWhoseFirstClassLeftTheTreeStillShowsItsRule()
+        {
+            // 锚固剂 was taken out of the tree after its groups were set up; editing a group reads
+            // its record rule, and its per-class trust rule is made once
+            SQLObbeVik.ExecuteSql("UPDATE T_CK_RecordIDSetting SET RecordID_SerialLength=5 WHERE ZRCode='ZE11010'");
+            SQLObbeVik.ExecuteSql("UPDATE T_BASE_JCTreeForUser SET IsDel=1 WHERE ZRCode='ZE11010'");
+            using (var edit = new ZrCheckClassSetting.FormShareSerialEdit(1, "ZE11010:锚固剂,ZQ01003:防眩板", ShareSerialClassify.记录编号))
+                Assert.Equal(5, Find<NumericUpDown>(edit, "nudLength").Value);
+            ApplicationData.IsTrustIDByZrCode = true;
+            try
+            {
+                new ZrCheckClassSetting.FormShareSerialEdit(1, "ZE11010:锚固剂,ZQ01003:防眩板", ShareSerialClassify.委托编号).Dispose();
+                Assert.Equal(1, Convert.ToInt32(SQLObbeVik.GetSingle("SELECT COUNT(*) FROM T_CK_TrustIDSetting WHERE ZRCode='ZE11010'")));
+            }
+            finally
+            {
+                ApplicationData.IsTrustIDByZrCode = false;
+            }
+        }
+
+        [Fact]
         public void ChargeDialogTotalsTheSampleItems()
         {
             SQLObbeVik.ExecuteSql("INSERT INTO T_CHR_CheckItemSet(CheckItemGuid,ZRCode,CheckItemName,CheckItemAlias,ChargeSystem,FC) VALUES('g1','ZE11010',N'强度',N'抗压强度',N'默认','01')");
