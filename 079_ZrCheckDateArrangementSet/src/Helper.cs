@@ -230,8 +230,8 @@ namespace ZrCheckDateArrangementSet
                 string regexCode = string.Empty;
                 // An empty condition leaves isok true, so the rule always applies. Otherwise the
                 // three blocks below run in order: field = 'text', then field like 'text', then
-                // field = field. Each block can overwrite isok, so the last clause evaluated
-                // decides the result.
+                // field = field. The first clause and every "and" clause must hold; an "or"
+                // clause that holds sets isok to true.
                 if (!string.IsNullOrEmpty(AddEventControl.Item7))
                 {
                     List<string> lstRegexStr = new List<string>();
@@ -295,9 +295,8 @@ namespace ZrCheckDateArrangementSet
                             }
                             //无or 有and的列表
                             regexCode = "^and\\s*\\[[^\\[\\]]*?\\]\\s*=\\s*\\'[^\\'\\']*?\\'";
-                            // An "and" clause sets isok to the result of its own comparison. An
-                            // earlier false can therefore become true when a later and-clause
-                            // matches.
+                            // An "and" clause keeps isok true only when its own comparison
+                            // holds; an earlier false stays false.
                             lstRegexStrChild = GetRegexStr(regexCode, strallcondition);
                             if (lstRegexStrChild != null)
                             {
@@ -311,10 +310,7 @@ namespace ZrCheckDateArrangementSet
                                     //and 的控件获取的值
                                     regexCode = "\\'[^\\'\\']*?\\'";
                                     getConditionValue = GetRegexStr(regexCode, strcondition);
-                                    if (conditionCtr.Value.Ctrl.Text == getConditionValue[0].Replace("'", "").Replace("'", ""))
-                                        isok = true;
-                                    else
-                                        isok = false;
+                                    isok = isok && conditionCtr.Value.Ctrl.Text == getConditionValue[0].Replace("'", "").Replace("'", "");
                                 }
                             }
                         }
@@ -345,7 +341,7 @@ namespace ZrCheckDateArrangementSet
                                         // Every % is removed and the check becomes a substring
                                         // test. For example, '%12%' and '12%' both match a text of
                                         // "A120".
-                                        isok = conditionCtr.Value.Ctrl.Text.Contains(getConditionValue[0].Replace("'", "").Replace("'", "").Replace("%", ""));
+                                        isok = isok && conditionCtr.Value.Ctrl.Text.Contains(getConditionValue[0].Replace("'", "").Replace("'", "").Replace("%", ""));
                                     }
                                 }
                             }
@@ -383,10 +379,7 @@ namespace ZrCheckDateArrangementSet
                                     //and 的控件获取的值
                                     regexCode = "\\'[^\\'\\']*?\\'";
                                     getConditionValue = GetRegexStr(regexCode, strcondition);
-                                    if (conditionCtr.Value.Ctrl.Text.Contains(getConditionValue[0].Replace("'", "").Replace("'", "").Replace("%", "")))
-                                        isok = true;
-                                    else
-                                        isok = false;
+                                    isok = isok && conditionCtr.Value.Ctrl.Text.Contains(getConditionValue[0].Replace("'", "").Replace("'", "").Replace("%", ""));
                                 }
                             }
                         }
@@ -415,7 +408,7 @@ namespace ZrCheckDateArrangementSet
                                     var cmpItem = this._dicAllCustomCtrlItem.FirstOrDefault(p => p.Key == regexConditionCtrl[1].Replace("[", "").Replace("]", ""));
                                     if (!string.IsNullOrEmpty(ctrItem.Key) && !string.IsNullOrEmpty(cmpItem.Key))
                                     {
-                                        isok = ctrItem.Value.Ctrl.Text == cmpItem.Value.Ctrl.Text;
+                                        isok = isok && ctrItem.Value.Ctrl.Text == cmpItem.Value.Ctrl.Text;
                                     }
                                 }
                             }
@@ -449,10 +442,7 @@ namespace ZrCheckDateArrangementSet
                                     var ctrItem = this._dicAllCustomCtrlItem.FirstOrDefault(p => p.Key == regexConditionCtrl[0].Replace("[", "").Replace("]", ""));
                                     var cmpItem = this._dicAllCustomCtrlItem.FirstOrDefault(p => p.Key == regexConditionCtrl[1].Replace("[", "").Replace("]", ""));
                                     if (string.IsNullOrEmpty(ctrItem.Key) || string.IsNullOrEmpty(cmpItem.Key)) continue;
-                                    if (ctrItem.Value.Ctrl.Text == cmpItem.Value.Ctrl.Text)
-                                        isok = true;
-                                    else
-                                        isok = false;
+                                    isok = isok && ctrItem.Value.Ctrl.Text == cmpItem.Value.Ctrl.Text;
                                 }
                             }
                         }
