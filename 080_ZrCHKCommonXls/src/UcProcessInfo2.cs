@@ -287,9 +287,9 @@ namespace ZrCHKCommonXls
 
         public override BRARITOR.Model.BaseResult SaveSqlAddition(string reportID, out List<string> SbSqlFront, out List<List<System.Data.SqlClient.SqlParameter>> ListSqlParam)
         {
-            // Record data is copied into the report file before the report is turned into SQL, so
-            // the saved report includes it.
-            if (isOpenRecord)
+            // Record data is copied into the report file (when both are loaded) before the report
+            // is turned into SQL, so the saved report includes it.
+            if (isOpenRecord && recordFile.IsNotBlank() && reportFile.IsNotBlank())
             {
                 relateRocordToReport();
             }//保存数据从记录表到报告
@@ -789,6 +789,11 @@ namespace ZrCHKCommonXls
 
         private void btnDownloadReport_Click(object sender, EventArgs e)
         {
+            if (!File.Exists(reportFile))
+            {
+                MsgShow.MsgWarm("没有报告文件。", "系统消息");
+                return;
+            }
             SaveFileDialog save = new SaveFileDialog();
             save.Title = "请选择保存文件路径";
             save.Filter = "Excel文件(*" + Path.GetExtension(reportFile) + ")|*" + Path.GetExtension(reportFile);
@@ -802,6 +807,11 @@ namespace ZrCHKCommonXls
 
         private void btnDownloadRecord_Click(object sender, EventArgs e)
         {
+            if (!File.Exists(recordFile))
+            {
+                MsgShow.MsgWarm("没有记录表文件。", "系统消息");
+                return;
+            }
             SaveFileDialog save = new SaveFileDialog();
             save.Title = "请选择保存文件路径";
             save.Filter = "Excel文件(*" + Path.GetExtension(recordFile) + ")|*" + Path.GetExtension(recordFile);

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -103,6 +104,44 @@ namespace Enterprise.Tests
                 ((ToolStripButton)form.ProcessInfo.GetType().GetField("btnOpenReportFile", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form.ProcessInfo)).PerformClick();   // 编辑文档
                 Assert.Equal(new[] { file, file }, ReportRecordTests.Opened(opened, 2));
             }
+        }
+
+        /// <summary>Runs action while every other window that opens is closed at once; gives their titles.</summary>
+        private static List<string> ClosingWindows(Action action)
+        {
+            var titles = new List<string>();
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        titles.Add(f.Text);
+                        f.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return titles;
+        }
+
+        [Fact]
+        public void RecordSheetWithoutATemplateLeavesTheReportToSaveAndNothingToDownload()
+        {
+            // the class opens a record sheet, but no record template is set up
+            SQLObbeVik.ExecuteSql("UPDATE T_CK_CheckClass SET IsOpenRecord=1 WHERE ZRCode='ZEXLS01'");
+            string sampleId = ZrClient.Record.FormCheckRecordOpen.NewSampleNumbers(ZrCode, "01");
+            ZrClient.Record.FormCheckRecord form = null;
+            ClosingWindows(() => form = OpenRecord(sampleId));
+            using (form)
+            {
+                Assert.Equal("", PanelFile(form.ProcessInfo, "recordFile"));
+                Assert.Equal("", form.SaveRecord());
+                var download = (ToolStripItem)form.ProcessInfo.GetType().GetField("btnDownloadRecord", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form.ProcessInfo);
+                Assert.Equal(new[] { "系统消息" }, ClosingWindows(download.PerformClick));
+            }
+            Assert.Equal(1L, Convert.ToInt64(SQLObbeVik.GetSingle("SELECT COUNT(*) FROM T_RP_SampleReportDataXls WHERE IsDel=0")));
         }
 
         [Fact]
