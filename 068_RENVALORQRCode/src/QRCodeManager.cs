@@ -108,7 +108,7 @@ namespace RENVALOR.QRCode
             try
             {
                 //1.sm4加密
-                string DefaultKeyStr = "SM4_KEY_16_BYTES";
+                string DefaultKeyStr = System.Configuration.ConfigurationManager.AppSettings["QRCodeSm4Key"];
                 Sm4Util SM4 = new Sm4Util();
                 string encryptStr = SM4.EncryptBase64_ECB(DefaultKeyStr, false, Content);
                 LogUtil.RunLog(string.Format("【{0}】加密结果【{1}】", Content, encryptStr));
