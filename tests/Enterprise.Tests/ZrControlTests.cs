@@ -180,23 +180,23 @@ namespace Enterprise.Tests
                 "[cmb养护方法]='标准养护' and [txb甲]=[txb乙]",
                 "[txb甲] like '%1%' and [cmb养护方法]='标准养护'",
             };
-            var targets = new List<Control>();
+            var controls = new List<Control>();   // the four results first, then the trigger and the condition boxes
             for (int i = 0; i < conditions.Length; i++)
             {
                 Rule(zrCode, "[dtp成型日期]", "[txb结果" + i + "]", null, conditions[i], 7, "被计算控件=计算天数");
-                targets.Add(new ZrDynamicTextBox { Name = "txb结果" + i });
+                controls.Add(new ZrDynamicTextBox { Name = "txb结果" + i });
             }
             var 成型 = DesignerPicker(0);
             成型.Name = "dtp成型日期";
             var 养护 = new ZrDynamicComboBox { Name = "cmb养护方法", Text = "同条件养护" };
-            targets.AddRange(new Control[] { 成型, 养护, new ZrDynamicTextBox { Name = "txb甲", Text = "1" }, new ZrDynamicTextBox { Name = "txb乙", Text = "1" } });
+            controls.AddRange(new Control[] { 成型, 养护, new ZrDynamicTextBox { Name = "txb甲", Text = "1" }, new ZrDynamicTextBox { Name = "txb乙", Text = "1" } });
 
-            new ZrCheckDateArrangementSet.Helper().SetControlTrigger(zrCode, FC, Items(targets.ToArray()), "", false);
+            new ZrCheckDateArrangementSet.Helper().SetControlTrigger(zrCode, FC, Items(controls.ToArray()), "", false);
             成型.Value = new DateTime(2024, 5, 6);
-            Assert.Equal(new[] { "", "", "", "" }, targets.Take(4).Select(x => x.Text));
+            Assert.Equal(new[] { "", "", "", "" }, controls.Take(4).Select(x => x.Text));
 
             养护.Text = "标准养护";
-            Assert.Equal(new[] { "7", "7", "7", "7" }, targets.Take(4).Select(x => x.Text));
+            Assert.Equal(new[] { "7", "7", "7", "7" }, controls.Take(4).Select(x => x.Text));
         }
 
         [Fact]
